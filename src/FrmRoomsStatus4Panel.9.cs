@@ -1,0 +1,832 @@
+namespace Obneza.Hotel
+{
+using System;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using Obneza.Empowerment;
+using Obneza.Generic;
+using Obneza.Hotel.Reception;
+using Obneza.Hotel.Reservation;
+using Obneza.TalvoZoDAL.HotelDAL;
+
+public partial class FrmRoomsStatus4Panel : Form
+{
+    private void RoomStatusPanelRoomImage_MouseUp(object sender, MouseEventArgs e)
+    {
+        // e.X and e.Y are relative to the dragged PictureBox, so the stored offset is added to get
+        // a point that GetChildAtPoint on the flow panel three levels up can use.
+        Point point = new Point(e.X + this.MouseX, e.Y + this.MouseY);
+        // The image sits three levels below the flow panel. If that chain is broken, for example
+        // because the panel was removed during a refresh, there is no drop target to look up.
+        if (((PictureBox) sender).Parent.Parent.Parent == null)
+        {
+            return;
+        }
+        // Whatever lies under the drop point must be a RoomStatusPanel. An empty spot between
+        // panels returns null, and that is ignored below.
+        RoomStatusPanel childAtPoint = (RoomStatusPanel) ((FlowLayoutPanel) ((PictureBox) sender).Parent.Parent.Parent).GetChildAtPoint(point);
+        if (childAtPoint == null)
+        {
+            return;
+        }
+        // A panel with no inventory row is not a real room, so dropping onto it does nothing.
+        CommonInfo4HotelDataSet.V_RoomInventoryRow vRoomInventoryRow = childAtPoint.VRoomInventoryRow;
+        if (vRoomInventoryRow == null)
+        {
+            return;
+        }
+
+        // Any exception in the move or combine logic falls to the outer catch. That catch reports
+        // that the room state changed and reloads the board.
+        try
+        {
+            // Only a left-button drag of exactly one selected room is handled. A rubber-band
+            // selection of several rooms is left alone here.
+            if ((this.FlPanel.SelectedItems.Count == 1) && (e.Button == MouseButtons.Left))
+            {
+                // Dropping a room onto itself is a no-op.
+                if (this.FlPanel.SelectedItems[0].VRoomInventoryRow.RoomNo == vRoomInventoryRow.RoomNo)
+                {
+                    return;
+                }
+                CommonInfo4HotelDataSet.V_RoomInventoryRow row2 = this.FlPanel.SelectedItems[0].VRoomInventoryRow;
+                // Both source status values 2 and 0x10 take the same move or combine path. A
+                // change here must keep them paired, as they are in the target test further down.
+                if ((row2.Status == 2) || (row2.Status == 0x10))
+                {
+                    // The target must have status 1 for a move. Any other target status goes to
+                    // the combine branch.
+                    if (vRoomInventoryRow.Status == 1)
+                    {
+                        // The permission dictionary is indexed by the enum name. A missing key
+                        // throws KeyNotFoundException, which lands in the outer catch.
+                        if (this.dicRoomStatusPerimt[EnumEmpowerment.保留单间换房.ToString()])
+                        {
+                            ReserveDataSet.BlockedRoomsDataTable blockedRoomsStatus1ByRoomNoToday = this.m_Reserve.GetBlockedRoomsStatus1ByRoomNoToday(row2.RoomNo);
+                            // A block on the source room for today means the move may be of a
+                            // reservation rather than of the stay.
+                            if (blockedRoomsStatus1ByRoomNoToday.Rows.Count > 0)
+                            {
+                                // If the user declines, the method does not return. It falls
+                                // through to the ordinary stay move below.
+                                if (
+                                    TalvozoMessage.DeleteQueryMessage("是否把当前房间的预订换到同房类的其它空闲房间?"))
+                                {
+                                    // A reservation may only move to a room of the same type. A
+                                    // mismatch is reported, and the method returns at the line
+                                    // after this branch without changing anything.
+                                    if (row2.RoomTypeId != vRoomInventoryRow.RoomTypeId)
+                                    {
+                                        TalvozoMessage.CheckInformationMessage("预订换房，请保证房类相同");
+                                    }
+                                    else
+                                    {
+                                        // Only the first block row is re-pointed, even if several
+                                        // came back for today.
+                                        blockedRoomsStatus1ByRoomNoToday[0].RoomNo = vRoomInventoryRow.RoomNo;
+                                        try
+                                        {
+                                            this.m_Reserve.UpDataBlockedRooms(blockedRoomsStatus1ByRoomNoToday);
+                                            Refurbish();
+                                        }
+                                        catch (Exception )
+                                        {
+                                            TalvozoMessage.CheckInformationMessage("预订换房失败！");
+                                        }
+                                    }
+                                    // Reached after a confirmed reservation move, whether it
+                                    // succeeded, failed or was refused. This keeps the stay-move
+                                    // dialog from opening as well.
+                                    return;
+                                }
+                                // An hour-based stay may not move into a room type flagged
+                                // StopOpenHour. The loop stops at the target's type.
+                                foreach (CommonInfo4HotelDataSet.RoomTypesRow row3 in this.m_RoomTypesDT)
+                                {
+                                    if ((row3.Id == vRoomInventoryRow.RoomTypeId) && row3.StopOpenHour && row2.IsHourRoom)
+                                    {
+                                        TalvozoMessage.CheckInformationMessage("房类：" + row3.RoomTypeName + "不能开钟点房，不能换房");
+                                        return;
+                                    }
+                                }
+
+                                // When the setting is the string "1", the room card is closed out
+                                // first. If that fails, nothing is moved.
+                                if (this.mSetting.IsResertCardBeforeCheckOut == "1")
+                                {
+                                    if (!CloseRoomCardResult(1, row2)) return;
+                                }
+
+                                FrmChangeRoom room = new FrmChangeRoom();
+                                room.OldRoomId = new Guid?(row2.RoomId);
+                                room.NewRoomId = new Guid?(vRoomInventoryRow.RoomId);
+                                // The move itself happens inside FrmChangeRoom. This form only
+                                // passes the two room ids and reloads afterwards.
+                                room.ShowDialog();
+                                Refurbish();
+                            }
+                            else
+                            {
+                                // This is the same check and dialog as above, for a source room
+                                // with no block today.
+                                foreach (CommonInfo4HotelDataSet.RoomTypesRow row4 in this.m_RoomTypesDT)
+                                {
+                                    if ((row4.Id == vRoomInventoryRow.RoomTypeId) && row4.StopOpenHour &&
+                                        row2.IsHourRoom)
+                                    {
+                                        TalvozoMessage.CheckInformationMessage("房类：" + row4.RoomTypeName + "不能开钟点房，不能换房");
+                                        return;
+                                    }
+                                }
+                                if (this.mSetting.IsResertCardBeforeCheckOut == "1")
+                                {
+                                    if (!CloseRoomCardResult(1, row2)) return;
+                                }
+
+                                FrmChangeRoom room2 = new FrmChangeRoom();
+                                room2.OldRoomId = new Guid?(row2.RoomId);
+                                room2.NewRoomId = new Guid?(vRoomInventoryRow.RoomId);
+                                room2.ShowDialog();
+                            }
+                        }
+                    }
+                    else
+                    {
+                        // This flag becomes true only when the source room has an individual
+                        // registration guest. If it is still false below, the room counts as
+                        // already combined.
+                        bool flag = false;
+                        // Combining is allowed only between two rooms whose status is 2 or 0x10.
+                        if ((vRoomInventoryRow.Status == 2) || (vRoomInventoryRow.Status == 0x10))
+                        {
+                            if (this.dicRoomStatusPerimt[EnumEmpowerment.两个房间联房.ToString()])
+                            {
+                                CheckInDataSet.V_RegistrationGuestsDataTable registrationGuests;
+                                // For a non-shared room, one inventory row decides whether it
+                                // belongs to a group.
+                                if (!row2.IsSpellRoom)
+                                {
+                                    if (!row2.IsRegistrationGroupIdNull())
+                                    {
+                                        TalvozoMessage.DeleteFaltMessage("房间" + row2.RoomNo + "被团体占用，不能实现联房功能！");
+                                        return;
+                                    }
+
+                                    registrationGuests = new CheckInDataSet.V_RegistrationGuestsDataTable();
+                                    // The empty table created on the line above is replaced at
+                                    // once by the result of this call.
+                                    registrationGuests = this.m_RegistrationForm.GetIndividualRegistrationGuests();
+                                    if (registrationGuests.Rows.Count > 0)
+                                    {
+                                        foreach (CheckInDataSet.V_RegistrationGuestsRow row6 in registrationGuests)
+                                        {
+                                            if (row6.RoomNo == row2.RoomNo)
+                                            {
+                                                flag = true;
+                                                break;
+                                            }
+                                        }
+                                    }
+                                }
+                                else
+                                {
+                                    bool flag2 = false;
+                                    // A shared room has one inventory row per occupant. It passes
+                                    // if at least one of those rows is not tied to a group.
+                                    foreach (CommonInfo4HotelDataSet.V_RoomInventoryRow row7 in this.m_vRoomDT)
+                                    {
+                                        if ((row7.RoomNo == row2.RoomNo) && row7.IsRegistrationGroupIdNull())
+                                        {
+                                            flag2 = true;
+                                        }
+                                    }
+                                    if (!flag2)
+                                    {
+                                        TalvozoMessage.DeleteFaltMessage("房间" + row2.RoomNo + "被团体占用，不能实现联房功能！");
+                                        return;
+                                    }
+
+                                    registrationGuests = new CheckInDataSet.V_RegistrationGuestsDataTable();
+                                    registrationGuests = this.m_RegistrationForm.GetIndividualRegistrationGuests();
+                                    if (registrationGuests.Rows.Count > 0)
+                                    {
+                                        foreach (CheckInDataSet.V_RegistrationGuestsRow row8 in registrationGuests)
+                                        {
+                                            if (row8.RoomNo == row2.RoomNo)
+                                            {
+                                                flag = true;
+                                                break;
+                                            }
+                                        }
+                                    }
+                                }
+                                if (!flag)
+                                {
+                                    TalvozoMessage.DeleteFaltMessage("房间" + row2.RoomNo + "已联房，不能联入其它房间！");
+                                    return;
+                                }
+                                // The drop onto the same room was already rejected earlier, so
+                                // this always holds here.
+                                if (vRoomInventoryRow.RoomNo != row2.RoomNo)
+                                {
+                                    if (!vRoomInventoryRow.IsSpellRoom)
+                                    {
+                                        // A target outside any group gets the source combined into
+                                        // its master folio. A grouped target gets the source
+                                        // converted into a group member instead.
+                                        if (vRoomInventoryRow.IsRegistrationGroupIdNull())
+                                        {
+                                            // At least one folio row must exist for the target's
+                                            // MasterFolioId. An empty result throws, and the outer
+                                            // catch handles it.
+                                            AccountDataSet.V_GuestFoliosRow row9 = this.m_guestFolio.GetFolio(
+                                                vRoomInventoryRow.MasterFolioId)[0];
+                                            FrmCombineRooms rooms = new FrmCombineRooms();
+                                            rooms.m_VGuestFoliosRow = row9;
+                                            rooms.TargetRoom = vRoomInventoryRow.RoomNo;
+                                            rooms.RoomNo = row2.RoomNo;
+                                            rooms.ShowDialog();
+                                        }
+                                        else
+                                        {
+                                            // Hour-based stays cannot join a group, but they can
+                                            // still be combined with a non-group room.
+                                            if (row2.IsHourRoom)
+                                            {
+                                                TalvozoMessage.DeleteFaltMessage("钟点房不能作为团体成员联入到团体！");
+                                                return;
+                                            }
+                                            FrmConvertGuestsAndMembers members = new FrmConvertGuestsAndMembers();
+                                            members.RoomNo = row2.RoomNo;
+                                            members.GroupId = vRoomInventoryRow.RegistrationGroupId;
+                                            members.ShowDialog();
+                                        }
+                                    }
+                                    else
+                                    {
+                                        // For a shared target, any non-group occupant row makes it
+                                        // a plain combine. Only when every row is grouped does the
+                                        // source join the group.
+                                        bool flag3 = false;
+                                        foreach (CommonInfo4HotelDataSet.V_RoomInventoryRow row10 in this.m_vRoomDT)
+                                        {
+                                            if ((row10.RoomNo == vRoomInventoryRow.RoomNo) &&
+                                                row10.IsRegistrationGroupIdNull())
+                                            {
+                                                flag3 = true;
+                                            }
+                                        }
+                                        if (flag3)
+                                        {
+                                            AccountDataSet.V_GuestFoliosRow row11 =
+                                                this.m_guestFolio.GetFolio(vRoomInventoryRow.MasterFolioId)[0];
+                                            FrmCombineRooms rooms2 = new FrmCombineRooms();
+                                            rooms2.m_VGuestFoliosRow = row11;
+                                            rooms2.TargetRoom = vRoomInventoryRow.RoomNo;
+                                            rooms2.RoomNo = row2.RoomNo;
+                                            rooms2.ShowDialog();
+                                        }
+                                        else
+                                        {
+                                            if (row2.IsHourRoom)
+                                            {
+                                                TalvozoMessage.DeleteFaltMessage("钟点房不能作为团体成员联入到团体！");
+                                                return;
+                                            }
+                                            FrmConvertGuestsAndMembers members2 = new FrmConvertGuestsAndMembers();
+                                            members2.RoomNo = row2.RoomNo;
+                                            members2.GroupId = vRoomInventoryRow.RegistrationGroupId;
+
+                                            members2.ShowDialog();
+                                        }
+                                    }
+                                }
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    // Status 8 sources are moved through ChangeRoom4BLO, which needs a target with
+                    // status 1 or 4.
+                    if (row2.Status == 8)
+                    {
+                        if ((vRoomInventoryRow.Status == 1) || (vRoomInventoryRow.Status == 4))
+                        {
+                            // The confirmation is asked before the room-type check, so the user
+                            // may confirm and still be refused.
+                            if (!TalvozoMessage.DeleteQueryMessage("确实要预订换房吗?"))
+                            {
+                                return;
+                            }
+                            if (vRoomInventoryRow.RoomTypeId != row2.RoomTypeId)
+                            {
+                                TalvozoMessage.CheckInformationMessage("房类不同，预订不能换房");
+                                return;
+                            }
+
+                            // Existing blocks on the target are checked for a clash with the
+                            // source's stay.
+                            ReserveDataSet.BlockedRoomsDataTable blockRooms = this.m_Reserve.GetBlockRooms(vRoomInventoryRow.RoomNo);
+                            if (blockRooms.Rows.Count > 0)
+                            {
+                                foreach (ReserveDataSet.BlockedRoomsRow row12 in blockRooms)
+                                {
+                                    // A block clashes when its arrival date falls within the
+                                    // source's arrival to departure, both ends inclusive. For
+                                    // example, with a stay from the 3rd to the 5th, a block
+                                    // arriving on the 5th clashes and one arriving on the 6th does
+                                    // not. Only the first clash is shown, and confirming it goes
+                                    // ahead regardless of any others.
+                                    if ((row12.ArrivalDate >= row2.ArrivalDate) &&
+                                        (row12.ArrivalDate <= row2.DepartureDate))
+                                    {
+                                        if (
+                                            !TalvozoMessage.DeleteQueryMessage(string.Concat(
+                                                new object[]
+                                                    {
+                                                        "房间", row12.RoomNo, "在", row12.ArrivalDate.ToString("yyyy-MM-dd"),
+                                                        "至", row12.DepartureDate.ToString("yyyy-MM-dd"), "有预订，预订冲突，是否换房"
+                                                    })))
+                                        {
+                                            return;
+                                        }
+                                        break;
+                                    }
+                                }
+                            }
+                            try
+                            {
+                                if (this.mSetting.IsResertCardBeforeCheckOut == "1")
+                                {
+                                    if (!CloseRoomCardResult(1, row2)) return;
+                                }
+                                // Passing null means no reservation row goes with the move.
+                                this.m_Room.ChangeRoom4BLO(row2, vRoomInventoryRow, null);
+                            }
+                            catch (Exception exception)
+                            {
+                                TalvozoMessage.CheckInformationMessage(exception.Message);
+                                return;
+                            }
+                            Refurbish();
+                        }
+                    }
+                    // This is not an else of the status 8 branch, but a status 4 source can never
+                    // match it. The clash window here comes from mdrowVBlockedRooms rather than
+                    // from the source row.
+                    if ((row2.Status == 4) && this.FindRserveRoomToday(row2.RoomNo))
+                    {
+                        if (!TalvozoMessage.DeleteQueryMessage("确实要预订换房吗?")) return;
+                        if (vRoomInventoryRow.RoomTypeId != row2.RoomTypeId)
+                        {
+                            TalvozoMessage.CheckInformationMessage("房类不同，预订不能换房");
+                            return;
+                        }
+
+                        ReserveDataSet.BlockedRoomsDataTable rooms3 = this.m_Reserve.GetBlockRooms(vRoomInventoryRow.RoomNo);
+                        if (rooms3.Rows.Count > 0)
+                        {
+                            foreach (ReserveDataSet.BlockedRoomsRow row13 in rooms3)
+                            {
+                                if ((row13.ArrivalDate >= this.mdrowVBlockedRooms.ArrivalDate) &&
+                                    (row13.ArrivalDate <= this.mdrowVBlockedRooms.DepartureDate))
+                                {
+                                    if (
+                                        !TalvozoMessage.DeleteQueryMessage(string.Concat(
+                                            new object[]
+                                                {
+                                                    "房间", row13.RoomNo, "在", row13.ArrivalDate.ToString("yyyy-MM-dd"),
+                                                    "至", row13.DepartureDate.ToString("yyyy-MM-dd"), "有预订，预订冲突，是否换房"
+                                                })))
+                                    {
+                                        return;
+                                    }
+                                    break;
+                                }
+                            }
+                        }
+                        try
+                        {
+                            if (this.mSetting.IsResertCardBeforeCheckOut == "1")
+                            {
+                                if (!CloseRoomCardResult(1, row2)) return;
+                            }
+                            // The return value is ignored; the call is repeated just before the
+                            // change.
+                            this.FindRserveRoomToday(row2.RoomNo);
+                            // Unlike the status 8 path, the reservation row is handed over along
+                            // with the two rooms.
+                            this.m_Room.ChangeRoom4BLO(row2, vRoomInventoryRow, this.mdrowVBlockedRooms);
+                        }
+                        catch (Exception exception2)
+                        {
+                            TalvozoMessage.CheckInformationMessage(exception2.Message);
+                            return;
+                        }
+                        Refurbish();
+                    }
+                }
+            }
+        }
+        catch
+        {
+            TalvozoMessage.CheckInformationMessage("房间状态已发生变化，请重新操作");
+            Refurbish();
+        }
+    }
+
+    /// <summary>
+    /// Records the pressed panel's top-left corner in flow-panel coordinates, which is the origin
+    /// of a rubber-band selection. Focus goes to the flow panel so that later key presses reach it.
+    /// </summary>
+    private void RoomStatusPanel_MouseDown(object sender, MouseEventArgs e)
+    {
+        if (e.Button == MouseButtons.Left)
+        {
+            this.FlPanel.Flp.Focus();
+            Point point = new Point(((RoomStatusPanel) sender).Left, ((RoomStatusPanel) sender).Top);
+            this.BeginX = point.X;
+            this.BeginY = point.Y;
+        }
+    }
+
+    private void RoomStatusPanel_MouseUp(object sender, MouseEventArgs e)
+    {
+        // e.X and e.Y are relative to the pressed panel. Adding its top-left corner gives a point
+        // in the parent's coordinates.
+        Point point = new Point(e.X + this.BeginX, e.Y + this.BeginY);
+        RoomStatusPanel childAtPoint = (RoomStatusPanel) ((RoomStatusPanel) sender).Parent.GetChildAtPoint(point);
+        if (childAtPoint == null)
+        {
+            return;
+        }
+        // The far corner is the drop panel's position shifted by the start corner.
+        this.EndX = childAtPoint.Left + this.BeginX;
+        this.EndY = childAtPoint.Top + this.BeginY;
+        foreach (RoomStatusPanel panel2 in this.FlPanel.Flp.Controls)
+        {
+            // Every panel whose top-left corner lies inside the rectangle, edges included, is
+            // added to the selection and painted red. Earlier selections are not cleared here.
+            if ((((panel2.Top >= this.BeginY) && (panel2.Top <= this.EndY)) && (panel2.Left >= this.BeginX)) &&
+                (panel2.Left <= this.EndX))
+            {
+                this.FlPanel.SelectedItems.Add(panel2);
+                panel2.BackColor = Color.Red;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Appends to lbMessage the details of the other occupants of a shared room whose status
+    /// matches roomStatus. The occupant shown in m_vRoomInventoryRowTemp, matched by guest name, is
+    /// skipped. Rooms that are not shared add nothing.
+    /// </summary>
+    private void IsSpellRoom4Message(CommonInfo4HotelDataSet.V_RoomInventoryRow m_vRoomInventoryRowTemp,
+                                     EnumRoomStatus roomStatus)
+    {
+        string balance = "";
+        this.mtel4Tip = "";
+        this.mComeFrom = "";
+        // The IsSpellRoom null check must come first, because reading a DBNull typed column
+        // throws.
+        if (!m_vRoomInventoryRowTemp.IsIsSpellRoomNull() && m_vRoomInventoryRowTemp.IsSpellRoom)
+        {
+            this.mcompanyName4Tip = "";
+            // The inventory is reloaded on every call, so m_vRoomDT is replaced as a side effect.
+            this.m_vRoomDT = this.m_Room.GetRoomInventory();
+            bool flag = false;
+            string priceValue = "";
+            foreach (CommonInfo4HotelDataSet.V_RoomInventoryRow row2 in this.m_vRoomDT)
+            {
+                // Matching rows for one room are assumed to be adjacent. The first non-matching
+                // row after a match ends the method, as the else branch below shows.
+                if ((row2.RoomNo == m_vRoomInventoryRowTemp.RoomNo) && (row2.Status == ((int) roomStatus)))
+                {
+                    this.m_GuestNameString = "------------------------\r\n姓名:";
+                    if (!row2.IsGuestNameNull() && (row2.GuestName != m_vRoomInventoryRowTemp.GuestName))
+                    {
+                        this.m_GuestNameInRoom = this.m_RegistrationForm.GetGuestNameInRoom(row2.FolioId,
+                                                                                             row2.RoomNo);
+                        this.mtel4Tip = "";
+                        if (row2.IsConfidential)
+                        {
+                            // Confidential occupants show asterisks instead of names, and no sex
+                            // is shown.
+                            this.m_GuestNameString = this.m_GuestNameString + "****\r\n       ";
+                        }
+                        else if (this.m_GuestNameInRoom.Rows.Count > 0)
+                        {
+                            foreach (CheckInDataSet.V_RegistrationGuestsRow row3 in this.m_GuestNameInRoom)
+                            {
+                                this.m_GuestNameString = this.m_GuestNameString + row3.GuestName + "\r\n     ";
+                            }
+                            // Trim removes the trailing line break and indent left by the loop.
+                            // Sex is taken from the first guest row.
+                            this.m_GuestNameString = this.m_GuestNameString.Trim() + "\r\n性别:" +
+                                                     this.m_GuestNameInRoom[0].Sex;
+                        }
+                        this.m_GuestNameString = this.m_GuestNameString.Trim();
+                        foreach (CheckInDataSet.V_RegistrationGuestsRow row4 in this.m_GuestNameInRoom)
+                        {
+                            // Origin, phones and company come from the host guest only.
+                            if (row4.IsHost)
+                            {
+                                this.mSex4Tip = row4.Sex;
+                                if (!row4.IsComeFromNull())
+                                {
+                                    this.mComeFrom = row4.ComeFrom;
+                                }
+                                if (!row4.IsTelephoneNull() && (row4.Telephone.Trim().Length > 0))
+                                {
+                                    this.mtel4Tip = row4.Telephone;
+                                }
+                                if (!row4.IsMobileNull() && (row4.Mobile.Trim().Length > 0))
+                                {
+                                    // A mobile number that differs from the fixed phone goes on a
+                                    // second indented line. Otherwise the mobile number replaces
+                                    // the phone.
+                                    if ((this.mtel4Tip.Trim() != "") && (this.mtel4Tip.Trim() != row4.Mobile))
+                                    {
+                                        this.mtel4Tip = this.mtel4Tip + " \r\n     " + row4.Mobile;
+                                    }
+                                    else
+                                    {
+                                        this.mtel4Tip = row4.Mobile;
+                                    }
+                                }
+                                if (!row4.IsCompanyNameNull())
+                                {
+                                    this.mcompanyName4Tip = row4.CompanyName;
+                                }
+                                if (!row4.IsComeFromNull())
+                                {
+                                    this.mComeFrom = row4.ComeFrom;
+                                }
+                            }
+                        }
+                        this.lbMessage.Text = this.lbMessage.Text + "\r\n" + this.m_GuestNameString;
+                        if (this.mComeFrom != "")
+                        {
+                            this.lbMessage.Text = this.lbMessage.Text + "\r\n来自:" + this.mComeFrom;
+                        }
+                        if (this.mtel4Tip != "")
+                        {
+                            this.lbMessage.Text = this.lbMessage.Text + "\r\n电话:" + this.mtel4Tip;
+                        }
+                        if (this.mcompanyName4Tip != "")
+                        {
+                            this.lbMessage.Text = this.lbMessage.Text + "\r\n客户:" + this.mcompanyName4Tip;
+                        }
+                        // The room rate is preferred and the rack rate is the fallback. If both
+                        // are null, the price stays empty.
+                        if (!row2.IsRoomRateNull())
+                        {
+                            decimal roomRate = row2.RoomRate;
+                            priceValue = roomRate.ToString("0.00");
+                        }
+                        else if (!row2.IsRackRateNull())
+                        {
+                            decimal rackRate = row2.RackRate;
+                            priceValue = rackRate.ToString("0.00");
+                        }
+                        this.lbMessage.Text = this.lbMessage.Text + "\r\n房价类:" + row2.RoomRateTypeName + "\r\n房价:" +
+                                              priceValue + "\r\n入住:" + row2.ArrivalDate + "\r\n预离:" +
+                                              row2.DepartureDate;
+                        balance = this.GetBalance4Room(row2);
+                        if (balance != "")
+                        {
+                            this.lbMessage.Text = this.lbMessage.Text + "\r\n" + balance;
+                        }
+                        // If the room has no guest rows, mDtVBillsGoods keeps whatever the
+                        // previous call left in it.
+                        if (this.m_GuestNameInRoom.Rows.Count > 0)
+                        {
+                            this.mDtVBillsGoods = this.mGoods.GetRoomNoGoodsRequireReturnByRegistrationFormId(this.m_GuestNameInRoom[0].RegistrationFormId);
+                        }
+                        if (this.mDtVBillsGoods.Rows.Count > 0)
+                        {
+                            this.m_GuestNameString = "借物信息:";
+                            foreach (CommonInfo4HotelDataSet.V_BillsGoodsRow row5 in this.mDtVBillsGoods)
+                            {
+                                this.m_GuestNameString = this.m_GuestNameString + row5.GoodsName + "(" +
+                                                         row5.canreturn + ")\r\n         ";
+                            }
+                            this.m_GuestNameString = this.m_GuestNameString.Trim();
+                            this.lbMessage.Text = this.lbMessage.Text + "\r\n" + this.m_GuestNameString;
+                        }
+
+                        if (!row2.IsReserveCenterTypeIdNull())
+                        {
+                            // The in-building channel row is kept separately from
+                            // dtReserveCenterType, so it is checked first.
+                            if (row2.ReserveCenterTypeId == this.drowReserveCenterTypeIsBuilding.Id)
+                            {
+                                this.lbMessage.Text = this.lbMessage.Text + "\r\n客源渠道:" +
+                                                      this.drowReserveCenterTypeIsBuilding.CenterTypeName;
+                            }
+                            else
+                            {
+                                foreach (ReserveDataSet.Hotel_ReserveCenterTypeRow row6 in this.dtReserveCenterType)
+                                {
+                                    if (row6.Id == row2.ReserveCenterTypeId)
+                                    {
+                                        this.lbMessage.Text = this.lbMessage.Text + "\r\n客源渠道:" + row6.CenterTypeName;
+                                        break;
+                                    }
+                                }
+                            }
+                        }
+
+                        if (!row2.IsDescriptionNull())
+                        {
+                            this.lbMessage.Text = this.lbMessage.Text + "\r\n备注:" + row2.Description;
+                        }
+                        else
+                        {
+                            // The remarks label is always written, even when it is empty.
+                            lbMessage.Text += "\r\n备注:";
+                        }
+
+                        // Marks that a matching row was seen, so the next non-matching row ends
+                        // the scan.
+                        flag = true;
+                    }
+                }
+                else if (flag)
+                {
+                    return;
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// Double-clicking a room makes it the only selection, highlights it and opens it. A PictureBox
+    /// sender sits two levels below its RoomStatusPanel.
+    /// </summary>
+    private void RoomStatusPanel_MouseDoubleClick(object sender, MouseEventArgs e)
+    {
+        CommonInfo4HotelDataSet.V_RoomInventoryRow vRoomInventoryRow = null;
+        if (typeof (PictureBox).IsInstanceOfType(sender))
+        {
+            vRoomInventoryRow = ((RoomStatusPanel) ((PictureBox) sender).Parent.Parent).VRoomInventoryRow;
+            this.FlPanel.SelectedItems.Clear();
+            foreach (RoomStatusPanel panel in this.FlPanel.Flp.Controls)
+            {
+                // The rows are compared by reference, so only the clicked panel keeps its colour.
+                if (panel.VRoomInventoryRow != vRoomInventoryRow)
+                {
+                    panel.BackColor = Color.White;
+                }
+            }
+            ((RoomStatusPanel) ((PictureBox) sender).Parent.Parent).BackColor = Color.FromArgb(0x10, 0xae, 0xf7);
+            this.FlPanel.SelectedItems.Add((RoomStatusPanel) ((PictureBox) sender).Parent.Parent);
+            // A panel without an inventory row is selected but not opened.
+            if (vRoomInventoryRow != null)
+            {
+                this.OpenWin4OneRoom(vRoomInventoryRow);
+            }
+        }
+        else
+        {
+            vRoomInventoryRow = ((RoomStatusPanel) sender).VRoomInventoryRow;
+            this.FlPanel.SelectedItems.Clear();
+            foreach (RoomStatusPanel panel2 in this.FlPanel.Flp.Controls)
+            {
+                if (panel2.VRoomInventoryRow != vRoomInventoryRow)
+                {
+                    panel2.BackColor = Color.White;
+                }
+            }
+            ((RoomStatusPanel) sender).BackColor = Color.FromArgb(0x10, 0xae, 0xf7);
+            this.FlPanel.SelectedItems.Add((RoomStatusPanel) sender);
+            if (vRoomInventoryRow != null)
+            {
+                OpenWin4OneRoom(vRoomInventoryRow);
+            }
+        }
+    }
+
+    private void FrmRoomsStatus4Panel_KeyPress(object sender, KeyPressEventArgs e)
+    {
+        clsIme.SetIme(this);
+        // Full-width characters U+FF01 to U+FF5E are shifted down by 0xFEE0 (65248) to their ASCII
+        // forms. For example, full-width '１' (U+FF11) becomes '1' (U+0031), so room numbers typed
+        // with an East Asian input method still match.
+        if ((e.KeyChar > '\xff00') && (e.KeyChar < '\xff5f'))
+        {
+            e.KeyChar = (char) (e.KeyChar - 65248);
+        }
+
+        // Outside the search box, any key other than Enter or Escape opens the room-number pad and
+        // passes it the typed character.
+        if (!this.txtSearch.Focused && (e.KeyChar != '\r') && (e.KeyChar != '\x001b'))
+        {
+            this.openKeyBoardCard(e);
+        }
+
+        // Enter opens the room only when exactly one room is selected.
+        if ((e.KeyChar == '\r') && (this.FlPanel.SelectedItems.Count == 1))
+        {
+            this.KeyPress4OpenWin(this.FlPanel, null);
+        }
+    }
+
+    private void openKeyBoardCard(KeyPressEventArgs e)
+    {
+        // Only one pad is shown at a time. While it is open, further keys reaching this form are
+        // dropped.
+        if ((this.frmKeyBoardOpen4Hotel == null) || this.frmKeyBoardOpen4Hotel.IsDisposed)
+        {
+            this.frmKeyBoardOpen4Hotel = new FrmKeyBoardOpen4Hotel(e.KeyChar.ToString(),
+                                                                   new PassDataParentFromHandler(
+                                                                       this.passDataParentEvent));
+        }
+        else
+        {
+            return;
+        }
+        this.frmKeyBoardOpen4Hotel.FormBorderStyle = FormBorderStyle.None;
+        this.frmKeyBoardOpen4Hotel.ShowInTaskbar = false;
+        this.frmKeyBoardOpen4Hotel.StartPosition = FormStartPosition.CenterScreen;
+        this.frmKeyBoardOpen4Hotel.Show();
+    }
+
+    private event PassDataParentFromHandler PassDataParentEvent;
+
+    /// <summary>
+    /// Callback from the room-number pad. It selects and opens the room whose number equals
+    /// knockContext. If the room is not on the current tab, it switches to the building's tab and
+    /// runs again.
+    /// </summary>
+    private void passDataParentEvent(string knockContext)
+    {
+        bool flag = false;
+        string str = "";
+        // The pad is disposed first, so the next key press creates a new one.
+        this.frmKeyBoardOpen4Hotel.Dispose();
+        if (this.FlPanel.SelectedItems.Count > 0)
+        {
+            this.FlPanel.SelectedItems.Clear();
+        }
+        foreach (RoomStatusPanel panel in this.FlPanel.Flp.Controls)
+        {
+            if ((panel.VRoomInventoryRow != null) && (panel.VRoomInventoryRow.RoomNo == knockContext))
+            {
+                panel.BackColor = Color.FromArgb(0x10, 0xae, 0xf7);
+                this.FlPanel.SelectedItems.Add(panel);
+                this.KeyPress4OpenWin(this.FlPanel, null);
+                flag = true;
+                break;
+            }
+        }
+        // A room missing from the visible panels may belong to another building tab. Tab pages are
+        // named "tp" plus the building number, for example "tp2".
+        if ((!flag) && (this.TabBuildIngRoom.TabCount > 1))
+        {
+            foreach (CommonInfo4HotelDataSet.V_RoomInventoryRow row3 in this.m_vRoomDT)
+            {
+                if (row3.RoomNo == knockContext)
+                {
+                    str = "tp" + row3.BuildingNo;
+                    if (this.TabBuildIngRoom.SelectedTab.Name != str)
+                    {
+                        foreach (TabPage page in this.TabBuildIngRoom.TabPages)
+                        {
+                            if (page.Name == str)
+                            {
+                                this.TabBuildIngRoom.SelectedTab = page;
+                                break;
+                            }
+                        }
+                        // The recursive call searches the panels of the newly selected tab. When
+                        // the tab is already current, the search ends here without opening
+                        // anything.
+                        this.passDataParentEvent(row3.RoomNo);
+                    }
+                    break;
+                }
+            }
+        }
+    }
+
+    private void KeyPress4OpenWin(object sender, MouseEventArgs e)
+    {
+        // If sender is not a UCFlowLayoutPanelEx, a fresh empty panel is used. Its selection count
+        // is zero, so nothing opens.
+        UCFlowLayoutPanelEx drps = new UCFlowLayoutPanelEx();
+        if (typeof (UCFlowLayoutPanelEx).IsInstanceOfType(sender))
+        {
+            drps = (UCFlowLayoutPanelEx) sender;
+        }
+        // The room opens only when exactly one room is selected.
+        if (drps.SelectedItems.Count == 1)
+        {
+            this.m_vRoomInventoryRow = drps.SelectedItems[0].VRoomInventoryRow;
+            this.OpenWin4OneRoom(this.m_vRoomInventoryRow);
+        }
+    }
+}
+}
