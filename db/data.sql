@@ -1,0 +1,1 @@
+-- Base data: the plainest set the jobs need.

@@ -1,0 +1,1 @@
+-- The schema: tables, views (V_...) and functions (ufn...) the typed DataSets read. PostgreSQL.

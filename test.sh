@@ -1,0 +1,13 @@
+#!/usr/bin/env bash
+# Builds the program and its tests, makes a fresh test database (hotel_test) in PostgreSQL, starts Xvfb
+# when there is no display, and runs the tests under Mono with the xunit console runner.
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet build tests/Hotel.Tests.csproj -c Release -nologo -v q
+db/setup.sh hotel_test --fresh
+if [ -z "${DISPLAY:-}" ]; then Xvfb :97 -screen 0 1280x1024x24 >/dev/null 2>&1 & xvfb=$!; export DISPLAY=:97; sleep 1; fi
+export MONO_IOMAP=all
+runner=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net452/xunit.console.exe
+status=0; mono "$runner" tests/bin/Release/net48/Hotel.Tests.dll -parallel none "$@" || status=$?
+[ -n "${xvfb:-}" ] && kill "$xvfb" 2>/dev/null
+exit $status
