@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts the PostgreSQL cluster when it is down and creates the program's database when it is absent,
-# loading db/schema.sql and db/data.sql into it.  Usage: db/setup.sh [DBNAME] [--fresh]
+# loading db/tables/*.sql (tables), db/views/*.sql (views, functions), then db/data/*.sql (base data).  Usage: db/setup.sh [DBNAME] [--fresh]
 # --fresh drops and creates the database anew (the tests use it).  Role and password: hotel/hotel.
 set -euo pipefail
 here=$(cd "$(dirname "$0")" && pwd)
@@ -16,7 +16,7 @@ for i in $(seq 30); do psql_pg -c 'select 1' >/dev/null 2>&1 && break; sleep 1; 
 if [ "$fresh" = --fresh ]; then psql_pg -c "drop database if exists \"$db\""; fi
 if [ "$(psql_pg -c "select 1 from pg_database where datname='$db'")" != 1 ]; then
   psql_pg -c "create database \"$db\" owner hotel encoding 'UTF8' template template0"
-  for f in "$here/schema.sql" "$here/data.sql"; do
+  for f in "$here"/tables/*.sql "$here"/views/*.sql "$here"/data/*.sql; do
     [ -s "$f" ] && PGPASSWORD=hotel psql -h localhost -U hotel -d "$db" -v ON_ERROR_STOP=1 -q -f "$f"
   done
 fi

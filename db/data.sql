@@ -1,1 +1,0 @@
--- Base data: the plainest set the jobs need.

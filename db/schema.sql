@@ -1,1 +1,0 @@
--- The schema: tables, views (V_...) and functions (ufn...) the typed DataSets read. PostgreSQL.
