@@ -1,0 +1,229 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Obneza.Generic
+{
+    /// <summary>
+    /// 表格控件：可在行头显示行号，可按树形节点画多层表头（ColumnDeep 层，
+    /// ColumnTreeView 的叶子节点依次对应各列，上层节点横跨其下各列）
+    /// </summary>
+    public class SDataGridViewEx : DataGridView
+    {
+        private int m_ColumnDeep = 1;
+        private TreeView[] m_ColumnTreeView;
+        private bool m_DisplayRowNumber;
+        private Color m_SelectBackColor = Color.Empty;
+
+        public SDataGridViewEx()
+        {
+            Scroll += delegate { if (IsMultiHeader()) Invalidate(); };
+            ColumnWidthChanged += delegate { if (IsMultiHeader()) Invalidate(); };
+        }
+
+        /// <summary>
+        /// 表头层数（1 为普通表头）
+        /// </summary>
+        public int ColumnDeep
+        {
+            get { return m_ColumnDeep; }
+            set
+            {
+                m_ColumnDeep = value < 1 ? 1 : value;
+                Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// 多层表头的节点树（取第一个）
+        /// </summary>
+        public TreeView[] ColumnTreeView
+        {
+            get { return m_ColumnTreeView; }
+            set
+            {
+                m_ColumnTreeView = value;
+                Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// 多层表头所用的节点树，可按节点名改写表头文字
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public TreeView ColumnTreeViewNode
+        {
+            get
+            {
+                if (m_ColumnTreeView == null || m_ColumnTreeView.Length == 0)
+                {
+                    return null;
+                }
+                return m_ColumnTreeView[0];
+            }
+        }
+
+        /// <summary>
+        /// 是否在行头显示行号（从 1 起）
+        /// </summary>
+        public bool DisplayRowNumber
+        {
+            get { return m_DisplayRowNumber; }
+            set
+            {
+                m_DisplayRowNumber = value;
+                Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// 选中行的背景色
+        /// </summary>
+        public Color SelectBackColor
+        {
+            get { return m_SelectBackColor; }
+            set
+            {
+                m_SelectBackColor = value;
+                if (!value.IsEmpty)
+                {
+                    RowsDefaultCellStyle.SelectionBackColor = value;
+                }
+            }
+        }
+
+        protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
+        {
+            base.OnRowPostPaint(e);
+            if (m_DisplayRowNumber && RowHeadersVisible)
+            {
+                Rectangle bounds = new Rectangle(e.RowBounds.Left, e.RowBounds.Top, RowHeadersWidth - 4, e.RowBounds.Height);
+                TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), RowHeadersDefaultCellStyle.Font ?? Font,
+                    bounds, RowHeadersDefaultCellStyle.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Right);
+            }
+        }
+
+        #region 多层表头
+
+        private bool IsMultiHeader()
+        {
+            return m_ColumnDeep > 1 && ColumnTreeViewNode != null;
+        }
+
+        /// <summary>
+        /// 节点树的叶子节点，按先后顺序（与列的顺序相同）
+        /// </summary>
+        private List<TreeNode> Leaves()
+        {
+            List<TreeNode> leaves = new List<TreeNode>();
+            AddLeaves(ColumnTreeViewNode.Nodes, leaves);
+            return leaves;
+        }
+
+        private static void AddLeaves(TreeNodeCollection nodes, List<TreeNode> leaves)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                if (node.Nodes.Count == 0)
+                {
+                    leaves.Add(node);
+                }
+                else
+                {
+                    AddLeaves(node.Nodes, leaves);
+                }
+            }
+        }
+
+        /// <summary>
+        /// 叶子是否在 node 之下（或就是 node）
+        /// </summary>
+        private static bool IsUnder(TreeNode leaf, TreeNode node)
+        {
+            for (TreeNode n = leaf; n != null; n = n.Parent)
+            {
+                if (n == node)
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            base.OnCellPainting(e);
+            if (e.Handled || e.RowIndex != -1 || e.ColumnIndex < 0 || !IsMultiHeader())
+            {
+                return;
+            }
+            List<TreeNode> leaves = Leaves();
+            if (e.ColumnIndex >= leaves.Count)
+            {
+                return;
+            }
+            e.PaintBackground(e.CellBounds, false);
+            Rectangle cell = e.CellBounds;
+            int levelHeight = cell.Height / m_ColumnDeep;
+            Color lineColor = GridColor;
+            Font font = ColumnHeadersDefaultCellStyle.Font ?? Font;
+            Color foreColor = ColumnHeadersDefaultCellStyle.ForeColor;
+
+            // 从叶子向上列出各层节点（根在前）
+            List<TreeNode> path = new List<TreeNode>();
+            for (TreeNode n = leaves[e.ColumnIndex]; n != null; n = n.Parent)
+            {
+                path.Insert(0, n);
+            }
+
+            using (Pen pen = new Pen(lineColor))
+            {
+                for (int level = 0; level < path.Count; level++)
+                {
+                    TreeNode node = path[level];
+                    bool isLeaf = level == path.Count - 1;
+                    int top = cell.Top + level * levelHeight;
+                    // 叶子节点占满余下的各层
+                    int height = isLeaf ? cell.Bottom - top : levelHeight;
+
+                    // 该节点横跨的列：本列之前、之后同属该节点的可见列
+                    int left = cell.Left;
+                    int right = cell.Right;
+                    for (int c = e.ColumnIndex - 1; c >= 0 && IsUnder(leaves[c], node); c--)
+                    {
+                        if (Columns[c].Visible)
+                        {
+                            left -= Columns[c].Width;
+                        }
+                    }
+                    bool lastOfNode = true;
+                    for (int c = e.ColumnIndex + 1; c < Columns.Count && c < leaves.Count && IsUnder(leaves[c], node); c++)
+                    {
+                        if (Columns[c].Visible)
+                        {
+                            right += Columns[c].Width;
+                            lastOfNode = false;
+                        }
+                    }
+                    Rectangle span = new Rectangle(left, top, right - left, height);
+                    Region clip = e.Graphics.Clip;
+                    e.Graphics.SetClip(new Rectangle(cell.Left, top, cell.Width, height));
+                    TextRenderer.DrawText(e.Graphics, node.Text, font, span, foreColor,
+                        TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
+                    e.Graphics.Clip = clip;
+                    e.Graphics.DrawLine(pen, cell.Left, top + height - 1, cell.Right - 1, top + height - 1);
+                    if (lastOfNode)
+                    {
+                        e.Graphics.DrawLine(pen, cell.Right - 1, top, cell.Right - 1, top + height - 1);
+                    }
+                }
+            }
+            e.Handled = true;
+        }
+
+        #endregion
+    }
+}
