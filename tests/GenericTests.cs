@@ -1,0 +1,273 @@
+using System;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using Obneza.Generic;
+using Xunit;
+
+namespace Hotel.Tests
+{
+    /// <summary>
+    /// Obneza.Generic 控件与辅助类的规则
+    /// </summary>
+    public class GenericTests
+    {
+        private static readonly Guid m_Id1 = Guid.NewGuid();
+        private static readonly Guid m_Id2 = Guid.NewGuid();
+        private static readonly Guid m_Id3 = Guid.NewGuid();
+
+        /// <summary>
+        /// 房类表：编号、名称、拼音简码
+        /// </summary>
+        private static DataTable RoomTypes()
+        {
+            DataTable dt = new DataTable("RoomTypes");
+            dt.Columns.Add("Id", typeof(Guid));
+            dt.Columns.Add("No", typeof(string));
+            dt.Columns.Add("RoomTypeName", typeof(string));
+            dt.Columns.Add("Spell", typeof(string));
+            dt.Rows.Add(m_Id1, "01", "标准间", "BZJ");
+            dt.Rows.Add(m_Id2, "02", "大床房", "DCF");
+            dt.Rows.Add(m_Id3, "03", "标准单人间", "BZDRJ");
+            return dt;
+        }
+
+        private static UserTextBoxListBoxEx NewPicker(DataTable table)
+        {
+            UserTextBoxListBoxEx picker = new UserTextBoxListBoxEx();
+            picker.Importdatasource = new BindingSource(table, "");
+            picker.ReturnCol = "Id";
+            picker.Searchname = "RoomTypeName";
+            picker.Searchno = "No";
+            picker.Searchspell = "Spell";
+            return picker;
+        }
+
+        private static void Raise(Control control, string method, EventArgs e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
+                .Invoke(control, new object[] { e });
+        }
+
+        /// <summary>
+        /// 逐个字符“键入”文本框：先经过 KeyPress（可改写或拒绝字符），再插入光标处
+        /// </summary>
+        private static void Type(TextBox box, string chars)
+        {
+            foreach (char c in chars)
+            {
+                KeyPressEventArgs e = new KeyPressEventArgs(c);
+                Raise(box, "OnKeyPress", e);
+                if (!e.Handled)
+                {
+                    box.SelectedText = e.KeyChar.ToString();
+                }
+            }
+        }
+
+        [Fact]
+        public void PickList_TypedSpellListsFilteredRows_AndEnterPicksRowIntoReturnstringId()
+        {
+            DataTable table = RoomTypes();
+            using (Form form = new Form())
+            {
+                UserTextBoxListBoxEx picker = NewPicker(table);
+                picker.BindingSourceFilterString = "No<>'01'";
+                int changes = 0;
+                picker.ValueChanged += delegate { changes++; };
+                form.Controls.Add(picker);
+                form.Show();
+                picker.textBox.Focus();
+                Application.DoEvents();
+
+                picker.textBox.Text = "bz";
+                Assert.True(picker.ShowList);
+                Assert.Null(picker.ReturnstringId);
+                Assert.Equal(0, changes);
+
+                Raise(picker.textBox, "OnKeyDown", new KeyEventArgs(Keys.Enter));
+
+                // 01 标准间 也以 BZ 开头，但被 BindingSourceFilterString 排除
+                Assert.False(picker.ShowList);
+                Assert.Equal("标准单人间", picker.textBox.Text);
+                Assert.Equal(m_Id3.ToString(), picker.ReturnstringId);
+                Assert.Same(table.Rows[2], picker.SelectedRow);
+                Assert.Equal(1, changes);
+            }
+        }
+
+        [Fact]
+        public void ReturnstringId_SelectsRowOfReturnColumn_UnknownIdClears_EmptyTextUnselects()
+        {
+            DataTable table = RoomTypes();
+            UserTextBoxListBoxEx picker = NewPicker(table);
+            int changes = 0;
+            picker.CurSelectedRowChanged += delegate { changes++; };
+
+            picker.ReturnstringId = m_Id2.ToString().ToUpper();
+            Assert.Equal("大床房", picker.textBox.Text);
+            Assert.Equal("大床房", picker.Text);
+            Assert.Same(table.Rows[1], picker.SelectedRow);
+            Assert.Equal(1, changes);
+
+            picker.ReturnstringId = m_Id2.ToString().ToUpper();
+            Assert.Equal(1, changes);
+
+            picker.ReturnstringId = Guid.NewGuid().ToString();
+            Assert.Equal("", picker.textBox.Text);
+            Assert.Null(picker.SelectedRow);
+
+            picker.ReturnstringId = m_Id1.ToString();
+            picker.Text = "";
+            Assert.Null(picker.ReturnstringId);
+            Assert.Null(picker.SelectedRow);
+            Assert.Equal(2, changes);
+        }
+
+        [Fact]
+        public void Leaving_PicksRowWhoseNameWasTyped_AndDatavalidataClearsTextOfNoRow()
+        {
+            DataTable table = RoomTypes();
+            UserTextBoxListBoxEx picker = NewPicker(table);
+            picker.textBox.Text = "大床房";
+            Raise(picker, "OnLeave", EventArgs.Empty);
+            Assert.Equal(m_Id2.ToString(), picker.ReturnstringId);
+
+            UserTextBoxListBoxEx strict = NewPicker(table);
+            strict.Datavalidata = true;
+            strict.textBox.Text = "大床";
+            Raise(strict, "OnLeave", EventArgs.Empty);
+            Assert.Equal("", strict.textBox.Text);
+            Assert.Null(strict.ReturnstringId);
+
+            UserTextBoxListBoxEx loose = NewPicker(table);
+            loose.textBox.Text = "大床";
+            Raise(loose, "OnLeave", EventArgs.Empty);
+            Assert.Equal("大床", loose.textBox.Text);
+            Assert.Null(loose.ReturnstringId);
+        }
+
+        [Fact]
+        public void Numeralization_AcceptsOnlyDigitsPointAndMinusTheSettingsAllow()
+        {
+            TextBox money = new TextBox();
+            NumeralTextBox.Numeralization(money, true, false, 2);
+            Type(money, "-12a.345.6");
+            Assert.Equal("12.34", money.Text);
+
+            TextBox negative = new TextBox();
+            NumeralTextBox.Numeralization(negative, false, false, 2);
+            Type(negative, "-5-.5");
+            Assert.Equal("-5.5", negative.Text);
+
+            TextBox phone = new TextBox();
+            NumeralTextBox.Numeralization(phone, false, true);
+            Type(phone, "0571-8888.1");
+            Assert.Equal("0571-88881", phone.Text);
+
+            TextBox count = new TextBox();
+            NumeralTextBox.Numeralization(count);
+            Type(count, "1-2.5");
+            Assert.Equal("125", count.Text);
+        }
+
+        [Fact]
+        public void SetIme_TurnsFullWidthInputIntoHalfWidth()
+        {
+            Form form = new Form();
+            Panel panel = new Panel();
+            TextBox box = new TextBox();
+            panel.Controls.Add(box);
+            form.Controls.Add(panel);
+            clsIme.SetIme(form);
+            Type(box, "１０１　ＡＢ，");
+            Assert.Equal("101 AB,", box.Text);
+        }
+
+        [Theory]
+        [InlineData(0, "零元整")]
+        [InlineData(1005.5, "壹仟零伍元伍角整")]
+        [InlineData(1000.01, "壹仟元零壹分")]
+        [InlineData(0.05, "伍分")]
+        [InlineData(100001, "壹拾万零壹元整")]
+        [InlineData(100010000, "壹亿零壹万元整")]
+        [InlineData(-12.3, "负壹拾贰元叁角整")]
+        [InlineData(288.456, "贰佰捌拾捌元肆角陆分")]
+        public void ChMoney_WritesAmountInChineseCapitals(double amount, string expected)
+        {
+            Assert.Equal(expected, GetUpperMoney.ChMoney(amount));
+        }
+
+        [Fact]
+        public void TriStateTree_ParentFollowsChildren_AndCheckingParentChecksChildren()
+        {
+            TriStateTreeView tree = new TriStateTreeView();
+            tree.CheckBoxes = true;
+            tree.UseCustomImages = true;
+            tree.CheckedImageIndex = 3;
+            tree.IndeterminateImageIndex = 4;
+            tree.UncheckedImageIndex = 5;
+            TriStateTreeNode type = new TriStateTreeNode("房费");
+            TriStateTreeNode night = new TriStateTreeNode("夜审房费");
+            TriStateTreeNode day = new TriStateTreeNode("白天房费");
+            type.Nodes.Add(night);
+            type.Nodes.Add(day);
+            tree.Nodes.Add(type);
+
+            night.Checked = true;
+            Assert.Equal(CheckState.Indeterminate, type.CheckState);
+            Assert.False(type.Checked);
+            Assert.Equal(4, type.ImageIndex);
+
+            day.Checked = true;
+            Assert.Equal(CheckState.Checked, type.CheckState);
+            Assert.True(type.Checked);
+
+            type.Checked = false;
+            Assert.False(night.Checked);
+            Assert.False(day.Checked);
+            Assert.Equal(5, night.ImageIndex);
+        }
+
+        /// <summary>
+        /// 显示消息框，并在它出现后按下它的默认按钮（相当于回车）；返回消息框的标题
+        /// </summary>
+        private static string PressDefaultButton(Func<bool> show, out bool result)
+        {
+            string caption = null;
+            Timer timer = new Timer();
+            timer.Interval = 200;
+            timer.Tick += delegate
+            {
+                foreach (Form form in new System.Collections.ArrayList(Application.OpenForms))
+                {
+                    if (form.ActiveControl is Button)
+                    {
+                        timer.Stop();
+                        caption = form.Text;
+                        ((Button)form.ActiveControl).PerformClick();
+                        break;
+                    }
+                }
+            };
+            timer.Start();
+            result = show();
+            timer.Dispose();
+            return caption;
+        }
+
+        [Fact]
+        public void QueryMessages_DefaultToCancelUnlessCallerSaysButton1_AndReturnOk()
+        {
+            bool result;
+            Assert.Equal("确认", PressDefaultButton(() => HshotelMessage.DeleteQueryMessage("确实要取消预订单吗？"), out result));
+            Assert.False(result);
+
+            PressDefaultButton(() => HshotelMessage.DeleteQueryMessage("保存成功，是否打印寄存单？", MessageBoxDefaultButton.Button1), out result);
+            Assert.True(result);
+
+            Assert.Equal("提示", PressDefaultButton(() => HshotelMessage.ShowOkCancel("确认交班吗？"), out result));
+            Assert.True(result);
+        }
+    }
+}
