@@ -117,20 +117,27 @@ namespace Hotel.Tests
             Assert.Equal("", picker.textBox.Text);
             Assert.Null(picker.SelectedRow);
 
-            picker.ReturnstringId = m_Id1.ToString();
+            // 代码写入某行的名称即选中该行（如付款方式改回“现金”后再读 SelectedRow）
+            picker.textBox.Text = "标准间";
+            Assert.Same(table.Rows[0], picker.SelectedRow);
+            Assert.Equal(m_Id1.ToString(), picker.ReturnstringId);
+            Assert.Equal(2, changes);
+
+            picker.textBox.Text = "标准";
+            Assert.Null(picker.SelectedRow);
             picker.Text = "";
             Assert.Null(picker.ReturnstringId);
-            Assert.Null(picker.SelectedRow);
             Assert.Equal(2, changes);
         }
 
         [Fact]
-        public void Leaving_PicksRowWhoseNameWasTyped_AndDatavalidataClearsTextOfNoRow()
+        public void Leaving_PicksRowWhoseNoWasTyped_AndDatavalidataClearsTextOfNoRow()
         {
             DataTable table = RoomTypes();
             UserTextBoxListBoxEx picker = NewPicker(table);
-            picker.textBox.Text = "大床房";
+            picker.textBox.Text = "02";
             Raise(picker, "OnLeave", EventArgs.Empty);
+            Assert.Equal("大床房", picker.textBox.Text);
             Assert.Equal(m_Id2.ToString(), picker.ReturnstringId);
 
             UserTextBoxListBoxEx strict = NewPicker(table);

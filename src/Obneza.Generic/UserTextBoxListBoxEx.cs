@@ -378,6 +378,25 @@ namespace Obneza.Generic
             return null;
         }
 
+        /// <summary>
+        /// 候选行中名称（录入框显示的文字）等于 text 的行；没有为 null
+        /// </summary>
+        private DataRow FindByText(string text)
+        {
+            if (text == "")
+            {
+                return null;
+            }
+            foreach (DataRow row in CandidateRows())
+            {
+                if (DisplayValue(row) == text)
+                {
+                    return row;
+                }
+            }
+            return null;
+        }
+
         private static string ColumnValue(DataRow row, string column)
         {
             if (string.IsNullOrEmpty(column) || !row.Table.Columns.Contains(column))
@@ -488,7 +507,7 @@ namespace Obneza.Generic
         }
 
         /// <summary>
-        /// 离开控件时：文字与选中行不符的，按文字找相同名称或编号的行选中；
+        /// 离开控件时：文字与选中行不符的，按文字找编号相同的行选中；
         /// 找不到且 Datavalidata 为 true 时清空
         /// </summary>
         private void CommitText()
@@ -501,7 +520,7 @@ namespace Obneza.Generic
             }
             foreach (DataRow row in CandidateRows())
             {
-                if (text == DisplayValue(row) || text == ColumnValue(row, m_Searchno))
+                if (text == ColumnValue(row, m_Searchno))
                 {
                     Pick(row);
                     return;
@@ -608,9 +627,14 @@ namespace Obneza.Generic
                 return;
             }
             UpdateDisplayText();
-            if (textBox.Text == "")
+            // 文字恰为某行的名称时选中该行，否则不再有选中行
+            DataRow match = FindByText(textBox.Text.Trim());
+            if (match != null)
             {
-                // 清空文字即取消选中
+                SetSelection(match, ColumnValue(match, m_ReturnCol));
+            }
+            else
+            {
                 m_SelectedRow = null;
                 m_ReturnstringId = null;
             }
