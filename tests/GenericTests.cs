@@ -236,6 +236,41 @@ namespace Hotel.Tests
             Assert.Equal(5, night.ImageIndex);
         }
 
+        [Fact]
+        public void MiniKeyBord_KeysTypeIntoLastFocusedTextBoxThroughItsLimits()
+        {
+            using (Form form = new Form())
+            {
+                STextBoxEx name = new STextBoxEx();
+                STextBoxEx money = new STextBoxEx();
+                money.Top = 30;
+                NumeralTextBox.Numeralization(money, true, false, 2);
+                MiniKeyBord keyboard = new MiniKeyBord();
+                keyboard.Left = 200;
+                keyboard.DisplayMode = MiniKeyBord.enumDisPlayMode.Number;
+                form.Controls.Add(name);
+                form.Controls.Add(money);
+                form.Controls.Add(keyboard);
+                form.Show();
+                Application.DoEvents();
+                money.Focus();
+                Application.DoEvents();
+
+                foreach (string key in new[] { "1", "2", ".", "3", "4", "5", "←", "." })
+                {
+                    foreach (Control button in keyboard.Controls[0].Controls)
+                    {
+                        if (button.Text == key)
+                        {
+                            Raise(button, "OnClick", EventArgs.Empty);
+                        }
+                    }
+                }
+                Assert.Equal("12.3", money.Text);
+                Assert.Equal("", name.Text);
+            }
+        }
+
         /// <summary>
         /// 显示消息框，并在它出现后按下它的默认按钮（相当于回车）；返回消息框的标题
         /// </summary>

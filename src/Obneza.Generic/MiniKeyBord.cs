@@ -46,6 +46,8 @@ namespace Obneza.Generic
             }
         }
 
+        private const int WM_CHAR = 0x0102;
+
         private enumDisPlayMode m_DisplayMode = enumDisPlayMode.Standard;
         private bool m_UpDownVisible = true;
         private TableLayoutPanel m_Table;
@@ -160,22 +162,16 @@ namespace Obneza.Generic
         }
 
         /// <summary>
-        /// 放到窗体上后，记住窗体上获得焦点的文本框
+        /// 显示时记住窗体上各文本框的焦点（最近获得焦点的为输入目标）
         /// </summary>
-        protected override void OnParentChanged(EventArgs e)
+        protected override void OnLoad(EventArgs e)
         {
-            base.OnParentChanged(e);
+            base.OnLoad(e);
             Form form = FindForm();
             if (form != null)
             {
-                form.Load -= Form_Load;
-                form.Load += Form_Load;
+                WatchTextBoxes(form);
             }
-        }
-
-        private void Form_Load(object sender, EventArgs e)
-        {
-            WatchTextBoxes((Control)sender);
         }
 
         private void WatchTextBoxes(Control parent)
@@ -202,7 +198,7 @@ namespace Obneza.Generic
         }
 
         /// <summary>
-        /// 按键：数字和小数点作为键盘输入送到文本框（经过文本框自己的录入限制），
+        /// 按键：数字和小数点作为键盘字符送给文本框（经过文本框自己的录入限制），
         /// “←”退格，“清除”清空，“↑”“↓”移到上一个、下一个录入项
         /// </summary>
         private void Key_Click(object sender, EventArgs e)
@@ -216,7 +212,12 @@ namespace Obneza.Generic
             switch (key)
             {
                 case "←":
-                    SendKeys.Send("{BACKSPACE}");
+                    if (m_Target.SelectionLength == 0 && m_Target.SelectionStart > 0)
+                    {
+                        m_Target.SelectionStart--;
+                        m_Target.SelectionLength = 1;
+                    }
+                    m_Target.SelectedText = "";
                     break;
                 case "清除":
                     m_Target.Clear();
@@ -230,7 +231,9 @@ namespace Obneza.Generic
                     }
                     break;
                 default:
-                    SendKeys.Send(key);
+                    // 以字符消息送入，文本框按键入处理（KeyPress 限制照样生效）
+                    Message m = Message.Create(m_Target.Handle, WM_CHAR, (IntPtr)key[0], IntPtr.Zero);
+                    m_Target.WindowTarget.OnMessage(ref m);
                     break;
             }
         }
