@@ -105,6 +105,7 @@ namespace Hotel.Tests
             picker.CurSelectedRowChanged += delegate { changes++; };
 
             picker.ReturnstringId = m_Id2.ToString().ToUpper();
+            Assert.Equal(m_Id2.ToString(), picker.ReturnstringId);
             Assert.Equal("大床房", picker.textBox.Text);
             Assert.Equal("大床房", picker.Text);
             Assert.Same(table.Rows[1], picker.SelectedRow);

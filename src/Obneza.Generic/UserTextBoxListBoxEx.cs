@@ -251,7 +251,7 @@ namespace Obneza.Generic
             {
                 DataRow row = FindRow(value);
                 SetText(row == null ? "" : DisplayValue(row));
-                SetSelection(row, value);
+                SetSelection(row, row == null ? value : ColumnValue(row, m_ReturnCol));
             }
         }
 
