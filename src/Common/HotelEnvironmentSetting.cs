@@ -1,0 +1,53 @@
+using System;
+using Obneza.Common;
+using Obneza.HsHotelDAL;
+using Obneza.HsHotelDAL.HotelDAL;
+
+namespace Obneza.Hotel
+{
+    /// <summary>
+    /// 酒店营业环境：营业日期、当前班次、酒店参数（参数表 EnvironmentSettings）
+    /// </summary>
+    public partial class HotelEnvironmentSetting
+    {
+        /// <summary>
+        /// 当前营业日期（启动时取得，日结转后重新取得）
+        /// </summary>
+        public static DateTime HotelBusinessDate { get; set; }
+
+        /// <summary>
+        /// 当前班次
+        /// </summary>
+        public static NightAuditDataSet.WorkShiftsRow CurrentWorkShift { get; set; }
+
+        /// <summary>
+        /// 取酒店参数值（参数表中没有该参数时为 null）
+        /// </summary>
+        internal static string GetParamValue(string paramCode)
+        {
+            object value = DbHelper.Scalar("select paramvalue from environmentsettings where paramcode = @p0", paramCode);
+            return value == null ? null : value.ToString();
+        }
+
+        /// <summary>
+        /// 营业日期：最近一次日结转的营业日的次日；尚未日结转过时为服务器的当天
+        /// </summary>
+        public static DateTime GetHotelBusinessDate()
+        {
+            object last = DbHelper.Scalar("select max(fiscaldate) from log_dailycarryover");
+            if (last == null)
+            {
+                return HsHotelEnvironment.GetServerDatetime().Date;
+            }
+            return Convert.ToDateTime(last).Date.AddDays(1);
+        }
+
+        /// <summary>
+        /// 是否启用人员交班（参数 IsUseWorkShift4Employee 为 "1"）
+        /// </summary>
+        public static bool isUseWorkShift4Employee()
+        {
+            return GetParamValue("IsUseWorkShift4Employee") == "1";
+        }
+    }
+}
