@@ -9,15 +9,16 @@ namespace Obneza.Common
     public class Operator
     {
         /// <summary>
-        /// 以操作员编号和密码登录：成功则成为当前操作员并装载其权限，返回 true；否则当前操作员清空，返回 false
+        /// 以操作员编号和密码登录：成功则成为当前操作员（权限随之重新装载），返回 true；否则当前操作员不变，返回 false
         /// </summary>
         public bool Login(string operatorNo, string password)
         {
             EmployeeDataSet.EmployeesDataTable dt = DbHelper.Fill(new EmployeeDataSet.EmployeesDataTable(),
                 "select * from employees where employeeno = @p0 and password = @p1 and isactive",
                 operatorNo, HotelPassword.EncryptPasswordDES(password));
-            HsHotelEnvironment.CurrentOperator = dt.Count == 1 ? dt[0] : null;
-            return HsHotelEnvironment.CurrentOperator != null;
+            if (dt.Count != 1) return false;
+            HsHotelEnvironment.CurrentOperator = dt[0];
+            return true;
         }
     }
 }
