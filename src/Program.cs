@@ -139,7 +139,7 @@ namespace Obneza.Hotel
             #region 保存或还原配置文件
             // The configuration file sits next to the running executable as "<exe path>.config",
             // with its backup at "<exe path>.config.bak".
-            string p = System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName;
+            string p = System.Reflection.Assembly.GetExecutingAssembly().Location;
             string srcConfigFileName = p + ".config";
             string srcConfigFileNameBak = p + ".config.bak";
             try

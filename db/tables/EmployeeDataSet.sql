@@ -6,7 +6,15 @@ create table if not exists employees (
     employeename varchar(200),
     password varchar(200),
     departmentid uuid,
-    isactive boolean,
+    spell varchar(200),
+    sex varchar(200),
+    birthday timestamp,
+    nationid integer,
+    isoperator boolean,
+    enableloginpda boolean,
+    enablederate boolean,
+    isdimission boolean,
+    comment varchar(200),
     primary key (id)
 );
 
@@ -14,5 +22,11 @@ create table if not exists departments (
     id uuid not null,
     departmentno varchar(200),
     departmentname varchar(200),
+    departmenttypeid uuid,
+    spell varchar(200),
+    iskitchen boolean,
+    modulecode varchar(200),
+    isbar boolean,
+    issell boolean,
     primary key (id)
 );

@@ -7,7 +7,7 @@ create table if not exists workshifts (
     begintime varchar(200),
     endtime varchar(200),
     isfirsthours boolean,
-    description varchar(200),
+    spell varchar(200),
     primary key (id)
 );
 
@@ -29,6 +29,7 @@ create table if not exists hotel_relieve (
     begintime timestamp,
     endtime timestamp,
     remark varchar(200),
+    employeename varchar(200),
     primary key (id)
 );
 

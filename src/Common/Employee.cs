@@ -8,16 +8,16 @@ namespace Obneza.Common
     public class Employee
     {
         /// <summary>
-        /// 员工列表；onlyActive 为 true 时只取在职员工
+        /// 在职员工；isOperator 为 true 时只取操作员
         /// </summary>
-        public EmployeeDataSet.EmployeesDataTable GetEmployees(bool onlyActive)
+        public EmployeeDataSet.EmployeesDataTable GetEmployees(bool isOperator)
         {
             return DbHelper.Fill(new EmployeeDataSet.EmployeesDataTable(),
-                "select * from employees where isactive or not @p0 order by employeeno", onlyActive);
+                "select * from employees where not isdimission and (isoperator or not @p0) order by employeeno", isOperator);
         }
 
         /// <summary>
-        /// 全部员工
+        /// 全部在职员工
         /// </summary>
         public EmployeeDataSet.EmployeesDataTable GetEmployees()
         {

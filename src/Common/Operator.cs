@@ -14,7 +14,7 @@ namespace Obneza.Common
         public bool Login(string operatorNo, string password)
         {
             EmployeeDataSet.EmployeesDataTable dt = DbHelper.Fill(new EmployeeDataSet.EmployeesDataTable(),
-                "select * from employees where employeeno = @p0 and password = @p1 and isactive",
+                "select * from employees where employeeno = @p0 and password = @p1 and isoperator and not isdimission",
                 operatorNo, HotelPassword.EncryptPasswordDES(password));
             if (dt.Count != 1) return false;
             HsHotelEnvironment.CurrentOperator = dt[0];

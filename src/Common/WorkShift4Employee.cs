@@ -43,7 +43,7 @@ namespace Obneza.Hotel
         public NightAuditDataSet.Hotel_RelieveDataTable GetRelieveByEmployeeAndBusinessDate(string employeeNo, DateTime businessDate)
         {
             return DbHelper.Fill(new NightAuditDataSet.Hotel_RelieveDataTable(),
-                "select r.* from hotel_relieve r join employees e on e.id = r.employeeid where e.employeeno = @p0 and r.businessdate = @p1 order by r.begintime",
+                "select r.*, e.employeename from hotel_relieve r join employees e on e.id = r.employeeid where e.employeeno = @p0 and r.businessdate = @p1 order by r.begintime",
                 employeeNo, businessDate.Date);
         }
     }

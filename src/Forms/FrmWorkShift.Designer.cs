@@ -29,7 +29,7 @@ namespace Obneza.BaseInfo.Hotel
             this.colBeginTime = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colEndTime = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colIsFirstHours = new System.Windows.Forms.DataGridViewCheckBoxColumn();
-            this.colDescription = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.colSpell = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pnlButtons = new System.Windows.Forms.Panel();
             this.lblMessage = new System.Windows.Forms.Label();
             this.btnSave = new System.Windows.Forms.Button();
@@ -42,7 +42,7 @@ namespace Obneza.BaseInfo.Hotel
             // 
             this.dgvWorkShifts.AutoGenerateColumns = false;
             this.dgvWorkShifts.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.colNo, this.colWorkShiftName, this.colBeginTime, this.colEndTime, this.colIsFirstHours, this.colDescription});
+            this.colNo, this.colWorkShiftName, this.colBeginTime, this.colEndTime, this.colIsFirstHours, this.colSpell});
             this.dgvWorkShifts.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvWorkShifts.Name = "dgvWorkShifts";
             this.dgvWorkShifts.TabIndex = 0;
@@ -77,12 +77,12 @@ namespace Obneza.BaseInfo.Hotel
             this.colIsFirstHours.HeaderText = "首班";
             this.colIsFirstHours.Name = "colIsFirstHours";
             // 
-            // colDescription
+            // colSpell
             // 
-            this.colDescription.DataPropertyName = "Description";
-            this.colDescription.HeaderText = "说明";
-            this.colDescription.Name = "colDescription";
-            this.colDescription.Width = 200;
+            this.colSpell.DataPropertyName = "Spell";
+            this.colSpell.HeaderText = "拼音码";
+            this.colSpell.Name = "colSpell";
+            this.colSpell.Width = 100;
             // 
             // pnlButtons
             // 
@@ -143,7 +143,7 @@ namespace Obneza.BaseInfo.Hotel
         private System.Windows.Forms.DataGridViewTextBoxColumn colBeginTime;
         private System.Windows.Forms.DataGridViewTextBoxColumn colEndTime;
         private System.Windows.Forms.DataGridViewCheckBoxColumn colIsFirstHours;
-        private System.Windows.Forms.DataGridViewTextBoxColumn colDescription;
+        private System.Windows.Forms.DataGridViewTextBoxColumn colSpell;
         private System.Windows.Forms.Panel pnlButtons;
         private System.Windows.Forms.Label lblMessage;
         private System.Windows.Forms.Button btnSave;
