@@ -29,7 +29,6 @@ create table if not exists hotel_relieve (
     begintime timestamp,
     endtime timestamp,
     remark varchar(200),
-    employeename varchar(200),
     primary key (id)
 );
 

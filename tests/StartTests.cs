@@ -1,0 +1,235 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Obneza.Common;
+using Obneza.Hotel;
+using Obneza.Hotel.Cashier;
+using Obneza.HsHotelDAL;
+using Obneza.HsHotelDAL.HotelDAL;
+using RegisterModule;
+using Xunit;
+
+namespace Hotel.Tests
+{
+    /// <summary>
+    /// 程序启动：登录、人员交班记录、营业日期、注册与试用、单实例、锁定窗口
+    /// </summary>
+    public class StartTests
+    {
+        private static readonly Guid AdminId = new Guid("00000000-0000-0000-0000-000000000001");
+
+        private static EmployeeDataSet.EmployeesRow LoginAdmin()
+        {
+            Assert.True(new Operator().Login("admin", "admin"));
+            return HsHotelEnvironment.CurrentOperator;
+        }
+
+        [Fact]
+        public void LoginWithRightPasswordGivesOperatorAndPermits_WrongPasswordKeepsCurrent()
+        {
+            EmployeeDataSet.EmployeesRow admin = LoginAdmin();
+            Assert.Equal(AdminId, admin.Id);
+            Assert.True(HsHotelEnvironment.IsHavePermit("HotelBusiness"));
+            Assert.True(HsHotelEnvironment.Permit.Keys.Contains("Relieve4Employee"));
+
+            Assert.False(new Operator().Login("admin", "wrong"));
+            Assert.False(new Operator().Login("nobody", "admin"));
+            Assert.Same(admin, HsHotelEnvironment.CurrentOperator);
+        }
+
+        [Fact]
+        public void OperatorWithoutPermitsHasNoHotelBusiness()
+        {
+            Guid id = Guid.NewGuid();
+            DbHelper.Execute("insert into employees (id, employeeno, employeename, password, isoperator, isdimission) values (@p0, 'np', '无权限', @p1, true, false)",
+                id, HotelPassword.EncryptPasswordDES("np"));
+            try
+            {
+                Assert.True(new Operator().Login("np", "np"));
+                Assert.False(HsHotelEnvironment.IsHavePermit("HotelBusiness"));
+                // 权限置空后按当前操作员重新装载
+                HsHotelEnvironment.GetPermit("admin");
+                Assert.True(HsHotelEnvironment.IsHavePermit("HotelBusiness"));
+                HsHotelEnvironment.Permit = null;
+                Assert.False(HsHotelEnvironment.IsHavePermit("HotelBusiness"));
+            }
+            finally
+            {
+                DbHelper.Execute("delete from employees where id = @p0", id);
+            }
+        }
+
+        [Fact]
+        public void StartWorkIsFoundByOperatorDateAndShift()
+        {
+            DateTime day = new DateTime(2031, 3, 5);
+            WorkShift4Employee ws = new WorkShift4Employee();
+            Assert.Equal(0, ws.GetHotelStartWork(AdminId, day, 1).Count);
+
+            NightAuditDataSet.Hotel_StartWorkDataTable dt = ws.GetHotelStartWork(AdminId, day, 1);
+            NightAuditDataSet.Hotel_StartWorkRow row = dt.NewHotel_StartWorkRow();
+            row.Id = Guid.NewGuid();
+            row.EmployeeId = AdminId;
+            row.BuesinessDate = day;
+            row.WorkShiftId = 1;
+            row.BeginTime = HsHotelEnvironment.GetServerDatetime();
+            dt.AddHotel_StartWorkRow(row);
+            ws.UpdateHotelStartWork(dt);
+            try
+            {
+                // 同一操作员、营业日、班次再次登录时找到已有的上班记录，不再新增
+                Assert.Equal(1, ws.GetHotelStartWork(AdminId, day, 1).Count);
+                Assert.Equal(0, ws.GetHotelStartWork(AdminId, day, 2).Count);
+                Assert.Equal(0, ws.GetHotelStartWork(AdminId, day.AddDays(1), 1).Count);
+                NightAuditDataSet.Hotel_StartWorkDataTable all = ws.GetHotelStartWorkByEmployeeIdAndBusinessDate(AdminId, day);
+                Assert.Equal(1, all.Count);
+                Assert.Equal(1, all[0].WorkShiftId);
+            }
+            finally
+            {
+                DbHelper.Execute("delete from hotel_startwork where buesinessdate = @p0", day);
+            }
+        }
+
+        [Fact]
+        public void RelieveRecordsAreTheOperatorsOfThatBusinessDate()
+        {
+            DateTime day = new DateTime(2031, 3, 6);
+            Guid other = Guid.NewGuid();
+            DbHelper.Execute("insert into employees (id, employeeno, employeename, isoperator, isdimission) values (@p0, 'other', '其他', true, false)", other);
+            string insert = "insert into hotel_relieve (id, employeeid, workshiftid, businessdate, status, begintime) values (@p0, @p1, @p2, @p3, @p4, @p5)";
+            DbHelper.Execute(insert, Guid.NewGuid(), AdminId, 1, day, 2, day.AddHours(8));
+            DbHelper.Execute(insert, Guid.NewGuid(), AdminId, 2, day, 1, day.AddHours(16));
+            DbHelper.Execute(insert, Guid.NewGuid(), AdminId, 3, day.AddDays(-1), 1, day.AddHours(-2));
+            DbHelper.Execute(insert, Guid.NewGuid(), other, 3, day, 1, day.AddHours(22));
+            try
+            {
+                NightAuditDataSet.Hotel_RelieveDataTable dt = new WorkShift4Employee().GetRelieveByEmployeeAndBusinessDate("admin", day);
+                // 班次 1 已交班（状态 2），班次 2 上班中（状态 1）；别的营业日和别的操作员的记录不在其中
+                Assert.Equal(2, dt.Count);
+                Assert.Equal(1, dt[0].WorkShiftId);
+                Assert.Equal(2, dt[0].Status);
+                Assert.Equal(2, dt[1].WorkShiftId);
+                Assert.Equal(1, dt[1].Status);
+                Assert.Equal("系统管理员", dt[0].EmployeeName);
+            }
+            finally
+            {
+                DbHelper.Execute("delete from hotel_relieve where employeeid in (@p0, @p1)", AdminId, other);
+                DbHelper.Execute("delete from employees where id = @p0", other);
+            }
+        }
+
+        [Fact]
+        public void BusinessDateIsTheDayAfterTheLastCarryOver()
+        {
+            Assert.Equal(HsHotelEnvironment.GetServerDatetime().Date, HotelEnvironmentSetting.GetHotelBusinessDate());
+            DbHelper.Execute("insert into log_dailycarryover (id, fiscaldate, carryovertime, operatorid) values (@p0, @p1, localtimestamp, @p2)",
+                Guid.NewGuid(), new DateTime(2031, 1, 31), AdminId);
+            try
+            {
+                Assert.Equal(new DateTime(2031, 2, 1), HotelEnvironmentSetting.GetHotelBusinessDate());
+            }
+            finally
+            {
+                DbHelper.Execute("delete from log_dailycarryover");
+            }
+        }
+
+        [Fact]
+        public void BaseDataHasShiftsForTheShiftLogin()
+        {
+            NightAuditDataSet.WorkShiftsDataTable dt = new WorkShift().GetWorkShifts();
+            Assert.Equal(new[] { "1", "2", "3" }, new[] { dt[0].No, dt[1].No, dt[2].No });
+            Assert.True(dt[0].IsFirstHours);
+        }
+
+        [Fact]
+        public void TrialCountsEveryFolioSoThe101stIsPastTheLimit()
+        {
+            DbHelper.Execute("create table if not exists folios (id uuid primary key)");
+            int before = new GuestFolio().GetAllFoliosCount();
+            DbHelper.Execute("insert into folios (id) select md5(random()::text || g::text)::uuid from generate_series(1, @p0) g", 101 - before);
+            try
+            {
+                Assert.True(new GuestFolio().GetAllFoliosCount() > 100);
+            }
+            finally
+            {
+                DbHelper.Execute("delete from folios");
+            }
+        }
+
+        [Fact]
+        public void NoRegistrationFileOrForgedOneIsNotRegistered()
+        {
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, RegisterClass.RegisterFileName);
+            Assert.False(File.Exists(file));
+            Assert.False(RegisterClass.IsRegComplete());
+            File.WriteAllLines(file, new[] { "测试酒店", "HOTEL", "99", "Single", RegisterClass.MachineCode, Convert.ToBase64String(new byte[128]) });
+            try
+            {
+                Assert.False(RegisterClass.IsRegComplete());
+                Assert.Equal("", HotelEffectRegMessage.productType);
+                // 未注册时按本地版，启动时受 300 条的试用限制
+                Assert.Equal(EnumHsHotelVersionType.LOCAL, HsHotelRegister.LockType);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void DongleCheckFailsWithoutDongle()
+        {
+            Exception ex = Assert.ThrowsAny<Exception>(() => HsHotelRegister.CheckModuleRun(30));
+            Assert.Contains("加密狗", ex.Message);
+        }
+
+        [Fact]
+        public void SecondInstanceIsRefusedAcrossProcesses()
+        {
+            // 另一进程占着端口时，本进程的检查不通过
+            ProcessStartInfo psi = new ProcessStartInfo("perl",
+                "-MIO::Socket::INET -e \"my $s = IO::Socket::INET->new(LocalAddr => '127.0.0.1', LocalPort => " + CommonFunctions.InstancePort +
+                ", Listen => 1, ReuseAddr => 0) or exit 1; print qq(ready\\n); $| = 1; sleep 60\"")
+            { UseShellExecute = false, RedirectStandardOutput = true };
+            using (Process other = Process.Start(psi))
+            {
+                try
+                {
+                    Assert.Equal("ready", other.StandardOutput.ReadLine());
+                    Assert.False(CommonFunctions.TestIfRunning());
+                }
+                finally
+                {
+                    other.Kill();
+                    other.WaitForExit();
+                }
+            }
+            Assert.True(CommonFunctions.TestIfRunning());
+        }
+
+        [Fact]
+        public void LockWindowUnlocksOnlyWithTheOperatorsPassword()
+        {
+            EmployeeDataSet.EmployeesRow admin = LoginAdmin();
+            using (FrmLockProg frm = new FrmLockProg { currOperator = admin })
+            {
+                frm.Show();
+                TextBox txtPassword = (TextBox)typeof(FrmLockProg).GetField("txtPassword", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+                Button btnUnLock = (Button)typeof(FrmLockProg).GetField("btnUnLock", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(frm);
+                txtPassword.Text = "wrong";
+                btnUnLock.PerformClick();
+                Assert.NotEqual(DialogResult.OK, frm.DialogResult);
+                txtPassword.Text = "admin";
+                btnUnLock.PerformClick();
+                Assert.Equal(DialogResult.OK, frm.DialogResult);
+                Assert.False(frm.IsRLogin);
+            }
+        }
+    }
+}
