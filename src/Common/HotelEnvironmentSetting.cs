@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
 using Obneza.Common;
 using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.HotelDAL;
@@ -43,11 +45,31 @@ namespace Obneza.Hotel
         }
 
         /// <summary>
-        /// 是否启用人员交班（参数 IsUseWorkShift4Employee 为 "1"）
+        /// 是否启用人员交班（参数 IsUseWorkShift4Employee）
         /// </summary>
         public static bool isUseWorkShift4Employee()
         {
-            return GetParamValue("IsUseWorkShift4Employee") == "1";
+            return GetParamBool("IsUseWorkShift4Employee");
+        }
+
+        /// <summary>
+        /// 按权限设置菜单：Tag 为权限编码的菜单项，操作员有该权限时显示，否则隐藏（逐级处理下拉菜单）
+        /// </summary>
+        public static void SetPermit(ToolStripItemCollection items, IDictionary<string, string> permit, string employeeNo)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                string tag = item.Tag as string;
+                if (!string.IsNullOrEmpty(tag))
+                {
+                    item.Visible = permit.ContainsKey(tag);
+                }
+                ToolStripDropDownItem dropDown = item as ToolStripDropDownItem;
+                if (dropDown != null)
+                {
+                    SetPermit(dropDown.DropDownItems, permit, employeeNo);
+                }
+            }
         }
     }
 }

@@ -47,7 +47,7 @@ namespace Obneza.Common
     /// <summary>
     /// 客房程序运行环境：安装配置、当前操作员及其权限、服务器时间
     /// </summary>
-    public static class HsHotelEnvironment
+    public static partial class HsHotelEnvironment
     {
         private static EmployeeDataSet.EmployeesRow mCurrentOperator;
         private static IDictionary<string, string> mPermit;
