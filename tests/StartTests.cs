@@ -49,6 +49,12 @@ namespace Hotel.Tests
             {
                 Assert.True(new Operator().Login("np", "np"));
                 Assert.False(HsHotelEnvironment.IsHavePermit("HotelBusiness"));
+                // 接人员交班、审批只能是有该权限的操作员，且核对其密码
+                EmployeeDataSet.EmployeesDataTable approvers = new Employee().GetRelieve4EmployeeApprovers();
+                Assert.Equal(1, approvers.Count);
+                Assert.Equal("admin", approvers[0].EmployeeNo);
+                Assert.NotNull(new Employee().GetAnEmployee(AdminId, "admin"));
+                Assert.Null(new Employee().GetAnEmployee(AdminId, "np"));
                 // 权限置空后按当前操作员重新装载
                 HsHotelEnvironment.GetPermit("admin");
                 Assert.True(HsHotelEnvironment.IsHavePermit("HotelBusiness"));

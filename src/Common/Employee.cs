@@ -1,3 +1,4 @@
+using System;
 using Obneza.HsHotelDAL;
 
 namespace Obneza.Common
@@ -22,6 +23,36 @@ namespace Obneza.Common
         public EmployeeDataSet.EmployeesDataTable GetEmployees()
         {
             return GetEmployees(false);
+        }
+
+        /// <summary>
+        /// 按 Id 和密码取一名在职员工（审批时核对密码）；密码不对时为 null
+        /// </summary>
+        public EmployeeDataSet.EmployeesRow GetAnEmployee(Guid id, string password)
+        {
+            EmployeeDataSet.EmployeesDataTable dt = DbHelper.Fill(new EmployeeDataSet.EmployeesDataTable(),
+                "select * from employees where id = @p0 and password = @p1 and not isdimission", id, HotelPassword.EncryptPasswordDES(password));
+            return dt.Count > 0 ? dt[0] : null;
+        }
+
+        /// <summary>
+        /// 有某模块权限且有其中某项权限的在职操作员
+        /// </summary>
+        public EmployeeDataSet.EmployeesDataTable GetEmployeesByModelPowerment(string moduleCode, string permitCode)
+        {
+            return DbHelper.Fill(new EmployeeDataSet.EmployeesDataTable(),
+                "select * from employees e where isoperator and not isdimission" +
+                " and exists (select 1 from employeepermits p where p.employeeid = e.id and p.permitcode = @p0)" +
+                " and exists (select 1 from employeepermits p where p.employeeid = e.id and p.permitcode = @p1) order by employeeno",
+                moduleCode, permitCode);
+        }
+
+        /// <summary>
+        /// 能接人员交班的操作员（有客房管理的人员交班权限）
+        /// </summary>
+        public EmployeeDataSet.EmployeesDataTable GetRelieve4EmployeeApprovers()
+        {
+            return GetEmployeesByModelPowerment("HotelBusiness", "Relieve4Employee");
         }
     }
 }
