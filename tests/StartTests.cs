@@ -237,5 +237,42 @@ namespace Hotel.Tests
                 Assert.False(frm.IsRLogin);
             }
         }
+
+        [Fact]
+        public void WorkShiftFormSavesOnlyValidShifts()
+        {
+            using (Obneza.BaseInfo.Hotel.FrmWorkShift frm = new Obneza.BaseInfo.Hotel.FrmWorkShift())
+            {
+                frm.Show();
+                BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                NightAuditDataSet.WorkShiftsDataTable shifts = (NightAuditDataSet.WorkShiftsDataTable)typeof(Obneza.BaseInfo.Hotel.FrmWorkShift).GetField("mWorkShifts", flags).GetValue(frm);
+                Button btnSave = (Button)typeof(Obneza.BaseInfo.Hotel.FrmWorkShift).GetField("btnSave", flags).GetValue(frm);
+                NightAuditDataSet.WorkShiftsRow row = shifts.NewWorkShiftsRow();
+                row.No = "1";
+                row.WorkShiftName = "加班";
+                row.BeginTime = "06:00";
+                row.EndTime = "07:00";
+                shifts.AddWorkShiftsRow(row);
+                try
+                {
+                    // 班次编号重复时不保存
+                    btnSave.PerformClick();
+                    Assert.Equal(3, new WorkShift().GetWorkShifts().Count);
+                    row.No = "4";
+                    row.EndTime = "七点";
+                    btnSave.PerformClick();
+                    Assert.Equal(3, new WorkShift().GetWorkShifts().Count);
+                    row.EndTime = "07:00";
+                    btnSave.PerformClick();
+                    NightAuditDataSet.WorkShiftsDataTable saved = new WorkShift().GetWorkShifts();
+                    Assert.Equal(4, saved.Count);
+                    Assert.Equal(4, saved[3].Id);
+                }
+                finally
+                {
+                    DbHelper.Execute("delete from workshifts where no = '4'");
+                }
+            }
+        }
     }
 }
