@@ -274,5 +274,25 @@ namespace Hotel.Tests
                 }
             }
         }
+
+        [Fact]
+        public void RegisteredDeviceCountCountsOtherComputersWithRecentHeartBeat()
+        {
+            int registered = HotelEffectRegMessage.deviceNums;
+            DbHelper.Execute("insert into registercomputers (computername, lastbeat) values ('PC-A', localtimestamp), ('PC-OLD', localtimestamp - interval '1 day')");
+            try
+            {
+                HotelEffectRegMessage.deviceNums = 1;
+                Assert.False(RegisterClass.CanLogin4deviceNums());
+                HotelEffectRegMessage.deviceNums = 2;
+                Assert.True(RegisterClass.CanLogin4deviceNums());
+                Assert.Equal(1L, DbHelper.Scalar("select count(*) from registercomputers where computername = @p0", RegisterClass.MachineCode));
+            }
+            finally
+            {
+                HotelEffectRegMessage.deviceNums = registered;
+                DbHelper.Execute("delete from registercomputers");
+            }
+        }
     }
 }
