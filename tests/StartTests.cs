@@ -294,5 +294,40 @@ namespace Hotel.Tests
                 DbHelper.Execute("delete from registercomputers");
             }
         }
+
+        [Fact]
+        public void HandOverEndsTheOutgoingShiftAndStartsTheIncoming()
+        {
+            DateTime day = new DateTime(2031, 3, 7);
+            Guid other = Guid.NewGuid();
+            DbHelper.Execute("insert into employees (id, employeeno, employeename, isoperator, isdimission) values (@p0, 'next', '接班', true, false)", other);
+            HotelEnvironmentSetting.HotelBusinessDate = day;
+            try
+            {
+                new WorkShift().Relieve(1, AdminId, 2, other, "交接");
+                WorkShift4Employee ws = new WorkShift4Employee();
+                // 交班人的原班次已交班（再登录该班次时被拒），接班人的新班次上班中
+                NightAuditDataSet.Hotel_RelieveDataTable outgoing = ws.GetRelieveByEmployeeAndBusinessDate("admin", day);
+                Assert.Equal(1, outgoing.Count);
+                Assert.Equal(1, outgoing[0].WorkShiftId);
+                Assert.Equal(2, outgoing[0].Status);
+                Assert.False(outgoing[0].IsendTimeNull());
+                NightAuditDataSet.Hotel_RelieveDataTable incoming = ws.GetRelieveByEmployeeAndBusinessDate("next", day);
+                Assert.Equal(1, incoming.Count);
+                Assert.Equal(2, incoming[0].WorkShiftId);
+                Assert.Equal(1, incoming[0].Status);
+
+                // 再交班时，接班人上班中的记录结束为已交班，不另增记录
+                new WorkShift().Relieve(2, other, 3, AdminId, "");
+                incoming = ws.GetRelieveByEmployeeAndBusinessDate("next", day);
+                Assert.Equal(1, incoming.Count);
+                Assert.Equal(2, incoming[0].Status);
+            }
+            finally
+            {
+                DbHelper.Execute("delete from hotel_relieve where businessdate = @p0", day);
+                DbHelper.Execute("delete from employees where id = @p0", other);
+            }
+        }
     }
 }
