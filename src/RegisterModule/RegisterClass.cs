@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
@@ -24,6 +23,11 @@ namespace RegisterModule
         private const int HeartBeatMinutes = 5;
 
         /// <summary>
+        /// 厂家公钥（XML）：厂家的密钥不随本程序提供，因此这里为空，任何注册文件都验证不通过
+        /// </summary>
+        private const string MakerPublicKey = null;
+
+        /// <summary>
         /// 本机的机器码
         /// </summary>
         public static string MachineCode
@@ -32,7 +36,7 @@ namespace RegisterModule
         }
 
         /// <summary>
-        /// 注册是否完成：注册文件存在、属于本机，并且签名能以厂家公钥（配置项 RegisterPublicKey）验证通过；
+        /// 注册是否完成：注册文件存在、属于本机，并且签名能以厂家公钥验证通过；
         /// 通过时把注册信息填入 HotelEffectRegMessage
         /// </summary>
         public static bool IsRegComplete()
@@ -41,7 +45,7 @@ namespace RegisterModule
             if (!File.Exists(file)) return false;
             string[] lines = File.ReadAllLines(file, Encoding.UTF8);
             if (lines.Length != 6 || lines[4].Trim().ToUpperInvariant() != MachineCode) return false;
-            string publicKey = ConfigurationManager.AppSettings["RegisterPublicKey"];
+            string publicKey = MakerPublicKey;
             if (string.IsNullOrEmpty(publicKey)) return false;
             byte[] content = Encoding.UTF8.GetBytes(string.Join("\n", lines, 0, 5));
             byte[] signature;
