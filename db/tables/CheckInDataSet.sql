@@ -3,7 +3,6 @@ create table if not exists registrationforms (
     id uuid not null,
     no varchar(200),
     folioid uuid,
-    roomid uuid,
     roomno varchar(200),
     roomtypeid uuid,
     arrivaldate timestamp,
@@ -62,6 +61,7 @@ create table if not exists guests (
     companyid uuid,
     customerid uuid,
     customerrankid integer,
+    salesmanageid uuid,
     comment varchar(1000),
     primary key (id)
 );

@@ -1,6 +1,7 @@
 -- Part B's views (CheckIn, Account, Commission) read these tables of other DataSets (CommonInfo4Hotel, Employee,
 -- NightAudit, HotelBaseInfo, CustomersRelations, Group).  Their own files (loaded earlier by name) define them
 -- in full; these lines only make part B's views load on their own and name the columns part B reads.
+create table if not exists rooms (id uuid not null, no varchar, primary key (id));
 create table if not exists roomtypes (id uuid not null, no varchar, roomtypename varchar, primary key (id));
 create table if not exists roomratetypes (id uuid not null, no varchar, roomratetypename varchar, primary key (id));
 create table if not exists roomratediscountreasons (id uuid not null, no varchar, discountreason varchar, primary key (id));

@@ -8,7 +8,7 @@ select rg.id, rg.registrationformid, rf.folioid, rg.guestid, rf.no, f.acano,
        (select string_agg(rf2.roomno, ',' order by rf2.roomno)
           from registrationforms rf2 join folios f2 on f2.id = rf2.folioid
          where f2.masterfolioid = f.masterfolioid) as arrangeroomnos,
-       rf.roomid, rf.roomno, rf.roomno as roomname, rf.roomtypeid, rt.no as roomtypeno, rt.roomtypename,
+       ro.id as roomid, rf.roomno, rf.roomno as roomname, rf.roomtypeid, rt.no as roomtypeno, rt.roomtypename,
        rf.arrivaldate, rf.departuredate, rf.roomratetypeid, rrt.roomratetypename, rf.roomrate,
        rf.discountreasonid, dr.no as discountreasonno, rf.roomratediscountreason,
        rf.numberofadults::bigint as numberofadults, rf.numberofchildren::bigint as numberofchildren,
@@ -30,6 +30,7 @@ select rg.id, rg.registrationformid, rf.folioid, rg.guestid, rf.no, f.acano,
   join registrationforms rf on rf.id = rg.registrationformid
   left join guests g on g.id = rg.guestid
   left join folios f on f.id = rf.folioid
+  left join rooms ro on ro.no = rf.roomno
   left join roomtypes rt on rt.id = rf.roomtypeid
   left join roomratetypes rrt on rrt.id = rf.roomratetypeid
   left join roomratediscountreasons dr on dr.id = rf.discountreasonid
