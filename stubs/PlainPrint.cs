@@ -31,7 +31,7 @@ namespace Stubs
             string folder = Path.Combine(Folder, string.IsNullOrEmpty(printerName) ? "default" : printerName);
             Directory.CreateDirectory(folder);
             string file = Path.Combine(folder, DateTime.Now.ToString("yyyyMMdd-HHmmss-fff") + "-" + Guid.NewGuid().ToString("N").Substring(0, 6) + ".txt");
-            File.WriteAllText(file, text, Encoding.UTF8);
+            File.WriteAllText(file, text, new UTF8Encoding(false));
             return file;
         }
 
