@@ -8,22 +8,58 @@ using Xunit;
 namespace Hotel.Tests
 {
     /// <summary>
-    /// 外部设备与服务的替身：门锁制卡器（PRoomLock.dll）写卡后读回、注销；手机支付网关只答未支付
+    /// 外部设备与服务的替身：INI 文件读写（kernel32）；门锁制卡器（PRoomLock.dll）写卡后读回、注销；手机支付网关只答未支付
     /// </summary>
     public class StubsTests
     {
         /// <summary>
-        /// Mono 在调用 DllImport 的程序集所在的文件夹找 libPRoomLock.so；xunit 把测试程序集影子复制到别处，
+        /// Mono 在调用 DllImport 的程序集所在的文件夹找 lib*.so；xunit 把测试程序集影子复制到别处，
         /// 所以把构建放在输出文件夹的库也复制过去（不影子复制时两处相同）
         /// </summary>
         static StubsTests()
         {
-            string built = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "libPRoomLock.so");
-            string beside = Path.Combine(Path.GetDirectoryName(typeof(StubsTests).Assembly.Location), "libPRoomLock.so");
-            if (!File.Exists(beside))
+            foreach (string library in new[] { "libPRoomLock.so", "libkernel32.so" })
             {
-                File.Copy(built, beside);
+                string built = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, library);
+                string beside = Path.Combine(Path.GetDirectoryName(typeof(StubsTests).Assembly.Location), library);
+                if (!File.Exists(beside))
+                {
+                    File.Copy(built, beside);
+                }
             }
+        }
+
+        #region 读写 INI 文件（与 FrmInterfaceReg 的声明相同）
+
+        [DllImport("kernel32")]
+        private static extern long WritePrivateProfileString(string section, string key, string val, string filePath);
+        [DllImport("kernel32")]
+        private static extern long GetPrivateProfileString(string section, string key, string def, StringBuilder retVal, int size, string filePath);
+
+        #endregion
+
+        [Fact]
+        public void IniValueWrittenIsReadBack_RewriteReplacesIt_OtherSectionsKept()
+        {
+            // FrmInterfaceReg 的路径写法：启动文件夹 + "\\HotelBusiness.exe.ini"
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string path = folder + "\\HotelBusiness.exe.ini";
+            StringBuilder read = new StringBuilder(255);
+
+            GetPrivateProfileString("IDReadCardType", "Key", "", read, 255, path);
+            Assert.Equal("", read.ToString());
+
+            Assert.NotEqual(0, WritePrivateProfileString("IDReadCardType", "Key", "华视", path));
+            Assert.NotEqual(0, WritePrivateProfileString("IDReadCardUseStatus", "Key", "1", path));
+            Assert.NotEqual(0, WritePrivateProfileString("IDReadCardType", "Key", "精伦", path));
+
+            GetPrivateProfileString("IDReadCardType", "Key", "", read, 255, path);
+            Assert.Equal("精伦", read.ToString());
+            GetPrivateProfileString("IDReadCardUseStatus", "Key", "", read, 255, path);
+            Assert.Equal("1", read.ToString());
+            Assert.Equal(new[] { "[IDReadCardType]", "Key=精伦", "[IDReadCardUseStatus]", "Key=1" }, File.ReadAllLines(Path.Combine(folder, "HotelBusiness.exe.ini")));
+            Directory.Delete(folder, true);
         }
 
         #region 门锁接口（与 FrmLogOffRoomCards、FrmRoomsStatus4Panel 的声明相同）
