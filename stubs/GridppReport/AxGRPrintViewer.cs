@@ -42,6 +42,7 @@ namespace AxgrproLib
         private readonly ToolStripButton mPrintButton = new ToolStripButton("打印");
         private readonly Panel mPage = new Panel();
         private GridppReport mReport;
+        private bool mStarted;
 
         /// <summary>
         /// 按键事件
@@ -127,6 +128,7 @@ namespace AxgrproLib
                 }
             }
             mPage.Controls.Add(flow);
+            mStarted = true;
         }
 
         /// <summary>
@@ -139,6 +141,19 @@ namespace AxgrproLib
                 control.Dispose();
             }
             mPage.Controls.Clear();
+            mStarted = false;
+        }
+
+        /// <summary>
+        /// 重画；正在显示报表时按报表现在的内容（如新加的图片）重新显示
+        /// </summary>
+        public override void Refresh()
+        {
+            if (mStarted)
+            {
+                Start();
+            }
+            base.Refresh();
         }
 
         /// <summary>
