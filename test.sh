@@ -8,7 +8,7 @@ db/setup.sh hotel_test --fresh
 if [ -z "${DISPLAY:-}" ]; then Xvfb :97 -screen 0 1280x1024x24 >/dev/null 2>&1 & xvfb=$!; export DISPLAY=:97; sleep 1; fi
 export MONO_IOMAP=all
 runner=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net452/xunit.console.exe
-status=0; mono "$runner" tests/bin/Release/net48/Hotel.Tests.dll -parallel none -xml tests/bin/results.xml "$@" || status=$?
+status=0; mono "$runner" tests/bin/Release/net48/Hotel.Tests.dll -parallel none -noshadow -xml tests/bin/results.xml "$@" || status=$?
 grep -o '<assembly [^>]*' tests/bin/results.xml | sed -nE 's/.* passed="([0-9]+)" failed="([0-9]+)".*/\1 passed, \2 failed/p' || true
 [ -n "${xvfb:-}" ] && kill "$xvfb" 2>/dev/null
 exit $status
