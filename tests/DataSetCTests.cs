@@ -1,6 +1,7 @@
 using System;
 using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.CRMDAL;
+using Obneza.HsHotelDAL.CRMDAL.CustomersRelationsDataSetTableAdapters;
 using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.HsHotelDAL.HotelDAL.HotelLocalReports;
 using Obneza.HsHotelDAL.HotelDAL.ReserveDataSetTableAdapters;
@@ -141,6 +142,22 @@ namespace Hotel.Tests
             Assert.Equal(256.50m, card.Balance);
             Assert.True(card.IsSaving);
             Assert.False(card.IsScore);
+        }
+
+        [Fact]
+        public void WalkInCompanyListHoldsOnlyCompaniesWithAContractValidNow()
+        {
+            DateTime now = new DateTime(2030, 8, 15, 10, 0, 0);
+            foreach (string[] c in new[] { new[] { "C有效单位", "2030-01-01", "2030-12-31" }, new[] { "C过期单位", "2029-01-01", "2030-08-14" } })
+            {
+                Guid contractId = Guid.NewGuid();
+                DbHelper.Execute("insert into contracts (id, contractdatetime, failuredatetime) values (@p0, @p1, @p2)", contractId, DateTime.Parse(c[1]), DateTime.Parse(c[2]));
+                DbHelper.Execute("insert into companies (id, companyno, companyname, contractid, hascontract) values (@p0, @p1, @p1, @p2, true)", Guid.NewGuid(), c[0], contractId);
+            }
+
+            var companies = new CompaniesTableAdapter().GetCompaniesByContract(now);
+            Assert.Single(companies.Select("CompanyName = 'C有效单位'"));
+            Assert.Empty(companies.Select("CompanyName = 'C过期单位'"));
         }
 
         [Fact]

@@ -14,6 +14,7 @@ create table if not exists companies (
 );
 create table if not exists contracts (
     id uuid not null,
+    contractdatetime timestamp,
     enabletick boolean,
     failuredatetime timestamp,
     lineofcredit numeric(18,2),
