@@ -17,7 +17,7 @@ if [ "$fresh" = --fresh ]; then psql_pg -c "drop database if exists \"$db\""; fi
 if [ "$(psql_pg -c "select 1 from pg_database where datname='$db'")" != 1 ]; then
   psql_pg -c "create database \"$db\" owner hotel encoding 'UTF8' template template0"
   for f in "$here"/tables/*.sql "$here"/views/*.sql "$here"/data/*.sql; do
-    [ -s "$f" ] && PGPASSWORD=hotel psql -h localhost -U hotel -d "$db" -v ON_ERROR_STOP=1 -q -f "$f"
+    [ -s "$f" ] && PGOPTIONS=--client-min-messages=warning PGPASSWORD=hotel psql -h localhost -U hotel -d "$db" -v ON_ERROR_STOP=1 -q -f "$f"
   done
 fi
 echo "database $db ready"
