@@ -1,0 +1,34 @@
+-- MeetingDataSet: stored tables (columns as the typed rows name them)
+create table if not exists reservemeeting (
+    id uuid not null,
+    registrationgroupid uuid,
+    meetingid uuid,
+    meetinghoursid uuid,
+    meetingstyleid integer,
+    reservemeetingdate timestamp,
+    starttime timestamp,
+    endtime timestamp,
+    rate numeric(18,2),
+    remarks varchar,
+    status integer,
+    primary key (id)
+);
+create table if not exists meetingstyle (
+    id integer not null,
+    name varchar,
+    stop boolean,
+    primary key (id)
+);
+create table if not exists meetinghours (
+    id uuid not null,
+    name varchar,
+    begintime timestamp,
+    endtime timestamp,
+    primary key (id)
+);
+create table if not exists meeting (
+    id uuid not null,
+    meetingname varchar,
+    chargeid integer,
+    primary key (id)
+);

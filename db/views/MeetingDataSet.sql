@@ -1,0 +1,9 @@
+-- MeetingDataSet: views
+create or replace view v_reservemeeting as
+select rm.id, rm.registrationgroupid, g.groupname, rm.meetingid, m.meetingname, mh.name as meetinghoursname,
+       ms.name as meetingstylename, rm.starttime, rm.endtime, rm.rate, rm.remarks
+from reservemeeting rm
+join meeting m on m.id = rm.meetingid
+left join meetinghours mh on mh.id = rm.meetinghoursid
+left join meetingstyle ms on ms.id = rm.meetingstyleid
+left join registrationgroups g on g.id = rm.registrationgroupid;
