@@ -15,17 +15,22 @@ namespace Hotel.Tests
         private static readonly Guid RateType2 = new Guid("c0000000-0000-0000-0000-000000000002");
 
         /// <summary>
-        /// 在房间登记一位客人（登记单、客人、团体），返回登记单 Id
+        /// 在房间登记一位在住客人（登记单、客人、团体），返回登记单 Id
         /// </summary>
         private static Guid RegisterGuest(string roomNo, string guestName, string groupName, DateTime arrival)
         {
-            Guid formId = Guid.NewGuid(), guestId = Guid.NewGuid(), groupId = Guid.NewGuid();
+            return RegisterGuest(roomNo, guestName, groupName, arrival, Guid.NewGuid());
+        }
+
+        private static Guid RegisterGuest(string roomNo, string guestName, string groupName, DateTime arrival, Guid guestId)
+        {
+            Guid formId = Guid.NewGuid(), groupId = Guid.NewGuid();
             DbHelper.Execute("insert into registrationgroups (id, groupname) values (@p0, @p1)", groupId, groupName);
-            DbHelper.Execute("insert into guests (id, guestname) values (@p0, @p1)", guestId, guestName);
-            DbHelper.Execute("insert into registrationforms (id, roomno, registrationgroupid, folioid, arrivaldate, departuredate, roomrate, roomratetypeid, ishourroom) " +
-                             "values (@p0, @p1, @p2, @p3, @p4, @p5, 318.00, @p6, false)",
+            DbHelper.Execute("insert into guests (id, guestname) values (@p0, @p1) on conflict do nothing", guestId, guestName);
+            DbHelper.Execute("insert into registrationforms (id, roomno, roomtypeid, registrationgroupid, folioid, arrivaldate, departuredate, roomrate, roomratetypeid, ishourroom) " +
+                             "values (@p0, @p1, (select roomtypeid from rooms where no = @p1), @p2, @p3, @p4, @p5, 318.00, @p6, false)",
                              formId, roomNo, groupId, Guid.NewGuid(), arrival, arrival.AddDays(2), RateType2);
-            DbHelper.Execute("insert into registrationguests (id, registrationformid, guestid) values (@p0, @p1, @p2)", Guid.NewGuid(), formId, guestId);
+            DbHelper.Execute("insert into registrationguests (id, registrationformid, guestid, ishost, status) values (@p0, @p1, @p2, true, 2)", Guid.NewGuid(), formId, guestId);
             return formId;
         }
 
@@ -52,7 +57,8 @@ namespace Hotel.Tests
             Assert.Equal("含早价", row.RoomRateTypeName);
             Assert.Equal(318.00m, row.RoomRate);
 
-            // 走客房：登记单仍在，但房内已无在住客人
+            // 结账离店后成走客房：登记单仍在，但房内已无在住客人
+            DbHelper.Execute("update registrationguests set status = 4 where registrationformid = @p0", formId);
             DbHelper.Execute("update rooms set status = 4 where id = @p0", Room102);
             row = DbHelper.Fill(new CommonInfo4HotelDataSet().V_RoomInventory, "select * from v_roominventory where roomid = @p0", Room102)[0];
             Assert.Equal("走客房", row.RoomStatus);
@@ -81,8 +87,8 @@ namespace Hotel.Tests
         {
             DbHelper.Execute("update rooms set status = 2 where id = @p0", Room202);
             Guid formId = RegisterGuest("202", "李四", "散客", new DateTime(2026, 3, 2, 12, 0, 0));
-            DbHelper.Execute("insert into goodsbills (id, billid, billno, goodid, price, occurdate, registrationformid, roomno, isreturnbill, completestatus, canreturn) " +
-                             "values (@p0, @p1, 'B001', 'f0000000-0000-0000-0000-000000000002', 50.00, @p2, @p3, '202', false, 0, 1)",
+            DbHelper.Execute("insert into goodsbills (id, billid, billno, goodid, amount, price, occurdate, registrationformid, roomno, isreturnbill, completestatus, canreturn) " +
+                             "values (@p0, @p1, 'B001', 'f0000000-0000-0000-0000-000000000002', 1, 50.00, @p2, @p3, '202', false, 0, 1)",
                              Guid.NewGuid(), Guid.NewGuid(), DateTime.Now, formId);
 
             var bills = DbHelper.Fill(new CommonInfo4HotelDataSet().V_GoodsBills, "select * from v_goodsbills where registrationformid = @p0", formId);
@@ -95,6 +101,11 @@ namespace Hotel.Tests
 
             var inventory = DbHelper.Fill(new CommonInfo4HotelDataSet().V_RoomInventory, "select * from v_roominventory where roomid = @p0", Room202);
             Assert.Equal(0, inventory[0].goodsbillstatus);
+
+            // 未归还的借出数从库存中扣除
+            var goods = DbHelper.Fill(new CommonInfo4HotelDataSet().V_Goods, "select * from v_goods where id = 'f0000000-0000-0000-0000-000000000002'");
+            Assert.Equal(1.00m, goods[0].UseAmount);
+            Assert.Equal(goods[0].Amount - 1.00m, goods[0].RemainAmount);
         }
 
         [Fact]
@@ -138,6 +149,15 @@ namespace Hotel.Tests
             var notIncluded = DbHelper.Fill(new GuestDataSet().V_GuestsNotIncludeCustomer, "select * from v_guestsnotincludecustomer where id in (@p0, @p1)", plain, joined);
             Assert.Equal(1, notIncluded.Count);
             Assert.Equal("赵六", notIncluded[0].GuestName);
+
+            // 客史只列已结账离店的客人
+            Guid formId = RegisterGuest("204", "赵六", "散客", new DateTime(2026, 2, 1, 12, 0, 0), plain);
+            var history = DbHelper.Fill(new GuestDataSet().V_History_RegistrationGuests, "select * from v_history_registrationguests where guestid = @p0", plain);
+            Assert.Equal(0, history.Count);
+            DbHelper.Execute("update registrationguests set status = 4 where registrationformid = @p0", formId);
+            history = DbHelper.Fill(new GuestDataSet().V_History_RegistrationGuests, "select * from v_history_registrationguests where guestid = @p0", plain);
+            Assert.Equal("204", history[0].RoomNo);
+            Assert.Equal("大床房", history[0].RoomTypeName);
         }
     }
 }

@@ -56,9 +56,9 @@ insert into roomratediscountreasons (id, no, discountreason) values
     ('e2000000-0000-0000-0000-000000000001', '01', '熟客优惠')
 on conflict do nothing;
 
-insert into goods (id, goodsname, specification, spell, price) values
-    ('f0000000-0000-0000-0000-000000000001', '雨伞', '', 'ys', 30.00),
-    ('f0000000-0000-0000-0000-000000000002', '充电器', '', 'cdq', 50.00)
+insert into goods (id, no, goodsname, specification, spell, price, amount, isinactive, comment) values
+    ('f0000000-0000-0000-0000-000000000001', '01', '雨伞', '', 'ys', 30.00, 10, false, ''),
+    ('f0000000-0000-0000-0000-000000000002', '02', '充电器', '', 'cdq', 50.00, 5, false, '')
 on conflict do nothing;
 
 -- 酒店参数：按 ParamCode 读取，取值为 ParamDataType 所写类型的文字

@@ -59,6 +59,8 @@ create table if not exists hotel_roomcards (
     closecardemployeename varchar,
     approverno varchar,
     approvername varchar,
+    opencardemployeename varchar,
+    opencardtime timestamp,
     primary key (id)
 );
 create table if not exists environmentsettings (
@@ -149,6 +151,10 @@ create table if not exists goods (
     specification varchar,
     spell varchar,
     price numeric(18,2),
+    no varchar,
+    amount numeric(18,2),
+    isinactive boolean,
+    comment varchar,
     primary key (id)
 );
 create table if not exists goodsbills (
@@ -166,5 +172,7 @@ create table if not exists goodsbills (
     completestatus integer,
     canreturn integer,
     comment varchar,
+    amount numeric(18,2),
+    isreturn boolean,
     primary key (id)
 );

@@ -4,6 +4,7 @@ create table if not exists commoditiessale (
     commodityid uuid,
     chargepaymentid uuid,
     price numeric(18,2),
+    costprice numeric(18,2),
     quantity integer,
     amount numeric(18,2),
     primary key (id)
@@ -59,5 +60,17 @@ create table if not exists takeoutsales (
     id uuid not null,
     folioid uuid,
     status integer,
+    no varchar,
+    guestid uuid,
+    guestname varchar,
+    departmentid uuid,
+    operatorid uuid,
+    occurdate timestamp,
+    businessdate timestamp,
+    workshiftid integer,
+    remarks varchar,
+    isvoid boolean,
+    strikedate timestamp,
+    strikereason varchar,
     primary key (id)
 );

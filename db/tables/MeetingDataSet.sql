@@ -11,12 +11,15 @@ create table if not exists reservemeeting (
     rate numeric(18,2),
     remarks varchar,
     status integer,
+    peoplenumber integer,
     primary key (id)
 );
 create table if not exists meetingstyle (
     id integer not null,
     name varchar,
     stop boolean,
+    no varchar,
+    remark varchar,
     primary key (id)
 );
 create table if not exists meetinghours (
@@ -24,11 +27,15 @@ create table if not exists meetinghours (
     name varchar,
     begintime timestamp,
     endtime timestamp,
+    no varchar,
+    remark varchar,
     primary key (id)
 );
 create table if not exists meeting (
     id uuid not null,
     meetingname varchar,
     chargeid integer,
+    no varchar,
+    rate numeric(18,2),
     primary key (id)
 );

@@ -6,17 +6,19 @@ create or replace function ufnRoomStatusName(status smallint) returns varchar la
                        when 16 then '住脏房' when 32 then '维修' else '' end::varchar
 $$;
 
--- 房间当前在住的登记单（在住、在住脏的房间取最近抵店的一张）
+-- 房间当前在住的登记单（有客人在住，即 RegistrationGuests.Status = 2，的登记单中最近抵店的一张）
 create or replace view v_roomcurrentform as
 select distinct on (r.id) r.id as roomid, rf.*
 from rooms r join registrationforms rf on rf.roomno = r.no
-where r.status in (2, 16)
+where exists (select 1 from registrationguests rg where rg.registrationformid = rf.id and rg.status = 2)
 order by r.id, rf.arrivaldate desc;
 
 create or replace view v_rooms as
 select r.id as roomid, r.no as roomno, r.roomname, r.roomtypeid, rt.no as roomtypeno, rt.roomtypename,
-       rt.bedscount, r.bedstyle, r.status, ufnRoomStatusName(r.status) as roomstatus, r.scores
-from rooms r join roomtypes rt on rt.id = r.roomtypeid;
+       rt.bedscount, r.bedstyle, r.status, ufnRoomStatusName(r.status) as roomstatus, r.scores,
+       r.buildingid, b.buildingname, b.no as buildingno, r.description, r.interphone, r.onfloor, r.outsidephone,
+       rt.rackrate, rt.rackrate as rate
+from rooms r join roomtypes rt on rt.id = r.roomtypeid left join buildings b on b.id = r.buildingid;
 
 create or replace view v_roominventory as
 select r.id as roomid, r.no as roomno, r.roomtypeid, rt.no as roomtypeno, rt.roomtypename,
@@ -28,9 +30,10 @@ select r.id as roomid, r.no as roomno, r.roomtypeid, rt.no as roomtypeno, rt.roo
        cf.arrivaldate, cf.departuredate, cf.roomrate, rrt.roomratetypename, cf.reserveno,
        null::uuid as reservecentertypeid, cf.ishourroom, cf.islongstay, cf.isconfidential, cf.isspellroom,
        cf.isvipguest, (cf.departuredate::date = current_date) as isremind,
-       (select max(w.status) from wakeupbills w where w.roomno = r.no) as wakeupbillstatus,
+       (select max(w.wakeupstatus) from wakeupbills w where w.roomno = r.no and not coalesce(w.cancelstatus, false)) as wakeupbillstatus,
        (select max(c.status) from checkbaggagebill c where c.registrationformid = cf.id) as checkbaggagebillstatus,
-       (select max(gb.completestatus) from goodsbills gb where gb.registrationformid = cf.id) as goodsbillstatus
+       (select max(gb.completestatus) from goodsbills gb where gb.registrationformid = cf.id) as goodsbillstatus,
+       r.buildingid, cf.numberofadults, cf.numberofchildren
 from rooms r
 join roomtypes rt on rt.id = r.roomtypeid
 left join buildings b on b.id = r.buildingid
@@ -38,15 +41,23 @@ left join v_roomcurrentform cf on cf.roomid = r.id
 left join registrationgroups g on g.id = cf.registrationgroupid
 left join roomratetypes rrt on rrt.id = cf.roomratetypeid
 left join lateral (select rg.id, gu.guestname from registrationguests rg join guests gu on gu.id = rg.guestid
-                   where rg.registrationformid = cf.id order by gu.guestname limit 1) pg on true;
+                   where rg.registrationformid = cf.id and rg.status = 2 order by rg.ishost desc nulls last, gu.guestname limit 1) pg on true;
 
 create or replace view v_roomrate as
 select rr.roomratetypeid, r.roomtypeid, rt.roomtypename, r.no as roomno, rr.rate
 from rooms r join roomtypes rt on rt.id = r.roomtypeid join roomrates rr on rr.roomtypeid = r.roomtypeid;
 
--- 可用房间：空净房、走客房
+-- 可用房间：空净房、走客房；Date0..Date6 为今天起七天里各天占用该房的登记单号（空为可用）
 create or replace view v_roomavailablebydate as
-select r.id as roomid, r.no as roomno, r.roomtypeid from rooms r where r.status in (1, 4);
+select r.id as roomid, r.no as roomno, r.roomtypeid, rt.roomtypename,
+       (select max(f.roomno) from registrationforms f where f.roomno = r.no and current_date + 0 between f.arrivaldate::date and f.departuredate::date - 1) as date0,
+       (select max(f.roomno) from registrationforms f where f.roomno = r.no and current_date + 1 between f.arrivaldate::date and f.departuredate::date - 1) as date1,
+       (select max(f.roomno) from registrationforms f where f.roomno = r.no and current_date + 2 between f.arrivaldate::date and f.departuredate::date - 1) as date2,
+       (select max(f.roomno) from registrationforms f where f.roomno = r.no and current_date + 3 between f.arrivaldate::date and f.departuredate::date - 1) as date3,
+       (select max(f.roomno) from registrationforms f where f.roomno = r.no and current_date + 4 between f.arrivaldate::date and f.departuredate::date - 1) as date4,
+       (select max(f.roomno) from registrationforms f where f.roomno = r.no and current_date + 5 between f.arrivaldate::date and f.departuredate::date - 1) as date5,
+       (select max(f.roomno) from registrationforms f where f.roomno = r.no and current_date + 6 between f.arrivaldate::date and f.departuredate::date - 1) as date6
+from rooms r join roomtypes rt on rt.id = r.roomtypeid where r.status in (1, 4);
 
 create or replace view v_roomtypeavailablebydate as
 select rt.id as roomtypeid, rt.roomtypename, rt.rackrate as roomrate
@@ -59,27 +70,47 @@ create or replace view v_room2departments as
 select rd.roomid, r.no as roomno, rd.departmentid from rooms2departments rd join rooms r on r.id = rd.roomid;
 
 create or replace view v_goods as
-select g.id, g.goodsname, g.specification, g.spell, g.price from goods g;
+select g.id, g.goodsname, g.specification, g.spell, g.price, g.amount, g.comment, g.id as goodamountid, g.isinactive,
+       g.no, g.amount - u.useamount as remainamount, u.useamount
+from goods g
+cross join lateral (select coalesce(sum(gb.amount), 0) as useamount from goodsbills gb
+                    where gb.goodid = g.id and not coalesce(gb.isreturnbill, false) and coalesce(gb.completestatus, 0) = 0) u;
 
 create or replace view v_goodsbills as
 select gb.id, gb.billid, gb.billno, gb.goodid, g.goodsname, g.specification, g.spell, gb.price, gb.operatorid,
        gb.occurdate, gb.registrationformid, gb.registrationgroupid, gb.roomno, pg.guestname, rf.arrivaldate,
-       rf.departuredate, gb.isreturnbill, gb.completestatus, gb.canreturn, gb.comment
+       rf.departuredate, gb.isreturnbill, gb.completestatus, gb.canreturn, gb.comment, gb.amount, gb.isreturn
 from goodsbills gb
 join goods g on g.id = gb.goodid
 left join registrationforms rf on rf.id = gb.registrationformid
 left join lateral (select gu.guestname from registrationguests rg join guests gu on gu.id = rg.guestid
-                   where rg.registrationformid = rf.id order by gu.guestname limit 1) pg on true;
+                   where rg.registrationformid = rf.id order by rg.ishost desc nulls last, gu.guestname limit 1) pg on true;
 
 create or replace view v_billsgoods as
-select id, registrationformid, roomno, guestname, arrivaldate, departuredate, goodsname, canreturn from v_goodsbills;
+select id, registrationformid, roomno, guestname, arrivaldate, departuredate, goodsname, canreturn, isreturnbill,
+       price, registrationgroupid, specification, spell, goodid
+from v_goodsbills;
 
-create or replace view v_goodsbilldetails as select id from goodsbills;
+-- 借还物品明细：借物单（IsReturnBill 为假）与还物单各行
+create or replace view v_goodsbilldetails as
+select v.id, v.amount, case when v.isreturnbill then '还物' else '借物' end::varchar as billtype, v.comment,
+       v.completestatus, v.billno as goodsbillno, v.id as goodsbilldetailsid, v.billid as goodsbillid,
+       v.goodid as goodsid, v.goodsname, v.guestname, (v.completestatus = 1) as iscomplete, v.isreturn,
+       v.isreturnbill, v.occurdate, v.registrationformid, v.registrationgroupid, v.roomno,
+       v.completestatus::varchar as billstatus, v.operatorid
+from v_goodsbills v;
 
-create or replace view v_goodsbill4regisraionform as select distinct registrationformid as id from goodsbills;
+-- 登记单的借还物品单（每张单一行）
+create or replace view v_goodsbill4regisraionform as
+select v.billid as id, max(v.comment) as comment, min(v.completestatus) as completestatus,
+       max(e.employeename) as employeename, v.billno as expr1, max(v.guestname) as guestname, v.isreturnbill,
+       v.billno as no, min(v.occurdate) as occurdate, v.registrationformid, v.registrationgroupid, v.roomno,
+       v.operatorid
+from v_goodsbills v left join employees e on e.id = v.operatorid
+group by v.billid, v.billno, v.isreturnbill, v.registrationformid, v.registrationgroupid, v.roomno, v.operatorid;
 
 create or replace view v_goodsbillsroom as
 select cf.id as registrationformid, r.no as roomno, pg.guestname, cf.arrivaldate, cf.departuredate
 from rooms r join v_roomcurrentform cf on cf.roomid = r.id
 left join lateral (select gu.guestname from registrationguests rg join guests gu on gu.id = rg.guestid
-                   where rg.registrationformid = cf.id order by gu.guestname limit 1) pg on true;
+                   where rg.registrationformid = cf.id order by rg.ishost desc nulls last, gu.guestname limit 1) pg on true;
