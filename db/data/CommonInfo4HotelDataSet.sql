@@ -15,9 +15,9 @@ insert into roomtypes_hourroomprice (id, roomtypeid, baseduration, hourroomrate,
     ('a1000000-0000-0000-0000-000000000002', 'a0000000-0000-0000-0000-000000000002', 3, 108.00, 98.00, '3小时')
 on conflict do nothing;
 
-insert into roomratetypes (id, no, roomratetypename, isfreebreakfast) values
-    ('c0000000-0000-0000-0000-000000000001', '01', '门市价', false),
-    ('c0000000-0000-0000-0000-000000000002', '02', '含早价', true)
+insert into roomratetypes (id, no, roomratetypename, spell, isfreebreakfast) values
+    ('c0000000-0000-0000-0000-000000000001', '01', '门市价', 'msj', false),
+    ('c0000000-0000-0000-0000-000000000002', '02', '含早价', 'hzj', true)
 on conflict do nothing;
 
 insert into roomrates (id, roomratetypeid, roomtypeid, rate) values
@@ -52,8 +52,12 @@ insert into guestcategories (id, no, guestcategoryname) values
     ('e1000000-0000-0000-0000-000000000002', '02', '团体')
 on conflict do nothing;
 
-insert into roomratediscountreasons (id, no, discountreason) values
-    ('e2000000-0000-0000-0000-000000000001', '01', '熟客优惠')
+insert into roomratediscountreasons (id, no, roomratediscountreason, spell) values
+    ('e2000000-0000-0000-0000-000000000001', '01', '熟客优惠', 'skyh')
+on conflict do nothing;
+
+insert into derations (id, no, description, spell) values
+    ('e3000000-0000-0000-0000-000000000001', '01', '服务不周', 'fwbz')
 on conflict do nothing;
 
 insert into goods (id, no, goodsname, specification, spell, price, amount, isinactive, comment) values

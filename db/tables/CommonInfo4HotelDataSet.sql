@@ -36,6 +36,7 @@ create table if not exists roomratetypes (
     no varchar,
     roomratetypename varchar,
     isfreebreakfast boolean,
+    spell varchar,
     primary key (id)
 );
 create table if not exists roomrates (
@@ -115,14 +116,14 @@ create table if not exists roomtypes_hourroomprice (
 create table if not exists roomratediscountreasons (
     id uuid not null,
     no varchar,
-    discountreason varchar,
+    roomratediscountreason varchar,
+    spell varchar,
     primary key (id)
 );
 create table if not exists roomfeatures (
     id uuid not null,
     roomid uuid,
     roomfeature varchar,
-    balance numeric(18,2),
     primary key (id)
 );
 create table if not exists guestcategories (
@@ -133,6 +134,9 @@ create table if not exists guestcategories (
 );
 create table if not exists derations (
     id uuid not null,
+    no varchar,
+    description varchar,
+    spell varchar,
     primary key (id)
 );
 create table if not exists rooms2departments (
@@ -143,6 +147,9 @@ create table if not exists rooms2departments (
 );
 create table if not exists hotel_blacknamelist (
     id uuid not null,
+    guestname varchar,
+    idno varchar,
+    reason varchar,
     primary key (id)
 );
 create table if not exists goods (

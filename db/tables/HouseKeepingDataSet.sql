@@ -7,6 +7,8 @@ create table if not exists commoditiessale (
     costprice numeric(18,2),
     quantity integer,
     amount numeric(18,2),
+    no varchar,
+    commodityname varchar,
     primary key (id)
 );
 create table if not exists hotel_breakfastdetails (

@@ -25,7 +25,7 @@ create table if not exists guests (
 create table if not exists folios (id uuid not null, acano varchar, masterfolioid uuid, primary key (id));
 create table if not exists registrationgroups (id uuid not null, no varchar, groupname varchar, primary key (id));
 create table if not exists employees (id uuid not null, employeeno varchar, employeename varchar, departmentid uuid, primary key (id));
-create table if not exists departments (id uuid not null, departmentno varchar, departmentname varchar, primary key (id));
+create table if not exists departments (id uuid not null, departmentno varchar, departmentname varchar, spell varchar, primary key (id));
 create table if not exists workshifts (id integer not null, no varchar, workshiftname varchar, primary key (id));
 create table if not exists idtypes (id integer not null, idtypename varchar, primary key (id));
 create table if not exists countries (id uuid not null, countryname varchar, primary key (id));

@@ -67,7 +67,8 @@ create or replace view availableroomtypes4datetime as
 select distinct a.roomtypeid from v_roomavailablebydate a;
 
 create or replace view v_room2departments as
-select rd.roomid, r.no as roomno, rd.departmentid from rooms2departments rd join rooms r on r.id = rd.roomid;
+select rd.roomid, r.no as roomno, rd.departmentid, d.departmentno as no, d.departmentname, d.spell
+from rooms2departments rd join rooms r on r.id = rd.roomid left join departments d on d.id = rd.departmentid;
 
 create or replace view v_goods as
 select g.id, g.goodsname, g.specification, g.spell, g.price, g.amount, g.comment, g.id as goodamountid, g.isinactive,
