@@ -80,6 +80,14 @@ namespace Hotel.Tests
             var rooms = DbHelper.Fill(new CommonInfo4HotelDataSet().V_Rooms, "select * from v_rooms where roomno = '105'");
             Assert.Equal("维修", rooms[0].RoomStatus);
             Assert.Equal("DR", rooms[0].RoomTypeNo);
+
+            // 套房只有一间：预留一间后今天可用数为零，明天起不受影响
+            Guid suite = new Guid("a0000000-0000-0000-0000-000000000003");
+            DbHelper.Execute("insert into blockedroomtypes (id, roomtypeid, numberofrooms, arrivaldate, departuredate) values (@p0, @p1, 1, current_date, current_date + 1)", Guid.NewGuid(), suite);
+            var types = DbHelper.Fill(new CommonInfo4HotelDataSet().V_RoomTypeAvailableByDate, "select * from v_roomtypeavailablebydate where roomtypeid = @p0", suite);
+            Assert.Equal(0, types[0].Count0);
+            Assert.Equal(1, types[0].Block0);
+            Assert.Equal(1, types[0].Count1);
         }
 
         [Fact]

@@ -41,3 +41,11 @@ create table if not exists chargepayments (
     workshiftid integer, cardno varchar, comment4 varchar, balanceticketid uuid,
     primary key (id)
 );
+create table if not exists blockedrooms (
+    id uuid not null, roomno varchar, reserveno varchar, arrivaldate timestamp, departuredate timestamp, status integer,
+    primary key (id)
+);
+create table if not exists blockedroomtypes (
+    id uuid not null, roomtypeid uuid, numberofrooms integer, arrivaldate timestamp, departuredate timestamp,
+    primary key (id)
+);

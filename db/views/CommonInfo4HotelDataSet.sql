@@ -47,24 +47,54 @@ create or replace view v_roomrate as
 select rr.roomratetypeid, r.roomtypeid, rt.roomtypename, r.no as roomno, rr.rate
 from rooms r join roomtypes rt on rt.id = r.roomtypeid join roomrates rr on rr.roomtypeid = r.roomtypeid;
 
--- 可用房间：空净房、走客房；Date0..Date6 为今天起七天里各天占用该房的登记单号（空为可用）
+-- 今天起七天，每房每天占用它的预订单号或登记单号（空为可用）；维修房不列
+create or replace view v_roomdayuse as
+select r.id as roomid, d.i,
+       coalesce((select max(b.reserveno) from blockedrooms b
+                  where b.roomno = r.no and b.arrivaldate::date <= current_date + d.i and b.departuredate::date > current_date + d.i),
+                (select max(f.no) from v_roomcurrentform f
+                  where f.roomid = r.id and f.arrivaldate::date <= current_date + d.i and f.departuredate::date > current_date + d.i),
+                '') as used
+from rooms r cross join generate_series(0, 6) d(i);
+
 create or replace view v_roomavailablebydate as
 select r.id as roomid, r.no as roomno, r.roomtypeid, rt.roomtypename,
-       (select max(f.roomno) from registrationforms f where f.roomno = r.no and current_date + 0 between f.arrivaldate::date and f.departuredate::date - 1) as date0,
-       (select max(f.roomno) from registrationforms f where f.roomno = r.no and current_date + 1 between f.arrivaldate::date and f.departuredate::date - 1) as date1,
-       (select max(f.roomno) from registrationforms f where f.roomno = r.no and current_date + 2 between f.arrivaldate::date and f.departuredate::date - 1) as date2,
-       (select max(f.roomno) from registrationforms f where f.roomno = r.no and current_date + 3 between f.arrivaldate::date and f.departuredate::date - 1) as date3,
-       (select max(f.roomno) from registrationforms f where f.roomno = r.no and current_date + 4 between f.arrivaldate::date and f.departuredate::date - 1) as date4,
-       (select max(f.roomno) from registrationforms f where f.roomno = r.no and current_date + 5 between f.arrivaldate::date and f.departuredate::date - 1) as date5,
-       (select max(f.roomno) from registrationforms f where f.roomno = r.no and current_date + 6 between f.arrivaldate::date and f.departuredate::date - 1) as date6
-from rooms r join roomtypes rt on rt.id = r.roomtypeid where r.status in (1, 4);
+       max(u.used) filter (where u.i = 0) as date0, max(u.used) filter (where u.i = 1) as date1,
+       max(u.used) filter (where u.i = 2) as date2, max(u.used) filter (where u.i = 3) as date3,
+       max(u.used) filter (where u.i = 4) as date4, max(u.used) filter (where u.i = 5) as date5,
+       max(u.used) filter (where u.i = 6) as date6
+from rooms r join roomtypes rt on rt.id = r.roomtypeid join v_roomdayuse u on u.roomid = r.id
+where r.status <> 32
+group by r.id, r.no, r.roomtypeid, rt.roomtypename;
+
+-- 今天起七天，各房型每天的可用房数（Count：未维修的房减去在住的与预留的）与预留房数（Block）
+create or replace view v_roomtypedayuse as
+select rt.id as roomtypeid, d.i,
+       (select count(*) from rooms r where r.roomtypeid = rt.id and r.status <> 32)
+       - (select count(*) from rooms r join v_roomdayuse u on u.roomid = r.id
+           where r.roomtypeid = rt.id and u.i = d.i and u.used <> '' and r.status <> 32)
+       - coalesce((select sum(b.numberofrooms) from blockedroomtypes b
+                    where b.roomtypeid = rt.id and b.arrivaldate::date <= current_date + d.i and b.departuredate::date > current_date + d.i), 0) as cnt,
+       coalesce((select sum(b.numberofrooms) from blockedroomtypes b
+                  where b.roomtypeid = rt.id and b.arrivaldate::date <= current_date + d.i and b.departuredate::date > current_date + d.i), 0) as blk
+from roomtypes rt cross join generate_series(0, 6) d(i);
 
 create or replace view v_roomtypeavailablebydate as
-select rt.id as roomtypeid, rt.roomtypename, rt.rackrate as roomrate
-from roomtypes rt where exists (select 1 from v_roomavailablebydate a where a.roomtypeid = rt.id);
+select rt.id as roomtypeid, rt.roomtypename, rt.rackrate as roomrate,
+       max(u.cnt) filter (where u.i = 0)::integer as count0, max(u.cnt) filter (where u.i = 1)::integer as count1,
+       max(u.cnt) filter (where u.i = 2)::integer as count2, max(u.cnt) filter (where u.i = 3)::integer as count3,
+       max(u.cnt) filter (where u.i = 4)::integer as count4, max(u.cnt) filter (where u.i = 5)::integer as count5,
+       max(u.cnt) filter (where u.i = 6)::integer as count6,
+       max(u.blk) filter (where u.i = 0)::integer as block0, max(u.blk) filter (where u.i = 1)::integer as block1,
+       max(u.blk) filter (where u.i = 2)::integer as block2, max(u.blk) filter (where u.i = 3)::integer as block3,
+       max(u.blk) filter (where u.i = 4)::integer as block4, max(u.blk) filter (where u.i = 5)::integer as block5,
+       max(u.blk) filter (where u.i = 6)::integer as block6
+from roomtypes rt join v_roomtypedayuse u on u.roomtypeid = rt.id
+group by rt.id, rt.roomtypename, rt.rackrate;
 
+-- 今天有可用房的房型
 create or replace view availableroomtypes4datetime as
-select distinct a.roomtypeid from v_roomavailablebydate a;
+select t.roomtypeid from v_roomtypeavailablebydate t where t.count0 > 0;
 
 create or replace view v_room2departments as
 select rd.roomid, r.no as roomno, rd.departmentid, d.departmentno as no, d.departmentname, d.spell
