@@ -5,9 +5,9 @@ on conflict do nothing;
 
 insert into roomtypes (id, no, roomtypename, spell, bedscount, rackrate, semidiurnalrate, earlymorningrate,
                        hourroompricetype, baseduration4hourroom, baserate4hourroom, unitrate4hourroom, stopopenhour, description) values
-    ('a0000000-0000-0000-0000-000000000001', 'BZ', '标准间', 'bzj', 2, 288.00, 144.00, 144.00, 0, 3, 98.00, 30.00, false, '双床'),
-    ('a0000000-0000-0000-0000-000000000002', 'DR', '大床房', 'dcf', 1, 328.00, 164.00, 164.00, 0, 3, 108.00, 35.00, false, '大床'),
-    ('a0000000-0000-0000-0000-000000000003', 'TF', '套房', 'tf', 1, 588.00, 294.00, 294.00, 0, 3, 198.00, 60.00, true, '套房')
+    ('a0000000-0000-0000-0000-000000000001', 'BZ', '标准间', 'bzj', 2, 288.00, 144.00, 144.00, 1, 3, 98.00, 30.00, false, '双床'),
+    ('a0000000-0000-0000-0000-000000000002', 'DR', '大床房', 'dcf', 1, 328.00, 164.00, 164.00, 1, 3, 108.00, 35.00, false, '大床'),
+    ('a0000000-0000-0000-0000-000000000003', 'TF', '套房', 'tf', 1, 588.00, 294.00, 294.00, 1, 3, 198.00, 60.00, true, '套房')
 on conflict do nothing;
 
 insert into roomtypes_hourroomprice (id, roomtypeid, baseduration, hourroomrate, clubhourroomrate, description) values
@@ -47,9 +47,9 @@ insert into agencies (id, no, agencyname, spell, address, telephone, zip, commis
     ('e0000000-0000-0000-0000-000000000001', '01', '本地旅行社', 'bdlxs', '', '', '', 0, '')
 on conflict do nothing;
 
-insert into guestcategories (id, no, guestcategoryname) values
-    ('e1000000-0000-0000-0000-000000000001', '01', '散客'),
-    ('e1000000-0000-0000-0000-000000000002', '02', '团体')
+insert into guestcategories (id, no, guestcategoryname, spell) values
+    ('e1000000-0000-0000-0000-000000000001', '01', '散客', 'sk'),
+    ('e1000000-0000-0000-0000-000000000002', '02', '团体', 'tt')
 on conflict do nothing;
 
 insert into roomratediscountreasons (id, no, roomratediscountreason, spell) values

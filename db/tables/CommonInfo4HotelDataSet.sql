@@ -130,6 +130,7 @@ create table if not exists guestcategories (
     id uuid not null,
     no varchar,
     guestcategoryname varchar,
+    spell varchar,
     primary key (id)
 );
 create table if not exists derations (
