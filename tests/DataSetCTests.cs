@@ -186,9 +186,16 @@ namespace Hotel.Tests
             DbHelper.Execute("insert into log_dailycarryover (id, fiscaldate, carryovertime) values (@p0, '2030-05-31', @p1), (@p2, '2030-06-01', @p3)",
                              Guid.NewGuid(), first, Guid.NewGuid(), second);
 
-            var periods = DbHelper.Fill(new DS4HotelBusinessDataSet().V_LogDailyCarryOver, "select * from v_logdailycarryover where carryoverfiscaldate = '2030-06-01'");
-            Assert.Equal(first, periods[0].BeginTime);
-            Assert.Equal(second, periods[0].EndTime);
+            try
+            {
+                var periods = DbHelper.Fill(new DS4HotelBusinessDataSet().V_LogDailyCarryOver, "select * from v_logdailycarryover where carryoverfiscaldate = '2030-06-01'");
+                Assert.Equal(first, periods[0].BeginTime);
+                Assert.Equal(second, periods[0].EndTime);
+            }
+            finally
+            {
+                DbHelper.Execute("delete from log_dailycarryover");
+            }
         }
 
         [Fact]

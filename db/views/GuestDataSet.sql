@@ -9,27 +9,27 @@ order by rg.guestid, rf.arrivaldate desc;
 
 create or replace view v_guests as
 select g.id, g.guestname, g.sex, g.spell, g.idtypeid, it.idtypename, g.idno, g.birthdate, g.address, g.mobile,
-       g.telephone, g.companyid, c.companyname, n.countryname, e.ethnicname, g.customerid, g.customerrankid,
+       g.telephone, g.companyid, c.companyname, n.countryname, e.nationname as ethnicname, g.customerid, g.customerrankid,
        ls.salesmanageid, s.employeename as salesmanagename, g.favourites, g.comment
 from guests g
 left join idtypes it on it.id = g.idtypeid
 left join companies c on c.id = g.companyid
 left join countries n on n.id = g.nationalityid
-left join ethnics e on e.id = g.ethnicid
+left join nations e on e.id = g.ethnicid
 left join v_guestlastsalesmanage ls on ls.guestid = g.id
 left join employees s on s.id = ls.salesmanageid;
 
 -- 未并入客户档案的客人
 create or replace view v_guestsnotincludecustomer as
 select g.id, g.guestname, g.sex, g.spell, g.idtypeid, it.idtypename, g.idno, g.birthdate, g.address, g.mobile,
-       g.telephone, g.companyid, c.companyname, n.countryname, g.nationalityid, g.ethnicid, e.ethnicname,
+       g.telephone, g.companyid, c.companyname, n.countryname, g.nationalityid, g.ethnicid, e.nationname as ethnicname,
        g.customerid, g.customerrankid, g.favourites, g.comment, c.companyno, cr.customerrankname,
        false as enabletick, ls.salesmanageid, s.employeename as salesmanagename, s.employeeno as salesmanageno, g.taboo
 from guests g
 left join idtypes it on it.id = g.idtypeid
 left join companies c on c.id = g.companyid
 left join countries n on n.id = g.nationalityid
-left join ethnics e on e.id = g.ethnicid
+left join nations e on e.id = g.ethnicid
 left join customerranks cr on cr.id = g.customerrankid
 left join v_guestlastsalesmanage ls on ls.guestid = g.id
 left join employees s on s.id = ls.salesmanageid

@@ -1,6 +1,3 @@
-// 用到其他部分的强类型 DataSet（CommonInfo4HotelDataSet、HotelBaseInfoDataSet、CommonActionDataSet）：
-// 这些 DataSet 合入后删去下面的 #if / #endif 两行。
-#if DATASETS_MERGED
 using Obneza.Common;
 using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.HotelDAL;
@@ -61,4 +58,3 @@ namespace Obneza.Common
         }
     }
 }
-#endif
