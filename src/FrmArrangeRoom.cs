@@ -5,12 +5,8 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using Obneza.Common;
-using Obneza.HsHotelDAL.HotelDAL.OrderDataSetTableAdapters;
-using Obneza.HotelBLL;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
 using Obneza.Hotel.Reception;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
 using Obneza.Generic;
 
 namespace Obneza.Hotel

@@ -3,15 +3,12 @@ using System.Collections.Generic;
 using System.Data;
 using System.Threading;
 using System.Windows.Forms;
-using Obneza.TalvoZoDAL.HotelDAL.CheckInDataSetTableAdapters;
 using Obneza.Hotel.Reception;
 using Obneza.Common;
 using System.Data.SqlClient;
 using Obneza.Generic;
 using Obneza.Hotel.Reservation;
-using Obneza.TalvoZoDAL.HotelDAL.RoomStateDataSetTableAdapters;
-using Obneza.TalvoZoDAL.HotelDAL;
-using Obneza.Hotel.Online;
+using Obneza.HsHotelDAL.HotelDAL;
 
 namespace Obneza.Hotel
 {

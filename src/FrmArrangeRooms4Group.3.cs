@@ -6,14 +6,10 @@ using System.Threading;
 using Obneza.Common;
 using Obneza.Generic;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.ReserveDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
 using Obneza.Hotel.Reservation;
 using Obneza.HsHotelDAL.CRMDAL;
 using Obneza.CRM;
 
-using Obneza.HsHotelDAL.HotelDAL.HotelClubCardDataSetTableAdapters;
 namespace Obneza.Hotel
 {
     public partial class FrmArrangeRooms4Group : System.Windows.Forms.Form

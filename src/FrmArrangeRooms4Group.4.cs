@@ -5,13 +5,9 @@ using System.Threading;
 using System.Windows.Forms;
 
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.ReserveDataSetTableAdapters;
 using Obneza.Common;
-using Obneza.Communication.HotelUpLoad;
 using Obneza.Empowerment;
 using Obneza.Generic;
-using Obneza.Hotel.BLL.FrontBLL;
-using Obneza.Hotel.Sales;
 using Obneza.Hotel.Reservation;
 
 namespace Obneza.Hotel {  // 分配房间

@@ -1,15 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Obneza.HotelBLLDataAccess;
-using Obneza.CommonBLLDataAccess;
-using Obneza.HotelBLL;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.CommonBLL;
 using Obneza.Generic;
-using Obneza.CustomerRelationshipManagement;
-using Obneza.HotelDataSynchronismClient;
-using Obneza.EmpowermentBLL;
 namespace Obneza.Hotel
 {
     public partial class FrmArrangeRooms4Group : Form

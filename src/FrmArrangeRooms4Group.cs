@@ -14,15 +14,8 @@ using Obneza.HsHotelDAL.HotelDAL;
 
 using Obneza.Generic;
 using Obneza.Common;
-using Obneza.Hotel.Report;
-using Obneza.Hotel.AccountSolution;
-using Obneza.Hotel.CRM;
-using Obneza.CRM.BLL;
-using Obneza.Hotel.Enum;
 using Obneza.Hotel;
-using Obneza.Hotel.Constant;
 using Obneza.Empowerment;
-using Obneza.Common.HotelUpLoadCenter.Model;
 #endregion
 
 namespace Obneza.Hotel {

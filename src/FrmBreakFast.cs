@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 using Obneza.Common;
 using Obneza.Generic;
-using Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
-using Obneza.TalvoZoDAL.HotelDAL.HouseKeepingDataSetTableAdapters;
-using Obneza.TalvoZoDAL.HotelDAL.CheckInDataSetTableAdapters;
 using System.Text;
-using Obneza.TalvoZoDAL;
+using Obneza.HsHotelDAL;
 using System.Configuration;
 
 namespace Obneza.Hotel

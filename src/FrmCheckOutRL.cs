@@ -14,25 +14,14 @@ using Obneza.CRM;
 using Obneza.Hotel.Cashier;
 using Obneza.Common;
 
-using HotelDataSynchronism;
-using Obneza.Hotel.Meeting;
 using System.Data;
-using Obneza.Hotel.Front;
 using System.Collections;
 
 using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSetTableAdapters;
 using Obneza.HsHotelDAL.CRMDAL;
-using Obneza.HsHotelDAL.MobilePaymentDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
-using Obneza.HsHotelDAL.GRReportDesignDataSetTableAdapters;
 
-using Obneza.HsHotelDAL.HotelDAL.GroupDataSetTableAdapters;
 using Obneza.HsHotelDAL.HotelDAL.ReserveDataSetTableAdapters;
-using Obneza.HsHotelDAL.CRMDAL.CustomersRelationsDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelBaseInfoDataSetTableAdapters;
-using Obneza.HsHotelDAL.CRMDAL.SendSMSDataSetTableAdapters;
 using System.Configuration;
 
 namespace Obneza.Hotel

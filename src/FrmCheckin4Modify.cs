@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using Obneza.Hotel.Reception;
 using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.HsHotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
 using Obneza.Common;
 using Obneza.Generic;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
 
 namespace Obneza.Hotel
 {

@@ -6,22 +6,11 @@ using Obneza.Common;
 using Obneza.CRM;
 using Obneza.Generic;
 using Obneza.Hotel.Cashier;
-using Obneza.Hotel.Query;
 using Obneza.Hotel.Reception;
 using Obneza.Hotel.Reservation;
-using Obneza.Hotel.Reservation.NetReservation;
-using Obneza.HotelQuery;
 using Obneza.HsHotelDAL.CRMDAL;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.AgreementCompany4DelayDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.GuestDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.HotelClubCardDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.HotelUserSettingDataSetTableAdapters;
 using System.Collections.Generic;
-using Obneza.Hotel.Interface;
-using Obneza.NightHotel.NightHotelCheckin;
 using Obneza.HsHotelDAL.CRMDAL.CustomersRelationsDataSetTableAdapters;
 namespace Obneza.Hotel
 {

@@ -5,14 +5,8 @@ using Obneza.Generic;
 using Obneza.Common;
 using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.HsHotelDAL.CRMDAL;
-using Obneza.HotelBLL.Reception;
-using Obneza.HotelBLL.Customer;
 using Obneza.CRM;
-using Obneza.Control;
-using Obneza.HotelBLL;
-using Obneza.HotelBLL.Reception.RoomAuditing;
 using Obneza.Empowerment;
-using Obneza.HotelBusiness.Reception.CheckIn;
 
 namespace Obneza.Hotel
 {

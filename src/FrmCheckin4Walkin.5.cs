@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using Obneza.Generic;
 using Obneza.Common;
-using Obneza.HotelSetting;
-using Obneza.EmpowermentBLL;
-using Obneza.Hotel.BLL.Reserve;
 
 namespace Obneza.Hotel
 {

@@ -3,20 +3,10 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Obneza.TalvoZoDAL.HotelBusinessDataSetTableAdapters;
-using Obneza.TalvoZoDAL.HotelDAL;
-using HotelBLL;
-using Obneza.TalvoZoDAL;
+using Obneza.HsHotelDAL.HotelDAL;
+using Obneza.HsHotelDAL;
 using Obneza.Generic;
-using Obneza.Generic.Auxiliaries;
-using HotelControl;
-using Obneza.Generic.Service;
-using AxWMPLib;
 using Obneza.Common;
-using Obneza.Hotel.HotelBLL;
-using Obneza.Hotel.CommonBLL;
-using Obneza.Hotel.EmpowermentBLL;
-using AxGrproLib;
 
 namespace Obneza.Hotel
 {

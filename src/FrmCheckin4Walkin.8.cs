@@ -1,14 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using HotelBLL.BaseInfo;
-using HotelDAL.CheckInHourRoomDataSetTableAdapters;
 
-using Obneza.HsHotelDAL.HotelDAL.HotelBaseInfoDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.HotelClubCardDataSetTableAdapters;
 
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
 
 
 using Obneza.HsHotelDAL.HotelDAL;

@@ -3,22 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using Obneza.Hotel.BLC;
 using Obneza.Generic;
-using Obneza.Generic.Admin;
-using Obneza.Generic.NetWorkTest;
-using Obneza.Generic.Print;
 using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.CRMDAL;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelIDAL;
-using Obneza.GenericTool.DataSetHelper;
-using Obneza.GenericTool.CommonHelper;
 using System.Data.SqlClient;
-using Obneza.Hotel.BLL4Where;
-using Obneza.HsHotelDAL.CommonDAL;
-using Obneza.Hotel.BLC.HotelBLCLocal;
-using Obneza.Hotel.Report;
 
 namespace Obneza.Hotel
 {

@@ -7,7 +7,6 @@ using Obneza.Common;
 using Obneza.Generic;
 using Obneza.HsHotelDAL;
 using CommonPay;
-using HotelBLL;
 using grproLib;
 namespace Obneza.Hotel
 {

@@ -3,18 +3,17 @@ using System.Windows.Forms;
 using Obneza.Generic;
 using Obneza.Hotel.Cashier;
 using Obneza.Hotel.Reception;
-using Obneza.TalvoZoDAL.EmployeeDataSet;
-using Obneza.TalvoZoDAL.HotelDAL.AccountDataSet;
-using Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet;
+using static Obneza.HsHotelDAL.EmployeeDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.AccountDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet;
 using Obneza.Hotel.Properties;
 using Obneza.Hotel;
 using Obneza.Common;
 using System.Drawing;
-using Obneza.Hotel.Interfaces;
 using Obneza.Hotel.Reservation;
-using Obneza.TalvoZoDAL.HotelDAL.CheckInDataSet;
-using Obneza.TalvoZoDAL.HotelDAL.GroupDataSet;
-using Obneza.TalvoZoDAL.HotelDAL.ReserveDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.CheckInDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.GroupDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.ReserveDataSet;
 
 namespace Obneza.Hotel
 {

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Obneza.TalvoZoDAL.HotelDAL;
+using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.Generic;
 using System.Collections;
 

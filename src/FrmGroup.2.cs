@@ -8,13 +8,8 @@ using Obneza.Generic;
 using System.Text;
 using System.Runtime.InteropServices;
 using System.Resources;
-using Obneza.ExceptionDispose;
 using Obneza.Common;
 using Obneza.HsHotelDAL.CRMDAL;
-using Obneza.HsHotelBLL.CRMBLL;
-using Obneza.Hotel.Class;
-using Obneza.Hotel.HotelInfo;
-using Obneza.Generic.UserControls;
 
 namespace Obneza.Hotel
 {

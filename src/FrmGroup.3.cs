@@ -3,23 +3,10 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using Obneza.Common;
 using Obneza.CRM;
-using Obneza.GP.Medias;
-using Obneza.Hotel.Common;
-using Obneza.Hotel.Reports;
-using Obneza.Report;
-using Obneza.Security;
-using Obneza.ConnectionCenter;
-using Obneza.Hotel.Common.HotelBaseInfo;
-using Obneza.CommonReport;
 using Obneza.Empowerment;
 using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.HsHotelDAL.CRMDAL;
-using Obneza.HsHotelDAL.HotelBaseInfoDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.GroupDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.ReserveDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.SalesQuotationDataSetTableAdapters;
-using Obneza.HsHotelDAL.EmployeeDataSetTableAdapters;
 
 namespace Obneza.Hotel
 {

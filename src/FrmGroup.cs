@@ -5,15 +5,9 @@ using System.Windows.Forms;
 using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.Generic;
 using Obneza.Empowerment;
-using Obneza.HsHotelDAL.HotelDAL.ReserveDataSetTableAdapters;
 using Obneza.Hotel.Cashier;
-using Obneza.Hotel.Meal;
 using Obneza.Hotel.Reservation;
 using Obneza.Common;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
-using Obneza.HsHotelDAL.CRMDAL.CustomersRelationsDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.GroupDataSetTableAdapters;
 
 namespace Obneza.Hotel
 {

@@ -7,11 +7,6 @@ using Obneza.Generic;
 using Obneza.Common;
 using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.GroupDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.ReserveDataSetTableAdapters;
 using Obneza.Hotel.Properties;
 using Obneza.Hotel.Reception;
 namespace Obneza.Hotel

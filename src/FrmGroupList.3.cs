@@ -6,9 +6,9 @@ using System.Windows.Forms;
 using Obneza.Common;
 using Obneza.Generic;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.GroupDataSet;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSet;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.GroupDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.CheckInDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet;
 using Obneza.Hotel.Reception;
 
 namespace Obneza.Hotel

@@ -1,6 +1,4 @@
 using Obneza.Hotel.Properties;
-using Obneza.UI.Controls;
-using Obneza.UI.Format;
 
 namespace Obneza.Hotel
 {

@@ -1,12 +1,8 @@
 using System;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using Obneza.UI.Controls;
-using Obneza.UI.Format;
 using Obneza.Generic;
-using Obneza.Data.Hotel;
 using Obneza.Hotel.Properties;
-using Obneza.DataExport;
 using Obneza.Common;
 using Obneza.Hotel;
 

@@ -4,10 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using Obneza.Common;
 using Obneza.CRM;
-using Obneza.HsHotelDAL.CRMDAL.CustomersRelationsDataSet;
-using Obneza.HsHotelDAL.HotelBaseInfoDataSet;
+using static Obneza.HsHotelDAL.CRMDAL.CustomersRelationsDataSet;
+using static Obneza.HsHotelDAL.HotelBaseInfoDataSet;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.Empowerment;
 
 namespace Obneza.Hotel
 {

@@ -15,7 +15,6 @@ using static Obneza.HsHotelDAL.HotelDAL.CheckInDataSet;
 using static Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet;
 using static Obneza.HsHotelDAL.HotelDAL.GroupDataSet;
 using Obneza.Hotel.Cashier;
-using Obneza.Hotel.Report;
 
 namespace Obneza.Hotel
 {

@@ -8,13 +8,8 @@ using System.Data.SqlClient;
 using Obneza.Common;
 using Obneza.Generic;
 
-using Obneza.Win;
-using Obneza.Win.Controls;
 
-using Obneza.Win.Controls.Window;
 
-using HotelBLL;
-using HotelBaseInfo;
 
 
 namespace Obneza.Hotel

@@ -1,17 +1,12 @@
 using System;
 using System.Windows.Forms;
-using Obneza.Hotel.Foundation;
 using Obneza.Hotel.HouseKeeping;
 using Obneza.Hotel.NightAudit;
 using Obneza.Hotel.Cashier;
 using Obneza.Common;
 using Obneza.Generic;
 
-using Obneza.Hotel.BaseInfo;
-using Obneza.AdminToolkit;
-using Obneza.Hotel.Foundation.Models;
 using Obneza.CRM;
-using Obneza.CRM.IMS;
 
 namespace Obneza.Hotel
 {

@@ -1,16 +1,9 @@
-using CommonBLL;
-using CommonPay;
-using CRM_Sum.Common;
-using CustomerRelationshipManagement.CustomerRelationshipManageBLL;
-using CustomerRelationshipManagement.UI.Common;
 using Obneza.Common;
 using Obneza.Generic;
 using Obneza.Hotel.Cashier;
 using Obneza.Hotel.HouseKeeping;
 using Obneza.Hotel.Reservation;
 using Obneza.HsHotelDAL.HotelDAL;
-using HotelEntity;
-using MealBLL;
 using RegisterModule;
 using System;
 using System.Collections.Generic;

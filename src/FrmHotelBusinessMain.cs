@@ -1,36 +1,9 @@
 using System.Windows.Forms;
 using Obneza.Generic;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.SystemDataSetTableAdapters;
-using Obneza.HsHotelDAL.CommonActionDataSetTableAdapters;
 using Obneza.HsHotelDAL;
-using Obneza.Comon;
-using Obneza.HsHotelDAL.HsWebServiceDAL;
-using Obneza.HsHotelDAL.HotelDataSynchronismClient;
-using Obneza.HsHotelDAL.HotelDataSynchronismClient.DataTransferClient;
 using System.Threading;
-using Obneza.Hotel.CommonAdminClient;
-using Obneza.Hotel.AliPayBLLDataAccess;
-using ObnezaCustomerMgrClient;
 using Obneza.Common;
-using Obneza.HsHotelDAL.HotelDAL.WakeUpDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.HotelControlPanelDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.ClubCardSavingLogDataSetTableAdapters;
-using Obneza.Hotel.CommonAWSClient;
-using Obneza.HsHotelDAL.HotelDAL.UserActionLogDataSetTableAdapters;
-using Obneza.Hotel.WHYClient;
-using Obneza.Hotel.PayWayQueueClient;
-using Obneza.Hotel.Entity;
-using Obneza.Hotel.BLL.Operation;
-using Obneza.Hotel.BLL.Operation.Entity;
-using Obneza.Hotel.BLL.Common;
-using Obneza.Hotel.BLL.CommonClass;
-using Obneza.Hotel.BLL.ServiceCenter;
-using Obneza.Common.DataAccessTools;
-using Obneza.Hotel.ESALES_API;
-using Obneza.Hotel.Model;
-using Obneza.Hotel.BLL.Settle;
-using Obneza.HsHotelDAL.HotelDAL.AccessRightsDataSetTableAdapters;
 
 namespace Obneza.Hotel
 {

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Runtime;
 using System.Windows.Forms;
 using Obneza.Generic;
-using RegisterModule;
 using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.HsHotelDAL.HotelDAL.HotelLocalReports;
-using Obneza.Hotel.DAL;
 
 namespace Obneza.Hotel
 {

@@ -6,8 +6,6 @@ using System.IO;
 using Obneza.HsHotelDAL;
 
 using Obneza.Common;
-using Obneza.BaseInfo;
-using Obneza.BaseInfo.Hotel;
 
 namespace Obneza.Hotel
 {

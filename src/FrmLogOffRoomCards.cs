@@ -11,14 +11,12 @@ using System.Net.Sockets;
 using System.Net;
 using Obneza.Generic;
 using Obneza.Common;
-using Obneza.Toolkit;
 using Obneza.Hotel.Cashier;
 using Obneza.Hotel.Reception;
-using Obneza.TalvoZoDAL.HotelDAL;
+using Obneza.HsHotelDAL.HotelDAL;
 using System.Data;
 using System.Configuration;
-using Obneza.TalvoZoDAL;
-using CRMBLL;
+using Obneza.HsHotelDAL;
 
 
 namespace Obneza.Hotel

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Obneza.Common;
 using Obneza.Generic;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.NightAuditDataSetTableAdapters;
 
 namespace Obneza.Hotel
 {

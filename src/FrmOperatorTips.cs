@@ -5,8 +5,6 @@ using Obneza.Generic;
 using Obneza.Common;
 using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
-using Obneza.HsHotelDAL.EmployeeDataSetTableAdapters;
 
 namespace Obneza.Hotel
 {

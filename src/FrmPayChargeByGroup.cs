@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Obneza.TalvoZoDAL.HotelDAL;
-using Obneza.HotelBLL.HotelBLL.AccountBLL;
+using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.Generic;
 using Obneza.Common;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Obneza.Hotel.BLL;
 using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.Generic;

@@ -3,11 +3,10 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Obneza.Empowerment;
 using Obneza.Generic;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.GroupDataSet;
-using Obneza.HsHotelDAL.HotelDAL.MeetingDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.GroupDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.MeetingDataSet;
 
 #endregion
 

@@ -12,9 +12,9 @@ using Obneza.Generic;
 using Obneza.Hotel.Cashier;
 using Obneza.Hotel.Meeting;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSet;
-using Obneza.HsHotelDAL.HotelDAL.GroupDataSet;
-using Obneza.HsHotelDAL.HotelDAL.MeetingDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.AccountDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.GroupDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.MeetingDataSet;
 
 #endregion
 

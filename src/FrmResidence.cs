@@ -11,11 +11,7 @@ using Obneza.Common;
 using Obneza.CRM;
 using Obneza.Hotel.Reception;
 using Obneza.HsHotelDAL;
-using Obneza.HsHotelDAL.CRMDAL.CustomersRelationsDataSetTableAdapters;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.GuestDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelBaseInfoDataSetTableAdapters;
 
 namespace Obneza.Hotel
 {

@@ -6,10 +6,6 @@ namespace Obneza.Hotel
     using Obneza.Hotel.Reception;
     using Obneza.Hotel.Reservation;
     using Obneza.HsHotelDAL.HotelDAL;
-    using Obneza.HsHotelDAL.HotelDAL.AccountDataSetTableAdapters;
-    using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
-    using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
-    using Obneza.HsHotelDAL.HotelDAL.ReserveDataSetTableAdapters;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;

@@ -3,19 +3,9 @@ using System.Windows.Forms;
 using System.Data;
 
 
-using Obneza.HotelIDAL.HotelIDAL.HotelIDALHandHeldPos;
-using Obneza.HotelDAL.HotelDAL.HotelDALHandHeldPos;
-using Obneza.HotelDAL.HotelDAL.HotelDALPrinter; 
-using Obneza.HotelIBLL.HotelIBLL.HotelIBLLHandHeldPos;
-using Obneza.HotelBLL.HotelBLL.HotelBLLHandHeldPos;
 using Obneza.HsHotelDAL.HotelDAL;
 
-using Obneza.HotelIBLL.HotelIBLLCheckIn;
-using Obneza.HotelBLL.HotelBLLCheckIn;
-using Obneza.HotelIDAL.HotelIDAL.HotelIDALCheckIn;
-using Obneza.HotelDAL.HotelDAL.HotelDALCheckIn;
 
-using Obneza.RegisterModule;
 namespace Obneza.Hotel
 {
     public partial class FrmRoomsStatus : Form

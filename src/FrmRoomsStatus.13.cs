@@ -11,7 +11,6 @@ using Obneza.Hotel.Reception;
 using Obneza.Hotel.Reservation;
 using System.Data.SqlClient;
 using Obneza.Hotel.Cashier;
-using Obneza.Hotel.Report;
 
 namespace Obneza.Hotel
 {

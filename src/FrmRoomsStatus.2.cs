@@ -7,25 +7,13 @@ using System.Windows.Forms;
 using Obneza.Common;
 using Obneza.CRM;
 using Obneza.Generic;
-using Obneza.Hotel.Administration;
 using Obneza.Hotel.Cashier;
-using Obneza.Hotel.Competence;
-using Obneza.Hotel.EmployeePerformance;
 using Obneza.Hotel.HouseKeeping;
 using Obneza.Hotel.Reception;
-using Obneza.Hotel.Report;
-using Obneza.Hotel.Report.Form;
 using Obneza.Hotel.Reservation;
-using Obneza.Hotel.SysManagement;
 using Obneza.HsHotelDAL.CRMDAL;
 using Obneza.HsHotelDAL.HotelDAL;
-using Common_BLL;
-using Common_BLL.BaseInfo;
-using Common_BLL.BaseInfo.Common;
-using Common_BLL.EnumCommon;
 using Obneza.Hotel.Properties;
-using HotelBLL.CommManager;
-using Obneza.Hotel.DataTransfer.TransferFoliosToMember;
 
 namespace Obneza.Hotel
 {

@@ -4,27 +4,11 @@ using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelBLL.HotelBLL.FrontDeskBLL;
 using Obneza.Hotel.Reservation;
-using Obneza.Hotel.BasicData;
-using Obneza.Hotel.DataExchange;
 using Obneza.Hotel.Reception;
 using Obneza.Hotel.Cashier;
-using Obneza.Hotel.Tools.DeviceOperator;
 using Obneza.Hotel.HouseKeeping;
-using Obneza.Hotel.DataExchange.Hardware_Operator;
-using Obneza.Hotel.Tools;
-using Obneza.Hotel.CRM;
-using Obneza.Hotel.ReceptionRoom;
-using Obneza.HsHotelBLL.HotelBLL.FrontDeskBLL.HouseKeepingBLL;
-using Obneza.HsHotelBLL.HotelBLL.FrontDeskBLL.ReservationBLL;
-using Obneza.Hotel.Meal;
-using Obneza.HsHotelBLL.HotelBLL.CommonBLL;
-using Obneza.Hotel.Tools.HotelCommom;
-using Obneza.BLL;
 using static Obneza.HsHotelDAL.HotelDAL.ReserveDataSet;
-using Obneza.Hotel.MealSystem;
-using Obneza.HsHotelDAL.HotelDAL.ConstantVariable;
 namespace Obneza.Hotel
 {
     /// <summary>

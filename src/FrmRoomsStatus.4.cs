@@ -9,9 +9,6 @@ using Microsoft.Win32;
 using System.Data.SqlClient;
 using Obneza.Hotel.HouseKeeping;
 using Obneza.Hotel.Reservation;
-using Obneza.Hotel.WayForPat;
-using Obneza.Hotel.DeskMgr;
-using Obneza.HotelBuisBLL;
 using Obneza.HsHotelDAL.HotelDAL;
 
 namespace Obneza.Hotel

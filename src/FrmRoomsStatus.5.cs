@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Obneza.Service.CRM;
 using Obneza.Common;
-using Obneza.Service.Common;
 using Obneza.Generic;
 using Obneza.HsHotelDAL.HotelDAL;
 

@@ -6,7 +6,6 @@ using System.Text.RegularExpressions;
 
 using Obneza.Common;
 using Obneza.HsHotelDAL.HotelDAL;
-using HRP.UAC;
 
 namespace Obneza.Hotel
 {

@@ -2,18 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using Obneza.HsHotelDAL.HotelDAL.ReserveDataSetTableAdapters;
 using Obneza.Hotel.Properties;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
-using Obneza.BaseInfo.Entity;
-using Obneza.BaseInfo.BLL;
-using Obneza.CRM.BLL;
-using Obneza.CRM.Entity;
-using Obneza.Hotel.HousekeepingTasks;
 using Obneza.Hotel.Reservation;
 using Obneza.Generic;
-using Obneza.BaseInfo.BLL.BaseInfo;
-using Obneza.Hotel.EnumObject;
 
 namespace Obneza.Hotel
 {

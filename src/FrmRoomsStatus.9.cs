@@ -5,12 +5,10 @@ using System.Windows.Forms;
 using Obneza.Generic;
 using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.Hotel.Properties;
-using Obneza.HsHotelDAL.Properties;
 using Obneza.Hotel.Cashier;
 using Obneza.Hotel.Reception;
 using Obneza.Empowerment;
 using Obneza.Hotel.Reservation;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
 using V_RoomInventoryRow = Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryRow;
 using RoomTypesRow = Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.RoomTypesRow;
 namespace Obneza.Hotel

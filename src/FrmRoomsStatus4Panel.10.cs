@@ -6,7 +6,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Obneza.Business.HotelBLL;
 using Obneza.Common;
 using Obneza.Empowerment;
 using Obneza.Generic;

@@ -6,24 +6,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Configuration;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.RoundRoomsDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.RoundRoomsDataSetTableAdapters;
-using Obneza.Hotel.ViewModel;
 using System.Runtime.InteropServices;
-using Obneza.HsHotelDAL.HotelDAL.HotelEnvironmentSettingDataSetTableAdapters;
-using Obneza.Hotel.Room;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
 using Obneza.Generic;
 using Obneza.Hotel.Reception;
-using Obneza.Hotel.RevenueServices;
 using Obneza.Hotel.Cashier;
-using Obneza.Hotel.Common;
 using Obneza.Hotel.Properties;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
 using Obneza.Common;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.HotelClubCardDataSetTableAdapters;
-using Obneza.Log;
 #endregion
 
 namespace Obneza.Hotel

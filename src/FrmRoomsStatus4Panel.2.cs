@@ -3,27 +3,13 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Obneza.AdminToolkit;
-using Obneza.CheckOutConsolidated;
-using Obneza.CheckOutConsolidated.UpdateDate.FrmUpdata.Privilege;
-using Obneza.CommonReport;
 using Obneza.Common;
 using Obneza.Generic;
 using Obneza.Hotel.Cashier;
-using Obneza.Hotel.HousKeepingEquipMent;
 using Obneza.Hotel.Properties;
 using Obneza.Hotel.Reception;
-using Obneza.Reports;
-using Obneza.Reports.RegisterForm;
-using Obneza.Sms.Common;
-using Obneza.Message;
-using Obneza.Hotel.GuestSource;
-using Obneza.Hotel.SpellRoom;
-using Obneza.IntegratedWiring;
-using Obneza.Hotel.Rebate.LaterAuthorize;
 using DataTable = System.Data.DataTable;
 using Font = System.Drawing.Font;
-using Obneza.HsHotelDAL.HotelDAL.StatusDataSetTableAdapters;
 namespace Obneza.Hotel
 {
     /// <summary>

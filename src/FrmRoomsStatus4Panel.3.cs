@@ -3,17 +3,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Obneza.HotelBLL;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
 using V_RoomInventoryRow = Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryRow;
 using V_RegistrationGuestsDataTable = Obneza.HsHotelDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsDataTable;
 using Obneza.Hotel.Reception;
 using System.Threading;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSetTableAdapters;
 using V_GuestFoliosRow = Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_GuestFoliosRow;
-using Obneza.HsHotelDAL.HotelDAL.BaseinfoTableAdapters;
 using Obneza.Common;
 using Obneza.Generic;
 

@@ -8,17 +8,7 @@ using Obneza.HsHotelDAL;
 using Obneza.Hotel.Properties;
 using Obneza.Hotel.Reservation;
 using Obneza.Hotel.Reception;
-using Obneza.Hotel.Setting;
-using Obneza.Hotel.ToolBox;
-using Obneza.Hotel.Reception.RegistrationGroup;
 using Obneza.Hotel.Cashier;
-using Obneza.Hotel.搜索客户;
-using Obneza.Hotel.CustomerRelationshipManagement;
-using Obneza.Hotel.CustomerRelationshipManagement.orderOfWorship;
-using Obneza.Hotel.CustomerRelationshipManagement.Memberclass;
-using Obneza.Hotel.搜索客户;
-using Obneza.Hotel.Cashier.新房务;
-using Obneza.Hotel.Reservation.官方网站;
 
 namespace Obneza.Hotel
 {

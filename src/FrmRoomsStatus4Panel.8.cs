@@ -4,12 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Obneza.Generic;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfoTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.ReserveDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.RoomStatusDataSetTableAdapters;
 
 namespace Obneza.Hotel
 {

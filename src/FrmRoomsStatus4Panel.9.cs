@@ -8,7 +8,7 @@ using Obneza.Empowerment;
 using Obneza.Generic;
 using Obneza.Hotel.Reception;
 using Obneza.Hotel.Reservation;
-using Obneza.TalvoZoDAL.HotelDAL;
+using Obneza.HsHotelDAL.HotelDAL;
 
 public partial class FrmRoomsStatus4Panel : Form
 {

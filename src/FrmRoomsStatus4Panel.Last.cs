@@ -5,15 +5,9 @@ using System.Windows.Forms;
 
 using Obneza;
 using Obneza.Hotel;
-using AdminToolkit;
 using Obneza.Common;
 using Obneza.Generic;
-using Obneza.Hotel.Metadata;
-using Obneza.Hotel.Business;
-using Obneza.Hotel.Business.Metadata;
 using Obneza.Empowerment;
-using AdminToolkit._MetakitCode.operator_operatorLog;
-using Obneza.OpenInterface;
 
 namespace Obneza.Hotel
 {

@@ -9,26 +9,10 @@ using System.IO;
 
 using Obneza.HsHotelDAL.CRMDAL;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSetTableAdapters;
-using Obneza.HsHotelDAL.LLKDAL;
-using Obneza.Gc.Domain.WGInterface;
-using ObnezaSoft.ClubCardMis.BLL;
 
 using Obneza.Generic;
-using Obneza.Hotel.Reserve;
-using Obneza.Hotel.CheckIn;
-using Obneza.Hotel.Account;
-using Obneza.Hotel.Reports;
-using Obneza.Hotel.Bill;
-using Obneza.Hotel.WakeUp;
 using Obneza.Hotel.HouseKeeping;
 
-using Obneza.Hotel.GCA;
-using Obneza.Hotel.CommUtils;
-using Obneza.Hotel.SendMessageCenter;
-using Obneza.Hotel.RoomInventory;
-using Obneza.Hotel.RoomInventory.Control;
 using Obneza.Hotel;
 using System.Threading;
 using System.Runtime.InteropServices;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 using Obneza.Generic;
 using Obneza.Hotel.HouseKeeping;
-using Obneza.HsHotelDAL.EmployeeDataSet;
+using static Obneza.HsHotelDAL.EmployeeDataSet;
 
 namespace Obneza.Hotel
 {

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using Obneza.Generic;
-using CustomerRelationshipManagement;
 using System.IO;
 using Obneza.CRM;
 

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Obneza.Common;
 using Obneza.Generic;
-using Obneza.DataTransfer;
 
 namespace Obneza.Hotel
 {

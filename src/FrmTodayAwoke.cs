@@ -4,15 +4,13 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.Hotel.Accounting;
 using Obneza.Hotel.Reservation;
 using Obneza.Hotel.NightAudit;
-using Obneza.HsHotelDAL.HotelDAL.ReserveDataSet;
-using Obneza.HsHotelDAL.HotelDAL.NightAuditDataSet;
-using Obneza.Generic.Utility;
+using static Obneza.HsHotelDAL.HotelDAL.ReserveDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.NightAuditDataSet;
 using Obneza.Hotel.Cashier;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSet;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.AccountDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.CheckInDataSet;
 using Obneza.Hotel.Reception;
 namespace Obneza.Hotel
 {

@@ -6,9 +6,9 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Obneza.TalvoZoDAL;
-using Obneza.TalvoZoDAL.CRMDAL;
-using Obneza.TalvoZoDAL.HotelDAL;
+using Obneza.HsHotelDAL;
+using Obneza.HsHotelDAL.CRMDAL;
+using Obneza.HsHotelDAL.HotelDAL;
 
 namespace Obneza.Hotel
 {

@@ -4,10 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Obneza.Common;
-using Obneza.Hotel.BLL.Hotelmgr;
-using Obneza.HsHotelDAL.HotelBaseInfoDataSetTableAdapters;
 using Obneza.HsHotelDAL;
-using Obneza.HsHotelDAL.HotelBaseInfoDataSet;
+using static Obneza.HsHotelDAL.HotelBaseInfoDataSet;
 using Obneza.Generic;
 using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.CRM;

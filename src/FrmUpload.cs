@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Obneza.Hotel.HotelBLL;
-using Obneza.Hotel.HotelDataSynchronismClient;
 using Obneza.Generic;
 using Obneza.Common;
 using Obneza.HsHotelDAL.HotelDAL;

@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Obneza.Common;
-using Obneza.Business;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.Hotel.Model;
 
 namespace Obneza.Hotel
 {

@@ -5,12 +5,8 @@ using System.Windows.Forms;
 using Obneza.Generic;
 using Obneza.Common;
 using Obneza.Hotel;
-using Obneza.Hotel.Meeting;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
 using Obneza.Hotel.Cashier;
-using Obneza.HsHotelDAL.HotelEmployee;
-using Obneza.Hotel.Setting;
 
 namespace Obneza.Hotel
 {

@@ -11,10 +11,7 @@ using Obneza.Common;
 using Obneza.Generic;
 using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.Hotel.Cashier;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
 using Obneza.Hotel.Properties;
-using Obneza.Meal.BLL;
-using Obneza.Pay;
 
 namespace Obneza.Hotel
 {

@@ -7,31 +7,16 @@ using System.Windows.Forms;
 using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.Common;
 using Obneza.HsHotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.WakeupDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSetTableAdapters;
-using Obneza.HDL;
-using Obneza.HsHotelDAL.HotelDAL.HotelKeyDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.MinibarDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.GroupDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.GroupDataSet;
-using Obneza.HsHotelDAL.HotelDAL.CheckOutDataSetTableAdapters;
+using static Obneza.HsHotelDAL.HotelDAL.GroupDataSet;
 using System.Configuration;
-using Obneza.Common.Communication;
-using Obneza.HsHotelDAL.HotelDAL.ReserveDataSetTableAdapters;
 //账户和前台共用的
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.AccountDataSet;
 using Obneza.Generic;
-using Obneza.Common.Modem;
 using System.Runtime.InteropServices;
-using Obneza.HsHotelDAL.HotelDAL.ReserveDataSet;
-using Obneza.Hotel.BLL;
-using Obneza.HsHotelDAL.HotelDAL.RoomRateDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSet;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet;
-using Obneza.HsHotelDAL.HotelDAL.HotelClubCardDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.ReserveDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.CheckInDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.HotelClubCardDataSet;
 
 
 namespace Obneza.Hotel

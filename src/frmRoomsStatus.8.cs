@@ -5,16 +5,9 @@ using System.Windows.Forms;
 using Obneza.Common;
 using Obneza.Empowerment;
 using Obneza.Generic;
-using Obneza.HotelBLL;
-using Obneza.HotelDAL;
+using Obneza.HsHotelDAL.HotelDAL;
 using V_RoomInventoryRow = Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryRow;
-using Obneza.RegisterSystem;
-using Obneza.Hotel.Utility;
-using Obneza.Common.Utility;
-using Obneza.CRMBLL;
 using Obneza.HsHotelDAL;
-using Obneza.Hotel.Report;
-using Obneza.Common.Report;
 
 namespace Obneza.Hotel
 {

@@ -2,18 +2,11 @@ using System;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using Obneza.Generic;
-using Obneza.Sap.Data.Client;
-using Obneza.Sap.Data.Hotel;
 using Obneza.Common;
 
-using Obneza.HsHotelDAL.BaseInfoDAL;
-using Obneza.HsHotelDAL.HotelDAL.HotelLocalReports.DS4HotelBusinessDataSetTableAdapters;
 using AdjustRoomRates4ReportDataTable = Obneza.HsHotelDAL.HotelDAL.HotelLocalReports.DS4HotelBusinessDataSet.AdjustRoomRates4ReportDataTable;
-using Obneza.HsHotelDAL.RoomDataSetTableAdapters;
 using EmployeesRow = Obneza.HsHotelDAL.EmployeeDataSet.EmployeesRow;
 using EmployeesDataTable = Obneza.HsHotelDAL.EmployeeDataSet.EmployeesDataTable;
-using Obneza.HsHotelDAL.FolioDAL;
-using Obneza.HsHotelDAL.CommonDataSetTableAdapters;
 namespace Obneza.Hotel.Cashier
 {
     public partial class FrmAdjustRoomRateReport : FrmReportBase

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSetTableAdapters;
 
 namespace Obneza.Hotel.Cashier
 {

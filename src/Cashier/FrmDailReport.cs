@@ -4,30 +4,10 @@ using System.Windows.Forms;
 
 
 
-using Obneza.Hotel.Domain;
 using Obneza.Common;
-using Obneza.Hotel.CommonBLL;
-using Obneza.HsHotelDAL.CommonDAL;
-using Obneza.HsHotelDAL.HotelDAL.HotelBase;
-using Obneza.HsHotelDAL.HotelDAL.HotelBiz;
-using Obneza.HsHotelDAL.HotelDAL.HotelRight;
-using Obneza.HsHotelDAL.HotelDAL.HotelMessage;
-using Obneza.HsHotelDAL.HotelDAL.HotelReportParam;
-using Obneza.HsHotelDAL.HotelDAL.HotelSystemManage;
 using Obneza.HsHotelDAL.HotelDAL.HotelLocalReports;
-using Obneza.HsHotelDAL.HotelDAL.HotelLocalReports.DS4HotelBusinessDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.HotelLocalReports.DS4HotelSynthesizeDataSetTableAdapters;
 
 
-using Obneza.Generic.Domain;
-using Obneza.Hotel.Domain.Hotel;
-using Obneza.Hotel.Domain.Da;
-using Obneza.Hotel.Domain.HotelRight;
-using Obneza.Hotel.Domain.HotelSystemManage;
-using Obneza.Hotel.Domain.HotelMessage;
-using Obneza.Hotel.Domain.HotelReports;
-using Obneza.Hotel.Domain.HotelReportParam;
-using Obneza.Hotel.BizProcess;
 using Microsoft.Reporting.WinForms;
 
 namespace Obneza.Hotel.Cashier

@@ -1,9 +1,9 @@
 using System;
 using System.Windows.Forms;
-using Obneza.HsHotelDAL.EmployeeDataSet;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSet;
+using static Obneza.HsHotelDAL.EmployeeDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.AccountDataSet;
 using Obneza.Common;
-using Obneza.HsHotelDAL.HotelDAL.NightAuditDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.NightAuditDataSet;
 
 namespace Obneza.Hotel.Cashier
 {

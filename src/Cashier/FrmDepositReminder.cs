@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Obneza.Common;
 using Obneza.Empowerment;
 using Obneza.Generic;
-using Obneza.TalvoZoDAL.HotelDAL;
+using Obneza.HsHotelDAL.HotelDAL;
 
 namespace Obneza.Hotel.Cashier
 {

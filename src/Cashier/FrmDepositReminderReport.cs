@@ -2,11 +2,8 @@ using System;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using Obneza.Generic;
-using Obneza.Sap.Data.Client;
-using Obneza.Sap.Data.Hotel;
 using Obneza.Common;
 
-using Obneza.HsHotelDAL.BaseInfoDAL;
 namespace Obneza.Hotel.Cashier
 {
     public partial class FrmDepositReminderReport : FrmReportBase

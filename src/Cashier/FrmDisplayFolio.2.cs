@@ -3,21 +3,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Obneza.HsHotelDAL.HotelDAL;
 using System.Data;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
-using Obneza.Hotel.Modules;
-using Obneza.HsHotelDAL.HotelDAL.RoomChargeDataSetTableAdapters;
 using Obneza.Hotel;
-using Obneza.HsHotelDAL.HotelDAL.HotelCommon;
-using Obneza.Hotel.RoomCharge;
 using Obneza.Generic;
 using Obneza.Empowerment;
-using Obneza.AdminToolkit;
 using Obneza.Common;
-using Obneza.Common.SysControl;
-using Obneza.HsHotelDAL.HotelDAL.GroupDataSetTableAdapters;
-using Obneza.Hotel.CheckOut;
 using Obneza.HsHotelDAL.HotelDAL.MemberOnLineDataSetTableAdapters;
 
 namespace Obneza.Hotel.Cashier

@@ -3,31 +3,17 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using AxWMPLib;
 using Obneza.Common;
 using Obneza.Generic;
 using Obneza.Hotel;
-using Obneza.Hotel.BaseInfo;
-using Obneza.Hotel.CheckIn;
-using Obneza.Hotel.CommonInfo;
-using Obneza.Hotel.Hotelstatistics;
 using Obneza.Hotel.HouseKeeping;
-using Obneza.Hotel.Reserve;
-using Obneza.Hotel.Security;
-using Obneza.HotelBLL.BaseInfo;
-using Obneza.HotelBLL.CheckIn;
-using Obneza.HotelBLL.CommonInfo;
-using Obneza.HotelBLL.Hotelstatistics;
-using Obneza.HotelBLL.HouseKeeping;
-using Obneza.HotelBLL.Reserve;
-using Obneza.HsHotelDAL.HotelBaseInfoDataSet;
+using static Obneza.HsHotelDAL.HotelBaseInfoDataSet;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSet;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSet;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet;
-using Obneza.HsHotelDAL.HotelDAL.HotelstatisticsDataSet;
-using Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSet;
-using Obneza.HsHotelDAL.HotelDAL.ReserveDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.AccountDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.CheckInDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.ReserveDataSet;
 
 namespace Obneza.Hotel.Cashier {
     public partial class FrmDisplayFolio : Form {

@@ -3,18 +3,13 @@ using System.Data;
 using System.Windows.Forms;
 using Obneza.Generic;
 using Obneza.Common;
-using Obneza.Hotel.HotelComboBox;
-using Obneza.Hotel.BusinessFacade;
 using Obneza.Hotel.Cashier;
-using Obneza.Hotel.BusinessFacade.HousekeepingPublic;
 using Obneza.Hotel;
 using System.Collections.Generic;
 using System.Threading;
-using Obneza.Generic.Common;
 using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.Hotel.HouseKeeping;
 //证件件读取
-using Obneza.Hotel.IDEntity;
 using VChargePaymentsRow = Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_ChargePaymentsRow;
 using VRegistrationGuestsRow = Obneza.HsHotelDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsRow;
 using RegistrationFormsDataTable = Obneza.HsHotelDAL.HotelDAL.CheckInDataSet.RegistrationFormsDataTable;

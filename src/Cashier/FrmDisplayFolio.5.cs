@@ -10,12 +10,10 @@ using Microsoft.Reporting.WinForms;
 using Obneza.Common;
 using Obneza.Hotel;
 using Obneza.Generic;
-using Obneza.BaseInfo;
 using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.CRM;
 using Obneza.HsHotelDAL.CRMDAL;
 using Obneza.Hotel.Cashier;
-using Obneza.HsHotelDAL.HotelDAL.WXSettingDataSetTableAdapters;
 
 
 namespace Obneza.Hotel.Cashier

@@ -5,18 +5,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using Obneza.Generic;
 using System.Resources;
-using Obneza.Hotel.DrowMemberCard;
 using Obneza.Common;
 using Obneza.Hotel;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
 using System.Linq;
 using Obneza.Hotel.HouseKeeping;
 using Obneza.Hotel.Reception;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSetTableAdapters;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.Hotel.HotelRegistration;
 using Obneza.Hotel.Reservation;
-using Obneza.Hotel.CashierUI;
 using System.Threading;
 
 namespace Obneza.Hotel.Cashier

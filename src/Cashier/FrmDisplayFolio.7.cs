@@ -5,21 +5,10 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HotelDAL;
 using Obneza.Generic;
-using Obneza.HotelBLL;
-using Obneza.CommonBLL;
-using Obneza.HotelSYS.ToolControls;
 using Obneza.Common;
-using Obneza.Hotel.ToolControls;
-using Obneza.Hotel.WorkbenchController;
-using Obneza.CRM.HotelMembers;
 using Obneza.CRM;
 using Obneza.Hotel.HouseKeeping;
-using Obneza.GeneralBLL;
-using Obneza.HRS.Blacklist;
-using Obneza.HouseKeepingBLL;
-using Obneza.BaseInfo;
 
 
 namespace Obneza.Hotel.Cashier

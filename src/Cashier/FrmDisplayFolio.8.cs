@@ -4,14 +4,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using Obneza.Common;
 using Obneza.Hotel.Reception;
-using Obneza.HsHotelDAL.CommonActionTableAdapters;
 using Obneza.HsHotelDAL.CRMDAL;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSetTableAdapters;
 using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.GroupDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.ReserveDataSetTableAdapters;
 using Obneza.CRM;
 using Obneza.Generic;
 

@@ -2,32 +2,11 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.DataAccessKernel.HotelDAL;
 using Obneza.Generic;
-using Obneza.Resources.StringResources;
-using Obneza.Runtime;
 using Obneza.Common;
 using Obneza.HsHotelDAL;
-using Obneza.HotelBLL;
-using Obneza.HotelBLL.BaseBLL;
-using Obneza.HotelBLL.ReportBLL;
-using Obneza.Lang;
-using Obneza.HotelBLL.ChargeOperation;
-using Obneza.HotelReportsCenter;
-using Obneza.HotelReportsCenter.Bill;
-using Obneza.HotelReportsCenter.OtherReport;
-using Obneza.Hotel.Settle;
-using Obneza.IDC.Control;
 using System.Net.Mail;
-using HotelBLLDataAccess;
-using HsHotelDAL.HotelDAL;
-using AdminToolkit;
-using hshotelmessage;
 using System.Net.Sockets;
-using Obneza.Printing;
-using HotelDataSynchronismClient;
-using Obneza.Caching;
-using CommonReportCenter;
 
 namespace Obneza.Hotel.Cashier
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Obneza.Generic;
 using Obneza.Common;
 using Obneza.Hotel.Reception;
-using Obneza.Empowerment;
 
 namespace Obneza.Hotel.Cashier
 {

@@ -6,10 +6,7 @@ using Obneza.Hotel.Reception;
 using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.Generic;
 using Obneza.Common;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSetTableAdapters;
-using Obneza.HotelBusiness.HotelBLLClientDataAccess.HotelBLLBusinessDA;
 using Microsoft.Reporting.WinForms;
-using Obneza.Hotel.BaseInfo;
 
 namespace Obneza.Hotel.Cashier
 {

@@ -7,12 +7,7 @@ using System.Windows.Forms;
 using Obneza.Common;
 using Obneza.Empowerment;
 using Obneza.Generic;
-using Obneza.HotelBLL;
-using Obneza.HotelBLL.FrontOffice;
-using Obneza.HotelBLL.Housekeeping;
-using Obneza.HotelBusiness.ReportCenter;
 using Obneza.HsHotelDAL.HotelDAL;
-using Common.Business;
 
 namespace Obneza.Hotel.Cashier
 {

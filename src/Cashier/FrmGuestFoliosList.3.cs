@@ -2,12 +2,7 @@ using System;
 using System.Windows.Forms;
 using Obneza.Common;
 using Obneza.Generic;
-using Obneza.Hotel.HotelDataAccess;
-using Obneza.Hotel.XtraReports;
-using Obneza.HotelSupport;
-using Obneza.HotelSupport.DataDictionaryOpration;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSetTableAdapters;
 using Obneza.Hotel.Reception;
 using Obneza.Hotel.Cashier;
 

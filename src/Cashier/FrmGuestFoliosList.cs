@@ -10,15 +10,7 @@ using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.Common;
 using Obneza.Generic;
 using Obneza.Empowerment;
-using Obneza.CommonBLL.CommonDAL;
-using Obneza.CommonBLL.Logs;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.BusinessDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.RoundRoomsDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.GroupDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.GuestDataSetTableAdapters;
 using Microsoft.Reporting.WinForms;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSetTableAdapters;
 
 namespace Obneza.Hotel.Cashier
 {

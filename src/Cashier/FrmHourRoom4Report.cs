@@ -1,11 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Obneza.Hotel.Common;
-using Obneza.Hotel.Service;
 using Microsoft.Reporting.WinForms;
-using Obneza.Hotel.HotelIDAL;
-using Obneza.Hotel.CommonIDAL;
 using Obneza.Common;
 
 namespace Obneza.Hotel.Cashier

@@ -3,7 +3,6 @@ using Obneza.Common;
 using System.Windows.Forms;
 using Obneza.Generic;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.Hotel.Meeting;
 
 namespace Obneza.Hotel.Cashier
 {

@@ -2,16 +2,10 @@
 using System;
 using System.Windows.Forms;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.Common.Print2009;
 
 using Obneza.Common;
 using Obneza.Generic;
-using Obneza.Common.Components;
 using Obneza.Hotel;
-using Obneza.Hotel.RegisterManagement;
-using Obneza.MessageCenter.Controllers;
-using Obneza.Printing;
-using Obneza.Hotel.CustomerService;
 #endregion
 
 namespace Obneza.Hotel.Cashier

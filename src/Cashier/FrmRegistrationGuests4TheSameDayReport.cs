@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Obneza.TalvoZoDAL.HotelDAL.HotelLocalReports;
+using Obneza.HsHotelDAL.HotelDAL.HotelLocalReports;
 using System.Data.Common;
 using Microsoft.Reporting.WinForms;
 
@@ -10,8 +10,6 @@ using Microsoft.Reporting.WinForms;
 /// </summary>
 namespace Obneza.Hotel.Cashier
 {
-    using Obneza.TalvoZoDAL.HotelDAL.HotelLocalReports.DS4HotelBusinessDataSetTableAdapters;
-    using Obneza.Hotel.Cashier.Properties;
     
 
     public partial class FrmRegistrationGuests4TheSameDayReport : FrmReportBase

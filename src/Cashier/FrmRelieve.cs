@@ -4,7 +4,6 @@ using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.Generic;
 using Obneza.Common;
 using Obneza.Empowerment;
-using Obneza.CommonReportCenter;
 namespace Obneza.Hotel.Cashier
 {
     public partial class FrmRelieve : Form

@@ -5,8 +5,8 @@ using System.Windows.Forms;
 using Obneza.Common;
 using Obneza.Generic;
 using Obneza.Hotel;
-using Obneza.TalvoZoDAL;
-using Obneza.TalvoZoDAL.HotelDAL;
+using Obneza.HsHotelDAL;
+using Obneza.HsHotelDAL.HotelDAL;
 
 namespace Obneza.Hotel.Cashier
 {

@@ -2,11 +2,7 @@ using System;
 using System.Windows.Forms;
 using Obneza.Hotel;
 using Obneza.Common;
-using Obneza.Hotel.Components;
-using Obneza.Hotel.History;
 using Obneza.Generic;
-using Obneza.Hotel.BLL;
-using Obneza.Hotel.Model;
 using System.Data.SqlClient;
 
 namespace Obneza.Hotel.Cashier

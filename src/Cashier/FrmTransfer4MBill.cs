@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using Obneza.Generic;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSetTableAdapters;
 
 namespace Obneza.Hotel.Cashier
 {

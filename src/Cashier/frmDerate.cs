@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using Obneza.Common;
 using Obneza.Empowerment;
 using Obneza.Generic;
-using Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
-using Obneza.TalvoZoDAL.EmployeeDataSetTableAdapters;
-using Obneza.TalvoZoDAL.MealDAL.MealBusinessBaseInfoDataSetTableAdapters;
 
 namespace Obneza.Hotel.Cashier
 {

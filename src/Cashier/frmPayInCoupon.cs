@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using Obneza.Generic;
 using Obneza.Common;
-using Obneza.Hotel.HotelDataAccess;
 using Obneza.Hotel.Reception;
 
 namespace Obneza.Hotel.Cashier

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using Obneza.Generic;
 using Obneza.Hotel;
-using Obneza.TalvoZoDAL.HotelDAL;
+using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.Common;
 
 

@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Obneza.Hotel;
 using Obneza.Common;
-using Obneza.HsHotelDAL.EmployeeDataSet;
+using static Obneza.HsHotelDAL.EmployeeDataSet;
 using Obneza.Generic;
 using Obneza.HsHotelDAL.HotelDAL;
 using System.Threading;

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using Obneza.Common;
 using Obneza.Generic;
-using Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSetTableAdapters;
 
 namespace Obneza.Hotel.HouseKeeping
 {

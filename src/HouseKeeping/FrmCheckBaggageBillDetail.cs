@@ -6,10 +6,7 @@ using AxgrproLib;
 using Obneza.Common;
 using Obneza.Generic;
 using Obneza.Hotel.Reception;
-using Obneza.Hotel.HotelReports;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
 namespace Obneza.Hotel.HouseKeeping
 {
     /// <summary>

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Obneza.TalvoZoDAL;
+using Obneza.HsHotelDAL;
 using Obneza.Common;
 namespace Obneza.Hotel.HouseKeeping
 {

@@ -12,18 +12,13 @@ using System.Windows.Forms;
 using Obneza.Generic;
 using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSetTableAdapters;
 using Obneza.Hotel;
 using Obneza.Hotel.Properties;
 using Obneza.Common;
-using Obneza.HsHotelDAL.GRReportDesignDataSetTableAdapters;
 using grproLib;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
 using Obneza.Hotel.Cashier;
 using Obneza.CRM;
-using Obneza.HsHotelDAL.MobilePaymentDataSetTableAdapters;
 using Obneza.HsHotelDAL.HotelDAL.MemberOnLineDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelBaseInfoDataSetTableAdapters;
 
 namespace Obneza.Hotel.HouseKeeping
 {

@@ -3,30 +3,18 @@ using System.Data;
 using System.Windows.Forms;
 using Obneza.Common;
 using Obneza.HsHotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSet;
-using Obneza.HsHotelDAL.HotelDAL.BanquetDataSetTableAdapters;
+using static Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSet;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.BanquetDataSet;
-using Obneza.HsHotelDAL.HotelDAL.NightAuditDataSet;
-using Obneza.HsHotelDAL.HotelDAL.NightAuditDataSetTableAdapters;
-using Obneza.HsHotelDAL.EmployeeDataSet;
-using Obneza.HsHotelDAL.EmployeeDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.CypDataSet;
-using Obneza.HsHotelDAL.HotelDAL.CypDataSetTableAdapters;
-using Obneza.HsHotelDAL.PosDataSet;
-using Obneza.HsHotelDAL.PosDataSetTableAdapters;
+using static Obneza.HsHotelDAL.HotelDAL.NightAuditDataSet;
+using static Obneza.HsHotelDAL.EmployeeDataSet;
 using Obneza.HsHotelDAL.HotelDAL.AccountDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSet;
-using Obneza.HsHotelDAL.HotelDAL.HotelLocalReports.DS4HotelBusinessDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.HotelLocalReports.DS4HotelBusinessDataSet;
-using Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.MemberOnLineDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.AccountDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.HotelLocalReports.DS4HotelBusinessDataSet;
+using static Obneza.HsHotelDAL.HotelDAL.MemberOnLineDataSet;
 using Obneza.HsHotelDAL.HotelDAL.MemberOnLineDataSetTableAdapters;
 
-using Obneza.Hotel.GoodsTypeManagement;
 using Obneza.Generic;
 using Obneza.Hotel.Cashier;
-using Obneza.Hotel.HotelReportsCenter;
 
 
 namespace Obneza.Hotel.HouseKeeping

@@ -5,8 +5,6 @@ namespace Obneza.Hotel.HouseKeeping
     using System.Drawing;
     using System.Windows.Forms;
     using Obneza.Common;
-    using Obneza.Common.UserControlCenter;
-    using HotelModel;
     using Microsoft.Reporting.WinForms;
 
     /// <summary>

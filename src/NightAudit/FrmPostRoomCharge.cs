@@ -3,7 +3,6 @@ using Obneza.Empowerment;
 using Obneza.Generic;
 using Obneza.Hotel;
 using Obneza.Hotel.Cashier;
-using Obneza.Hotel.Meeting;
 using Obneza.HsHotelDAL.HotelDAL;
 using System;
 using System.Collections.Generic;

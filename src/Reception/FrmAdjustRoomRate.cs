@@ -7,15 +7,13 @@ using System.Linq;
 using System.Windows.Forms;
 using AxgrproLib;
 using grproLib;
-using ObneZaCommonBase;
 using Obneza.Common;
-using Obneza.Common.HsServiceClient;
 using Obneza.CRM;
 using Obneza.Empowerment;
 using Obneza.Generic;
 using Obneza.Hotel.Cashier;
 using Obneza.HsHotelDAL.CRMDAL;
-using Obneza.HsHotelDAL.EmployeeDataSet;
+using static Obneza.HsHotelDAL.EmployeeDataSet;
 using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.Hotel.Properties;
 #endregion

@@ -6,9 +6,7 @@ using System.Windows.Forms;
 using Obneza.Generic;
 using Obneza.Hotel;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.GroupDataSetTableAdapters;
 using Obneza.Common;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
 using Obneza.Empowerment;
 using Obneza.Hotel.Cashier;
 

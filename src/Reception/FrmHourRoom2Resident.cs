@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
 using Obneza.Hotel;
 using Obneza.Generic;
-using Obneza.TalvoZoDAL.HotelDAL.SalesDataSetTableAdapters;
 using Obneza.Common;
 using Obneza.Hotel.Cashier;
-using Obneza.Empowerment;
 using System.Threading;
 
 namespace Obneza.Hotel.Reception

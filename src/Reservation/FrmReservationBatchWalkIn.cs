@@ -6,8 +6,8 @@ using System.Drawing;
 using System.Threading;
 using System.Linq;
 
-using Obneza.TalvoZoDAL.HotelDAL;
-using Obneza.TalvoZoDAL.CRMDAL;
+using Obneza.HsHotelDAL.HotelDAL;
+using Obneza.HsHotelDAL.CRMDAL;
 using Obneza.Hotel.Cashier;
 using Obneza.Hotel.Reception;
 using Obneza.Hotel.Reservation;
@@ -16,7 +16,7 @@ using Obneza.Common;
 using Obneza.Empowerment;
 using Obneza.CRM;
 using Obneza.Hotel.Properties;
-using Obneza.TalvoZoDAL;
+using Obneza.HsHotelDAL;
 
 namespace Obneza.Hotel.Reservation
 {

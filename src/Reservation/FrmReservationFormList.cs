@@ -7,7 +7,6 @@ using Obneza.CRM;
 using Obneza.Empowerment;
 using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.HsHotelDAL.CRMDAL;
-using Obneza.HsHotelDAL.CRMDAL.CustomersRelationsDataSetTableAdapters;
 using Obneza.Hotel.Properties;
 using Obneza.Hotel.Cashier;
 

@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Obneza.Common;
-using Obneza.Empowerment;
-using Obneza.TalvoZoDAL.HotelDAL;
-using Obneza.TalvoZoDAL.MealDAL;
+using Obneza.HsHotelDAL.HotelDAL;
 
 namespace Obneza.Hotel.Reservation
 {

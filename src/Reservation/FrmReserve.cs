@@ -4,21 +4,14 @@ using System.Linq;
 using System.Windows.Forms;
 using Obneza.Hotel.Cashier;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.EmployeeDataSetTableAdapters;
 using Obneza.Common;
 using Obneza.Generic;
 using Obneza.HsHotelDAL.CRMDAL;
-using Obneza.Common.CommonSettings.Uploads;
 using Obneza.CRM;
 using Obneza.Hotel.Properties;
-using Obneza.Common.CommonSettings.Uploads;
 using System.Data;
-using Obneza.HsHotelDAL.CRMDALTableAdapters;
-using Obneza.HsHotelDAL.HotelDALTableAdapters;
 using Obneza.Hotel;
-using Obneza.HsHotelDAL.HotelClubCardDataSetTableAdapters;
 using System.Threading;
-using Message;
 
 namespace Obneza.Hotel.Reservation
 {

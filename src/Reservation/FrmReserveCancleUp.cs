@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Obneza.Hotel.Interface;
 using Obneza.Hotel.Cashier;
 using System.Drawing;
 using Obneza.Common;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Obneza.Common;
-using Obneza.Hotel.BLL;
 using Obneza.Generic;
 
 namespace Obneza.Hotel.Reservation

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using Obneza.Generic;
 using Obneza.HsHotelDAL;
 using Obneza.Common;
-using Obneza.HsHotelDAL.HotelBaseInfoDataSetTableAdapters;
-using Obneza.Meal;
 using System.Text.RegularExpressions;
 
 
