@@ -46,12 +46,12 @@ namespace Obneza.Hotel
                 {
                     if (m_VReservationFormsRow.Status == (int)Enum_ReserveStatus.Complete || m_VReservationFormsRow.Status == (int)Enum_ReserveStatus.CheckedOut)
                     {
-                        TalvozoMessage.CheckInformationMessage("订单已结账，不能再排房！");
+                        HshotelMessage.CheckInformationMessage("订单已结账，不能再排房！");
                         return;
                     }
                     else if (m_VReservationFormsRow.Status == (int)Enum_ReserveStatus.Cancelled)
                     {
-                        TalvozoMessage.CheckInformationMessage("订单已取消，不能再排房！");
+                        HshotelMessage.CheckInformationMessage("订单已取消，不能再排房！");
                         return;
                     }
 
@@ -68,18 +68,18 @@ namespace Obneza.Hotel
 
                     if (m_RegistrationGroupsRow.Status == (int)Enum_ReserveStatus.Complete || m_RegistrationGroupsRow.Status == (int)Enum_ReserveStatus.CheckedOut)
                     {
-                        TalvozoMessage.CheckInformationMessage("订单已结账，不能再排房！");
+                        HshotelMessage.CheckInformationMessage("订单已结账，不能再排房！");
                         return;
                     }
                     else if (m_RegistrationGroupsRow.Status == (int)Enum_ReserveStatus.Cancelled)
                     {
-                        TalvozoMessage.CheckInformationMessage("订单已取消，不能再排房！");
+                        HshotelMessage.CheckInformationMessage("订单已取消，不能再排房！");
                         return;
                     }
                 }
                 else
                 {
-                    TalvozoMessage.CheckInformationMessage("获得团体订单信息出错，不能再排房！");
+                    HshotelMessage.CheckInformationMessage("获得团体订单信息出错，不能再排房！");
                     return;
                 }
             }
@@ -147,7 +147,7 @@ namespace Obneza.Hotel
                     catch (Exception ex)
                     {
                         opLog.Log(EnumHotel.Hotel.ToString(), EnumHotelMenuModule.HotelReservation.ToString(), "预订排房失败。预订客人姓名：" + m_VReservationFormsRow.GuestName + "。错误信息：" + ex.Message + "\r\n错误跟踪：" + ex.StackTrace);
-                        TalvozoMessage.DeleteFaltMessage("排房失败");
+                        HshotelMessage.DeleteFaltMessage("排房失败");
                         // After a failure the screen is reloaded from the store, so the grids do
                         // not show a half-applied arrangement.
                         refersh();
@@ -160,7 +160,7 @@ namespace Obneza.Hotel
                     #region 网络预订房态管理  通知网站
                     // Occupancy is only pushed to the central service for the Complete and
                     // SingleSum chain types.
-                    if (TalvoZoEnvironment.ChainType4Hotel == "Complete" || TalvoZoEnvironment.ChainType4Hotel == "SingleSum")
+                    if (HsHotelEnvironment.ChainType4Hotel == "Complete" || HsHotelEnvironment.ChainType4Hotel == "SingleSum")
                     {
                         // In addition, the module setting must be greater than 1 before anything
                         // is uploaded.
@@ -253,7 +253,7 @@ namespace Obneza.Hotel
                 // rejected.
                 if (checkFlag != 1)
                 {
-                    TalvozoMessage.CheckInformationMessage("请选择一条信息");
+                    HshotelMessage.CheckInformationMessage("请选择一条信息");
                     return;
                 }
                 if (blockedRoomsRow != null)
@@ -265,7 +265,7 @@ namespace Obneza.Hotel
                     {
                         if (m_RegistrationGuestsDT[0].Status == (int)Enum_ReserveStatus.CheckedOut || m_RegistrationGuestsDT[0].Status == (int)Enum_ReserveStatus.Complete)
                         {
-                            TalvozoMessage.CheckInformationMessage("房间" + blockedRoomsRow.RoomNo + "已经结账退房，不能修改成员信息！");
+                            HshotelMessage.CheckInformationMessage("房间" + blockedRoomsRow.RoomNo + "已经结账退房，不能修改成员信息！");
                             return;
                         }
                     }
@@ -286,7 +286,7 @@ namespace Obneza.Hotel
                         }
                         if (k == 0)
                         {
-                            TalvozoMessage.DeleteFaltMessage("未获取到排房信息，房间“" + blockedRoomsRow.RoomNo + "”可能进行了释放预留房操作！");
+                            HshotelMessage.DeleteFaltMessage("未获取到排房信息，房间“" + blockedRoomsRow.RoomNo + "”可能进行了释放预留房操作！");
                             refersh();
                             return;
                         }
@@ -447,7 +447,7 @@ namespace Obneza.Hotel
             // checked.
             if (listBlockRoom.Count == 0)
             {
-                TalvozoMessage.CheckInformationMessage("选择预订房间");
+                HshotelMessage.CheckInformationMessage("选择预订房间");
                 return;
             }
             {
@@ -511,7 +511,7 @@ namespace Obneza.Hotel
                     catch (Exception ex)
                     {
                         opLog.Log(EnumHotel.Hotel.ToString(), EnumHotelMenuModule.HotelReservation.ToString(), "预订释放保留房失败。预订客人姓名：" + m_VReservationFormsRow.GuestName + "。错误信息：" + ex.Message + "\r\n错误跟踪：" + ex.StackTrace);
-                        TalvozoMessage.CheckInformationMessage("释放保留房失败！");
+                        HshotelMessage.CheckInformationMessage("释放保留房失败！");
                     }
                     // The screen is refreshed after both success and failure.
                     refersh();
@@ -519,7 +519,7 @@ namespace Obneza.Hotel
 
                     //网络预订房态管理：上传对应房间占用状态，以满足房态查询条件
 
-                    if (TalvoZoEnvironment.ChainType4Hotel == "Complete" || TalvoZoEnvironment.ChainType4Hotel == "SingleSum" && HotelEnvironmentSetting.IsOnlineReserve())
+                    if (HsHotelEnvironment.ChainType4Hotel == "Complete" || HsHotelEnvironment.ChainType4Hotel == "SingleSum" && HotelEnvironmentSetting.IsOnlineReserve())
                     {
                         try
                         {

@@ -411,7 +411,7 @@ namespace Obneza.Hotel
             // 
             // BreakFastBindingSource
             // 
-            this.BreakFastBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastDetailsDataTable);
+            this.BreakFastBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastDetailsDataTable);
             // 
             // panelDown
             // 
@@ -489,7 +489,7 @@ namespace Obneza.Hotel
             // 
             // RoomNoBindingSource
             // 
-            this.RoomNoBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryDataTable);
+            this.RoomNoBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryDataTable);
             this.RoomNoBindingSource.Filter = "Status=2 or Status=16";
             // 
             // FrmBreakFast

@@ -18,22 +18,22 @@ namespace Obneza.Hotel
         /// <summary>
         /// 当前营业日
         /// </summary>
-        private DateTime mCurrentDate = TalvoZoEnvironment.GetServerDatetime().Date;
+        private DateTime mCurrentDate = HsHotelEnvironment.GetServerDatetime().Date;
 
         /// <summary>
         /// 就餐表详细
         /// </summary>
-        Obneza.TalvoZoDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastDetailsDataTable dtBreakFastDetails = new Obneza.TalvoZoDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastDetailsDataTable();
+        Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastDetailsDataTable dtBreakFastDetails = new Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastDetailsDataTable();
 
         /// <summary>
         /// 就餐主表
         /// </summary>
-        Obneza.TalvoZoDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastDataTable dtBreakFast = new Obneza.TalvoZoDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastDataTable();
+        Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastDataTable dtBreakFast = new Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastDataTable();
 
         /// <summary>
         /// 按房号个数
         /// </summary>
-        Obneza.TalvoZoDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastDetailsDataTable dtBreakFastDetailsByRoomNo = new Obneza.TalvoZoDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastDetailsDataTable();
+        Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastDetailsDataTable dtBreakFastDetailsByRoomNo = new Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastDetailsDataTable();
 
         /// <summary>
         /// BreakFast类
@@ -43,7 +43,7 @@ namespace Obneza.Hotel
         /// <summary>
         /// 房间信息表
         /// </summary>
-        Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryDataTable m_vRoomDT = new Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryDataTable();
+        Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryDataTable m_vRoomDT = new Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryDataTable();
 
         /// <summary>
         /// 选择的bingSour的OC条件
@@ -53,17 +53,17 @@ namespace Obneza.Hotel
         /// <summary>
         /// 早餐主表行
         /// </summary>
-        Obneza.TalvoZoDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastRow drowBreakFast;
+        Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastRow drowBreakFast;
 
         /// <summary>
         /// 房间详细信息
         /// </summary>
-        Obneza.TalvoZoDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastDetailsRow drowBreakFastDetails;
+        Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastDetailsRow drowBreakFastDetails;
 
         /// <summary>
         /// 房间信息行
         /// </summary>
-        Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryRow m_vRoomInventoryRow;
+        Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryRow m_vRoomInventoryRow;
 
         /// <summary>
         /// 房间信息类
@@ -93,7 +93,7 @@ namespace Obneza.Hotel
         /// <summary>
         /// 是否是发送早餐的客户
         /// </summary>
-        Obneza.TalvoZoDAL.HotelDAL.CheckInDataSet.RegistrationForm4IsFreeBreakFastDataTable dtRegistrationForm4IsFreeBreakFast = new Obneza.TalvoZoDAL.HotelDAL.CheckInDataSet.RegistrationForm4IsFreeBreakFastDataTable();
+        Obneza.HsHotelDAL.HotelDAL.CheckInDataSet.RegistrationForm4IsFreeBreakFastDataTable dtRegistrationForm4IsFreeBreakFast = new Obneza.HsHotelDAL.HotelDAL.CheckInDataSet.RegistrationForm4IsFreeBreakFastDataTable();
 
         /// <summary>
         /// 拼房提示
@@ -308,7 +308,7 @@ namespace Obneza.Hotel
                 }
                 catch (Exception)
                 {
-                    TalvozoMessage.CheckInformationMessage("读取门锁型号失败");
+                    HshotelMessage.CheckInformationMessage("读取门锁型号失败");
                     return;
                 }
             }
@@ -316,7 +316,7 @@ namespace Obneza.Hotel
 
             if (HotelEnvironmentSetting.IsBreakFastByCard())
             {
-                ConnectionStringSettings connPUB96 = XmlConfigurationFileRW.TalvoZoDALConnectionString;
+                ConnectionStringSettings connPUB96 = XmlConfigurationFileRW.HsHotelDALConnectionString;
                 if (connPUB96 != null)
                 {
                     // In card mode this connection string is handed to the lock DLL when
@@ -354,7 +354,7 @@ namespace Obneza.Hotel
                 }
                 catch (Exception)
                 {
-                    TalvozoMessage.CheckInformationMessage("生成早餐主信息失败");
+                    HshotelMessage.CheckInformationMessage("生成早餐主信息失败");
                     // Later code indexes dtBreakFast[0], so reading is blocked when the master row
                     // could not be saved.
                     btnReadCard.Enabled = false;
@@ -424,7 +424,7 @@ namespace Obneza.Hotel
             // is always 1 to 9.
             if (txtEat.Text.Trim().Length < 1 || Convert.ToInt32(txtEat.Text) == 0)
             {
-                TalvozoMessage.CheckInformationMessage("就餐人数必须大于0");
+                HshotelMessage.CheckInformationMessage("就餐人数必须大于0");
                 return;
             }
 
@@ -433,7 +433,7 @@ namespace Obneza.Hotel
 
                 if (cmbRoomLockType.Text == "")
                 {
-                    TalvozoMessage.CheckInformationMessage(" 选择型号");
+                    HshotelMessage.CheckInformationMessage(" 选择型号");
                     return;
 
                 }
@@ -444,7 +444,7 @@ namespace Obneza.Hotel
                 }
                 catch
                 {
-                    TalvozoMessage.DeleteFaltMessage("数据库连接失败");
+                    HshotelMessage.DeleteFaltMessage("数据库连接失败");
                     return;
 
                 }
@@ -479,7 +479,7 @@ namespace Obneza.Hotel
                 }
                 catch (Exception ex)
                 {
-                    TalvozoMessage.DeleteFaltMessage("读卡失败,"+ex.Message);
+                    HshotelMessage.DeleteFaltMessage("读卡失败,"+ex.Message);
                     return;
                 }
                 // In card mode the room number comes only from the card, because the text box is
@@ -492,7 +492,7 @@ namespace Obneza.Hotel
             //是否是发送早餐的房间客户，或者选择了什么早餐的客户，应给其提示
             if (dtRegistrationForm4IsFreeBreakFast.Rows.Count > 0)
             {
-                foreach (Obneza.TalvoZoDAL.HotelDAL.CheckInDataSet.RegistrationForm4IsFreeBreakFastRow r in dtRegistrationForm4IsFreeBreakFast.Rows)
+                foreach (Obneza.HsHotelDAL.HotelDAL.CheckInDataSet.RegistrationForm4IsFreeBreakFastRow r in dtRegistrationForm4IsFreeBreakFast.Rows)
                 {
                     if (r.RoomNo == mRoomNo)
                     {
@@ -524,7 +524,7 @@ namespace Obneza.Hotel
 
             if (isfindRoom == false)
             {
-                TalvozoMessage.CheckInformationMessage("房间" + txtRoomNo.Text + "不含早餐!");
+                HshotelMessage.CheckInformationMessage("房间" + txtRoomNo.Text + "不含早餐!");
                 // The room number is cleared so the next guest starts from an empty entry.
                 txtRoomNo.Text = "";
                 return;
@@ -532,7 +532,7 @@ namespace Obneza.Hotel
 
             if (str4IsSpellRoom != "")
             {
-                if (!TalvozoMessage.DeleteQueryMessage(str4IsSpellRoom))
+                if (!HshotelMessage.DeleteQueryMessage(str4IsSpellRoom))
                 {
                     return;
                 }
@@ -547,7 +547,7 @@ namespace Obneza.Hotel
             mCurrentEatPeople4RoomNo = 0;
             if (dtBreakFastDetailsByRoomNo.Rows.Count > 0)
             {
-                foreach (Obneza.TalvoZoDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastDetailsRow drowDetailsNum in dtBreakFastDetailsByRoomNo.Rows)
+                foreach (Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastDetailsRow drowDetailsNum in dtBreakFastDetailsByRoomNo.Rows)
                 {
                     // PeopleNumber is text, so it is converted before adding; a non-numeric stored
                     // value throws here.
@@ -563,7 +563,7 @@ namespace Obneza.Hotel
             if (mCurrentPeople4RoomNo == 0)
             {
                 // Reached when no matching registration added any guests to the room.
-                TalvozoMessage.CheckInformationMessage("房间" + mRoomNo + "没有人在住！");
+                HshotelMessage.CheckInformationMessage("房间" + mRoomNo + "没有人在住！");
                 txtEat.Text = "0";
                 txtRoomPeople.Text = "0";
                 // The lock connection opened above is closed before leaving on this path.
@@ -575,7 +575,7 @@ namespace Obneza.Hotel
                     }
                     catch (Exception ex)
                     {
-                        TalvozoMessage.DeleteFaltMessage("关闭串口失败," + ex.Message);
+                        HshotelMessage.DeleteFaltMessage("关闭串口失败," + ex.Message);
                     }
                 }
                 return;
@@ -588,7 +588,7 @@ namespace Obneza.Hotel
             // requested, 1 + 2 = 3 > 2, so it is refused.
             if (mCurrentEatPeople4RoomNo + System.Convert.ToInt32(txtEat.Text) > mCurrentPeople4RoomNo)
             {
-                TalvozoMessage.CheckInformationMessage("房间" + mRoomNo + "可就餐人数为:" + mCurrentPeople4RoomNo.ToString() + "已全部就餐，不能再次就餐！");
+                HshotelMessage.CheckInformationMessage("房间" + mRoomNo + "可就餐人数为:" + mCurrentPeople4RoomNo.ToString() + "已全部就餐，不能再次就餐！");
                 if (HotelEnvironmentSetting.IsBreakFastByCard())
                 {
                     try
@@ -597,7 +597,7 @@ namespace Obneza.Hotel
                     }
                     catch (Exception ex)
                     {
-                        TalvozoMessage.DeleteFaltMessage("关闭串口失败," + ex.Message);
+                        HshotelMessage.DeleteFaltMessage("关闭串口失败," + ex.Message);
                     }
                 }
                 return;
@@ -625,14 +625,14 @@ namespace Obneza.Hotel
             drowBreakFastDetails = dtBreakFastDetails.NewHotel_BreakFastDetailsRow();
             drowBreakFastDetails.BreakFastId = drowBreakFast.id;
             drowBreakFastDetails.id = Guid.NewGuid();
-            drowBreakFastDetails.Occurdate = TalvoZoEnvironment.GetServerDatetime();
+            drowBreakFastDetails.Occurdate = HsHotelEnvironment.GetServerDatetime();
             // The diner count is stored as the text from the box, which only ever holds a single
             // digit.
             drowBreakFastDetails.PeopleNumber = txtEat.Text;
             drowBreakFastDetails.RoomNo = mRoomNo;
             // Arrival, departure and room type come from the inventory loaded once at form load. A
             // room missing from it leaves those fields unset.
-            foreach (Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryRow drRoom in m_vRoomDT)
+            foreach (Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryRow drRoom in m_vRoomDT)
             {
                 if (drRoom.RoomNo == drowBreakFastDetails.RoomNo)
                 {
@@ -651,7 +651,7 @@ namespace Obneza.Hotel
             }
             catch
             {
-                TalvozoMessage.CheckInformationMessage("就餐记录保存失败");
+                HshotelMessage.CheckInformationMessage("就餐记录保存失败");
             }
             SetDisPlay();
             // The lock connection is closed after every completed sitting, whether or not the save
@@ -664,7 +664,7 @@ namespace Obneza.Hotel
                 }
                 catch (Exception ex)
                 {
-                    TalvozoMessage.DeleteFaltMessage("关闭串口失败," + ex.Message);
+                    HshotelMessage.DeleteFaltMessage("关闭串口失败," + ex.Message);
                 }
             }
         }
@@ -682,7 +682,7 @@ namespace Obneza.Hotel
                 drowBreakFast = dtBreakFast[0];
                 FrmBasicViewer frmReport = new FrmBasicViewer();
                 frmReport.TransParam = true;
-                frmReport.AddRepParameter("operator", TalvoZoEnvironment.CurrentOperator.EmployeeName);
+                frmReport.AddRepParameter("operator", HsHotelEnvironment.CurrentOperator.EmployeeName);
                 frmReport.AddRepParameter("param0", drowBreakFast.Buessdate.ToString("yyyy-MM-dd"));
                 frmReport.AddRepParameter("param1", "");
                 frmReport.AddRepParameter("param2", "");
@@ -721,7 +721,7 @@ namespace Obneza.Hotel
             // The server date is re-read on every refresh. A form left open past midnight
             // therefore switches to the new business day, and if that day has no master row,
             // reading is disabled below.
-            mCurrentDate = TalvoZoEnvironment.GetServerDatetime().Date;
+            mCurrentDate = HsHotelEnvironment.GetServerDatetime().Date;
             mCurrentAllPeople = mRoom.GetAllPeopleCount();
             dtBreakFast = mBreakFast.GetBreakFastByDate(mCurrentDate);
             if (dtBreakFast.Rows.Count > 0)
@@ -730,7 +730,7 @@ namespace Obneza.Hotel
             }
             else
             {
-                TalvozoMessage.CheckInformationMessage("获取早餐主表信息失败，请重新打开");
+                HshotelMessage.CheckInformationMessage("获取早餐主表信息失败，请重新打开");
                 btnReadCard.Enabled = false;
             }
 
@@ -743,7 +743,7 @@ namespace Obneza.Hotel
             mCurrentPeopleEatCount = 0;
             // PeopleNumber is stored as text (see the detail row below), so each value is
             // converted before summing.
-            foreach(Obneza.TalvoZoDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastDetailsRow dr in dtBreakFastDetails){
+            foreach(Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSet.Hotel_BreakFastDetailsRow dr in dtBreakFastDetails){
                 mCurrentPeopleEatCount += Convert.ToInt32(dr.PeopleNumber);
             }
             lbEatCount.Text = mCurrentPeopleEatCount + "人";

@@ -99,7 +99,7 @@ namespace Obneza.Hotel
                 strHours = comHours.Text; 
                 // Departure is server time plus the chosen hours, e.g. "3" gives now + 3h. Text
                 // that is not a number throws here.
-                dtDepartureDate.Value = TalvoZoEnvironment.GetServerDatetime().AddHours(Convert.ToDouble(strHours.Trim()));
+                dtDepartureDate.Value = HsHotelEnvironment.GetServerDatetime().AddHours(Convert.ToDouble(strHours.Trim()));
                 dtDepartureTime.Text = dtDepartureDate.Value.ToString("t");
                 lbBegionRoomRate.textBox1.Text = comHours.SelectedValue.ToString();
                 // Members get the club hourly rate for the row whose base duration equals the
@@ -269,7 +269,7 @@ namespace Obneza.Hotel
         { 
             string sAddress, strSex;
             DateTime dateBirthday;
-            DateTime dateTimeNow = TalvoZoEnvironment.GetServerDatetime();
+            DateTime dateTimeNow = HsHotelEnvironment.GetServerDatetime();
             try
             {  
                 // Only the ID card type is parsed. Any other type returns here, so no history or
@@ -282,7 +282,7 @@ namespace Obneza.Hotel
                        // returns before any lookup is made.
                        if(!m_IdentityCardAnalyse.AnalyseIdentityCard(this.txtIdNo.Text, out sAddress, out dateBirthday, out strSex))
                        {         
-                           TalvozoMessage.CheckInformationMessage("证件号有误，应录入18位身份证号！");
+                           HshotelMessage.CheckInformationMessage("证件号有误，应录入18位身份证号！");
                            this.txtIdNo.Text = "";
                            this.txtIdNo.Focus();
                            return;
@@ -306,7 +306,7 @@ namespace Obneza.Hotel
             {
                 // Any exception during parsing is handled the same way as an invalid number:
                 // clear, refocus, stop.
-                TalvozoMessage.DeleteFaltMessage("证件号有误");
+                HshotelMessage.DeleteFaltMessage("证件号有误");
                 this.txtIdNo.Text = "";
                 this.txtIdNo.Focus();
                 return;
@@ -333,7 +333,7 @@ namespace Obneza.Hotel
                     if (roomRateTypesRow_Id != null)
                     {
                         this.txtListRoomRateType.ReturnstringId = roomRateTypesRow_Id.Id.ToString();
-                        txtRoomRate.Text = m_RoomRateType.GetRoomRate(new Guid(this.txtListRoomRateType.ReturnstringId), new Guid(this.txtListRoomType.ReturnstringId), TalvoZoEnvironment.GetServerDatetime().Date).ToString();
+                        txtRoomRate.Text = m_RoomRateType.GetRoomRate(new Guid(this.txtListRoomRateType.ReturnstringId), new Guid(this.txtListRoomType.ReturnstringId), HsHotelEnvironment.GetServerDatetime().Date).ToString();
 
                         this.SetRoomRateByRoomRateTypeId(roomRateTypesRow_Id);
                     }
@@ -352,7 +352,7 @@ namespace Obneza.Hotel
                     {
                         // Departure time becomes today's server date plus the half-day time
                         // configured for the card type.
-                        DateTime dTimeDelayDepartureTime = Convert.ToDateTime(TalvoZoEnvironment.GetServerDatetime().ToString("yyyy-MM-dd ") + dtHotelClubCardType4Delay[0].HalfDayTime4Club.ToString());
+                        DateTime dTimeDelayDepartureTime = Convert.ToDateTime(HsHotelEnvironment.GetServerDatetime().ToString("yyyy-MM-dd ") + dtHotelClubCardType4Delay[0].HalfDayTime4Club.ToString());
                         this.dtDepartureTime.Value = dTimeDelayDepartureTime;
                     }
                     #endregion
@@ -403,7 +403,7 @@ namespace Obneza.Hotel
             {
                 txtClubCard.Text = mCCRow.ClubCardNo;
                 //会员卡状态
-                TalvozoMessage.CheckInformationMessage("此卡还未关联联系人");
+                HshotelMessage.CheckInformationMessage("此卡还未关联联系人");
             }
             if (!mCCRow.IsOwnerIdNull() && V_RegistrationGuestsRow != null)    //会员卡绑定会员
             {
@@ -431,7 +431,7 @@ namespace Obneza.Hotel
 
                 if (mRoomRateTypeRow != null)
                 {
-                    DateTime dtNow = TalvoZoEnvironment.GetServerDatetime();
+                    DateTime dtNow = HsHotelEnvironment.GetServerDatetime();
                     // The agreement rate applies only while server time is inside the window
                     // returned by the lookup.
                     if (roomRate2ClubCardType.beginTime <= dtNow && roomRate2ClubCardType.endTime >= dtNow)
@@ -444,7 +444,7 @@ namespace Obneza.Hotel
                             txtListRoomRateType.ReturnstringId = mRoomRateTypeRow.Id.ToString();
                             if (txtListRoomRateType.textBox.Text != "" && txtListRoomRateType.ReturnstringId != "" && txtListRoomRateType.ReturnstringId != null)
                             {
-                                this.txtRoomRate.Text = m_RoomRateType.GetRoomRate(new Guid(txtListRoomRateType.ReturnstringId), new Guid(this.txtListRoomType.ReturnstringId), TalvoZoEnvironment.GetServerDatetime().Date).ToString();
+                                this.txtRoomRate.Text = m_RoomRateType.GetRoomRate(new Guid(txtListRoomRateType.ReturnstringId), new Guid(this.txtListRoomType.ReturnstringId), HsHotelEnvironment.GetServerDatetime().Date).ToString();
                             }
                             else
                             {
@@ -454,7 +454,7 @@ namespace Obneza.Hotel
                     }
                     else
                     {
-                        TalvozoMessage.CheckInformationMessage("为会员卡类别“" + mCCRow.ClubCardTypeName + "”设置的协议房价不在有效期内，暂不能使用协议房价");
+                        HshotelMessage.CheckInformationMessage("为会员卡类别“" + mCCRow.ClubCardTypeName + "”设置的协议房价不在有效期内，暂不能使用协议房价");
                         // Outside the window, the first rate type is selected instead. The return
                         // also skips the VIP flag below.
                         txtListRoomRateType.ReturnstringId = m_RoomRateTypesDT[0].Id.ToString();
@@ -491,7 +491,7 @@ namespace Obneza.Hotel
                                     this.txtRoomRate.Text = m_RoomRateType.GetRoomRate(
                                     new Guid(this.txtListRoomRateType.ReturnstringId),
                                     new Guid(this.txtListRoomType.ReturnstringId),
-                                    TalvoZoEnvironment.GetServerDatetime().Date).ToString();
+                                    HsHotelEnvironment.GetServerDatetime().Date).ToString();
                                 }
                                 else
                                 {
@@ -671,7 +671,7 @@ namespace Obneza.Hotel
             }
             catch (Exception ex)
             {
-                TalvozoMessage.CheckInformationMessage(ex.Message);
+                HshotelMessage.CheckInformationMessage(ex.Message);
             }
             //房间绑定
             m_VRoomsDT = m_room.GetV_Rooms(EnumRoomStatus.All);
@@ -684,7 +684,7 @@ namespace Obneza.Hotel
             m_GuestCateDT = m_GuestCategory.GetGuestCategories();
             CustomerTypeBindingSource.DataSource = (DataTable)m_GuestCateDT;
             //绑定单位
-            m_CompanyDt = companies.GetCompaniesByContract(TalvoZoEnvironment.GetServerDatetime());
+            m_CompanyDt = companies.GetCompaniesByContract(HsHotelEnvironment.GetServerDatetime());
             // Only companies whose contract is valid at the current server time are listed.
             CompanyBindingSource.DataSource = this.m_CompanyDt;
 
@@ -776,7 +776,7 @@ namespace Obneza.Hotel
                 this.txtRoomRate.Text = m_RoomRateType.GetRoomRate(
                     new Guid(this.txtListRoomRateType.ReturnstringId),
                     new Guid(this.txtListRoomType.ReturnstringId),
-                    TalvoZoEnvironment.GetServerDatetime().Date).ToString();
+                    HsHotelEnvironment.GetServerDatetime().Date).ToString();
                 // For a group reservation check-in, the undated rate replaces the one for today.
                 if (OpenFlag == EnumOpenFormFlag.Reserve
                 && m_Reservation4CheckIn

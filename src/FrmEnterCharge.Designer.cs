@@ -168,11 +168,11 @@ namespace Obneza.Hotel
             // 
             // V_RegistrationFormsbindingSource
             // 
-            this.V_RegistrationFormsbindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.RoomsDataTable);
+            this.V_RegistrationFormsbindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.RoomsDataTable);
             // 
             // ChargesBindingSource
             // 
-            this.ChargesBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.AccountDataSet.ChargesDataTable);
+            this.ChargesBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.AccountDataSet.ChargesDataTable);
             // 
             // txtNo
             // 
@@ -214,11 +214,11 @@ namespace Obneza.Hotel
             // 
             // EmployeeBindingSource
             // 
-            this.EmployeeBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.EmployeeDataSet.EmployeesDataTable);
+            this.EmployeeBindingSource.DataSource = typeof(Obneza.HsHotelDAL.EmployeeDataSet.EmployeesDataTable);
             // 
             // V_RegistrationGroupsBindingSource
             // 
-            this.V_RegistrationGroupsBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.GroupDataSet.V_RegistrationGroupsDataTable);
+            this.V_RegistrationGroupsBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.GroupDataSet.V_RegistrationGroupsDataTable);
             // 
             // cbContinue
             // 
@@ -553,7 +553,7 @@ namespace Obneza.Hotel
             // 
             // V_ReservationFormsBindingSource
             // 
-            this.V_ReservationFormsBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.ReserveDataSet.V_ReservationFormsDataTable);
+            this.V_ReservationFormsBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.ReserveDataSet.V_ReservationFormsDataTable);
             // 
             // btnPrint
             // 

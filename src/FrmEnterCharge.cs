@@ -218,13 +218,13 @@ namespace Obneza.Hotel
             get { return isReservation; }
             set { isReservation = value; }
         }
-        private Obneza.TalvoZoDAL.HotelDAL.ReserveDataSet.V_ReservationFormsRow drowReservationForms;
-        public Obneza.TalvoZoDAL.HotelDAL.ReserveDataSet.V_ReservationFormsRow DrowReservationForms
+        private Obneza.HsHotelDAL.HotelDAL.ReserveDataSet.V_ReservationFormsRow drowReservationForms;
+        public Obneza.HsHotelDAL.HotelDAL.ReserveDataSet.V_ReservationFormsRow DrowReservationForms
         {
             get { return drowReservationForms; }
             set { drowReservationForms = value; }
         }
-        Obneza.TalvoZoDAL.HotelDAL.ReserveDataSet.V_ReservationFormsDataTable dtblReservationForms = new Obneza.TalvoZoDAL.HotelDAL.ReserveDataSet.V_ReservationFormsDataTable();
+        Obneza.HsHotelDAL.HotelDAL.ReserveDataSet.V_ReservationFormsDataTable dtblReservationForms = new Obneza.HsHotelDAL.HotelDAL.ReserveDataSet.V_ReservationFormsDataTable();
         Obneza.Hotel.Reservation.Reserve mReserve = new Obneza.Hotel.Reservation.Reserve();
         private V_ChargePaymentsDataTable dtblVChargePayments = new V_ChargePaymentsDataTable();
         private decimal dMoney;
@@ -259,15 +259,15 @@ namespace Obneza.Hotel
             //默认按Esc取消按钮
             CancelButton = btnCancle;
             //酒店相关信息
-            lbHotelName.Text = TalvoZoEnvironment.HotelBaseInfo.HotelName;
+            lbHotelName.Text = HsHotelEnvironment.HotelBaseInfo.HotelName;
             lbPrintTime.Visible = false;
             // Appends to the designer caption. The time comes from the server, not the local
             // clock.
-            lbDateTime.Text += " " + TalvoZoEnvironment.GetServerDatetime().ToString("yyyy-MM-dd HH:mm:ss");//操作时间
-            lbOperatorName.Text += " " + TalvoZoEnvironment.CurrentOperator.EmployeeName;//操作人
+            lbDateTime.Text += " " + HsHotelEnvironment.GetServerDatetime().ToString("yyyy-MM-dd HH:mm:ss");//操作时间
+            lbOperatorName.Text += " " + HsHotelEnvironment.CurrentOperator.EmployeeName;//操作人
             // Only the second argument differs. Operators holding the EnterChargeNegative permit,
             // marked as charge reversal, get false; everyone else gets true.
-            if (TalvoZoEnvironment.Permit.Keys.Contains("EnterChargeNegative"))//消费反转
+            if (HsHotelEnvironment.Permit.Keys.Contains("EnterChargeNegative"))//消费反转
             {
                 NumeralTextBox.Numeralization(txtMoney.textBox1, false, false, 2);
             }
@@ -283,7 +283,7 @@ namespace Obneza.Hotel
             // An empty charge item list stops the load here, before any mode setup.
             if (m_ChargesDT.Rows.Count <= 0)
             {
-                TalvozoMessage.DeleteFaltMessage("获得消费项目失败");
+                HshotelMessage.DeleteFaltMessage("获得消费项目失败");
                 return;
             }
             // Defaults to the first charge item. A preset ChargeId replaces it further down.
@@ -446,7 +446,7 @@ namespace Obneza.Hotel
                     txtListGuestName.ReturnCol = "Id";
                     if (mVRegistrationGroupsDT.Rows.Count <= 0)
                     {
-                        TalvozoMessage.DeleteFaltMessage("获得数据信息失败");
+                        HshotelMessage.DeleteFaltMessage("获得数据信息失败");
                         return;
                     }
                     txtListGuestName.ReturnstringId = mVRegistrationGroupsDT[0].Id.ToString();
@@ -506,7 +506,7 @@ namespace Obneza.Hotel
                         txtListRoomNo.textBox.BackColor = Color.White;
                         txtListRoomNo.textBox.ForeColor = Color.Black;
                         txtListRoomNo.ShowList = false;
-                        dtblReservationForms = (Obneza.TalvoZoDAL.HotelDAL.ReserveDataSet.V_ReservationFormsDataTable)mReserve.GetV_ReservationFormById(drowReservationForms.Id).Table;
+                        dtblReservationForms = (Obneza.HsHotelDAL.HotelDAL.ReserveDataSet.V_ReservationFormsDataTable)mReserve.GetV_ReservationFormById(drowReservationForms.Id).Table;
                         V_ReservationFormsBindingSource.DataSource = dtblReservationForms;
                         txtListGuestName.Importdatasource = V_ReservationFormsBindingSource;//绑定vlist
                         txtListGuestName.Searchname = "GuestName";//查询姓名字段
@@ -553,7 +553,7 @@ namespace Obneza.Hotel
                     v_RegistrationGroupsDT = m_group.GetCurrentGroupByFolioid(m_FolioId.Value);
                     if (v_RegistrationGroupsDT.Rows.Count <= 0)
                     {
-                        TalvozoMessage.DeleteFaltMessage("获得数据信息出错");
+                        HshotelMessage.DeleteFaltMessage("获得数据信息出错");
                         return;
                     }
                     txtListRoomNo.ReturnstringId = v_RegistrationGroupsDT[0].Id.ToString();
@@ -687,9 +687,9 @@ namespace Obneza.Hotel
         {
             // This block runs before any validation. Under the "Complete" chain type, operator
             // "001" may not post charges at all.
-            if (TalvoZoEnvironment.ChainType4Hotel == "Complete" && TalvoZoEnvironment.CurrentOperator.EmployeeNo == "001")
+            if (HsHotelEnvironment.ChainType4Hotel == "Complete" && HsHotelEnvironment.CurrentOperator.EmployeeNo == "001")
             {
-                TalvozoMessage.CheckInformationMessage("IMS客房,001操作员不能消费");
+                HshotelMessage.CheckInformationMessage("IMS客房,001操作员不能消费");
                 return;
             }
 
@@ -699,7 +699,7 @@ namespace Obneza.Hotel
             string strErrorMessage;
             if (!CheckData(out strErrorMessage))
             {
-                TalvozoMessage.CheckInformationMessage(strErrorMessage);
+                HshotelMessage.CheckInformationMessage(strErrorMessage);
                 return;
             }
 
@@ -725,7 +725,7 @@ namespace Obneza.Hotel
             }
             catch (Exception exp2)
             {
-                TalvozoMessage.DeleteFaltMessage(exp2.Message);
+                HshotelMessage.DeleteFaltMessage(exp2.Message);
                 return;
             }
 
@@ -736,7 +736,7 @@ namespace Obneza.Hotel
             if (decBalance + decLockAmount < Convert.ToDecimal(txtMoney.textBox1.Text))
             {
                 //可选择是否可以扣款
-                if (!TalvozoMessage.DeleteQueryMessage("余额不足,是否消费？"))
+                if (!HshotelMessage.DeleteQueryMessage("余额不足,是否消费？"))
                 {
                     txtMoney.textBox1.Text = "";
                     txtMoney.textBox1.Focus();
@@ -753,7 +753,7 @@ namespace Obneza.Hotel
                 dtblReservationForms = mReserve.GetReservationForms();
                 if (drowReservationForms != null)
                 {
-                    foreach (Obneza.TalvoZoDAL.HotelDAL.ReserveDataSet.V_ReservationFormsRow row in dtblReservationForms)
+                    foreach (Obneza.HsHotelDAL.HotelDAL.ReserveDataSet.V_ReservationFormsRow row in dtblReservationForms)
                     {
                         if (row.Id == drowReservationForms.Id)
                         {
@@ -773,7 +773,7 @@ namespace Obneza.Hotel
                                 {
                                     // A converted reservation with no room number on its folio
                                     // cannot be posted.
-                                    TalvozoMessage.CheckInformationMessage("获取房号失败！");
+                                    HshotelMessage.CheckInformationMessage("获取房号失败！");
                                     return;
                                 }
                                 PaymentGuestId = m_vGuestFoliosDT[0].RegistrationGuestId;
@@ -859,7 +859,7 @@ namespace Obneza.Hotel
                 //串房时不执行消费打印
                 if (mSetting.ConsumeRoom == "1")
                 {
-                    isprint = TalvozoMessage.DeleteQueryMessage("消费保存成功，是否打印？");
+                    isprint = HshotelMessage.DeleteQueryMessage("消费保存成功，是否打印？");
                 }
 
 
@@ -878,12 +878,12 @@ namespace Obneza.Hotel
                 // so it can be corrected. Any other error closes the form.
                 if (exp.Message.Contains("单据号重复"))
                 {
-                    TalvozoMessage.CheckInformationMessage(exp.Message);
+                    HshotelMessage.CheckInformationMessage(exp.Message);
                     txtNo.Focus();
                     return;
                 }
 
-                TalvozoMessage.CheckInformationMessage("保存失败！" + exp.Message);
+                HshotelMessage.CheckInformationMessage("保存失败！" + exp.Message);
                 Visible = false;
                 Close();
             }
@@ -1154,7 +1154,7 @@ namespace Obneza.Hotel
                     }
                     else
                     {
-                        TalvozoMessage.DeleteFaltMessage("获得账务信息失败");
+                        HshotelMessage.DeleteFaltMessage("获得账务信息失败");
                     }
                 }
             }
@@ -1349,7 +1349,7 @@ namespace Obneza.Hotel
                 }
                 else
                 {
-                    TalvozoMessage.DeleteFaltMessage("获得账务信息失败");
+                    HshotelMessage.DeleteFaltMessage("获得账务信息失败");
                     return;
                 }
             }
@@ -1515,7 +1515,7 @@ namespace Obneza.Hotel
                 }
                 catch (Exception exp)
                 {
-                    TalvozoMessage.CheckInformationMessage("手写板信息获取失败" + exp.Message);
+                    HshotelMessage.CheckInformationMessage("手写板信息获取失败" + exp.Message);
                 }
             }
         }

@@ -237,7 +237,7 @@ namespace Obneza.Hotel
             // 
             // RoomTypeBindingSource
             // 
-            this.RoomTypeBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.RoomTypesDataTable);
+            this.RoomTypeBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.RoomTypesDataTable);
             // 
             // userPanelSetColor2
             // 

@@ -69,7 +69,7 @@ namespace Obneza.Hotel
 
             SetReadOlny();
             // The minimum rates are loaded here and read by CellValidating.
-            dtEmployeeMinRoomRate = roomtype.GetEmployeeMinRoomRateByEmployeeId(Common.TalvoZoEnvironment.CurrentOperator.Id); 
+            dtEmployeeMinRoomRate = roomtype.GetEmployeeMinRoomRateByEmployeeId(Common.HsHotelEnvironment.CurrentOperator.Id); 
         }
 
         private void btnOk_Click(object sender, EventArgs e)
@@ -208,7 +208,7 @@ namespace Obneza.Hotel
             decimal roomrate = 0; 
             // The check is skipped only for operator "001" with no minimum-rate rows. Every other
             // operator is checked whenever a matching row exists.
-            if (Common.TalvoZoEnvironment.CurrentOperator.EmployeeNo != "001" || dtEmployeeMinRoomRate.Rows.Count > 0)
+            if (Common.HsHotelEnvironment.CurrentOperator.EmployeeNo != "001" || dtEmployeeMinRoomRate.Rows.Count > 0)
             {
                 // Column 1 is Money and column 2 is the hidden id, following the designer's column
                 // order.
@@ -222,7 +222,7 @@ namespace Obneza.Hotel
                         {
                             if (dr.MinRoomRate > roomrate)
                             {
-                                TalvozoMessage.CheckInformationMessage("房价不能小于操作员的最低折扣房价" + dr.MinRoomRate.ToString("0.00"));
+                                HshotelMessage.CheckInformationMessage("房价不能小于操作员的最低折扣房价" + dr.MinRoomRate.ToString("0.00"));
                                 e.Cancel = true;
                             }
                             else

@@ -191,7 +191,7 @@ namespace Obneza.Hotel
             // 
             // CompanyBindingSource
             // 
-            this.CompanyBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.CRMDAL.CustomersRelationsDataSet.CompaniesDataTable);
+            this.CompanyBindingSource.DataSource = typeof(Obneza.HsHotelDAL.CRMDAL.CustomersRelationsDataSet.CompaniesDataTable);
             // 
             // sLabelEx8
             // 
@@ -534,7 +534,7 @@ namespace Obneza.Hotel
             // 
             // GuestDetailsBindingSource
             // 
-            this.GuestDetailsBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.GuestDataSet.Hotel_GuestDetailsDataTable);
+            this.GuestDetailsBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.GuestDataSet.Hotel_GuestDetailsDataTable);
             // 
             // sLabelEx6
             // 
@@ -633,11 +633,11 @@ namespace Obneza.Hotel
             // 
             // VGuestBindingSource
             // 
-            this.VGuestBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.GuestDataSet.V_GuestsNotIncludeCustomerDataTable);
+            this.VGuestBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.GuestDataSet.V_GuestsNotIncludeCustomerDataTable);
             // 
             // vHistoryRegistrationGuestsDataTableBindingSource
             // 
-            this.vHistoryRegistrationGuestsDataTableBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.GuestDataSet.GuestsHistoryDetailsDataTable);
+            this.vHistoryRegistrationGuestsDataTableBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.GuestDataSet.GuestsHistoryDetailsDataTable);
             // 
             // sGroupBoxEx1
             // 
@@ -769,7 +769,7 @@ namespace Obneza.Hotel
             // 
             // ChangePaymentsBindingSource
             // 
-            this.ChangePaymentsBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.AccountDataSet.Hotel_ChargePaymentsByFolioidOrBalanceTicketIdDataTable);
+            this.ChangePaymentsBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.AccountDataSet.Hotel_ChargePaymentsByFolioidOrBalanceTicketIdDataTable);
             // 
             // userPanelSetColor1
             // 
@@ -805,7 +805,7 @@ namespace Obneza.Hotel
             // 
             // ChargeDetailsBindingSource
             // 
-            this.ChargeDetailsBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.AccountDataSet.V_AllChargePaymentsDataTable);
+            this.ChargeDetailsBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_AllChargePaymentsDataTable);
             // 
             // FrmGuestHistory
             // 

@@ -28,9 +28,9 @@ namespace Obneza.Hotel
         CheckInDataSet.GuestsDataTable m_GuestDT = new CheckInDataSet.GuestsDataTable();
         CheckInDataSet.GuestsRow drowGuest;
         Guest mGuest = new Guest();
-        GuestDataSet.V_GuestsNotIncludeCustomerDataTable dtVGuest = new Obneza.TalvoZoDAL.HotelDAL.GuestDataSet.V_GuestsNotIncludeCustomerDataTable();
+        GuestDataSet.V_GuestsNotIncludeCustomerDataTable dtVGuest = new Obneza.HsHotelDAL.HotelDAL.GuestDataSet.V_GuestsNotIncludeCustomerDataTable();
         GuestDataSet.V_GuestsNotIncludeCustomerRow m_GuestsRow;
-        GuestDataSet.V_History_RegistrationGuestsDataTable m_HistoryDT = new Obneza.TalvoZoDAL.HotelDAL.GuestDataSet.V_History_RegistrationGuestsDataTable();
+        GuestDataSet.V_History_RegistrationGuestsDataTable m_HistoryDT = new Obneza.HsHotelDAL.HotelDAL.GuestDataSet.V_History_RegistrationGuestsDataTable();
 
         IList<GuestDataSet.V_GuestsNotIncludeCustomerRow> mlistVGuests = new List<GuestDataSet.V_GuestsNotIncludeCustomerRow>();
 
@@ -38,8 +38,8 @@ namespace Obneza.Hotel
         string mIDNo = "%";
         string mTel = "%";
         string mRoomNo = "%";
-        DateTime mbegin = TalvoZoEnvironment.GetServerDatetime();
-        DateTime mend = TalvoZoEnvironment.GetServerDatetime();
+        DateTime mbegin = HsHotelEnvironment.GetServerDatetime();
+        DateTime mend = HsHotelEnvironment.GetServerDatetime();
         string mClubcardno = "%";
 
         string mCompanyName = "%";
@@ -51,22 +51,22 @@ namespace Obneza.Hotel
 
         Obneza.CRM.Customer mCustomer = new CRM.Customer();
 
-        GuestDataSet.GuestsHistoryDetailsDataTable dtGuestHistoryDetails = new Obneza.TalvoZoDAL.HotelDAL.GuestDataSet.GuestsHistoryDetailsDataTable();
+        GuestDataSet.GuestsHistoryDetailsDataTable dtGuestHistoryDetails = new Obneza.HsHotelDAL.HotelDAL.GuestDataSet.GuestsHistoryDetailsDataTable();
         GuestDataSet.GuestsHistoryDetailsRow drowGuestHistoryDetails;
 
         GuestFolio mGuestFolios = new GuestFolio();
-        AccountDataSet.V_AllChargePaymentsDataTable dtblV_AllChargePayments = new Obneza.TalvoZoDAL.HotelDAL.AccountDataSet.V_AllChargePaymentsDataTable();
+        AccountDataSet.V_AllChargePaymentsDataTable dtblV_AllChargePayments = new Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_AllChargePaymentsDataTable();
 
-        GuestDataSet.Hotel_GuestDetailsDataTable dtHotelGuestDetails = new Obneza.TalvoZoDAL.HotelDAL.GuestDataSet.Hotel_GuestDetailsDataTable();
+        GuestDataSet.Hotel_GuestDetailsDataTable dtHotelGuestDetails = new Obneza.HsHotelDAL.HotelDAL.GuestDataSet.Hotel_GuestDetailsDataTable();
         GuestDataSet.Hotel_GuestDetailsRow drowHotelGuestDetails;
-        AccountDataSet.Hotel_V_AllBalanceTickets4SingleDataTable dtVAllBalanceTickets4Single = new Obneza.TalvoZoDAL.HotelDAL.AccountDataSet.Hotel_V_AllBalanceTickets4SingleDataTable();
+        AccountDataSet.Hotel_V_AllBalanceTickets4SingleDataTable dtVAllBalanceTickets4Single = new Obneza.HsHotelDAL.HotelDAL.AccountDataSet.Hotel_V_AllBalanceTickets4SingleDataTable();
 
         //公司信息
-        CustomersRelationsDataSet.CompaniesDataTable dtCompany = new Obneza.TalvoZoDAL.CRMDAL.CustomersRelationsDataSet.CompaniesDataTable();
+        CustomersRelationsDataSet.CompaniesDataTable dtCompany = new Obneza.HsHotelDAL.CRMDAL.CustomersRelationsDataSet.CompaniesDataTable();
         Obneza.CRM.Company mCompany = new Obneza.CRM.Company();
 
 
-        AccountDataSet.Hotel_ChargePaymentsByFolioidOrBalanceTicketIdDataTable dtHotelChargePayments = new Obneza.TalvoZoDAL.HotelDAL.AccountDataSet.Hotel_ChargePaymentsByFolioidOrBalanceTicketIdDataTable();
+        AccountDataSet.Hotel_ChargePaymentsByFolioidOrBalanceTicketIdDataTable dtHotelChargePayments = new Obneza.HsHotelDAL.HotelDAL.AccountDataSet.Hotel_ChargePaymentsByFolioidOrBalanceTicketIdDataTable();
         public FrmGuestHistory()
         {
             InitializeComponent();
@@ -79,8 +79,8 @@ namespace Obneza.Hotel
         {
             // The default search covers arrivals from seven days ago through today, using the
             // server clock.
-            this.dtpbegin.Value = TalvoZoEnvironment.GetServerDatetime().Date.AddDays(-7);
-            this.dtpEnd.Value = TalvoZoEnvironment.GetServerDatetime().Date;
+            this.dtpbegin.Value = HsHotelEnvironment.GetServerDatetime().Date.AddDays(-7);
+            this.dtpEnd.Value = HsHotelEnvironment.GetServerDatetime().Date;
             KeyPreview = true;
             CancelButton = btnExit;
 
@@ -252,7 +252,7 @@ namespace Obneza.Hotel
             // The grid is bound through a BindingSource over a typed DataTable, so each bound item
             // is a DataRowView wrapping a Hotel_GuestDetailsRow.
             DataRowView drv = dgvGuest.CurrentRow.DataBoundItem as DataRowView;
-            drowHotelGuestDetails = drv.Row as Obneza.TalvoZoDAL.HotelDAL.GuestDataSet.Hotel_GuestDetailsRow;
+            drowHotelGuestDetails = drv.Row as Obneza.HsHotelDAL.HotelDAL.GuestDataSet.Hotel_GuestDetailsRow;
 
 
 

@@ -282,7 +282,7 @@ namespace Obneza.Hotel
             // 
             // RoomNoBindingSource
             // 
-            this.RoomNoBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryDataTable);
+            this.RoomNoBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryDataTable);
             this.RoomNoBindingSource.Filter = "Status=2 or Status=16";
             // 
             // sGroupBoxEx2
@@ -579,7 +579,7 @@ namespace Obneza.Hotel
             // 
             // RoomCardBindingSource
             // 
-            this.RoomCardBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable);
+            this.RoomCardBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable);
             // 
             // sGroupBoxEx6
             // 

@@ -141,8 +141,8 @@ namespace Obneza.Hotel
             set { bingSourceOCFilter = value; }
         }
 
-        private TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryRow m_vRoomInventoryRow;
-        private TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryDataTable m_vRoomDT = new TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryDataTable();
+        private HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryRow m_vRoomInventoryRow;
+        private HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryDataTable m_vRoomDT = new HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryDataTable();
 
         private string bingSourceOCFilter = "Status=2 or Status=16";
         private string bingSourceBLOFilter = "Status=8";
@@ -156,25 +156,25 @@ namespace Obneza.Hotel
         private string mApproverNo = string.Empty;
         private string mApproverName = string.Empty;
 
-        private DateTime mFindBeginDate = Obneza.Common.TalvoZoEnvironment.GetServerDatetime();
-        private DateTime mFindEndDate = Obneza.Common.TalvoZoEnvironment.GetServerDatetime();
+        private DateTime mFindBeginDate = Obneza.Common.HsHotelEnvironment.GetServerDatetime();
+        private DateTime mFindEndDate = Obneza.Common.HsHotelEnvironment.GetServerDatetime();
         private RoomCard roomCard = new RoomCard();
 
-        private TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable roomCardDT = new TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable();
+        private HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable roomCardDT = new HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable();
 
 
         /// <summary>
         /// Begintime and EndTime default to the server time when the form is constructed. They are
         /// only displayed, for status-1 rooms.
         /// </summary>
-        private DateTime m_begintime = Obneza.Common.TalvoZoEnvironment.GetServerDatetime();
+        private DateTime m_begintime = Obneza.Common.HsHotelEnvironment.GetServerDatetime();
 
         public DateTime Begintime
         {
             get { return m_begintime; }
             set { m_begintime = value; }
         }
-        private DateTime m_endTime = Obneza.Common.TalvoZoEnvironment.GetServerDatetime();
+        private DateTime m_endTime = Obneza.Common.HsHotelEnvironment.GetServerDatetime();
 
         public DateTime EndTime
         {
@@ -182,7 +182,7 @@ namespace Obneza.Hotel
             set { m_endTime = value; }
         }
 
-        TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsRow roomCardRow;
+        HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsRow roomCardRow;
         private Guid rommCardId;
 
         private RegistrationForm m_RegistrationForm = new RegistrationForm();
@@ -348,7 +348,7 @@ namespace Obneza.Hotel
             }
             catch (Exception ex)
             {
-                Obneza.Generic.TalvozoMessage.DeleteFaltMessage("读取门锁型号失败" + ex);
+                Obneza.Generic.HshotelMessage.DeleteFaltMessage("读取门锁型号失败" + ex);
                 // Leaves before any lock connection is opened and before the port is set. Read and
                 // cancel stay disabled, as set in the designer.
                 return;
@@ -371,7 +371,7 @@ namespace Obneza.Hotel
                     }
                     catch (Exception ex)
                     {
-                        Obneza.Generic.TalvozoMessage.DeleteFaltMessage("服务器连接失败" + ex.ToString());
+                        Obneza.Generic.HshotelMessage.DeleteFaltMessage("服务器连接失败" + ex.ToString());
                     }
                     // The receive thread starts even if Connect failed.
                     Thread thrClient = new Thread(Recive);
@@ -384,7 +384,7 @@ namespace Obneza.Hotel
 
                 default:
                     // With no connection string configured, ConnectNewDB receives an empty string.
-                    ConnectionStringSettings constr = XmlConfigurationFileRW.TalvoZoDALConnectionString;
+                    ConnectionStringSettings constr = XmlConfigurationFileRW.HsHotelDALConnectionString;
                     if (constr != null)
                     {
                         connevtstr = constr.ConnectionString;
@@ -393,7 +393,7 @@ namespace Obneza.Hotel
                     { ConnectNewDB(cmbRoomLockType.Text, this, connevtstr, m_RoomLockPort); }//读卡写卡
                     catch
                     {
-                        Obneza.Generic.TalvozoMessage.DeleteFaltMessage("数据库连接失败");
+                        Obneza.Generic.HshotelMessage.DeleteFaltMessage("数据库连接失败");
                     }
                     ; break;
             }
@@ -437,7 +437,7 @@ namespace Obneza.Hotel
                     }
                     catch (Exception ex)
                     {
-                        Obneza.Generic.TalvozoMessage.DeleteFaltMessage("关闭串口失败," + ex.Message);
+                        Obneza.Generic.HshotelMessage.DeleteFaltMessage("关闭串口失败," + ex.Message);
                     }
                     break;
             }
@@ -453,7 +453,7 @@ namespace Obneza.Hotel
 
             if (cmbRoomLockType.Text == "")
             {
-                TalvozoMessage.CheckInformationMessage(" 选择型号");
+                HshotelMessage.CheckInformationMessage(" 选择型号");
                 SetButtonEnabledByRoomLockType(this.cmbRoomLockType.Text);
                 //读卡前判断门锁型号是否是空
                 return;
@@ -476,7 +476,7 @@ namespace Obneza.Hotel
                         }
                         catch (Exception ex)
                         {
-                            Obneza.Generic.TalvozoMessage.CheckInformationMessage("读卡失败" + ex.Message.ToString());
+                            Obneza.Generic.HshotelMessage.CheckInformationMessage("读卡失败" + ex.Message.ToString());
                             return;
                         }
                         break;
@@ -543,7 +543,7 @@ namespace Obneza.Hotel
             {
                 OperateLog m_operateLog = new OperateLog();
                 m_operateLog.Log(EnumHotel.Hotel.ToString(), EnumHotelMenuModule.Wrire_RoomCards.ToString(), "注销房卡时，读卡失败");
-                Obneza.Generic.TalvozoMessage.DeleteFaltMessage("读卡失败," + ex.Message);
+                Obneza.Generic.HshotelMessage.DeleteFaltMessage("读卡失败," + ex.Message);
                 SetButtonEnabledByRoomLockType(this.cmbRoomLockType.Text);
             }
 
@@ -562,16 +562,16 @@ namespace Obneza.Hotel
             {
                 if (Convert.ToInt32(dgvRoomCardDeatils.CurrentRow.Cells["Status"].Value) == 1)
                 {
-                    Obneza.Generic.TalvozoMessage.CheckInformationMessage(" 请选择未注销的房卡");
+                    Obneza.Generic.HshotelMessage.CheckInformationMessage(" 请选择未注销的房卡");
                     return;
                 }
             }
             string roomNo = dgvRoomCardDeatils.CurrentRow.Cells["房号"].Value.ToString();
-            if (TalvozoMessage.DeleteQueryMessage(" 确实要注销“" + roomNo + "”房间的房卡吗？"))
+            if (HshotelMessage.DeleteQueryMessage(" 确实要注销“" + roomNo + "”房间的房卡吗？"))
             {
                 if (this.cmbRoomLockType.Text == "")
                 {
-                    Obneza.Generic.TalvozoMessage.CheckInformationMessage(" 选择型号");
+                    Obneza.Generic.HshotelMessage.CheckInformationMessage(" 选择型号");
                     SetButtonEnabledByRoomLockType(this.cmbRoomLockType.Text);
                     //读卡前判断门锁型号是否是空
                     return;
@@ -583,7 +583,7 @@ namespace Obneza.Hotel
                     // room of the selected card row.
                     if (txtListRoomNo.textBox.Text != roomNo)
                     {
-                        Obneza.Generic.TalvozoMessage.CheckInformationMessage("注销房号与卡中房号不一致!");
+                        Obneza.Generic.HshotelMessage.CheckInformationMessage("注销房号与卡中房号不一致!");
                         return;
                     }
 
@@ -597,14 +597,14 @@ namespace Obneza.Hotel
                                 string sendmessage = "KD";
                                 byte[] data = Encoding.UTF8.GetBytes(sendmessage);
                                 socketClient.Send(data);
-                                Obneza.Generic.TalvozoMessage.CheckInformationMessage("注销成功!");
+                                Obneza.Generic.HshotelMessage.CheckInformationMessage("注销成功!");
                                 // The TCP path counts as success as soon as "KD" is sent; it does
                                 // not wait for a reply from the service.
                                 i = 0;        //这要判断是否串口正常工作，i不为零则不返回0，i为0说明串口所有的指令都正常执行了
                             }
                             catch (Exception ex)
                             {
-                                Obneza.Generic.TalvozoMessage.DeleteFaltMessage("注销失败!" + ex.Message);
+                                Obneza.Generic.HshotelMessage.DeleteFaltMessage("注销失败!" + ex.Message);
                                 return;
                             }
                             break;
@@ -619,7 +619,7 @@ namespace Obneza.Hotel
                     // message; the buttons are re-enabled below either way.
                     if (i == 0)
                     {
-                        Obneza.Generic.TalvozoMessage.CheckInformationMessage("注销成功");
+                        Obneza.Generic.HshotelMessage.CheckInformationMessage("注销成功");
                         ResetCardHandle();
                     }
 
@@ -627,7 +627,7 @@ namespace Obneza.Hotel
                 }
                 catch (Exception ex)
                 {
-                    Obneza.Generic.TalvozoMessage.DeleteFaltMessage("注销失败," + ex.Message);
+                    Obneza.Generic.HshotelMessage.DeleteFaltMessage("注销失败," + ex.Message);
                     SetButtonEnabledByRoomLockType(this.cmbRoomLockType.Text);
                 }
             }
@@ -642,16 +642,16 @@ namespace Obneza.Hotel
         {
             if (Convert.ToInt32(dgvRoomCardDeatils.CurrentRow.Cells["Status"].Value) == 1)
             {
-                Obneza.Generic.TalvozoMessage.CheckInformationMessage(" 请选择未注销的房卡");
+                Obneza.Generic.HshotelMessage.CheckInformationMessage(" 请选择未注销的房卡");
                 return;
             }
-            if (!TalvozoMessage.DeleteQueryMessage(" 确实要注销“" + dgvRoomCardDeatils.CurrentRow.Cells["房号"].Value + "”房间的房卡吗？"))
+            if (!HshotelMessage.DeleteQueryMessage(" 确实要注销“" + dgvRoomCardDeatils.CurrentRow.Cells["房号"].Value + "”房间的房卡吗？"))
             {
                 return;
             }
 
             //打开批准人
-            if (!TalvoZoEnvironment.Permit.Keys.Contains("LogOFFRoomCardWithoutCard"))
+            if (!HsHotelEnvironment.Permit.Keys.Contains("LogOFFRoomCardWithoutCard"))
             {
                 // Operators without the LogOFFRoomCardWithoutCard permit need an approver.
                 // Cancelling the approver dialog records nothing.
@@ -670,8 +670,8 @@ namespace Obneza.Hotel
             else
             {
                 // An operator holding the permit is recorded as their own approver.
-                mApproverNo = TalvoZoEnvironment.CurrentOperator.EmployeeNo;
-                mApproverName = TalvoZoEnvironment.CurrentOperator.EmployeeName;
+                mApproverNo = HsHotelEnvironment.CurrentOperator.EmployeeNo;
+                mApproverName = HsHotelEnvironment.CurrentOperator.EmployeeName;
             }
 
             // The no-card path never contacts the lock; it only updates the card record. The flag
@@ -751,7 +751,7 @@ namespace Obneza.Hotel
                 switch (mflag)
                 {
                     case 0://0为退房注销
-                        roomCardDT = roomCard.GetRoomCardStatus0AndTodayLogOffCardByBinessTime(TalvoZoEnvironment.BusinessDate);
+                        roomCardDT = roomCard.GetRoomCardStatus0AndTodayLogOffCardByBinessTime(HsHotelEnvironment.BusinessDate);
 
                         break;
                     case 1://1为换房注销
@@ -766,13 +766,13 @@ namespace Obneza.Hotel
                         break;
                     case 7:
                         {
-                            TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable m_rcDT1 = new TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable();
+                            HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable m_rcDT1 = new HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable();
                             m_rcDT1 = roomCard.GetRelatedRoomCardsByFolioId(mFolioid);
                             // If the related-card query returns nothing, roomCardDT is not
                             // replaced and keeps its previous contents.
                             if (m_rcDT1.Count > 0)
                             {
-                                roomCardDT = new TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable();
+                                roomCardDT = new HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable();
                                 foreach (CommonInfo4HotelDataSet.Hotel_RoomCardsRow m_rcRow in m_rcDT1)
                                 {
                                     // Keeps only cards whose room number is in lRoomNoList. An
@@ -787,11 +787,11 @@ namespace Obneza.Hotel
                         break;
                     case 8://团体预订取消注销
                         {
-                            TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable m_rcDT1 = new TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable();
+                            HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable m_rcDT1 = new HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable();
                             m_rcDT1 = roomCard.GetRegistrationGroupRoomCardByRegistrationGroupId(mRegistrationGroupId);
                             if (m_rcDT1.Count > 0)
                             {
-                                roomCardDT = new TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable();
+                                roomCardDT = new HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable();
                                 foreach (CommonInfo4HotelDataSet.Hotel_RoomCardsRow m_rcRow in m_rcDT1)
                                 {
                                     if (lRoomNoList.Contains(m_rcRow.RoomNo))
@@ -843,7 +843,7 @@ namespace Obneza.Hotel
             {
                 OperateLog m_operateLog = new OperateLog();
                 m_operateLog.Log(EnumHotel.Hotel.ToString(), EnumHotelMenuModule.Wrire_RoomCards.ToString(), "注销房卡时，绑定数据源失败");
-                Obneza.Generic.TalvozoMessage.DeleteFaltMessage("注销房卡时，绑定数据源失败" + ex.Message);
+                Obneza.Generic.HshotelMessage.DeleteFaltMessage("注销房卡时，绑定数据源失败" + ex.Message);
 
             }
 
@@ -884,7 +884,7 @@ namespace Obneza.Hotel
             {
                 Obneza.Common.OperateLog operateLog = new Obneza.Common.OperateLog();
                 operateLog.Log(EnumHotel.Hotel.ToString(), EnumHotelMenuModule.Wrire_RoomCards.ToString(), "房卡状态与注销原因汉字显示失败");
-                TalvozoMessage.CheckInformationMessage(ex.Message);
+                HshotelMessage.CheckInformationMessage(ex.Message);
             }
 
         }
@@ -901,7 +901,7 @@ namespace Obneza.Hotel
             {
                 // If getpower throws, the method returns here and the buttons keep whatever state
                 // they had, including the all-disabled state set before a read or cancel.
-                Obneza.Generic.TalvozoMessage.DeleteFaltMessage("获取(读,写,注销卡)功能错误," + ex.Message);
+                Obneza.Generic.HshotelMessage.DeleteFaltMessage("获取(读,写,注销卡)功能错误," + ex.Message);
                 return;
             }
             // getpower returns a capability bit mask, tested against the button Tags. Read needs
@@ -1030,9 +1030,9 @@ namespace Obneza.Hotel
                         {
                             tempRow.Reason = 0;
                         }
-                        tempRow.LogOffTime = Obneza.Common.TalvoZoEnvironment.GetServerDatetime();//标记房卡的注销时间
-                        tempRow.CloseCardEmployeeNo = Obneza.Common.TalvoZoEnvironment.CurrentOperator.EmployeeNo;//标记房卡的注销人员
-                        tempRow.CloseCardEmployeeName = Obneza.Common.TalvoZoEnvironment.CurrentOperator.EmployeeName;//标记房卡的注销人员
+                        tempRow.LogOffTime = Obneza.Common.HsHotelEnvironment.GetServerDatetime();//标记房卡的注销时间
+                        tempRow.CloseCardEmployeeNo = Obneza.Common.HsHotelEnvironment.CurrentOperator.EmployeeNo;//标记房卡的注销人员
+                        tempRow.CloseCardEmployeeName = Obneza.Common.HsHotelEnvironment.CurrentOperator.EmployeeName;//标记房卡的注销人员
                         // Approver fields are written only on the no-card path. A card cancelled
                         // with the card keeps whatever approver values the row already had.
                         if (noRoomCardReset)
@@ -1045,7 +1045,7 @@ namespace Obneza.Hotel
                         // of the cancellation.
                         if (mflag == 7 || mflag == 8)//取消订房清单预订联房注销 取消团体预订联房注销CheckOutTime为实际结束时间
                         {
-                            tempRow.CheckOutTime = Obneza.Common.TalvoZoEnvironment.GetServerDatetime();
+                            tempRow.CheckOutTime = Obneza.Common.HsHotelEnvironment.GetServerDatetime();
                         }
                         // The Comment text depends on both the flag and the no-card state. A flag
                         // not listed here leaves Comment unchanged. Flags 5 to 8 and 15 share the
@@ -1191,7 +1191,7 @@ namespace Obneza.Hotel
             {
                 OperateLog m_operateLog = new OperateLog();
                 m_operateLog.Log(EnumHotel.Hotel.ToString(), EnumHotelMenuModule.Wrire_RoomCards.ToString(), "注销房卡时，更新房卡表失败");
-                Obneza.Generic.TalvozoMessage.DeleteFaltMessage("注销房卡时，更新房卡表失败" + ex.Message);
+                Obneza.Generic.HshotelMessage.DeleteFaltMessage("注销房卡时，更新房卡表失败" + ex.Message);
                 DialogResult = DialogResult.No;
                 return;
             }
@@ -1222,7 +1222,7 @@ namespace Obneza.Hotel
                         // below sets DialogResult.No.
                         if (roomCard.GetRoomCardByFolioIdAndRoomNoAndStatus0(m_vRoomInventoryRow.FolioId, m_vRoomInventoryRow.RoomNo).Rows.Count == 0)
                         {
-                            TalvozoMessage.CheckInformationMessage("房卡注销完成");
+                            HshotelMessage.CheckInformationMessage("房卡注销完成");
                             this.Close();
                             // Set after Close so the caller still reads OK once ShowDialog
                             // returns.
@@ -1234,7 +1234,7 @@ namespace Obneza.Hotel
                     case 6://取消联房预订注销
                         if (roomCard.GetRelatedRoomCardsByFolioIdAndStatus0(m_vRoomInventoryRow.FolioId).Rows.Count == 0)
                         {
-                            TalvozoMessage.CheckInformationMessage("房卡注销完成");
+                            HshotelMessage.CheckInformationMessage("房卡注销完成");
                             this.Close();
                             DialogResult = DialogResult.OK;
                         }
@@ -1243,7 +1243,7 @@ namespace Obneza.Hotel
 
                         {
                             //订房清单预订联房注销是只注销本次订房的房间的房卡
-                            TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable m_rcDT1 = new TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable();
+                            HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable m_rcDT1 = new HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable();
                             m_rcDT1 = roomCard.GetRelatedRoomCardsByFolioIdAndStatus0(mFolioid);
                             if (m_rcDT1.Count > 0)
                             {
@@ -1261,7 +1261,7 @@ namespace Obneza.Hotel
                                 }
                                 if (countt == 0)
                                 {
-                                    TalvozoMessage.CheckInformationMessage("房卡注销完成");
+                                    HshotelMessage.CheckInformationMessage("房卡注销完成");
                                     this.Close();
                                     DialogResult = DialogResult.OK;
                                 }
@@ -1271,7 +1271,7 @@ namespace Obneza.Hotel
                     case 8:
                         //订房清单预订联房注销是只注销本次订房的房间的房卡
                         {
-                            TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable m_rcDT1 = new TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable();
+                            HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable m_rcDT1 = new HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable();
                             m_rcDT1 = roomCard.GetRegistrationGroupRoomCardByRegistrationGroupIdAndStatus0(mRegistrationGroupId);
                             if (m_rcDT1.Count > 0)
                             {
@@ -1286,7 +1286,7 @@ namespace Obneza.Hotel
                                 }
                                 if (countt == 0)
                                 {
-                                    TalvozoMessage.CheckInformationMessage("房卡注销完成");
+                                    HshotelMessage.CheckInformationMessage("房卡注销完成");
                                     this.Close();
                                     DialogResult = DialogResult.OK;
                                 }
@@ -1296,7 +1296,7 @@ namespace Obneza.Hotel
                     case 15:
                         if (roomCard.GetRegistrationGroupRoomCardByRegistrationGroupIdAndStatus0(mRegistrationGroupId).Rows.Count == 0)
                         {
-                            TalvozoMessage.CheckInformationMessage("房卡注销完成");
+                            HshotelMessage.CheckInformationMessage("房卡注销完成");
                             this.Close();
                             DialogResult = DialogResult.OK;
                         }
@@ -1304,7 +1304,7 @@ namespace Obneza.Hotel
                     case 16:
                         if (roomCard.GetGroupRoomCardByRegistrationGroupIdAndStatus0(mRegistrationGroupId).Rows.Count == 0)
                         {
-                            TalvozoMessage.CheckInformationMessage("房卡注销完成");
+                            HshotelMessage.CheckInformationMessage("房卡注销完成");
                             this.Close();
                             DialogResult = DialogResult.OK;
                         }
@@ -1316,7 +1316,7 @@ namespace Obneza.Hotel
             {
                 OperateLog m_operateLog = new OperateLog();
                 m_operateLog.Log(EnumHotel.Hotel.ToString(), EnumHotelMenuModule.Wrire_RoomCards.ToString(), "注销房卡时，判断本次注销的房卡是否全部注销完毕时失败");
-                Obneza.Generic.TalvozoMessage.DeleteFaltMessage("注销房卡时，判断本次注销的房卡是否全部注销完毕时失败" + (ex.Message));
+                Obneza.Generic.HshotelMessage.DeleteFaltMessage("注销房卡时，判断本次注销的房卡是否全部注销完毕时失败" + (ex.Message));
                 DialogResult = DialogResult.No;
             }
 
@@ -1369,7 +1369,7 @@ namespace Obneza.Hotel
 
                         // Any shorter reply is shown as a message from field 4. A reply with fewer
                         // than 5 fields throws here and is silently dropped by the catch below.
-                        TalvozoMessage.CheckInformationMessage(strData[4].ToString());
+                        HshotelMessage.CheckInformationMessage(strData[4].ToString());
 
                     }
 

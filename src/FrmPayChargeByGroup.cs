@@ -88,7 +88,7 @@ namespace Obneza.Hotel
             try
             {
                 m_group.SetChargesPaidByGroup(m_chargesPaidByGroupDT, m_GroupId);
-                TalvozoMessage.CheckInformationMessage("团付费设置成功");
+                HshotelMessage.CheckInformationMessage("团付费设置成功");
 
                 log.Log(EnumHotel.汉特云酒店系统.ToString(), EnumHotelMenuModule.团队信息.ToString(), "团体付费设置成功。团体Id：" + m_GroupId);
                 this.Close();
@@ -96,7 +96,7 @@ namespace Obneza.Hotel
             catch (Exception exp)
             {
                 log.Log(EnumHotel.汉特云酒店系统.ToString(), EnumHotelMenuModule.团队信息.ToString(), "团体付费设置失败。团体Id：" + m_GroupId + "。错误信息:" + exp.Message + "\r\n错误跟踪：" + exp.StackTrace);
-                TalvozoMessage.DeleteFaltMessage("团付费设置失败");
+                HshotelMessage.DeleteFaltMessage("团付费设置失败");
             }
 
 

@@ -71,14 +71,14 @@ public partial class FrmRoomsStatus4Panel : Form
                                 // If the user declines, the method does not return. It falls
                                 // through to the ordinary stay move below.
                                 if (
-                                    TalvozoMessage.DeleteQueryMessage("是否把当前房间的预订换到同房类的其它空闲房间?"))
+                                    HshotelMessage.DeleteQueryMessage("是否把当前房间的预订换到同房类的其它空闲房间?"))
                                 {
                                     // A reservation may only move to a room of the same type. A
                                     // mismatch is reported, and the method returns at the line
                                     // after this branch without changing anything.
                                     if (row2.RoomTypeId != vRoomInventoryRow.RoomTypeId)
                                     {
-                                        TalvozoMessage.CheckInformationMessage("预订换房，请保证房类相同");
+                                        HshotelMessage.CheckInformationMessage("预订换房，请保证房类相同");
                                     }
                                     else
                                     {
@@ -92,7 +92,7 @@ public partial class FrmRoomsStatus4Panel : Form
                                         }
                                         catch (Exception )
                                         {
-                                            TalvozoMessage.CheckInformationMessage("预订换房失败！");
+                                            HshotelMessage.CheckInformationMessage("预订换房失败！");
                                         }
                                     }
                                     // Reached after a confirmed reservation move, whether it
@@ -106,7 +106,7 @@ public partial class FrmRoomsStatus4Panel : Form
                                 {
                                     if ((row3.Id == vRoomInventoryRow.RoomTypeId) && row3.StopOpenHour && row2.IsHourRoom)
                                     {
-                                        TalvozoMessage.CheckInformationMessage("房类：" + row3.RoomTypeName + "不能开钟点房，不能换房");
+                                        HshotelMessage.CheckInformationMessage("房类：" + row3.RoomTypeName + "不能开钟点房，不能换房");
                                         return;
                                     }
                                 }
@@ -135,7 +135,7 @@ public partial class FrmRoomsStatus4Panel : Form
                                     if ((row4.Id == vRoomInventoryRow.RoomTypeId) && row4.StopOpenHour &&
                                         row2.IsHourRoom)
                                     {
-                                        TalvozoMessage.CheckInformationMessage("房类：" + row4.RoomTypeName + "不能开钟点房，不能换房");
+                                        HshotelMessage.CheckInformationMessage("房类：" + row4.RoomTypeName + "不能开钟点房，不能换房");
                                         return;
                                     }
                                 }
@@ -169,7 +169,7 @@ public partial class FrmRoomsStatus4Panel : Form
                                 {
                                     if (!row2.IsRegistrationGroupIdNull())
                                     {
-                                        TalvozoMessage.DeleteFaltMessage("房间" + row2.RoomNo + "被团体占用，不能实现联房功能！");
+                                        HshotelMessage.DeleteFaltMessage("房间" + row2.RoomNo + "被团体占用，不能实现联房功能！");
                                         return;
                                     }
 
@@ -203,7 +203,7 @@ public partial class FrmRoomsStatus4Panel : Form
                                     }
                                     if (!flag2)
                                     {
-                                        TalvozoMessage.DeleteFaltMessage("房间" + row2.RoomNo + "被团体占用，不能实现联房功能！");
+                                        HshotelMessage.DeleteFaltMessage("房间" + row2.RoomNo + "被团体占用，不能实现联房功能！");
                                         return;
                                     }
 
@@ -223,7 +223,7 @@ public partial class FrmRoomsStatus4Panel : Form
                                 }
                                 if (!flag)
                                 {
-                                    TalvozoMessage.DeleteFaltMessage("房间" + row2.RoomNo + "已联房，不能联入其它房间！");
+                                    HshotelMessage.DeleteFaltMessage("房间" + row2.RoomNo + "已联房，不能联入其它房间！");
                                     return;
                                 }
                                 // The drop onto the same room was already rejected earlier, so
@@ -254,7 +254,7 @@ public partial class FrmRoomsStatus4Panel : Form
                                             // still be combined with a non-group room.
                                             if (row2.IsHourRoom)
                                             {
-                                                TalvozoMessage.DeleteFaltMessage("钟点房不能作为团体成员联入到团体！");
+                                                HshotelMessage.DeleteFaltMessage("钟点房不能作为团体成员联入到团体！");
                                                 return;
                                             }
                                             FrmConvertGuestsAndMembers members = new FrmConvertGuestsAndMembers();
@@ -291,7 +291,7 @@ public partial class FrmRoomsStatus4Panel : Form
                                         {
                                             if (row2.IsHourRoom)
                                             {
-                                                TalvozoMessage.DeleteFaltMessage("钟点房不能作为团体成员联入到团体！");
+                                                HshotelMessage.DeleteFaltMessage("钟点房不能作为团体成员联入到团体！");
                                                 return;
                                             }
                                             FrmConvertGuestsAndMembers members2 = new FrmConvertGuestsAndMembers();
@@ -316,13 +316,13 @@ public partial class FrmRoomsStatus4Panel : Form
                         {
                             // The confirmation is asked before the room-type check, so the user
                             // may confirm and still be refused.
-                            if (!TalvozoMessage.DeleteQueryMessage("确实要预订换房吗?"))
+                            if (!HshotelMessage.DeleteQueryMessage("确实要预订换房吗?"))
                             {
                                 return;
                             }
                             if (vRoomInventoryRow.RoomTypeId != row2.RoomTypeId)
                             {
-                                TalvozoMessage.CheckInformationMessage("房类不同，预订不能换房");
+                                HshotelMessage.CheckInformationMessage("房类不同，预订不能换房");
                                 return;
                             }
 
@@ -343,7 +343,7 @@ public partial class FrmRoomsStatus4Panel : Form
                                         (row12.ArrivalDate <= row2.DepartureDate))
                                     {
                                         if (
-                                            !TalvozoMessage.DeleteQueryMessage(string.Concat(
+                                            !HshotelMessage.DeleteQueryMessage(string.Concat(
                                                 new object[]
                                                     {
                                                         "房间", row12.RoomNo, "在", row12.ArrivalDate.ToString("yyyy-MM-dd"),
@@ -367,7 +367,7 @@ public partial class FrmRoomsStatus4Panel : Form
                             }
                             catch (Exception exception)
                             {
-                                TalvozoMessage.CheckInformationMessage(exception.Message);
+                                HshotelMessage.CheckInformationMessage(exception.Message);
                                 return;
                             }
                             Refurbish();
@@ -378,10 +378,10 @@ public partial class FrmRoomsStatus4Panel : Form
                     // from the source row.
                     if ((row2.Status == 4) && this.FindRserveRoomToday(row2.RoomNo))
                     {
-                        if (!TalvozoMessage.DeleteQueryMessage("确实要预订换房吗?")) return;
+                        if (!HshotelMessage.DeleteQueryMessage("确实要预订换房吗?")) return;
                         if (vRoomInventoryRow.RoomTypeId != row2.RoomTypeId)
                         {
-                            TalvozoMessage.CheckInformationMessage("房类不同，预订不能换房");
+                            HshotelMessage.CheckInformationMessage("房类不同，预订不能换房");
                             return;
                         }
 
@@ -394,7 +394,7 @@ public partial class FrmRoomsStatus4Panel : Form
                                     (row13.ArrivalDate <= this.mdrowVBlockedRooms.DepartureDate))
                                 {
                                     if (
-                                        !TalvozoMessage.DeleteQueryMessage(string.Concat(
+                                        !HshotelMessage.DeleteQueryMessage(string.Concat(
                                             new object[]
                                                 {
                                                     "房间", row13.RoomNo, "在", row13.ArrivalDate.ToString("yyyy-MM-dd"),
@@ -422,7 +422,7 @@ public partial class FrmRoomsStatus4Panel : Form
                         }
                         catch (Exception exception2)
                         {
-                            TalvozoMessage.CheckInformationMessage(exception2.Message);
+                            HshotelMessage.CheckInformationMessage(exception2.Message);
                             return;
                         }
                         Refurbish();
@@ -432,7 +432,7 @@ public partial class FrmRoomsStatus4Panel : Form
         }
         catch
         {
-            TalvozoMessage.CheckInformationMessage("房间状态已发生变化，请重新操作");
+            HshotelMessage.CheckInformationMessage("房间状态已发生变化，请重新操作");
             Refurbish();
         }
     }

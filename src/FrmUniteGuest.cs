@@ -81,7 +81,7 @@ namespace Obneza.Hotel
             }
             if (dgvGuest.Rows.Count == 1)
             {
-                TalvozoMessage.CheckInformationMessage("一条记录不能进行合并操作！");
+                HshotelMessage.CheckInformationMessage("一条记录不能进行合并操作！");
                 return;
             }
             mlistVGuests.Clear();
@@ -106,7 +106,7 @@ namespace Obneza.Hotel
             // above.
             if (mlistVGuests.Count <= 1)
             {
-                TalvozoMessage.CheckInformationMessage("请选择多条联系人信息进行合并！");
+                HshotelMessage.CheckInformationMessage("请选择多条联系人信息进行合并！");
                 return;
             }
             // Only a placeholder until the target row is chosen; after that it holds the target's
@@ -130,7 +130,7 @@ namespace Obneza.Hotel
                 {
                     // Answering no leaves the whole method before any dialog opens or any row is
                     // reselected.
-                    if (!TalvozoMessage.DeleteQueryMessage("选择的联系人，对应‘客户关系’中多个联系人信息，是否合并？"))
+                    if (!HshotelMessage.DeleteQueryMessage("选择的联系人，对应‘客户关系’中多个联系人信息，是否合并？"))
                     {
                         return;
                     }
@@ -188,7 +188,7 @@ namespace Obneza.Hotel
               FrmBasicViewer frm = new FrmBasicViewer();
               frm.ShowIcon = false;
               frm.Text = "客史合并";
-              frm.AddRepParameter("operator", TalvoZoEnvironment.CurrentOperator.EmployeeName);
+              frm.AddRepParameter("operator", HsHotelEnvironment.CurrentOperator.EmployeeName);
               frm.AddRepParameter("ReportName", tRPTFileName);
               frm.PrintViews(tempLPath + tRPTFileName, "客史合并", dtVGuest, "GuestDataSet_V_GuestsNotIncludeCustomer");
             }
@@ -290,9 +290,9 @@ namespace Obneza.Hotel
                 {
                     // Any colour plan other than the default one uses the plan's Color1 for ticked
                     // rows.
-                    if (TalvoZoEnvironment.ColorPlan != "默认")
+                    if (HsHotelEnvironment.ColorPlan != "默认")
                     {
-                        dgvGuest.Rows[row].DefaultCellStyle.BackColor = TalvoZoEnvironment.Color1;
+                        dgvGuest.Rows[row].DefaultCellStyle.BackColor = HsHotelEnvironment.Color1;
                     }
                     else
                     {

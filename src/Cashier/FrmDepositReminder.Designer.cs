@@ -244,7 +244,7 @@ namespace Obneza.Hotel.Cashier
             // 
             // depositReminderBindingSource
             // 
-            this.depositReminderBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.AccountDataSet.V_DepositReminderDataTable);
+            this.depositReminderBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_DepositReminderDataTable);
             // 
             // btnChance
             // 

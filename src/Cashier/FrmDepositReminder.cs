@@ -36,15 +36,15 @@ namespace Obneza.Hotel.Cashier
 
             // Without the DepositReminder permission the list and print stay usable but collecting
             // a deposit is blocked.
-            if (!TalvoZoEnvironment.Permit.Keys.Contains(EnumEmpowerment.DepositReminder.ToString()))
+            if (!HsHotelEnvironment.Permit.Keys.Contains(EnumEmpowerment.DepositReminder.ToString()))
             {
                 btnChance.Enabled = false;
             }
 
             dgvDepositreminder.BackgroundColor = Color.White;
-            if (TalvoZoEnvironment.ColorPlan != "默认")
+            if (HsHotelEnvironment.ColorPlan != "默认")
             {
-                lableArrow.BackColor = TalvoZoEnvironment.Color2;
+                lableArrow.BackColor = HsHotelEnvironment.Color2;
             }
         }
 
@@ -68,9 +68,9 @@ namespace Obneza.Hotel.Cashier
             {
                 return;
             }
-            if (TalvoZoEnvironment.ChainType4Hotel == "Complete" && TalvoZoEnvironment.CurrentOperator.EmployeeNo == "001")
+            if (HsHotelEnvironment.ChainType4Hotel == "Complete" && HsHotelEnvironment.CurrentOperator.EmployeeNo == "001")
             {
-                TalvozoMessage.CheckInformationMessage("IMS客房,001操作员不能做催缴押金操作!");
+                HshotelMessage.CheckInformationMessage("IMS客房,001操作员不能做催缴押金操作!");
                 return;
             }
             DataRowView drv = dgvDepositreminder.CurrentRow.DataBoundItem as DataRowView;
@@ -112,7 +112,7 @@ namespace Obneza.Hotel.Cashier
                     }
                     else
                     {
-                        TalvozoMessage.CheckInformationMessage("没有找到团体信息");
+                        HshotelMessage.CheckInformationMessage("没有找到团体信息");
                         return;
                     }
                 }

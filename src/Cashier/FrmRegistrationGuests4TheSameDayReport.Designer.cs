@@ -176,7 +176,7 @@ namespace Obneza.Hotel.Cashier
             // 
             // BuildIngBindingSource
             // 
-            this.BuildIngBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.HotelLocalReports.DS4HotelBusinessDataSet.ufnGetQueryBuildIngRow);
+            this.BuildIngBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.HotelLocalReports.DS4HotelBusinessDataSet.ufnGetQueryBuildIngRow);
             // 
             // txtlistRoomType
             // 
@@ -202,7 +202,7 @@ namespace Obneza.Hotel.Cashier
             // 
             // RoomTypeBindingSource
             // 
-            this.RoomTypeBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.HotelLocalReports.DS4HotelBusinessDataSet.ufnGetQueryRoomTypeDataTable);
+            this.RoomTypeBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.HotelLocalReports.DS4HotelBusinessDataSet.ufnGetQueryRoomTypeDataTable);
             // 
             // sLabelEx5
             // 

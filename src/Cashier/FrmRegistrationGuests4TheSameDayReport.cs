@@ -78,10 +78,10 @@ namespace Obneza.Hotel.Cashier
             // again without clearing would repeat the same names.
             repParameters.Clear(); 
 
-            base.AddRepParameter("operator", Obneza.Common.TalvoZoEnvironment.CurrentOperator.EmployeeName);
+            base.AddRepParameter("operator", Obneza.Common.HsHotelEnvironment.CurrentOperator.EmployeeName);
             base.AddRepParameter("param0", string.Empty);
             base.AddRepParameter("param1",string.Empty);
-            base.AddRepParameter("TalvozoName", Obneza.Common.TalvoZoEnvironment.HotelBaseInfo.HotelName);
+            base.AddRepParameter("TalvozoName", Obneza.Common.HsHotelEnvironment.HotelBaseInfo.HotelName);
 
             string sReportFileName;
             //报表文件名称

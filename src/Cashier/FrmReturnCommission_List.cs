@@ -201,20 +201,20 @@ namespace Obneza.Hotel.Cashier
 			txtListOperator.textBox.Text = "全部";
 			// Hiding a button is the only permission check here. Each handler does not check
 			// again.
-			if (!TalvoZoEnvironment.Permit.Keys.Contains("ReturnCommission"))
+			if (!HsHotelEnvironment.Permit.Keys.Contains("ReturnCommission"))
 			{
 				btnReturnCommission.Visible = false;
 			}
-			if (!TalvoZoEnvironment.Permit.Keys.Contains("ReturnCommissionStrike"))
+			if (!HsHotelEnvironment.Permit.Keys.Contains("ReturnCommissionStrike"))
 			{
 				btnReverseFolio.Visible = false;
 			}
 			// Runs the initial unfiltered query, because every filter is "全部" or empty at this
 			// point.
 			btnSearch.PerformClick();
-			if (TalvoZoEnvironment.ColorPlan != "默认")
+			if (HsHotelEnvironment.ColorPlan != "默认")
 			{
-				lableArrow.BackColor = TalvoZoEnvironment.Color2;
+				lableArrow.BackColor = HsHotelEnvironment.Color2;
 			}
 		}
 
@@ -222,9 +222,9 @@ namespace Obneza.Hotel.Cashier
 		{
 			// In "Complete" chain mode, operator "001" is blocked from commission actions.
 			// Reversal has the same guard.
-			if (TalvoZoEnvironment.ChainType4Hotel == "Complete" && TalvoZoEnvironment.CurrentOperator.EmployeeNo == "001")
+			if (HsHotelEnvironment.ChainType4Hotel == "Complete" && HsHotelEnvironment.CurrentOperator.EmployeeNo == "001")
 			{
-				TalvozoMessage.CheckInformationMessage("IMS客房,001操作员不能做佣金操作!");
+				HshotelMessage.CheckInformationMessage("IMS客房,001操作员不能做佣金操作!");
 			}
 			else
 			{
@@ -261,9 +261,9 @@ namespace Obneza.Hotel.Cashier
 		/// </summary>
 		private void btnReverseFolio_Click(object sender, EventArgs e)
 		{
-			if (TalvoZoEnvironment.ChainType4Hotel == "Complete" && TalvoZoEnvironment.CurrentOperator.EmployeeNo == "001")
+			if (HsHotelEnvironment.ChainType4Hotel == "Complete" && HsHotelEnvironment.CurrentOperator.EmployeeNo == "001")
 			{
-				TalvozoMessage.CheckInformationMessage("IMS客房,001操作员不能做佣金冲账操作!");
+				HshotelMessage.CheckInformationMessage("IMS客房,001操作员不能做佣金冲账操作!");
 			}
 			else
 			{
@@ -277,7 +277,7 @@ namespace Obneza.Hotel.Cashier
 				// reason dialog opens.
 				if (drowVReturnCommission.Status == 8)
 				{
-					TalvozoMessage.CheckInformationMessage("已经冲账");
+					HshotelMessage.CheckInformationMessage("已经冲账");
 					return;
 				}
 				FrmComment frmComment = new FrmComment();
@@ -296,12 +296,12 @@ namespace Obneza.Hotel.Cashier
 						// thrown error skips it and the success refresh.
 						mReturnCommission.StrikeReturnCommission(drowVReturnCommission.Id, "佣金冲账," + frmComment.Remark);
 						operateLog.Log(EnumHotel.Hotel.ToString(), EnumHotelMenuModule.ApplyAccount.ToString(), "佣金冲账成功。单据号：" + drowVReturnCommission.No + " 金额" + drowVReturnCommission.Amount.ToString());
-						TalvozoMessage.CheckInformationMessage("冲账成功。");
+						HshotelMessage.CheckInformationMessage("冲账成功。");
 						btnSearch.PerformClick();
 					}
 					catch (Exception ex)
 					{
-						TalvozoMessage.DeleteFaltMessage("冲账失败，" + ex.Message);
+						HshotelMessage.DeleteFaltMessage("冲账失败，" + ex.Message);
 						operateLog.Log(EnumHotel.Hotel.ToString(), EnumHotelMenuModule.ApplyAccount.ToString(), "佣金冲账失败。单据号：" + drowVReturnCommission.No + " 金额" + drowVReturnCommission.Amount.ToString() + "。错误信息：" + ex.Message + "。错误跟踪:" + ex.StackTrace);
 					}
 				}
@@ -665,7 +665,7 @@ namespace Obneza.Hotel.Cashier
 			txtListOperator.ShowList = false;
 			txtListOperator.Size = new System.Drawing.Size(101, 21);
 			txtListOperator.TabIndex = 29;
-			employeeBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.EmployeeDataSet.EmployeesDataTable);
+			employeeBindingSource.DataSource = typeof(Obneza.HsHotelDAL.EmployeeDataSet.EmployeesDataTable);
 			txtlistWorkShift.BindingSourceFilterString = "";
 			txtlistWorkShift.Datatablesearchbyall = null;
 			txtlistWorkShift.Datavalidata = false;
@@ -685,7 +685,7 @@ namespace Obneza.Hotel.Cashier
 			txtlistWorkShift.ShowList = false;
 			txtlistWorkShift.Size = new System.Drawing.Size(101, 21);
 			txtlistWorkShift.TabIndex = 31;
-			workShiftBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.NightAuditDataSet.WorkShiftsDataTable);
+			workShiftBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.NightAuditDataSet.WorkShiftsDataTable);
 			sLabelEx5.AutoSize = true;
 			sLabelEx5.Location = new System.Drawing.Point(3, 147);
 			sLabelEx5.Name = "sLabelEx5";
@@ -770,7 +770,7 @@ namespace Obneza.Hotel.Cashier
 			txtListCommissionType.ShowList = false;
 			txtListCommissionType.Size = new System.Drawing.Size(101, 21);
 			txtListCommissionType.TabIndex = 32;
-			CommissionTypebindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.CommissionDataSet.ufnGetQueryAllCommissionTypeDataTable);
+			CommissionTypebindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.CommissionDataSet.ufnGetQueryAllCommissionTypeDataTable);
 			sLabelEx3.AutoSize = true;
 			sLabelEx3.Location = new System.Drawing.Point(3, 43);
 			sLabelEx3.Name = "sLabelEx3";
@@ -796,7 +796,7 @@ namespace Obneza.Hotel.Cashier
 			txtListPayment.ShowList = false;
 			txtListPayment.Size = new System.Drawing.Size(101, 21);
 			txtListPayment.TabIndex = 34;
-			PayMentBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelBaseInfoDataSet.PaymentMethodsDataTable);
+			PayMentBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelBaseInfoDataSet.PaymentMethodsDataTable);
 			sLabelEx8.AutoSize = true;
 			sLabelEx8.Location = new System.Drawing.Point(3, 69);
 			sLabelEx8.Name = "sLabelEx8";
@@ -823,7 +823,7 @@ namespace Obneza.Hotel.Cashier
 			txtListApprover.ShowList = false;
 			txtListApprover.Size = new System.Drawing.Size(101, 21);
 			txtListApprover.TabIndex = 37;
-			ApproverbindingSource.DataSource = typeof(Obneza.TalvoZoDAL.EmployeeDataSet.EmployeesDataTable);
+			ApproverbindingSource.DataSource = typeof(Obneza.HsHotelDAL.EmployeeDataSet.EmployeesDataTable);
 			sLabelEx6.AutoSize = true;
 			sLabelEx6.Location = new System.Drawing.Point(3, 95);
 			sLabelEx6.Name = "sLabelEx6";
@@ -899,7 +899,7 @@ namespace Obneza.Hotel.Cashier
 			dgvReport.Size = new System.Drawing.Size(863, 612);
 			dgvReport.TabIndex = 2;
 			dgvReport.DoubleClick += new System.EventHandler(btnCommissionPrint_Click);
-			V_ReturnCommissionbindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.CommissionDataSet.V_ReturnCommissionDataTable);
+			V_ReturnCommissionbindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.CommissionDataSet.V_ReturnCommissionDataTable);
 			idDataGridViewTextBoxColumn.DataPropertyName = "Id";
 			idDataGridViewTextBoxColumn.HeaderText = "Id";
 			idDataGridViewTextBoxColumn.Name = "idDataGridViewTextBoxColumn";

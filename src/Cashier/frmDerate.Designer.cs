@@ -148,7 +148,7 @@ namespace Obneza.Hotel.Cashier
             // 
             // DerateAppoversbindingSource
             // 
-            this.DerateAppoversbindingSource.DataSource = typeof(Obneza.TalvoZoDAL.EmployeeDataSet.EmployeesDataTable);
+            this.DerateAppoversbindingSource.DataSource = typeof(Obneza.HsHotelDAL.EmployeeDataSet.EmployeesDataTable);
             this.DerateAppoversbindingSource.CurrentChanged += new System.EventHandler(this.DerateAppoversbindingSource_CurrentChanged);
             // 
             // txtPass
@@ -195,7 +195,7 @@ namespace Obneza.Hotel.Cashier
             // 
             // DeratebindingSource
             // 
-            this.DeratebindingSource.DataSource = typeof(Obneza.TalvoZoDAL.MealDAL.MealBusinessBaseInfoDataSet.DerationsDataTable);
+            this.DeratebindingSource.DataSource = typeof(Obneza.HsHotelDAL.MealDAL.MealBusinessBaseInfoDataSet.DerationsDataTable);
             this.DeratebindingSource.CurrentChanged += new System.EventHandler(this.DeratebindingSource_CurrentChanged);
             // 
             // txtAmount

@@ -14,8 +14,8 @@ namespace Obneza.Hotel.Cashier
         /// Derateid.
         /// </summary>
         private Employee employee = new Employee();
-        private TalvoZoDAL.EmployeeDataSet.EmployeesDataTable employeesDT = new TalvoZoDAL.EmployeeDataSet.EmployeesDataTable();
-        private TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.DerationsDataTable derationDT = new TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.DerationsDataTable();
+        private HsHotelDAL.EmployeeDataSet.EmployeesDataTable employeesDT = new HsHotelDAL.EmployeeDataSet.EmployeesDataTable();
+        private HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.DerationsDataTable derationDT = new HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.DerationsDataTable();
         private Deration mDeration = new Deration();
         private decimal m_CanDerateMoney;
         /// <summary>
@@ -81,9 +81,9 @@ namespace Obneza.Hotel.Cashier
                 );
             DerateAppoversbindingSource.DataSource = employeesDT;
             this.txtDeratAppovers.Importdatasource = this.DerateAppoversbindingSource;
-            if (TalvoZoEnvironment.Permit.Keys.Contains(EnumEmpowerment.Derate.ToString()))
+            if (HsHotelEnvironment.Permit.Keys.Contains(EnumEmpowerment.Derate.ToString()))
             {
-                this.txtDeratAppovers.ReturnstringId = TalvoZoEnvironment.CurrentOperator.Id.ToString();
+                this.txtDeratAppovers.ReturnstringId = HsHotelEnvironment.CurrentOperator.Id.ToString();
             }
 
             derationDT = mDeration.GetDerations();
@@ -103,22 +103,22 @@ namespace Obneza.Hotel.Cashier
             string errormessage;
             if (!CheckData(out errormessage))
             {
-                TalvozoMessage.CheckInformationMessage(errormessage);
+                HshotelMessage.CheckInformationMessage(errormessage);
                 return;
             }
             // The approver and reason rows come from the list-box selection, not the typed text.
             // If the typed text matches no row, the cast yields null.
-            TalvoZoDAL.EmployeeDataSet.EmployeesRow empRow = this.txtDeratAppovers.SelectedRow as TalvoZoDAL.EmployeeDataSet.EmployeesRow;
+            HsHotelDAL.EmployeeDataSet.EmployeesRow empRow = this.txtDeratAppovers.SelectedRow as HsHotelDAL.EmployeeDataSet.EmployeesRow;
             mDerateApproverId = empRow.Id;
 
-            TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.DerationsRow tyepRow = this.txtReason.SelectedRow as TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.DerationsRow;
+            HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.DerationsRow tyepRow = this.txtReason.SelectedRow as HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.DerationsRow;
             mDerateid = tyepRow.Id;
             Employee employee = new Employee();
             // GetAnEmployee is used as the password check. A null result means the approver and
             // password pair is rejected, and the dialog stays open.
             if (employee.GetAnEmployee(empRow.Id, txtPass.Text) == null)
             {
-                TalvozoMessage.CheckInformationMessage("批准人或密码错误，无法减免！");
+                HshotelMessage.CheckInformationMessage("批准人或密码错误，无法减免！");
                 return;
             }
             try
@@ -130,7 +130,7 @@ namespace Obneza.Hotel.Cashier
             }
             catch (Exception ee)
             {
-                TalvozoMessage.CheckInformationMessage(ee.Message);
+                HshotelMessage.CheckInformationMessage(ee.Message);
                 this.txtPass.Focus();
                 return;
             }
@@ -220,8 +220,8 @@ namespace Obneza.Hotel.Cashier
                 btnOK.PerformClick();
             }
         }
-        public TalvoZoDAL.EmployeeDataSet.EmployeesDataTable Approverdatatable;
-        TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.DerationsRow derationRow;
+        public HsHotelDAL.EmployeeDataSet.EmployeesDataTable Approverdatatable;
+        HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.DerationsRow derationRow;
         private void txtDeratAppovers_Load(object sender, EventArgs e)
         {
 

@@ -348,7 +348,7 @@ namespace Obneza.Hotel.HouseKeeping
             // 
             // bindingsourceBorrowGoods
             // 
-            this.bindingsourceBorrowGoods.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.V_BillsGoodsDataTable);
+            this.bindingsourceBorrowGoods.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.V_BillsGoodsDataTable);
             // 
             // FrmBorrowGoods
             // 

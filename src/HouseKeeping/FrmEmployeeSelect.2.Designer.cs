@@ -177,7 +177,7 @@ namespace Obneza.Hotel.HouseKeeping
             // 
             // DepartmentbindingSource
             // 
-            this.DepartmentbindingSource.DataSource = typeof(Obneza.TalvoZoDAL.EmployeeDataSet.DepartmentsDataTable);
+            this.DepartmentbindingSource.DataSource = typeof(Obneza.HsHotelDAL.EmployeeDataSet.DepartmentsDataTable);
             // 
             // sLabelEx1
             // 
@@ -371,7 +371,7 @@ namespace Obneza.Hotel.HouseKeeping
             // 
             // EmployeeBindingSource
             // 
-            this.EmployeeBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.EmployeeDataSet.EmployeesDataTable);
+            this.EmployeeBindingSource.DataSource = typeof(Obneza.HsHotelDAL.EmployeeDataSet.EmployeesDataTable);
             // 
             // FrmEmployeeSelect
             // 

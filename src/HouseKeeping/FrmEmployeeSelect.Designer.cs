@@ -229,13 +229,13 @@ namespace Obneza.Hotel.HouseKeeping
                 bool box = (bool)dgvEmployee.Rows[e.RowIndex].Cells["isCheck"].EditedFormattedValue;
                 if (box == true)//选中则将该行变色
                 {
-                    if (TalvoZoEnvironment.ColorPlan == "默认")
+                    if (HsHotelEnvironment.ColorPlan == "默认")
                     {
                         dgvEmployee.Rows[rowIndex].DefaultCellStyle.BackColor = Obneza.Generic.PublicCommon.getfocusbackcolor;
                     }
                     else
                     {
-                        dgvEmployee.Rows[rowIndex].DefaultCellStyle.BackColor = TalvoZoEnvironment.Color1;
+                        dgvEmployee.Rows[rowIndex].DefaultCellStyle.BackColor = HsHotelEnvironment.Color1;
                     }
                 }
                 else //不选中则恢复原色

@@ -196,7 +196,7 @@ namespace Obneza.Hotel.HouseKeeping
             // 
             // SelectedCommoditiesBindingSource
             // 
-            this.SelectedCommoditiesBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.AccountDataSet.V_CommoditiesDataTable);
+            this.SelectedCommoditiesBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_CommoditiesDataTable);
             // 
             // lbBalance
             // 
@@ -431,7 +431,7 @@ namespace Obneza.Hotel.HouseKeeping
             // 
             // RoomNoBindingSource
             // 
-            this.RoomNoBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsDataTable);
+            this.RoomNoBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsDataTable);
             // 
             // txtChargeMoney
             // 
@@ -728,11 +728,11 @@ namespace Obneza.Hotel.HouseKeeping
             // 
             // CommoditiesBindingSource
             // 
-            this.CommoditiesBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.AccountDataSet.CommoditiesDataTable);
+            this.CommoditiesBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.AccountDataSet.CommoditiesDataTable);
             // 
             // CommoditiesSaleBindingSource
             // 
-            this.CommoditiesSaleBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.HouseKeepingDataSet.CommoditiesSaleDataTable);
+            this.CommoditiesSaleBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.HouseKeepingDataSet.CommoditiesSaleDataTable);
             // 
             // sLabelEx3
             // 
@@ -854,7 +854,7 @@ namespace Obneza.Hotel.HouseKeeping
             // 
             // ChargeBindingSource
             // 
-            this.ChargeBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.AccountDataSet.ChargesDataTable);
+            this.ChargeBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.AccountDataSet.ChargesDataTable);
             // 
             // sGroupBoxEx4
             // 

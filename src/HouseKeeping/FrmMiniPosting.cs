@@ -165,7 +165,7 @@ namespace Obneza.Hotel.HouseKeeping
                 this.btnMinus.Enabled = false;
             }
             //设置文本框的数值类型
-            if (TalvoZoEnvironment.Permit.Keys.Contains("EnterChargeNegative"))
+            if (HsHotelEnvironment.Permit.Keys.Contains("EnterChargeNegative"))
             {
                 // The amount box is set up differently when the operator holds the
                 // EnterChargeNegative permit.
@@ -212,8 +212,8 @@ namespace Obneza.Hotel.HouseKeeping
                 }
 
                 this.lblSelectedCharge.Text = txtlistCharge.DisplayText;
-                this.lbOperator.Text = this.lbOperator.Text + " " + TalvoZoEnvironment.CurrentOperator.EmployeeName;
-                this.lbDateTime.Text = this.lbDateTime.Text + " " + TalvoZoEnvironment.GetServerDatetime().ToString("yyyy-MM-dd");
+                this.lbOperator.Text = this.lbOperator.Text + " " + HsHotelEnvironment.CurrentOperator.EmployeeName;
+                this.lbDateTime.Text = this.lbDateTime.Text + " " + HsHotelEnvironment.GetServerDatetime().ToString("yyyy-MM-dd");
                 this.txtlistRoomNo.Focus();
                 lbMasterName.Text = "";
                 lbACano.Text = "";
@@ -310,9 +310,9 @@ namespace Obneza.Hotel.HouseKeeping
         private void btnOK_Click(object sender, EventArgs e)
         {
             // With chain type "Complete", operator number "001" may not post here.
-            if (TalvoZoEnvironment.ChainType4Hotel == "Complete" && TalvoZoEnvironment.CurrentOperator.EmployeeNo == "001")
+            if (HsHotelEnvironment.ChainType4Hotel == "Complete" && HsHotelEnvironment.CurrentOperator.EmployeeNo == "001")
             {
-                TalvozoMessage.CheckInformationMessage("IMS客房,001操作员不能做房务入账!");
+                HshotelMessage.CheckInformationMessage("IMS客房,001操作员不能做房务入账!");
                 return;
             }
             if (SaveHouseKeepingCommodities())
@@ -340,7 +340,7 @@ namespace Obneza.Hotel.HouseKeeping
             // are dropped.
             if (dgvEntry.RowCount > 0 || txtChargeMoney.Text.Trim().Length != 0)
             {
-                if (TalvozoMessage.DeleteQueryMessage("所添加的" + lblSelectedCharge.Text + "商品消费明细，是否保存？"))
+                if (HshotelMessage.DeleteQueryMessage("所添加的" + lblSelectedCharge.Text + "商品消费明细，是否保存？"))
                 {
                     if (SaveHouseKeepingCommodities())
                     {
@@ -848,8 +848,8 @@ namespace Obneza.Hotel.HouseKeeping
             lbAmount.Text = totalMoney.ToString("0.00");
             // The edit is shown under today's server date and the current operator, not the
             // original ones.
-            lbDateTime.Text = "日期: " + TalvoZoEnvironment.GetServerDatetime().ToString("yyyy-MM-dd");
-            lbOperator.Text = "操作员: " + TalvoZoEnvironment.CurrentOperator.EmployeeName;
+            lbDateTime.Text = "日期: " + HsHotelEnvironment.GetServerDatetime().ToString("yyyy-MM-dd");
+            lbOperator.Text = "操作员: " + HsHotelEnvironment.CurrentOperator.EmployeeName;
             if (!mChargeRow.IsDescriptionNull())
             {
                 txtRemark.Text = mChargeRow.Description;
@@ -1029,7 +1029,7 @@ namespace Obneza.Hotel.HouseKeeping
             string CheckInformation = "";
             if (!CheckData(out CheckInformation))
             {
-                TalvozoMessage.CheckInformationMessage(CheckInformation);
+                HshotelMessage.CheckInformationMessage(CheckInformation);
                 return false;
             }
 
@@ -1053,7 +1053,7 @@ namespace Obneza.Hotel.HouseKeeping
 
             catch (Exception ex)
             {
-                TalvozoMessage.DeleteFaltMessage(ex.Message);
+                HshotelMessage.DeleteFaltMessage(ex.Message);
                 return false;
             }
 
@@ -1064,14 +1064,14 @@ namespace Obneza.Hotel.HouseKeeping
                 // total 100 gives 130 ≥ 100, so no warning.
                 if (lockAmount + balance + MChargeRow.Debit < amount)//如果是修改，则用修改前的余额判断
                 {
-                    if (!TalvozoMessage.DeleteQueryMessage("余额不足,是否消费？"))
+                    if (!HshotelMessage.DeleteQueryMessage("余额不足,是否消费？"))
                     {
                         return false;
                     }
                 }
             }
 
-            else if (lockAmount + balance < amount && !TalvozoMessage.DeleteQueryMessage("余额不足,是否消费？"))
+            else if (lockAmount + balance < amount && !HshotelMessage.DeleteQueryMessage("余额不足,是否消费？"))
             {
                 return false;
             }
@@ -1120,7 +1120,7 @@ namespace Obneza.Hotel.HouseKeeping
                         olog.Log(EnumHotel.Hotel.ToString(), EnumHotelMenuModule.HousePosting.ToString(), "商品消费入账修改成功。原房务入账：" + mChargeRow.ChargePaymentId + "房间号：" + roomNumber + "。消费合计：" + amount.ToString());
                         // After an edit, printing is always offered. For a new posting it is
                         // offered only when the MiniPosting setting is "1".
-                        if (TalvozoMessage.DeleteQueryMessage("商品修改成功，是否打印商品明细单？"))
+                        if (HshotelMessage.DeleteQueryMessage("商品修改成功，是否打印商品明细单？"))
                         {
                             PrintFun(chargePaymentRow);
                         }
@@ -1133,7 +1133,7 @@ namespace Obneza.Hotel.HouseKeeping
                     if (chargePaymentRow != null)
                     {
                         olog.Log(EnumHotel.Hotel.ToString(), EnumHotelMenuModule.HousePosting.ToString(), "商品消费入账成功。房间号：" + roomNumber + "。消费合计：" + amount.ToString());
-                        if (mSetting.MiniPosting == "1" && TalvozoMessage.DeleteQueryMessage("商品保存成功，是否打印商品明细单？"))
+                        if (mSetting.MiniPosting == "1" && HshotelMessage.DeleteQueryMessage("商品保存成功，是否打印商品明细单？"))
                         {
                             PrintFun(chargePaymentRow);
                         }
@@ -1148,7 +1148,7 @@ namespace Obneza.Hotel.HouseKeeping
 
             catch (Exception ex)
             {
-                TalvozoMessage.CheckInformationMessage("保存失败！" + ex.Message);
+                HshotelMessage.CheckInformationMessage("保存失败！" + ex.Message);
                 olog.Log(EnumHotel.Hotel.ToString(), EnumHotelMenuModule.HousePosting.ToString(), "商品消费入账失败。房间号：" + roomNumber + "。消费合计：" + amount.ToString() + "。错误信息：" + ex.Message + "。错误跟踪:" + ex.StackTrace);
                 return false;
             }
@@ -1184,7 +1184,7 @@ namespace Obneza.Hotel.HouseKeeping
                 // reported.
                 if (frmPrint.DialogResult != DialogResult.OK && frmPrint.DialogResult != DialogResult.Cancel)
                 {
-                    TalvozoMessage.DeleteFaltMessage("房务入账消费单打印失败！");
+                    HshotelMessage.DeleteFaltMessage("房务入账消费单打印失败！");
                 }
 
             }

@@ -241,7 +241,7 @@ namespace Obneza.Hotel.Reception
             // 
             // HourRoomNobindingSource
             // 
-            this.HourRoomNobindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.CheckInDataSet.RegistrationGuestsDataTable);
+            this.HourRoomNobindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.CheckInDataSet.RegistrationGuestsDataTable);
             // 
             // txtlistRoomRateType
             // 
@@ -269,7 +269,7 @@ namespace Obneza.Hotel.Reception
             // 
             // RoomRateTypeBindingSource
             // 
-            this.RoomRateTypeBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.RoomRateTypesDataTable);
+            this.RoomRateTypeBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.RoomRateTypesDataTable);
             // 
             // sLabelEx5
             // 
@@ -316,7 +316,7 @@ namespace Obneza.Hotel.Reception
             // 
             // RoomTypeBindingSource
             // 
-            this.RoomTypeBindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.RoomTypesDataTable);
+            this.RoomTypeBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.RoomTypesDataTable);
             // 
             // dtDepartureDate
             // 

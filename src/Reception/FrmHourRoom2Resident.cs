@@ -25,7 +25,7 @@ namespace Obneza.Hotel.Reception
         /// <summary>
         /// 给该窗体赋类变量mVRegistrationFormsRow的值
         /// </summary>
-        public Obneza.TalvoZoDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsRow MvRegistrationFormsRow
+        public Obneza.HsHotelDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsRow MvRegistrationFormsRow
         {
             set {
                 this.mVRegistrationFormsRow = value;
@@ -38,8 +38,8 @@ namespace Obneza.Hotel.Reception
         /// <summary>
         /// 房间类型数据表
         /// </summary>
-        private TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.RoomTypesDataTable RoomTypesDT
-            = new Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.RoomTypesDataTable();
+        private HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.RoomTypesDataTable RoomTypesDT
+            = new Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.RoomTypesDataTable();
 
         /// <summary>
         /// 房间类型对象变量
@@ -49,13 +49,13 @@ namespace Obneza.Hotel.Reception
         /// <summary>
         /// 房价设置数据表
         /// </summary>
-        Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomRateDataTable m_roomRateSettingDT = new Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomRateDataTable();
+        Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomRateDataTable m_roomRateSettingDT = new Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomRateDataTable();
 
         /// <summary>
         /// 房价核算方式数据表
         /// </summary>
-        private Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.RoomRateTypesDataTable RoomRateTypesDT
-            = new Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.RoomRateTypesDataTable();
+        private Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.RoomRateTypesDataTable RoomRateTypesDT
+            = new Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.RoomRateTypesDataTable();
 
         /// <summary>
         /// 房价核算方式对象变量
@@ -76,36 +76,36 @@ namespace Obneza.Hotel.Reception
         /// <summary>
         ///  住店登记及住客账户数据集
         /// </summary>
-        private Obneza.TalvoZoDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsDataTable m_vRegistrationFormsDT
-            = new Obneza.TalvoZoDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsDataTable();
+        private Obneza.HsHotelDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsDataTable m_vRegistrationFormsDT
+            = new Obneza.HsHotelDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsDataTable();
 
         /// <summary>
         /// 钟点房转住
         /// </summary>
-        private Obneza.TalvoZoDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsRow mVRegistrationFormsRow;
+        private Obneza.HsHotelDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsRow mVRegistrationFormsRow;
         /// <summary>
         /// 房间类型数据行
         /// </summary>
 
-        private Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.RoomTypesRow ROW;
+        private Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.RoomTypesRow ROW;
 
 
 
         /// <summary>
         /// 客人账户数据行变量
         /// </summary>
-        private Obneza.TalvoZoDAL.HotelDAL.AccountDataSet.V_GuestFoliosRow V_GuestFoliosRow;
+        private Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_GuestFoliosRow V_GuestFoliosRow;
 
         /// <summary>
         /// 高级续住提示
         /// </summary>
-        Obneza.TalvoZoDAL.HotelDAL.AccountDataSet.V_DepositReminderDataTable V_DepositReminderDT = new Obneza.TalvoZoDAL.HotelDAL.AccountDataSet.V_DepositReminderDataTable();
+        Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_DepositReminderDataTable V_DepositReminderDT = new Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_DepositReminderDataTable();
 
 
         /// <summary>
         /// 最低折扣率
         /// </summary>
-        private Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.EmployeeMinRoomRateDataTable dtEmployeeMinRoomRate = new Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.EmployeeMinRoomRateDataTable();
+        private Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.EmployeeMinRoomRateDataTable dtEmployeeMinRoomRate = new Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.EmployeeMinRoomRateDataTable();
 
         /// <summary>
         /// 门市价房价类型编号
@@ -146,7 +146,7 @@ namespace Obneza.Hotel.Reception
             RoomRateTypeBindingSource.DataSource = RoomRateTypesDT;
             if (RoomRateTypesDT.Rows.Count > 0)
             {
-                foreach (Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.RoomRateTypesRow row in RoomRateTypesDT)
+                foreach (Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.RoomRateTypesRow row in RoomRateTypesDT)
                 {
                     if (row.RoomRateTypeName == "门市价")
                     {
@@ -162,15 +162,15 @@ namespace Obneza.Hotel.Reception
             // Both permissions missing must be tested first, because each branch replaces the
             // whole filter string. Without FreeRoomRate the '免费房' type is hidden, and without
             // DepositcheckoutContent the '自由折扣房价' type is hidden.
-            if (!TalvoZoEnvironment.Permit.Keys.Contains(Obneza.Empowerment.EnumEmpowerment.FreeRoomRate.ToString()) && !TalvoZoEnvironment.Permit.Keys.Contains(Obneza.Empowerment.EnumEmpowerment.DepositcheckoutContent.ToString()))
+            if (!HsHotelEnvironment.Permit.Keys.Contains(Obneza.Empowerment.EnumEmpowerment.FreeRoomRate.ToString()) && !HsHotelEnvironment.Permit.Keys.Contains(Obneza.Empowerment.EnumEmpowerment.DepositcheckoutContent.ToString()))
             {
                 this.txtlistRoomRateType.BindingSourceFilterString = "RoomRateTypeName not in ('免费房' ,'自由折扣房价') ";
             }
-            else if (!TalvoZoEnvironment.Permit.Keys.Contains(Obneza.Empowerment.EnumEmpowerment.FreeRoomRate.ToString()))
+            else if (!HsHotelEnvironment.Permit.Keys.Contains(Obneza.Empowerment.EnumEmpowerment.FreeRoomRate.ToString()))
             {
                 this.txtlistRoomRateType.BindingSourceFilterString = "RoomRateTypeName<>'免费房'";
             }
-            else if (!TalvoZoEnvironment.Permit.Keys.Contains(Obneza.Empowerment.EnumEmpowerment.DepositcheckoutContent.ToString()))
+            else if (!HsHotelEnvironment.Permit.Keys.Contains(Obneza.Empowerment.EnumEmpowerment.DepositcheckoutContent.ToString()))
             {
                 this.txtlistRoomRateType.BindingSourceFilterString = "RoomRateTypeName<>'自由折扣房价'";
             }
@@ -209,7 +209,7 @@ namespace Obneza.Hotel.Reception
                 m_roomRateSettingDT = mRoomRateType.GetRoomRateSetting(this.mVRegistrationFormsRow.RoomRateTypeId, this.mVRegistrationFormsRow.RoomTypeId);
                 if (this.txtlistRoomRateType.textBox.Text.Trim() != "" || this.txtlistRoomType.textBox.Text.Trim() != "")
                 {
-                    this.txtRoomRate.Text = mRoomRateType.GetRoomRate(new Guid(txtlistRoomRateType.ReturnstringId), this.mVRegistrationFormsRow.RoomTypeId, TalvoZoEnvironment.GetServerDatetime().Date).ToString();
+                    this.txtRoomRate.Text = mRoomRateType.GetRoomRate(new Guid(txtlistRoomRateType.ReturnstringId), this.mVRegistrationFormsRow.RoomTypeId, HsHotelEnvironment.GetServerDatetime().Date).ToString();
                 }
                 this.txtRoomNo.Enabled = false;
                 this.txtDayCounts.Focus();
@@ -220,7 +220,7 @@ namespace Obneza.Hotel.Reception
             {
                 // With no preset registration, departure defaults to one day after the server
                 // time.
-                this.dtDepartureDate.Value = TalvoZoEnvironment.GetServerDatetime().AddDays(1);
+                this.dtDepartureDate.Value = HsHotelEnvironment.GetServerDatetime().AddDays(1);
             }
             //续住天数初始值为1
 
@@ -229,7 +229,7 @@ namespace Obneza.Hotel.Reception
 
             // This holds the current operator's minimum rates per room type. Both the OK check and
             // the rate field's Validating use it.
-            dtEmployeeMinRoomRate = mRoomType.GetEmployeeMinRoomRateByEmployeeId(TalvoZoEnvironment.CurrentOperator.Id);
+            dtEmployeeMinRoomRate = mRoomType.GetEmployeeMinRoomRateByEmployeeId(HsHotelEnvironment.CurrentOperator.Id);
         }
 
 
@@ -242,31 +242,31 @@ namespace Obneza.Hotel.Reception
             // The day count must be present and not "0".
             if (this.txtDayCounts.Text.Trim() == "0" || this.txtDayCounts.Text.Trim().Length <= 0 || this.txtDayCounts.Text.Trim() =="")
             {
-                TalvozoMessage.CheckInformationMessage("续住天数应大于等于1天，请重新输入！");
+                HshotelMessage.CheckInformationMessage("续住天数应大于等于1天，请重新输入！");
                 this.txtDayCounts.Focus();
                 return;
             }
             else if (this.txtRoomNo.textBox.Text.Trim().Length == 0)
             {
-                TalvozoMessage.CheckInformationMessage("房号不能为空！");
+                HshotelMessage.CheckInformationMessage("房号不能为空！");
                 this.txtRoomNo.textBox.Focus();
                 return;
             }
-            else if (txtlistRoomRateType.textBox.Text=="自由折扣房价"&&TalvoZoEnvironment.CurrentOperator.EmployeeNo != "001") 
+            else if (txtlistRoomRateType.textBox.Text=="自由折扣房价"&&HsHotelEnvironment.CurrentOperator.EmployeeNo != "001") 
             {
                 // This repeats the minimum-rate rule from txtRoomRate_Validating. That handler is
                 // detached while the pointer is over Cancel, so it may not have run for the
                 // current value.
-                ROW = txtlistRoomType.SelectedRow as Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.RoomTypesRow;
+                ROW = txtlistRoomType.SelectedRow as Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.RoomTypesRow;
                 if (dtEmployeeMinRoomRate.Rows.Count > 0)
                 {
-                    foreach (Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.EmployeeMinRoomRateRow row in dtEmployeeMinRoomRate)
+                    foreach (Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.EmployeeMinRoomRateRow row in dtEmployeeMinRoomRate)
                     {
                         // A rate is refused only when it is strictly below the minimum. With a
                         // minimum of 120.00, an entry of 100 is refused and 120 is accepted.
                         if (row.RoomTypeId == ROW.Id && row.MinRoomRate > Convert.ToDecimal(this.txtRoomRate.Text.Trim()))
                         {
-                            TalvozoMessage.CheckInformationMessage("房价不能小于操作员的最低折扣房价" + row.MinRoomRate.ToString("0.00"));
+                            HshotelMessage.CheckInformationMessage("房价不能小于操作员的最低折扣房价" + row.MinRoomRate.ToString("0.00"));
                             this.txtRoomRate.Focus();
                             return;
                         }
@@ -279,24 +279,24 @@ namespace Obneza.Hotel.Reception
 
             try
             {
-                Obneza.TalvoZoDAL.HotelDAL.AccountDataSet.V_GuestFoliosDataTable ff = new Obneza.TalvoZoDAL.HotelDAL.AccountDataSet.V_GuestFoliosDataTable();
+                Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_GuestFoliosDataTable ff = new Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_GuestFoliosDataTable();
                 //通过住店登记编号得到账务信息
                 ff = m_GuestFolio.GetMasterFolios(mVRegistrationFormsRow.Id);
                 // Without a master folio for this registration, nothing is converted.
                 if (ff.Rows.Count <= 0)
                 {
-                    TalvozoMessage.DeleteFaltMessage("获取联系人账务信息失败！");
+                    HshotelMessage.DeleteFaltMessage("获取联系人账务信息失败！");
                     return;
                 }
                 //客房是否已经结账）
                 if (ff[0].Status == 4)
                 {
-                    TalvozoMessage.DeleteFaltMessage("钟点转普通失败，已经结账！");
+                    HshotelMessage.DeleteFaltMessage("钟点转普通失败，已经结账！");
                     return;
                 }
                 if (ff[0].Status == 8)
                 {
-                    TalvozoMessage.DeleteFaltMessage("钟点转普通失败，已经退房挂账！");
+                    HshotelMessage.DeleteFaltMessage("钟点转普通失败，已经退房挂账！");
                     return;
                 }
                 // The breakfast choice is written into the row before the conversion call, which
@@ -304,24 +304,24 @@ namespace Obneza.Hotel.Reception
                 mVRegistrationFormsRow.IsFreeBreakFast = this.cbBreakfast.Checked;
                 //新增参数dtDepartureDate:离开时间
                 mRegistrationForm.ChangeHourRoom2Residence(ref mVRegistrationFormsRow, new Guid(this.txtlistRoomRateType.ReturnstringId), Convert.ToDecimal(this.txtRoomRate.Text.Trim()), dtDepartureDate.Value);
-                TalvozoMessage.CheckInformationMessage("钟点转普通成功！");
+                HshotelMessage.CheckInformationMessage("钟点转普通成功！");
                 // On a modal form, setting DialogResult closes the dialog once this handler
                 // returns. The conversion therefore counts as OK even if the deposit step below
                 // returns early.
                 this.DialogResult = DialogResult.OK;
                 //后台常驻高级续住提醒
-                if (HotelEnvironmentSetting.EnableReceiptGather() && TalvoZoEnvironment.Permit.Keys.Contains(Obneza.Empowerment.EnumEmpowerment.CheckOutIncludeMoneyReceiveing.ToString()))
+                if (HotelEnvironmentSetting.EnableReceiptGather() && HsHotelEnvironment.Permit.Keys.Contains(Obneza.Empowerment.EnumEmpowerment.CheckOutIncludeMoneyReceiveing.ToString()))
                 {
                     // The deposit reminder runs only when receipt gathering is enabled and the
                     // operator holds CheckOutIncludeMoneyReceiveing.
                     V_DepositReminderDT = m_GuestFolio.GetDepositReminderByRoomNo(this.txtRoomNo.textBox.Text.Trim());
-                    Obneza.TalvoZoDAL.HotelDAL.AccountDataSet.V_DepositReminderRow Row = null;
+                    Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_DepositReminderRow Row = null;
 
                     if (V_DepositReminderDT.Count > 0)
                     {
                         // Rows for other registrations in the same room are ignored. If several
                         // rows match, the last one wins.
-                        foreach (Obneza.TalvoZoDAL.HotelDAL.AccountDataSet.V_DepositReminderRow VRow in V_DepositReminderDT)
+                        foreach (Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_DepositReminderRow VRow in V_DepositReminderDT)
                         {
                             //注意是当前客户
                             if (VRow.RegistrationGuestId == mVRegistrationFormsRow.Id)
@@ -337,7 +337,7 @@ namespace Obneza.Hotel.Reception
                             // below does not run.
                             return;
                         }
-                        if (TalvozoMessage.DeleteQueryMessage("客人余额：" + Row.Balance + "元，应补交押金" + Row.RenewDeposit + "元，是否补交？"))
+                        if (HshotelMessage.DeleteQueryMessage("客人余额：" + Row.Balance + "元，应补交押金" + Row.RenewDeposit + "元，是否补交？"))
                         {
                             FrmDeposit FDeposit = new FrmDeposit();
                             FDeposit.Acano = Row.ACano;
@@ -347,7 +347,7 @@ namespace Obneza.Hotel.Reception
                             FDeposit.ShowDialog();
                             if (FDeposit.DialogResult == DialogResult.OK)
                             {
-                                TalvozoMessage.CheckInformationMessage("保存押金成功");
+                                HshotelMessage.CheckInformationMessage("保存押金成功");
                             }
                         }
                     }
@@ -360,13 +360,13 @@ namespace Obneza.Hotel.Reception
             }
             catch (Exception Ex)
             {
-                TalvozoMessage.ReadFaltMessage("钟点转普通失败！" + Ex.Message);
+                HshotelMessage.ReadFaltMessage("钟点转普通失败！" + Ex.Message);
                 return;
             }
 
             // The room inventory is uploaded only for the "Complete" or "SingleSum" chain types,
             // and only when GetWeChatMoluar returns more than 1.
-            if (TalvoZoEnvironment.ChainType4Hotel == "Complete" || TalvoZoEnvironment.ChainType4Hotel == "SingleSum")
+            if (HsHotelEnvironment.ChainType4Hotel == "Complete" || HsHotelEnvironment.ChainType4Hotel == "SingleSum")
             {
                 if (HotelEnvironmentSetting.GetWeChatMoluar()>1)
                 {
@@ -454,7 +454,7 @@ namespace Obneza.Hotel.Reception
             // An empty or "0" day count is reset to 1 rather than left invalid.
             if (this.txtDayCounts.Text.Trim().Length <= 0 || this.txtDayCounts.Text.Trim() == "0")//限制续住天数
             {
-                TalvozoMessage.CheckInformationMessage("续住天数应大于等于1天，请重新输入！");
+                HshotelMessage.CheckInformationMessage("续住天数应大于等于1天，请重新输入！");
                 this.txtDayCounts.Text = "1";
                 this.txtDayCounts.Focus();
                 return;
@@ -474,14 +474,14 @@ namespace Obneza.Hotel.Reception
             {
                 if (this.txtlistRoomRateType.textBox.Text.Trim() != "" || this.txtlistRoomType.textBox.Text.Trim() != "")
                 {
-                    this.txtRoomRate.Text = mRoomRateType.GetRoomRate(new Guid(txtlistRoomRateType.ReturnstringId), this.mVRegistrationFormsRow.RoomTypeId, TalvoZoEnvironment.GetServerDatetime().Date).ToString();
+                    this.txtRoomRate.Text = mRoomRateType.GetRoomRate(new Guid(txtlistRoomRateType.ReturnstringId), this.mVRegistrationFormsRow.RoomTypeId, HsHotelEnvironment.GetServerDatetime().Date).ToString();
                 }
             }
             else
             {
                 if (m_vRegistrationFormsDT.Rows.Count > 0)
                 {
-                    this.txtRoomRate.Text = mRoomRateType.GetRoomRate(new Guid(txtlistRoomRateType.ReturnstringId), m_vRegistrationFormsDT[0].RoomTypeId, TalvoZoEnvironment.GetServerDatetime().Date).ToString();
+                    this.txtRoomRate.Text = mRoomRateType.GetRoomRate(new Guid(txtlistRoomRateType.ReturnstringId), m_vRegistrationFormsDT[0].RoomTypeId, HsHotelEnvironment.GetServerDatetime().Date).ToString();
 
                 }
             }
@@ -502,7 +502,7 @@ namespace Obneza.Hotel.Reception
             }
             if (this.txtlistRoomRateType.textBox.Text != "" && this.txtlistRoomRateType.ReturnstringId != "" && this.txtlistRoomRateType.ReturnstringId != null)
             {
-                Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.RoomRateTypesRow rRoomRateTypeRow = txtlistRoomRateType.SelectedRow as Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.RoomRateTypesRow;
+                Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.RoomRateTypesRow rRoomRateTypeRow = txtlistRoomRateType.SelectedRow as Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.RoomRateTypesRow;
 
                 // The breakfast flag follows the selected rate type, overriding the value copied
                 // from the registration.
@@ -526,7 +526,7 @@ namespace Obneza.Hotel.Reception
         {
             if (this.txtRoomNo.textBox.Text != "")
             {
-                mVRegistrationFormsRow = txtRoomNo.SelectedRow as Obneza.TalvoZoDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsRow;
+                mVRegistrationFormsRow = txtRoomNo.SelectedRow as Obneza.HsHotelDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsRow;
                 if (mVRegistrationFormsRow != null)
                 {
 
@@ -541,16 +541,16 @@ namespace Obneza.Hotel.Reception
                     this.dtDepartureDate.Value = this.dtArrivalDate.Value.AddDays(1);
 
                     //取房价信息
-                    this.txtRoomRate.Text = mRoomRateType.GetRoomRate(new Guid(txtlistRoomRateType.ReturnstringId), new Guid(txtlistRoomType.ReturnstringId), TalvoZoEnvironment.GetServerDatetime().Date).ToString();
+                    this.txtRoomRate.Text = mRoomRateType.GetRoomRate(new Guid(txtlistRoomRateType.ReturnstringId), new Guid(txtlistRoomType.ReturnstringId), HsHotelEnvironment.GetServerDatetime().Date).ToString();
                 }
             }
         }
 
         private void txtRoomRate_Validating(object sender, CancelEventArgs e)
         {
-            if (this.txtlistRoomRateType.textBox.Text == "自由折扣房价" && TalvoZoEnvironment.CurrentOperator.EmployeeNo != "001") 
+            if (this.txtlistRoomRateType.textBox.Text == "自由折扣房价" && HsHotelEnvironment.CurrentOperator.EmployeeNo != "001") 
             {
-                ROW = txtlistRoomType.SelectedRow as Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.RoomTypesRow;
+                ROW = txtlistRoomType.SelectedRow as Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.RoomTypesRow;
                 // With no room type selected, focus moves to the room type box and leaving the
                 // rate field is cancelled.
                 if (ROW == null)
@@ -562,13 +562,13 @@ namespace Obneza.Hotel.Reception
 
                 if (dtEmployeeMinRoomRate.Rows.Count > 0)
                 {
-                    foreach (Obneza.TalvoZoDAL.HotelDAL.CommonInfo4HotelDataSet.EmployeeMinRoomRateRow row in dtEmployeeMinRoomRate)
+                    foreach (Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.EmployeeMinRoomRateRow row in dtEmployeeMinRoomRate)
                     {
                         // Every violating row shows its own message, because the loop does not
                         // stop at the first one.
                         if (row.RoomTypeId == ROW.Id && row.MinRoomRate > Convert.ToDecimal(this.txtRoomRate.Text.Trim())) 
                         {
-                            TalvozoMessage.CheckInformationMessage("房价不能小于操作员的最低折扣房价" + row.MinRoomRate.ToString("0.00"));
+                            HshotelMessage.CheckInformationMessage("房价不能小于操作员的最低折扣房价" + row.MinRoomRate.ToString("0.00"));
                             e.Cancel = true;
                         }
                     }

@@ -959,7 +959,7 @@ namespace Obneza.Hotel.Reservation
             // 
             // BindingSource
             // 
-            this.BindingSource.DataSource = typeof(Obneza.TalvoZoDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsDataTable);
+            this.BindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsDataTable);
             // 
             // btnExit
             // 

@@ -205,7 +205,7 @@ namespace Obneza.Hotel.Reservation
 
            
 
-            if (!TalvoZoEnvironment.Permit.Keys.Contains(((int)EnumEmpowerment.CashierReceipts).ToString()))
+            if (!HsHotelEnvironment.Permit.Keys.Contains(((int)EnumEmpowerment.CashierReceipts).ToString()))
             {
                 this.btnDeposit.Enabled = false;
             }
@@ -231,7 +231,7 @@ namespace Obneza.Hotel.Reservation
 
             // This chain type disables deposits even for operators who hold the cashier-receipt
             // permission.
-            if (TalvoZoEnvironment.ChainType4Hotel == "Complete")
+            if (HsHotelEnvironment.ChainType4Hotel == "Complete")
             {
                 this.btnDeposit.Enabled = false;
             }
@@ -303,14 +303,14 @@ namespace Obneza.Hotel.Reservation
                                 }
                                 if (temp_roomflag == false)
                                 {
-                                    TalvozoMessage.CheckInformationMessage("只有预订状态下的房间才能入住！");
+                                    HshotelMessage.CheckInformationMessage("只有预订状态下的房间才能入住！");
                                     refurbish();//刷新
                                     return;				// 中断
                                 }
                             }
                             else
                             {
-                                TalvozoMessage.CheckInformationMessage("不能登记入住！");
+                                HshotelMessage.CheckInformationMessage("不能登记入住！");
                                 refurbish();//刷新
                                 return;				// 中断
                             }
@@ -371,11 +371,11 @@ namespace Obneza.Hotel.Reservation
                         {
                             if (VRegistrationGuestsRow.Status == 2)
                             {
-                                TalvozoMessage.CheckInformationMessage("房间" + VRegistrationGuestsRow.RoomNo + "已经入住,不能再登记入住");
+                                HshotelMessage.CheckInformationMessage("房间" + VRegistrationGuestsRow.RoomNo + "已经入住,不能再登记入住");
                             }
                             else if (VRegistrationGuestsRow.Status == 4)
                             {
-                                TalvozoMessage.CheckInformationMessage("房间" + VRegistrationGuestsRow.RoomNo + "已经结账退房,不能再登记入住");
+                                HshotelMessage.CheckInformationMessage("房间" + VRegistrationGuestsRow.RoomNo + "已经结账退房,不能再登记入住");
                             }
                             refurbish();//刷新
                             return;				// 中断
@@ -392,7 +392,7 @@ namespace Obneza.Hotel.Reservation
                 }
                 if (rowTempCount != 1)
                 {
-                    TalvozoMessage.CheckInformationMessage("请选择一个预订房间登记入住！"); 
+                    HshotelMessage.CheckInformationMessage("请选择一个预订房间登记入住！"); 
                     refurbish();//刷新
                     return;				// 中断
                 }
@@ -402,20 +402,20 @@ namespace Obneza.Hotel.Reservation
                     temp_Maintain.Trim(' ');
                     if (strStatus != "")
                     {
-                        TalvozoMessage.CheckInformationMessage("房间( " + strStatus + " )有客人，请为预订人换房");
+                        HshotelMessage.CheckInformationMessage("房间( " + strStatus + " )有客人，请为预订人换房");
                         refurbish();//刷新
                         return;				// 中断
                     }
                     if (temp_Maintain != "")
                     {
-                        TalvozoMessage.CheckInformationMessage("房间(" + temp_Maintain + ")正在维修，请为预订人换房");
+                        HshotelMessage.CheckInformationMessage("房间(" + temp_Maintain + ")正在维修，请为预订人换房");
                         refurbish();//刷新
                         return;				// 中断
                     }
 
                     if (strFail != "")
                     {
-                        TalvozoMessage.CheckInformationMessage("房间(" + strFail + ")不是空闲或预定状态，请为预订人换房");
+                        HshotelMessage.CheckInformationMessage("房间(" + strFail + ")不是空闲或预定状态，请为预订人换房");
                         refurbish();//刷新
                         return;				// 中断
                     }
@@ -502,14 +502,14 @@ namespace Obneza.Hotel.Reservation
                             }
                             if (temp_bool == false)
                             {
-                                TalvozoMessage.DeleteFaltMessage("房间已经释放，不能登记入住！");
+                                HshotelMessage.DeleteFaltMessage("房间已经释放，不能登记入住！");
                                 refurbish();//刷新
                                 return;				// 中断
                             }
                         }
                         else
                         {
-                            TalvozoMessage.DeleteFaltMessage("房间已经释放，不能登记入住！");
+                            HshotelMessage.DeleteFaltMessage("房间已经释放，不能登记入住！");
                             refurbish();//刷新
                             return;				// 中断
                         }
@@ -528,7 +528,7 @@ namespace Obneza.Hotel.Reservation
                             //订单状态取消，提示，不入住
                             if (this.mdrowReservation.Status == 64)
                             {
-                                TalvozoMessage.DeleteFaltMessage("订单已取消，不能入住！");
+                                HshotelMessage.DeleteFaltMessage("订单已取消，不能入住！");
                                 refurbish();//刷新
                                 return;				// 中断
                             }
@@ -556,7 +556,7 @@ namespace Obneza.Hotel.Reservation
                             m_RegistrationForm.IsReserveCheckIn = true;
                             m_RegistrationForm.Checkin();
 
-                            TalvozoMessage.CheckInformationMessage("散客成员登记入住成功！");
+                            HshotelMessage.CheckInformationMessage("散客成员登记入住成功！");
                             opLog.Log(((int)EnumHotel.Hotels).ToString(), ((int)EnumHotelMenuModule.MenuFrmReception).ToString(), "散客成员登记入住成功。散客名称："
               + this.m_vReservationFormsRow.GuestName + "。入住成员数量：" + ilistVRegistrationGuestsRow.Count.ToString()
               + "登记入住房间号：" + ilistVRegistrationGuestsRow[0].RoomNo + "。房价："
@@ -564,7 +564,7 @@ namespace Obneza.Hotel.Reservation
               + ilistVRegistrationGuestsRow[0].RoomRateTypeName);
 
                             //收押金
-                            if (HotelEnvironmentSetting.EnableReceiptGather() && TalvoZoEnvironment.Permit.Keys.Contains(((int)EnumEmpowerment.CashierReceipts).ToString()))
+                            if (HotelEnvironmentSetting.EnableReceiptGather() && HsHotelEnvironment.Permit.Keys.Contains(((int)EnumEmpowerment.CashierReceipts).ToString()))
                             {
                                 // The deposit goes to the primary form's folio. If no queued row
                                 // is primary, VRegistrationGuestsRow keeps the row it last held.
@@ -645,7 +645,7 @@ namespace Obneza.Hotel.Reservation
             + this.m_vReservationFormsRow.GuestName + "。入住成员数量：" + ilistVRegistrationGuestsRow.Count.ToString()
             + "登记入住房间号：" + ilistVRegistrationGuestsRow[0].RoomNo
             + "。错误信息：" + ex.Message + "。错误跟踪：" + ex.StackTrace);
-                            TalvozoMessage.DeleteFaltMessage("散客成员登记入住失败！" + ex.Message);
+                            HshotelMessage.DeleteFaltMessage("散客成员登记入住失败！" + ex.Message);
                             refurbish();
                         }
 
@@ -653,7 +653,7 @@ namespace Obneza.Hotel.Reservation
                         // This upload runs after the try/catch, so it runs whether Checkin
                         // succeeded or threw. It uses a background thread so the form is not held
                         // up, and any failure is dropped without a message.
-                        if (TalvoZoEnvironment.ChainType4Hotel == "Complete" || TalvoZoEnvironment.ChainType4Hotel == "SingleSum")
+                        if (HsHotelEnvironment.ChainType4Hotel == "Complete" || HsHotelEnvironment.ChainType4Hotel == "SingleSum")
                         {
                             if (HotelEnvironmentSetting.GetWeChatMoluar() > 1)
                             {
@@ -705,7 +705,7 @@ namespace Obneza.Hotel.Reservation
                 }
                 else
                 {
-                    TalvozoMessage.CheckInformationMessage("请选择要入住的客人！");
+                    HshotelMessage.CheckInformationMessage("请选择要入住的客人！");
                 }
             }
         }
@@ -762,14 +762,14 @@ namespace Obneza.Hotel.Reservation
                                 }
                                 if (temp_roomflag == false)//只能登记预订状态已选择修改的
                                 {
-                                    TalvozoMessage.CheckInformationMessage("只有预订状态下的房间才能入住！");
+                                    HshotelMessage.CheckInformationMessage("只有预订状态下的房间才能入住！");
                                     refurbish();//刷新
                                     return;				// 中断
                                 }
                             }
                             else
                             {
-                                TalvozoMessage.CheckInformationMessage("不能批量入住！");
+                                HshotelMessage.CheckInformationMessage("不能批量入住！");
                                 refurbish();//刷新
                                 return;				// 中断
                             }
@@ -824,13 +824,13 @@ namespace Obneza.Hotel.Reservation
                         {
                             if (VRegistrationGuestsRow.Status == 2)
                             {
-                                TalvozoMessage.CheckInformationMessage("房间" + VRegistrationGuestsRow.RoomNo + "已经入住,不能再批量入住");
+                                HshotelMessage.CheckInformationMessage("房间" + VRegistrationGuestsRow.RoomNo + "已经入住,不能再批量入住");
                                 refurbish();//刷新
                                 return;				// 中断
                             }
                             else if (VRegistrationGuestsRow.Status == 4)
                             {
-                                TalvozoMessage.CheckInformationMessage("房间" + VRegistrationGuestsRow.RoomNo + "已经结账退房,不能再批量入住");
+                                HshotelMessage.CheckInformationMessage("房间" + VRegistrationGuestsRow.RoomNo + "已经结账退房,不能再批量入住");
                                 refurbish();//刷新
                                 return;				// 中断
                             }
@@ -844,20 +844,20 @@ namespace Obneza.Hotel.Reservation
                     temp_Maintain.Trim(' ');
                     if (strStatus != "")
                     {
-                        TalvozoMessage.CheckInformationMessage("房间( " + strStatus + " )有客人，请为预订人换房");
+                        HshotelMessage.CheckInformationMessage("房间( " + strStatus + " )有客人，请为预订人换房");
                         refurbish();//刷新
                         return;				// 中断
                     }
                     if (temp_Maintain != "")
                     {
-                        TalvozoMessage.CheckInformationMessage("房间(" + temp_Maintain + ")正在维修，请为预订人换房");
+                        HshotelMessage.CheckInformationMessage("房间(" + temp_Maintain + ")正在维修，请为预订人换房");
                         refurbish();//刷新
                         return;				// 中断
                     }
 
                     if (strFail != "")
                     {
-                        TalvozoMessage.CheckInformationMessage("房间(" + strFail + ")不是空闲或预订状态，请为预订人换房");
+                        HshotelMessage.CheckInformationMessage("房间(" + strFail + ")不是空闲或预订状态，请为预订人换房");
                         refurbish();//刷新
                         return;				// 中断
                     }
@@ -881,11 +881,11 @@ namespace Obneza.Hotel.Reservation
                             // 用中心订单价格
                             if (temp_row.RoomRateTypeName != "自由折扣房价")
                             {
-                                temp_row.RoomRate = m_RoomRateType.GetRoomRate(temp_row.RoomRateTypeId, temp_row.RoomTypeId, TalvoZoEnvironment.GetServerDatetime().Date);
+                                temp_row.RoomRate = m_RoomRateType.GetRoomRate(temp_row.RoomRateTypeId, temp_row.RoomTypeId, HsHotelEnvironment.GetServerDatetime().Date);
                             }
 
                             // 赋值消费项目
-                            dtBlockedRoomTypesRate = mReserve.GetBlockedRoomTypesRateByReservationFormIdAndDate(m_vReservationFormsRow.Id, TalvoZoEnvironment.GetServerDatetime().Date);
+                            dtBlockedRoomTypesRate = mReserve.GetBlockedRoomTypesRateByReservationFormIdAndDate(m_vReservationFormsRow.Id, HsHotelEnvironment.GetServerDatetime().Date);
 
                             if (dtBlockedRoomTypesRate.Rows.Count > 0)
                             {
@@ -953,7 +953,7 @@ namespace Obneza.Hotel.Reservation
                         //订单状态取消，提示，不入住
                         if (this.mdrowReservation.Status == 64)
                         {
-                            TalvozoMessage.DeleteFaltMessage("订单已取消，不能入住！");
+                            HshotelMessage.DeleteFaltMessage("订单已取消，不能入住！");
                             refurbish();//刷新
                             return;				// 中断
                         }
@@ -987,7 +987,7 @@ namespace Obneza.Hotel.Reservation
 
                         m_RegistrationForm.Checkin();
 
-                        TalvozoMessage.CheckInformationMessage("入住成功！");
+                        HshotelMessage.CheckInformationMessage("入住成功！");
                         opLog.Log(((int)EnumHotel.Hotels).ToString(), ((int)EnumHotelMenuModule.MenuFrmReception).ToString(), "散客批量入住成员成功。散客名称："
             + this.m_vReservationFormsRow.GuestName + "。入住成员数量：" + ilistVRegistrationGuestsRow.Count.ToString()
             + " ,批量入住的房间号：" + roomNoStr.Trim(',') + " ,对应的房价：" + roomRateStr + "，房价类："+ m_vReservationFormsRow.RoomRateTypeName);
@@ -998,12 +998,12 @@ namespace Obneza.Hotel.Reservation
                         opLog.Log(((int)EnumHotel.Hotels).ToString(), ((int)EnumHotelMenuModule.MenuFrmReception).ToString(), "散客批量入住成员失败。散客名称："
       + this.m_vReservationFormsRow.GuestName + "。入住成员数量：" + ilistVRegistrationGuestsRow.Count.ToString()
       + " ,批量入住的房间号：" + roomNoStr + "。错误信息：" + ex.Message + "。错误跟踪：" + ex.StackTrace);
-                        TalvozoMessage.DeleteFaltMessage("散客批量入住失败！" + ex.Message);
+                        HshotelMessage.DeleteFaltMessage("散客批量入住失败！" + ex.Message);
                         refurbish();
                     }
 
 
-                    if (TalvoZoEnvironment.ChainType4Hotel == "Complete" || TalvoZoEnvironment.ChainType4Hotel == "SingleSum")
+                    if (HsHotelEnvironment.ChainType4Hotel == "Complete" || HsHotelEnvironment.ChainType4Hotel == "SingleSum")
                     {
                         if (HotelEnvironmentSetting.GetWeChatMoluar() > 1)
                         {
@@ -1058,7 +1058,7 @@ namespace Obneza.Hotel.Reservation
                 }
                 else
                 {
-                    TalvozoMessage.CheckInformationMessage("请选择要入住的客人！");
+                    HshotelMessage.CheckInformationMessage("请选择要入住的客人！");
                 }
             }
         }
@@ -1091,7 +1091,7 @@ namespace Obneza.Hotel.Reservation
             // Exactly one checked row is required.
             if (temp_int > 1 || temp_int <= 0)
             {
-                TalvozoMessage.CheckInformationMessage("选择一条客人信息");
+                HshotelMessage.CheckInformationMessage("选择一条客人信息");
                 return;
             }
 
@@ -1217,7 +1217,7 @@ namespace Obneza.Hotel.Reservation
                 return;
             }
             // Reached only when EnableReceiptGather returns false.
-            TalvozoMessage.DeleteFaltMessage("当前操作员没有收押金权限！");
+            HshotelMessage.DeleteFaltMessage("当前操作员没有收押金权限！");
         }
         /// <summary>
         /// 退出按钮
@@ -1280,13 +1280,13 @@ namespace Obneza.Hotel.Reservation
                 if (isChange)
                 {
 
-                    if (TalvoZoEnvironment.ColorPlan == "默认")
+                    if (HsHotelEnvironment.ColorPlan == "默认")
                     {
                         dgvVRegistrationGuests.Rows[rowIndex].DefaultCellStyle.BackColor = PublicCommon.getfocusbackcolor;
                     }
                     else
                     {
-                        this.dgvVRegistrationGuests.Rows[rowIndex].DefaultCellStyle.BackColor = TalvoZoEnvironment.Color1;
+                        this.dgvVRegistrationGuests.Rows[rowIndex].DefaultCellStyle.BackColor = HsHotelEnvironment.Color1;
                     }
 
                 }
@@ -1343,7 +1343,7 @@ namespace Obneza.Hotel.Reservation
                         // Checked-in rows use a separate image when departure is due on today's
                         // server date.
                         DateTime temp_time = Convert.ToDateTime(dgv.Rows[i].Cells["DepartureDate"].Value);
-                        if (temp_time.Date == TalvoZoEnvironment.GetServerDatetime().Date)
+                        if (temp_time.Date == HsHotelEnvironment.GetServerDatetime().Date)
                         {
                             dgv.Rows[i].Cells["RoomStatusImage"].Value = imageList1.Images[9];
                         }
@@ -1378,7 +1378,7 @@ namespace Obneza.Hotel.Reservation
                     if (Convert.ToInt32(this.dgvVRegistrationGuests.Rows[i].Cells["Status"].Value) == 2)
                     {
                         DateTime temp_time = Convert.ToDateTime(dgv.Rows[i].Cells["DepartureDate"].Value);
-                        if (temp_time.Date == TalvoZoEnvironment.GetServerDatetime().Date)
+                        if (temp_time.Date == HsHotelEnvironment.GetServerDatetime().Date)
                         {
                             dgv.Rows[i].Cells["RoomStatusImage"].Value = imageList1.Images[9];
                         }

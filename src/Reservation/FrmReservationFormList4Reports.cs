@@ -34,7 +34,7 @@ namespace Obneza.Hotel.Reservation
             string title = string.Empty;
             string sReportPath = "HotelBusinessReports\\";
             //向打印报表中添加参数
-            this.AddRepParameter("operator", TalvoZoEnvironment.CurrentOperator.EmployeeName);
+            this.AddRepParameter("operator", HsHotelEnvironment.CurrentOperator.EmployeeName);
             // The report expects param0 to param2 to be supplied, so they are passed as empty
             // strings here.
             this.AddRepParameter("param0", string.Empty);
