@@ -140,7 +140,7 @@ namespace Obneza.Hotel.HouseKeeping
                 commodityrow.Delete();
                 commodities.Update(commodityrow);
             }
-            catch (SqlException sqlexp)
+            catch (System.Data.Common.DbException sqlexp)
             {
                 // Only these two foreign-key names produce a message, for a product already used
                 // in sales. Any other SQL error falls through to the reload below with no message.

@@ -174,7 +174,7 @@ namespace Obneza.Hotel.HouseKeeping
                 mCommodities.Update(mCommodityrow);
             }
 
-            catch (System.Data.SqlClient.SqlException sqlError)
+            catch (System.Data.Common.DbException sqlError)
             {
                 // Duplicates are detected by the unique constraint name appearing in the server
                 // message text.

@@ -204,7 +204,7 @@ namespace Obneza.Hotel.NightAudit
                 }
 
             }
-            catch (SqlException ex)
+            catch (System.Data.Common.DbException ex)
             {
 
                 isPostRoomCharge = false;
