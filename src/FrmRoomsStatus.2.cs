@@ -71,7 +71,7 @@ namespace Obneza.Hotel
         private Dictionary<string, string> m_RoomsStatusDictionary = new Dictionary<string, string>();
 
         //客房部
-        private HouseKeeping mHouseKeeping = new HouseKeeping();
+        private HouseKeeping.HouseKeeping mHouseKeeping = new HouseKeeping.HouseKeeping();
 
         //预订
         Reserve m_Reserve = new Reserve();

@@ -49,48 +49,6 @@ namespace Obneza.Hotel
         public static extern int getpower(string Content_parm);
 
         
-        /// <summary>
-        /// Field order, types and packing must stay exactly as they are for ReadRoomCardcs and
-        /// WriteRoomCardcs to exchange this struct by value with the native library.
-        /// </summary>
-        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi, Pack = 2)]
-        public struct TparmApp
-        {
-            /// <summary>
-            /// All the int fields come first, so under Pack = 2 they sit back to back with no
-            /// padding before the DateTime fields.
-            /// </summary>
-            public int cs_start;
-            public int cs_CardID;
-            public int cs_CardType1;
-            public int cs_port;
-            public int cs_floor;
-            public int cs_building;
-            public int cs_room;
-            public int cs_area;
-            public int cs_cardtype;
-            public int cs_binuse;
-            public int cs_bRenewal;
-            public int cs_Results;
-            public int cs_ReaderType;
-            public int cs_nationality;
-            public int cs_nResults;
-            /// <summary>
-            /// Pack = 2 puts each field on a 2-byte boundary, so the native side must read the same
-            /// layout. Reordering, adding or removing fields here shifts every later offset and
-            /// corrupts what the card functions read and write.
-            /// </summary>
-            public System.DateTime cs_dtStart;
-            public System.DateTime cs_dtEnd;
-            public System.DateTime cs_DTime;
-            /// <summary>
-            /// These two float fields close the struct, and the native side reads its size from the
-            /// whole layout, so a trailing field cannot be added here without changing that size.
-            /// </summary>
-            public float cs_fa;
-            public float cs_fb;
-
-        }
 
         /// <summary>
         /// 读房卡
@@ -241,10 +199,6 @@ namespace Obneza.Hotel
         private System.Windows.Forms.Form form;
         private bool isfindhour;
 
-        /// <summary>
-        /// 委托类型声明
-        /// </summary>
-        public delegate void DoubleScreenChangedHandler(string roomNo, bool flag, bool isAppearanceGuest);
 
         #region 构造方法
 
@@ -347,7 +301,6 @@ namespace Obneza.Hotel
         /// </summary>
         private bool isNewLockAPI;
 
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Panel panelRight1;
         private Obneza.Generic.SButtonEx btnLock;
         private Obneza.Generic.STabEx tabLay;
