@@ -9,6 +9,7 @@ using Obneza.Hotel.Properties;
 using Obneza.Hotel.Reservation;
 using Obneza.Hotel.Reception;
 using Obneza.Hotel.Cashier;
+using HotelDAL = Obneza.HsHotelDAL.HotelDAL;
 
 namespace Obneza.Hotel
 {

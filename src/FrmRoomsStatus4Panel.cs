@@ -17,6 +17,7 @@ using Obneza.Hotel;
 using System.Threading;
 using System.Runtime.InteropServices;
 using System.Text;
+using HotelDAL = Obneza.HsHotelDAL.HotelDAL;
 
 namespace Obneza.Hotel
 {

@@ -9,6 +9,7 @@ using static Obneza.HsHotelDAL.HotelBaseInfoDataSet;
 using Obneza.Generic;
 using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.CRM;
+using HotelDAL = Obneza.HsHotelDAL.HotelDAL;
 
 namespace Obneza.Hotel
 {

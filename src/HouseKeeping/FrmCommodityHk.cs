@@ -8,6 +8,7 @@ using Obneza.Common;
 using Obneza.Hotel;
 using Obneza.Hotel.Cashier;
 using Obneza.HsHotelDAL.HotelDAL;
+using Obneza.HsHotelDAL.HotelDAL.HotelLocalReports;
 
 namespace Obneza.Hotel.HouseKeeping
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Obneza.Hotel.Cashier;
+using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.Common;
 using Obneza.Generic;
