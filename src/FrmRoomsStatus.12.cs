@@ -56,7 +56,7 @@ namespace Obneza.Hotel
                     item.EnsureVisible();
                     // Passes a null event args, so the double-click handler opens the room as if
                     // it had been clicked.
-                    lvRoomStatus_MouseDoubleClick(this.lvRoomStatus, null);
+                    MouseDoubleClick(this.lvRoomStatus, null);
                     blnRoomNoExist = true;
                     break;
                 }

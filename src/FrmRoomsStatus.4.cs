@@ -161,14 +161,14 @@ namespace Obneza.Hotel
                         {
                             for (int k = 0; k < m_Hotel_RegistrationFormsDT.Rows.Count; k++)
                             {
-                                m_Hotel_RegistrationFormsRow = (CheckInDataSet.RegistrationFormsRow)m_Hotel_RegistrationFormsDT.Rows[k];
+                                m_Hotel_RegistrationFormsRow = m_Hotel_RegistrationFormsDT[k];
                                 m_Hotel_RoundsDT = hotelRound.GetDataByRoomNo(m_Hotel_RegistrationFormsRow.RoomNo);
                                 if (m_Hotel_RoundsDT.Rows.Count <= 0)
                                 {
                                     HshotelMessage.ReadFaltMessage("请先查房，然后结账退房");
                                     return;
                                 }
-                                m_Hotel_RoundsRow = (HouseKeepingDataSet.RoundsRow)m_Hotel_RoundsDT.Rows[0];
+                                m_Hotel_RoundsRow = m_Hotel_RoundsDT[0];
                                 if (m_Hotel_RoundsRow.Status != 4)
                                 {
                                     HshotelMessage.ReadFaltMessage("存在联房房间或者不是查房完毕状态，不能退房");
@@ -226,7 +226,7 @@ namespace Obneza.Hotel
                                 {
                                     for (int k = 0; k < m_Hotel_RegistrationFormsDT.Rows.Count; k++)
                                     {
-                                        m_Hotel_RegistrationFormsRow = (CheckInDataSet.RegistrationFormsRow)m_Hotel_RegistrationFormsDT.Rows[k];
+                                        m_Hotel_RegistrationFormsRow = m_Hotel_RegistrationFormsDT[k];
                                         hotelRound.UpdateStatusByRoomNo(false, 8, m_Hotel_RegistrationFormsRow.RoomNo);
                                     }
                                 }

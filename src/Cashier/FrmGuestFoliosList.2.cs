@@ -59,7 +59,7 @@ namespace Obneza.Hotel.Cashier
                         for (int j = 0; j < dgvGroupCustomer.Rows.Count; j++)
                         {
                             m_VGuestFoliosRow.RoomNo = dgvGroupCustomer.Rows[j].Cells[2].Value.ToString();
-                            rows4Group = m_Group.GetUserRegistrationFormInfomation(m_VGuestFoliosRow.RoomNo);
+                            rows4Group = m_group.GetUserRegistrationFormInfomation(m_VGuestFoliosRow.RoomNo);
                             if (rows4Group.Length > 0)
                             {
                                 // Only members whose registration status is Account are checked
@@ -185,7 +185,7 @@ namespace Obneza.Hotel.Cashier
                 m_registrationGroupDT = m_group.GetCurrentGroup(this.m_VGuestFoliosRow.RegistrationGroupId);
                 if (m_registrationGroupDT.Rows.Count > 0)
                 {
-                    this.m_Vregistrationgroupsrow = m_registrationGroupDT[0] as CommonInfo4HotelDataSet.RegistrationGroupsRow;
+                    this.m_Vregistrationgroupsrow = m_registrationGroupDT[0];
                     // 来判断账单是否被结 
                     guestFolio = m_GuestFolios.GetFolio(this.m_VGuestFoliosRow.FolioId);
                     if (guestFolio[0].Status ==(int)EnumGuestSatus.CheckOut)
@@ -217,7 +217,7 @@ namespace Obneza.Hotel.Cashier
                 {
                     for (int i = 0; i < m_Hotel_RegistrationFormsDT.Rows.Count; i++)
                     {
-                        m_Hotel_RegistrationFormsRow = m_Hotel_RegistrationFormsDT[i] as CommonInfo4HotelDataSet.RegistrationFormsRow;
+                        m_Hotel_RegistrationFormsRow = m_Hotel_RegistrationFormsDT[i];
                         //账单结账后修改房态
                         hotelRound.UpdateStatusByRoomNo(false, (byte)EnumGuestSatus.Transfer, m_Hotel_RegistrationFormsRow.RoomNo);
                     }
@@ -349,7 +349,7 @@ namespace Obneza.Hotel.Cashier
             // the room that was asked for.
             for (int i = 0; i < m_Hotel_RegistrationFormsDT.Rows.Count; i++)
             {
-                m_Hotel_RegistrationFormsRow = m_Hotel_RegistrationFormsDT[i] as CommonInfo4HotelDataSet.RegistrationFormsRow;
+                m_Hotel_RegistrationFormsRow = m_Hotel_RegistrationFormsDT[i];
                 m_Hotel_RoundsDT = hotelRound.GetDataByRoomNo(m_Hotel_RegistrationFormsRow.RoomNo);
                 if (m_Hotel_RoundsDT.Rows.Count <= 0)
                 {
@@ -357,7 +357,7 @@ namespace Obneza.Hotel.Cashier
                     return false;
                 }
                 // Only the first inspection row is checked for each room.
-                m_Hotel_RoundsRow = m_Hotel_RoundsDT[0] as CommonInfo4HotelDataSet.RoundsRow;
+                m_Hotel_RoundsRow = m_Hotel_RoundsDT[0];
                 if (m_Hotel_RoundsRow.Status != (int)RoundStatus.finish)
                 {
                     HshotelMessage.ReadFaltMessage("此房间或联房房间未查房完毕，不能退房");
