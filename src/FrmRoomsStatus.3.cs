@@ -3,6 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
+using Obneza.Common;
+using Obneza.Generic;
 using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.Hotel.Reservation;
 using Obneza.Hotel.Reception;

@@ -617,7 +617,7 @@ namespace Obneza.Hotel.Cashier
                         }
                     }
 
-                    Hotel_RoomCardsDataTable dtroomcard = new Hotel_RoomCardsDataTable();
+                    CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable dtroomcard = new CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable();
                     dtroomcard = roomCard.GetRoomCardsByFolioIdAndRoomNo(vRGRow.FolioId, vRGRow.RoomNo);
                     if (dtroomcard.Count > 0)
                     {

@@ -144,7 +144,7 @@ namespace Obneza.Hotel.Reception {
                 Obneza.Generic.HshotelMessage.DeleteFaltMessage("获取联系人账务信息失败！");
                 return;
             }
-            if (g[0].Status == (int)GuestFolio.GuestFolioStatus.Closed) {
+            if (g[0].Status == (int)Cashier.GuestFolio.GuestFolioStatus.Closed) {
                 Obneza.Generic.HshotelMessage.DeleteFaltMessage("普通转钟点失败，已经结账！");
                 return;
             }
