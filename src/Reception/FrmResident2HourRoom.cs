@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
+using Obneza.Hotel.Cashier;
 
 namespace Obneza.Hotel.Reception {
     public partial class FrmResident2HourRoom : Form {
@@ -144,7 +145,7 @@ namespace Obneza.Hotel.Reception {
                 Obneza.Generic.HshotelMessage.DeleteFaltMessage("获取联系人账务信息失败！");
                 return;
             }
-            if (g[0].Status == (int)Cashier.GuestFolio.GuestFolioStatus.Closed) {
+            if (g[0].Status == (int)GuestFolio.GuestFolioStatus.Closed) {
                 Obneza.Generic.HshotelMessage.DeleteFaltMessage("普通转钟点失败，已经结账！");
                 return;
             }
