@@ -11,6 +11,7 @@ using Obneza.Hotel.Reception;
 using Obneza.Hotel.Cashier;
 using Obneza.Hotel.HouseKeeping;
 using static Obneza.HsHotelDAL.HotelDAL.ReserveDataSet;
+using CRMDAL = Obneza.HsHotelDAL.CRMDAL;
 namespace Obneza.Hotel
 {
     /// <summary>
