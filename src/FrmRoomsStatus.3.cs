@@ -220,7 +220,7 @@ namespace Obneza.Hotel
             if (lvRoomStatus.SelectedItems.Count > 0)
             {
                 CommonInfo4HotelDataSet.V_RoomInventoryRow vRoomInventoryRow = null;
-                IList<CommonInfo4HotelDataSet.V_RoomInventoryRow> listVRoomInventoryRow = new List<CommonInfo4HotelDataSet.V_RoomInventoryRow>();
+                List<CommonInfo4HotelDataSet.V_RoomInventoryRow> listVRoomInventoryRow = new List<CommonInfo4HotelDataSet.V_RoomInventoryRow>();
                 for (int i = 0; i < lvRoomStatus.SelectedItems.Count; i++)
                 {
                     // Each list item's Tag holds its inventory row. Every selected room goes to
