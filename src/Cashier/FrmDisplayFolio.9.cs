@@ -66,7 +66,7 @@ namespace Obneza.Hotel.Cashier
                     MobilePaymentDataSet.MobilePaymentLogsDataTable MPLogs = new MobilePaymentDataSet.MobilePaymentLogsDataTable();
                     // The logs are found by the charge payment id, and the first log's bill number
                     // is sent as the trade number.
-                    MPLogs = new MobilePaymentDataSetTableAdapters.MobilePaymentLogsTableAdapter().GetMobilePaymentLogsByBillId(vChargePaymentsRow.ChargePaymentId);
+                    MPLogs = new HsHotelDAL.MobilePaymentDataSetTableAdapters.MobilePaymentLogsTableAdapter().GetMobilePaymentLogsByBillId(vChargePaymentsRow.ChargePaymentId);
                     if (MPLogs.Rows.Count <= 0)
                     {
                         HshotelMessage.CheckInformationMessage("不能查询没有支付记录的支付数据!");
