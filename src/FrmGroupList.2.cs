@@ -7,11 +7,6 @@ using Obneza.Generic;
 using Obneza.Common;
 using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelDAL.HotelDAL.AccountDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.CheckInDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.GroupDataSetTableAdapters;
-using Obneza.HsHotelDAL.HotelDAL.ReserveDataSetTableAdapters;
 using Obneza.Hotel.Properties;
 using Obneza.Hotel.Reception;
 namespace Obneza.Hotel
@@ -710,5 +705,20 @@ namespace Obneza.Hotel
             refreshData();
         }
         #endregion
+
+        //当前团体
+        private GroupDataSet.V_RegistrationGroupsRow m_RegistrationGroupsRow;
+        //当前团体账户
+        private AccountDataSet.V_GuestFoliosRow m_VGuestFoliosRow;
+        //选中的团体成员(selectRow 取得)
+        private CheckInDataSet.V_RegistrationGuestsRow m_vRegistrationFormsRow;
+        //团体成员所在房间
+        private CommonInfo4HotelDataSet.RoomsRow m_roomsRow;
+        //按楼座划分的预订中心类型
+        private ReserveDataSet.Hotel_ReserveCenterTypeRow drowReserveCenterTypeIsBuilding;
+        //结账时是否同时打开押金
+        private bool BCheckOut4Deposit;
+        //押金是否已退
+        private bool isDepositReturn;
     }
 }

@@ -4,14 +4,10 @@ using System.Collections;
 using System.Windows.Forms;
 using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.Common;
-using EmpowermentBLL;
 using System.Data;
-using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.HsHotelDAL.CRMDAL;
 using Obneza.Generic;
-using Obneza.Hotel.Reserve;
 using Obneza.Hotel.HouseKeeping;
-using WMPLib;
 using System.Collections.Generic;
 using System.Diagnostics;
 using Microsoft.VisualBasic;
@@ -60,7 +56,7 @@ namespace Obneza.Hotel
                     item.EnsureVisible();
                     // Passes a null event args, so the double-click handler opens the room as if
                     // it had been clicked.
-                    lvRoomStatus_MouseDoubleClick(this.lvRoomStatus, null);
+                    MouseDoubleClick(this.lvRoomStatus, null);
                     blnRoomNoExist = true;
                     break;
                 }

@@ -3,28 +3,15 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
+using Obneza.Common;
+using Obneza.Generic;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.HsHotelBLL.HotelBLL.FrontDeskBLL;
 using Obneza.Hotel.Reservation;
-using Obneza.Hotel.BasicData;
-using Obneza.Hotel.DataExchange;
 using Obneza.Hotel.Reception;
 using Obneza.Hotel.Cashier;
-using Obneza.Hotel.Tools.DeviceOperator;
 using Obneza.Hotel.HouseKeeping;
-using Obneza.Hotel.DataExchange.Hardware_Operator;
-using Obneza.Hotel.Tools;
-using Obneza.Hotel.CRM;
-using Obneza.Hotel.ReceptionRoom;
-using Obneza.HsHotelBLL.HotelBLL.FrontDeskBLL.HouseKeepingBLL;
-using Obneza.HsHotelBLL.HotelBLL.FrontDeskBLL.ReservationBLL;
-using Obneza.Hotel.Meal;
-using Obneza.HsHotelBLL.HotelBLL.CommonBLL;
-using Obneza.Hotel.Tools.HotelCommom;
-using Obneza.BLL;
 using static Obneza.HsHotelDAL.HotelDAL.ReserveDataSet;
-using Obneza.Hotel.MealSystem;
-using Obneza.HsHotelDAL.HotelDAL.ConstantVariable;
+using CRMDAL = Obneza.HsHotelDAL.CRMDAL;
 namespace Obneza.Hotel
 {
     /// <summary>
@@ -233,7 +220,7 @@ namespace Obneza.Hotel
             if (lvRoomStatus.SelectedItems.Count > 0)
             {
                 CommonInfo4HotelDataSet.V_RoomInventoryRow vRoomInventoryRow = null;
-                IList<CommonInfo4HotelDataSet.V_RoomInventoryRow> listVRoomInventoryRow = new List<CommonInfo4HotelDataSet.V_RoomInventoryRow>();
+                List<CommonInfo4HotelDataSet.V_RoomInventoryRow> listVRoomInventoryRow = new List<CommonInfo4HotelDataSet.V_RoomInventoryRow>();
                 for (int i = 0; i < lvRoomStatus.SelectedItems.Count; i++)
                 {
                     // Each list item's Tag holds its inventory row. Every selected room goes to

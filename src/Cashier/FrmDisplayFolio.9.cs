@@ -2,32 +2,11 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Obneza.HsHotelDAL.HotelDAL;
-using Obneza.DataAccessKernel.HotelDAL;
 using Obneza.Generic;
-using Obneza.Resources.StringResources;
-using Obneza.Runtime;
 using Obneza.Common;
 using Obneza.HsHotelDAL;
-using Obneza.HotelBLL;
-using Obneza.HotelBLL.BaseBLL;
-using Obneza.HotelBLL.ReportBLL;
-using Obneza.Lang;
-using Obneza.HotelBLL.ChargeOperation;
-using Obneza.HotelReportsCenter;
-using Obneza.HotelReportsCenter.Bill;
-using Obneza.HotelReportsCenter.OtherReport;
-using Obneza.Hotel.Settle;
-using Obneza.IDC.Control;
 using System.Net.Mail;
-using HotelBLLDataAccess;
-using HsHotelDAL.HotelDAL;
-using AdminToolkit;
-using hshotelmessage;
 using System.Net.Sockets;
-using Obneza.Printing;
-using HotelDataSynchronismClient;
-using Obneza.Caching;
-using CommonReportCenter;
 
 namespace Obneza.Hotel.Cashier
 {
@@ -87,7 +66,7 @@ namespace Obneza.Hotel.Cashier
                     MobilePaymentDataSet.MobilePaymentLogsDataTable MPLogs = new MobilePaymentDataSet.MobilePaymentLogsDataTable();
                     // The logs are found by the charge payment id, and the first log's bill number
                     // is sent as the trade number.
-                    MPLogs = new MobilePaymentDataSetTableAdapters.MobilePaymentLogsTableAdapter().GetMobilePaymentLogsByBillId(vChargePaymentsRow.ChargePaymentId);
+                    MPLogs = new HsHotelDAL.MobilePaymentDataSetTableAdapters.MobilePaymentLogsTableAdapter().GetMobilePaymentLogsByBillId(vChargePaymentsRow.ChargePaymentId);
                     if (MPLogs.Rows.Count <= 0)
                     {
                         HshotelMessage.CheckInformationMessage("不能查询没有支付记录的支付数据!");

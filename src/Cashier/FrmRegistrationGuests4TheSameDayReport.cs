@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Obneza.TalvoZoDAL.HotelDAL.HotelLocalReports;
+using Obneza.HsHotelDAL.HotelDAL.HotelLocalReports;
 using System.Data.Common;
 using Microsoft.Reporting.WinForms;
 
@@ -10,8 +10,6 @@ using Microsoft.Reporting.WinForms;
 /// </summary>
 namespace Obneza.Hotel.Cashier
 {
-    using Obneza.TalvoZoDAL.HotelDAL.HotelLocalReports.DS4HotelBusinessDataSetTableAdapters;
-    using Obneza.Hotel.Cashier.Properties;
     
 
     public partial class FrmRegistrationGuests4TheSameDayReport : FrmReportBase
@@ -80,10 +78,10 @@ namespace Obneza.Hotel.Cashier
             // again without clearing would repeat the same names.
             repParameters.Clear(); 
 
-            base.AddRepParameter("operator", Obneza.Common.TalvoZoEnvironment.CurrentOperator.EmployeeName);
+            base.AddRepParameter("operator", Obneza.Common.HsHotelEnvironment.CurrentOperator.EmployeeName);
             base.AddRepParameter("param0", string.Empty);
             base.AddRepParameter("param1",string.Empty);
-            base.AddRepParameter("TalvozoName", Obneza.Common.TalvoZoEnvironment.HotelBaseInfo.HotelName);
+            base.AddRepParameter("TalvozoName", Obneza.Common.HsHotelEnvironment.HotelBaseInfo.HotelName);
 
             string sReportFileName;
             //报表文件名称

@@ -3,7 +3,6 @@ using Obneza.Empowerment;
 using Obneza.Generic;
 using Obneza.Hotel;
 using Obneza.Hotel.Cashier;
-using Obneza.Hotel.Meeting;
 using Obneza.HsHotelDAL.HotelDAL;
 using System;
 using System.Collections.Generic;
@@ -205,7 +204,7 @@ namespace Obneza.Hotel.NightAudit
                 }
 
             }
-            catch (SqlException ex)
+            catch (System.Data.Common.DbException ex)
             {
 
                 isPostRoomCharge = false;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading;
 using System.Windows.Forms;
+using Obneza.Hotel.Cashier;
 
 namespace Obneza.Hotel.Reception {
     public partial class FrmResident2HourRoom : Form {
