@@ -53,23 +53,26 @@ namespace Obneza.Hotel
         }
 
         /// <summary>
-        /// 确定：必须填写而为空时提示并留在本窗体
+        /// 确定：必须填写而为空时返回错误信息（留在本窗体），否则以 OK 关闭
         /// </summary>
-        internal bool Confirm()
+        internal string Confirm()
         {
             if (mIsMustFill && txtRemark.Text.Trim() == "")
             {
-                HshotelMessage.CheckInformationMessage(lblDescription.Text + "不能为空");
-                txtRemark.Focus();
-                return false;
+                return lblDescription.Text + "不能为空";
             }
             DialogResult = DialogResult.OK;
-            return true;
+            return null;
         }
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            Confirm();
+            string error = Confirm();
+            if (error != null)
+            {
+                HshotelMessage.CheckInformationMessage(error);
+                txtRemark.Focus();
+            }
         }
     }
 }
