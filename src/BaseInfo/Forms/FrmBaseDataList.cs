@@ -20,6 +20,11 @@ namespace Obneza.BaseInfo
         protected DataTable mTable;
         private readonly List<string> mRequiredColumns = new List<string>();
         private string mUniqueColumn;
+        /// <summary>
+        /// 下拉选择列：列名 → 来源表、值列、显示列
+        /// </summary>
+        private readonly Dictionary<string, string[]> mLookupMembers = new Dictionary<string, string[]>();
+        private readonly Dictionary<string, DataTable> mLookupSources = new Dictionary<string, DataTable>();
 
         public FrmBaseDataList()
         {
@@ -92,6 +97,8 @@ namespace Obneza.BaseInfo
             column.DisplayMember = displayMember;
             column.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
             dgvRows.Columns.Add(column);
+            mLookupSources[column.Name] = source;
+            mLookupMembers[column.Name] = new string[] { valueMember, displayMember };
             if (required) mRequiredColumns.Add(name);
         }
 
@@ -237,6 +244,26 @@ namespace Obneza.BaseInfo
         protected virtual void SaveTable()
         {
             DbHelper.Update(mTable, DbTableName);
+        }
+
+        /// <summary>
+        /// 下拉选择列显示来源表中对应的名称（不显示 Id）
+        /// </summary>
+        private void dgvRows_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.ColumnIndex < 0 || e.Value == null || e.Value == DBNull.Value) return;
+            string name = dgvRows.Columns[e.ColumnIndex].Name;
+            if (!mLookupSources.ContainsKey(name)) return;
+            string[] members = mLookupMembers[name];
+            foreach (DataRow row in mLookupSources[name].Rows)
+            {
+                if (row[members[0]].Equals(e.Value))
+                {
+                    e.Value = row[members[1]].ToString();
+                    e.FormattingApplied = true;
+                    return;
+                }
+            }
         }
 
         private void btnAdd_Click(object sender, EventArgs e)
