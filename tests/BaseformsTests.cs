@@ -13,7 +13,7 @@ namespace Hotel.Tests
     /// <summary>
     /// 设置里的基础资料窗体：公共基类的增、改、删与检查，及各窗体自己的规则
     /// </summary>
-    public class BaseformsTests
+    public class BaseformsTests : IClassFixture<FreshDatabase>
     {
         private static readonly Guid RoomTypeBZ = new Guid("a0000000-0000-0000-0000-000000000001");
         private static readonly Guid Building1 = new Guid("b0000000-0000-0000-0000-000000000001");
