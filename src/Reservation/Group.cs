@@ -16,15 +16,15 @@ namespace Obneza.Hotel
         /// <summary>
         /// 团体状态：预订
         /// </summary>
-        public const int StatusReserved = 1;
+        public const int StatusReserved = (int)EnumGuestSatus.Reservations;
         /// <summary>
         /// 团体状态：在住
         /// </summary>
-        public const int StatusCheckedIn = 2;
+        public const int StatusCheckedIn = (int)EnumGuestSatus.CheckIn;
         /// <summary>
         /// 团体状态：结账
         /// </summary>
-        public const int StatusCheckedOut = 4;
+        public const int StatusCheckedOut = (int)EnumGuestSatus.CheckOut;
 
         GroupDataSet.V_RegistrationGroupsRow mRegistration;
         ReserveDataSet.BlockedRoomTypesDataTable mRoomTypes = new ReserveDataSet.BlockedRoomTypesDataTable();

@@ -15,23 +15,23 @@ namespace Obneza.Hotel.Reservation
         /// <summary>
         /// 预订单状态：预订
         /// </summary>
-        public const int StatusReserved = 1;
+        public const int StatusReserved = (int)EnumGuestSatus.Reservations;
         /// <summary>
         /// 预订单状态：已入住
         /// </summary>
-        public const int StatusRegistered = 2;
+        public const int StatusRegistered = (int)EnumGuestSatus.Registration;
         /// <summary>
         /// 预订单状态：已取消
         /// </summary>
-        public const int StatusCanceled = 8;
+        public const int StatusCanceled = (int)EnumReservationForms.Canceled;
         /// <summary>
         /// 预留房间状态：预订中
         /// </summary>
-        public const int BlockedIsBooking = 1;
+        public const int BlockedIsBooking = (int)EnumBlockedRooms.IsBooking;
         /// <summary>
         /// 预留房间状态：已入住
         /// </summary>
-        public const int BlockedIsRegistered = 2;
+        public const int BlockedIsRegistered = (int)EnumBlockedRooms.IsRegistered;
         /// <summary>
         /// 预留房间状态：已释放、待上传后删除
         /// </summary>
@@ -634,7 +634,7 @@ namespace Obneza.Hotel.Reservation
             g.IsHost = !blockedRoomsRow.IsNull("IsHost") && blockedRoomsRow.IsHost;
             g.NumberOfAdults = blockedRoomsRow.IsNull("NumberOfAdults") ? 1 : blockedRoomsRow.NumberOfAdults;
             g.NumberOfChildren = blockedRoomsRow.IsNull("NumberOfChildren") ? 0 : blockedRoomsRow.NumberOfChildren;
-            g.Status = StatusReserved;
+            g.Status = (int)EnumRoomStatus.BlockedSingle;
             g.IsPrimaryForm = true;
             g.IsSpellRoom = false;
             g.IsHourRoom = false;
