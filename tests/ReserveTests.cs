@@ -1,0 +1,291 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using Obneza.Hotel;
+using Obneza.Hotel.Reservation;
+using Obneza.HsHotelDAL;
+using Obneza.HsHotelDAL.HotelDAL;
+using Xunit;
+using MeetingBll = Obneza.Hotel.Meeting.Meeting;
+
+namespace Hotel.Tests
+{
+    /// <summary>
+    /// 预订、团体与会议室：经业务类（如窗体所调）预订、取消、排房、成员入住、会议室预订
+    /// </summary>
+    public class ReserveTests
+    {
+        static readonly Guid RateType = new Guid("c0000000-0000-0000-0000-000000000001");
+
+        /// <summary>
+        /// 新建一个房型及其空净房，返回房型 Id
+        /// </summary>
+        private static Guid NewRoomType(params string[] roomNos)
+        {
+            Guid typeId = Guid.NewGuid();
+            string name = "R" + typeId.ToString("N").Substring(0, 6);
+            DbHelper.Execute("insert into roomtypes (id, no, roomtypename, rackrate) values (@p0, @p1, @p1, 200)", typeId, name);
+            foreach (string no in roomNos)
+            {
+                DbHelper.Execute("insert into rooms (id, no, roomtypeid, status) values (@p0, @p1, @p2, 1)", Guid.NewGuid(), no, typeId);
+            }
+            return typeId;
+        }
+
+        private static string RoomNo()
+        {
+            return "X" + Guid.NewGuid().ToString("N").Substring(0, 6);
+        }
+
+        private static int Available(Guid typeId, DateTime arrival, DateTime departure)
+        {
+            object[,] a = new Reserve().GetAvailableRoomTypes4DateTime(Guid.NewGuid(), false, arrival, departure, false);
+            for (int i = 0; i < a.GetLength(0); i++)
+            {
+                if (a[i, 0].ToString() == typeId.ToString()) return Convert.ToInt32(a[i, 1]);
+            }
+            throw new InvalidOperationException("room type missing");
+        }
+
+        private static ReserveDataSet.BlockedRoomTypesDataTable Types(Guid typeId, int rooms, DateTime arrival, DateTime departure)
+        {
+            ReserveDataSet.BlockedRoomTypesDataTable dt = new ReserveDataSet.BlockedRoomTypesDataTable();
+            ReserveDataSet.BlockedRoomTypesRow t = dt.NewBlockedRoomTypesRow();
+            t.Id = Guid.NewGuid();
+            t.RoomTypeId = typeId;
+            t.NumberOfRooms = rooms;
+            t.RoomRate = 180m;
+            t.ArrivalDate = arrival;
+            t.DepartureDate = departure;
+            dt.AddBlockedRoomTypesRow(t);
+            return dt;
+        }
+
+        /// <summary>
+        /// 按房间预订今天抵店的一间房（FrmReserve 的按房间预订）
+        /// </summary>
+        private static Reserve BookRoom(Guid typeId, string roomNo, string guest)
+        {
+            DateTime arrival = DateTime.Today.AddHours(14), departure = DateTime.Today.AddDays(1).AddHours(12);
+            ReserveDataSet.ReservationFormsDataTable forms = new ReserveDataSet.ReservationFormsDataTable();
+            ReserveDataSet.ReservationFormsRow f = forms.NewReservationFormsRow();
+            f.Id = Guid.NewGuid();
+            f.GuestName = guest;
+            f.ArrivalDate = arrival;
+            f.DepartureDate = departure;
+            f.RoomRateTypeId = RateType;
+            f.NumberOfRooms = 1;
+            forms.AddReservationFormsRow(f);
+            ReserveDataSet.BlockedRoomsDataTable rooms = new ReserveDataSet.BlockedRoomsDataTable();
+            ReserveDataSet.BlockedRoomsRow b = rooms.NewBlockedRoomsRow();
+            b.Id = Guid.NewGuid();
+            b.RoomNo = roomNo;
+            b.RoomRate = 180m;
+            rooms.AddBlockedRoomsRow(b);
+            Reserve reserve = new Reserve();
+            reserve.ReservationForm = f;
+            reserve.BlockedRoomTypesDT = Types(typeId, 1, arrival, departure);
+            reserve.BlockedRooms = rooms;
+            reserve.ReservationForm = reserve.EnterReservation4Room();
+            return reserve;
+        }
+
+        /// <summary>
+        /// 新建团体预订（FrmGroup 的保存）
+        /// </summary>
+        private static Group NewGroup(Guid typeId, int rooms)
+        {
+            DateTime arrival = DateTime.Today.AddHours(14), departure = DateTime.Today.AddDays(2).AddHours(12);
+            GroupDataSet.V_RegistrationGroupsDataTable dt = new GroupDataSet.V_RegistrationGroupsDataTable();
+            GroupDataSet.V_RegistrationGroupsRow g = dt.NewV_RegistrationGroupsRow();
+            g.Id = Guid.NewGuid();
+            g.GroupName = "团" + g.Id.ToString("N").Substring(0, 4);
+            g.ArrivalDate = arrival;
+            g.DepartureDate = departure;
+            g.RoomRateTypeId = RateType;
+            g.NumberOfRooms = rooms;
+            dt.AddV_RegistrationGroupsRow(g);
+            Group group = new Group();
+            group.Registration = g;
+            group.RoomTypes = Types(typeId, rooms, arrival, departure);
+            group.BlockedRooms = new ReserveDataSet.BlockedRoomsDataTable();
+            group.Checkin();
+            return group;
+        }
+
+        /// <summary>
+        /// 为团体自动排房并保存预留房间与待排房数（FrmArrangeRooms4Group 的自动排房，保存如 Room.UpdateBlockedRooms）
+        /// </summary>
+        private static string ArrangeGroup(Group group)
+        {
+            Reserve reserve = new Reserve();
+            ReserveDataSet.ReservationFormsRow form = reserve.CastReservationForm(group.GetCurrentGroup(group.Registration.Id)[0]);
+            ReserveDataSet.BlockedRoomsDataTable rooms = group.GetBlockedRooms(form.Id);
+            ReserveDataSet.BlockedRoomTypesDataTable types = group.GetBlockRoomsType(form.Id);
+            string err = "";
+            reserve.AutoArrangeRooms(ref rooms, ref types, form.ArrivalDate, (form.DepartureDate.Date - form.ArrivalDate.Date).Days,
+                form.GuestName, form.No, form.RoomRateTypeId, false, ref err);
+            DbHelper.Update(rooms, "blockedrooms");
+            foreach (ReserveDataSet.BlockedRoomTypesRow t in types)
+            {
+                DbHelper.Execute("update blockedroomtypes set numberofpending = @p1 where id = @p0", t.Id, t.NumberOfPending);
+            }
+            group.Registration = group.GetCurrentGroup(group.Registration.Id)[0];
+            return err;
+        }
+
+        [Fact]
+        public void RoomReservationBlocksItsTypeAndShowsInTodaysArrivals()
+        {
+            string r1 = RoomNo(), r2 = RoomNo();
+            Guid typeId = NewRoomType(r1, r2);
+            DateTime arrival = DateTime.Today.AddHours(14), departure = DateTime.Today.AddDays(1).AddHours(12);
+
+            Reserve reserve = BookRoom(typeId, r1, "王预订");
+
+            Assert.Equal(1, Available(typeId, arrival, departure));
+            Assert.Contains(reserve.BlockedRooms4ArrivalToday().Cast<ReserveDataSet.V_BlockedRooms4ArrivalTodayRow>(), a => a.RoomNo == r1 && a.GuestName == "王预订");
+            Assert.Contains(reserve.GetReservationForms().Cast<ReserveDataSet.V_ReservationFormsRow>(), f => f.Id == reserve.ReservationForm.Id);
+            Assert.Equal(r1, reserve.GetReserveRoom4Information(r1)[0].RoomNo);
+        }
+
+        [Fact]
+        public void CancelReleasesTheRoomAndTypeAndCannotRepeat()
+        {
+            string r1 = RoomNo();
+            Guid typeId = NewRoomType(r1);
+            DateTime arrival = DateTime.Today.AddHours(14), departure = DateTime.Today.AddDays(1).AddHours(12);
+            Reserve reserve = BookRoom(typeId, r1, "赵取消");
+            Assert.Equal(0, Available(typeId, arrival, departure));
+
+            reserve.CancelReservation("客人改期");
+
+            Assert.Equal(1, Available(typeId, arrival, departure));
+            Assert.DoesNotContain(reserve.BlockedRooms4ArrivalToday().Cast<ReserveDataSet.V_BlockedRooms4ArrivalTodayRow>(), a => a.RoomNo == r1);
+            Assert.Equal(Reserve.StatusCanceled, reserve.GetReservationFormsByResId(reserve.ReservationForm.Id).Status);
+            Assert.Throws<InvalidOperationException>(() => reserve.CancelReservation("再取消"));
+        }
+
+        [Fact]
+        public void AvailabilityExcludesTheFormsOwnBlockWhenEditing()
+        {
+            string r1 = RoomNo();
+            Guid typeId = NewRoomType(r1);
+            Reserve reserve = BookRoom(typeId, r1, "钱修改");
+            ReserveDataSet.ReservationFormsRow f = reserve.ReservationForm;
+
+            object[,] own = reserve.GetAvailableRoomTypes4DateTime(f.Id, false, f.ArrivalDate, f.DepartureDate, true);
+            object[,] other = reserve.GetAvailableRoomTypes4DateTime(f.Id, false, f.ArrivalDate, f.DepartureDate, false);
+
+            Func<object[,], int> count = a => Enumerable.Range(0, a.GetLength(0)).Where(i => a[i, 0].ToString() == typeId.ToString()).Select(i => Convert.ToInt32(a[i, 1])).Single();
+            Assert.Equal(1, count(own));
+            Assert.Equal(0, count(other));
+        }
+
+        [Fact]
+        public void GroupGetsRoomsAndAMemberChecksIn()
+        {
+            string r1 = RoomNo(), r2 = RoomNo();
+            Guid typeId = NewRoomType(r1, r2);
+            Group group = NewGroup(typeId, 2);
+
+            Assert.Equal("", ArrangeGroup(group));
+
+            var members = group.GetMember().Cast<CheckInDataSet.V_RegistrationGuestsRow>().ToList();
+            Assert.Equal(new[] { r1, r2 }.OrderBy(x => x), members.Select(m => m.RoomNo).OrderBy(x => x));
+            Assert.All(members, m => Assert.Equal((int)EnumRoomStatus.BlockedSingle, m.Status));
+
+            CheckInDataSet.V_RegistrationGuestsRow member = members.First(m => m.RoomNo == r1);
+            member.GuestName = "成员甲";
+            group.CheckinMember(new List<CheckInDataSet.V_RegistrationGuestsRow> { member });
+
+            members = group.GetMember().Cast<CheckInDataSet.V_RegistrationGuestsRow>().ToList();
+            Assert.Equal(2, members.Count);
+            Assert.Equal(2L, members.First(m => m.RoomNo == r1).Status);
+            Assert.Equal((int)EnumRoomStatus.BlockedSingle, members.First(m => m.RoomNo == r2).Status);
+            Assert.Equal(Group.StatusCheckedIn, group.GetCurrentGroup(group.Registration.Id)[0].Status);
+            Assert.Equal(2, Convert.ToInt32(DbHelper.Scalar("select status from rooms where no = @p0", r1)));
+            Assert.Throws<InvalidOperationException>(() => group.CancelReservation4Group(group.Registration.Id, "取消", group.Registration.GroupName));
+        }
+
+        [Fact]
+        public void AutoArrangeReportsShortageAndCancelledMemberReturnsToPending()
+        {
+            string r1 = RoomNo();
+            Guid typeId = NewRoomType(r1);
+            Group group = NewGroup(typeId, 2);
+
+            Assert.Contains("1间未排", ArrangeGroup(group));
+            ReserveDataSet.BlockedRoomsDataTable rooms = group.GetBlockedRooms(group.Registration.Id);
+            Assert.Equal(1, rooms.Count);
+
+            group.Esc4GroupMember(rooms[0].Id);
+
+            Assert.Equal(0, group.GetBlockedRooms(group.Registration.Id).Count);
+            Assert.Equal(2, group.GetBlockRoomsType(group.Registration.Id)[0].NumberOfPending);
+        }
+
+        [Fact]
+        public void GroupFolioIsNotBalancedWhileAMemberOwes()
+        {
+            string r1 = RoomNo();
+            Guid typeId = NewRoomType(r1);
+            Group group = NewGroup(typeId, 1);
+            ArrangeGroup(group);
+            CheckInDataSet.V_RegistrationGuestsRow member = group.GetMember()[0];
+            group.CheckinMember(new List<CheckInDataSet.V_RegistrationGuestsRow> { member });
+            DbHelper.Execute("insert into chargepayments (id, folioid, debit, credit) values (@p0, @p1, 300, 0)", Guid.NewGuid(), member.FolioId);
+
+            string message = "";
+            Assert.False(group.IsMembersFolioBalanced(group.Registration.Id, ref message));
+            Assert.Contains(r1, message);
+
+            DbHelper.Execute("insert into chargepayments (id, folioid, debit, credit) values (@p0, @p1, 0, 300)", Guid.NewGuid(), member.FolioId);
+            Assert.True(group.IsMembersFolioBalanced(group.Registration.Id, out message));
+        }
+
+        [Fact]
+        public void MeetingReservationShowsForItsDateAndClashesAreRefused()
+        {
+            MeetingBll meeting = new MeetingBll();
+            Guid meetingId = Guid.NewGuid();
+            DbHelper.Execute("insert into meeting (id, no, meetingname, chargeid, rate) values (@p0, @p1, '测试会议室', 0, 500)", meetingId, "M" + meetingId.ToString("N").Substring(0, 5));
+            Guid hoursId = new Guid("f2000000-0000-0000-0000-000000000001");
+            Guid groupId = Guid.NewGuid(), otherGroup = Guid.NewGuid();
+            DateTime day = DateTime.Today.AddDays(3);
+
+            MeetingDataSet.ReserveMeetingDataTable dt = new MeetingDataSet.ReserveMeetingDataTable();
+            MeetingDataSet.ReserveMeetingRow r = dt.NewReserveMeetingRow();
+            r.Id = Guid.NewGuid();
+            r.RegistrationGroupId = groupId;
+            r.MeetingId = meetingId;
+            r["MeetingHoursId"] = hoursId;
+            r.MeetingStyleId = 1;
+            r.ReserveMeetingDate = DateTime.Now;
+            r.StartTime = day.AddHours(8.5);
+            r.EndTime = day.AddHours(11.5);
+            r.Rate = 500m;
+            r.Status = 1;
+            dt.AddReserveMeetingRow(r);
+            meeting.UpdateReserveMeeting4Group(dt);
+
+            DataTable grid = meeting.CreateReserveMeeting4DataGridView(day.AddDays(-1), groupId);
+            DataRow row = grid.Select("MeetingId = '" + meetingId + "'")[0];
+            Assert.Equal("订用", row["1" + hoursId]);
+            Assert.Equal("", row["0" + hoursId]);
+            DataRow other = meeting.CreateReserveMeeting4DataGridView(day.AddDays(-1), otherGroup).Select("MeetingId = '" + meetingId + "'")[0];
+            Assert.Equal("占用", other["1" + hoursId]);
+            Assert.Contains(meeting.GetVReserveMeetingAvailableAfterDay(day).Cast<MeetingDataSet.V_ReserveMeetingRow>(), v => v.Id == r.Id);
+
+            MeetingDataSet.ReserveMeetingDataTable clash = new MeetingDataSet.ReserveMeetingDataTable();
+            MeetingDataSet.ReserveMeetingRow c = clash.NewReserveMeetingRow();
+            c.ItemArray = r.ItemArray;
+            c.Id = Guid.NewGuid();
+            c.RegistrationGroupId = otherGroup;
+            c.StartTime = day.AddHours(10);
+            clash.AddReserveMeetingRow(c);
+            Assert.Throws<InvalidOperationException>(() => meeting.UpdateReserveMeeting4Group(clash));
+        }
+    }
+}
