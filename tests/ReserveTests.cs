@@ -38,6 +38,11 @@ namespace Hotel.Tests
             return "X" + Guid.NewGuid().ToString("N").Substring(0, 6);
         }
 
+        private static int RoomStatus(string roomNo)
+        {
+            return Convert.ToInt32(DbHelper.Scalar("select status from rooms where no = @p0", roomNo));
+        }
+
         private static int Available(Guid typeId, DateTime arrival, DateTime departure)
         {
             object[,] a = new Reserve().GetAvailableRoomTypes4DateTime(Guid.NewGuid(), false, arrival, departure, false);
@@ -148,6 +153,8 @@ namespace Hotel.Tests
             Assert.Contains(reserve.BlockedRooms4ArrivalToday().Cast<ReserveDataSet.V_BlockedRooms4ArrivalTodayRow>(), a => a.RoomNo == r1 && a.GuestName == "王预订");
             Assert.Contains(reserve.GetReservationForms().Cast<ReserveDataSet.V_ReservationFormsRow>(), f => f.Id == reserve.ReservationForm.Id);
             Assert.Equal(r1, reserve.GetReserveRoom4Information(r1)[0].RoomNo);
+            Assert.Equal((int)EnumRoomStatus.BLO, RoomStatus(r1));
+            Assert.Equal((int)EnumRoomStatus.VC, RoomStatus(r2));
         }
 
         [Fact]
@@ -162,6 +169,7 @@ namespace Hotel.Tests
             reserve.CancelReservation("客人改期");
 
             Assert.Equal(1, Available(typeId, arrival, departure));
+            Assert.Equal((int)EnumRoomStatus.VC, RoomStatus(r1));
             Assert.DoesNotContain(reserve.BlockedRooms4ArrivalToday().Cast<ReserveDataSet.V_BlockedRooms4ArrivalTodayRow>(), a => a.RoomNo == r1);
             Assert.Equal(Reserve.StatusCanceled, reserve.GetReservationFormsByResId(reserve.ReservationForm.Id).Status);
             Assert.Throws<InvalidOperationException>(() => reserve.CancelReservation("再取消"));
@@ -205,7 +213,7 @@ namespace Hotel.Tests
             Assert.Equal(2L, members.First(m => m.RoomNo == r1).Status);
             Assert.Equal((int)EnumRoomStatus.BlockedSingle, members.First(m => m.RoomNo == r2).Status);
             Assert.Equal(Group.StatusCheckedIn, group.GetCurrentGroup(group.Registration.Id)[0].Status);
-            Assert.Equal(2, Convert.ToInt32(DbHelper.Scalar("select status from rooms where no = @p0", r1)));
+            Assert.Equal((int)EnumRoomStatus.OC, RoomStatus(r1));
             Assert.Throws<InvalidOperationException>(() => group.CancelReservation4Group(group.Registration.Id, "取消", group.Registration.GroupName));
         }
 

@@ -103,6 +103,7 @@ namespace Obneza.Hotel
                 }
                 DbHelper.Update(mBlockedRooms, "blockedrooms");
                 mBlockedRooms.AcceptChanges();
+                Reserve.HoldRoomsArrivingToday(v.Id);
             }
         }
 
@@ -143,7 +144,9 @@ namespace Obneza.Hotel
             DbHelper.Execute("update folios set status = 4 where registrationgroupid = @p0 and foliotype = 'GroupFolio'", groupId);
             DbHelper.Execute("delete from blockedroomtypes where registrationgroupid = @p0", groupId);
             DbHelper.Execute("delete from hotel_blockedroomtypesrate where registrationgroupid = @p0", groupId);
+            DataTable rooms = DbHelper.Fill(new DataTable(), "select roomno from blockedrooms where registrationgroupid = @p0 and status = @p1", groupId, Reserve.BlockedIsBooking);
             DbHelper.Execute("delete from blockedrooms where registrationgroupid = @p0 and status = @p1", groupId, Reserve.BlockedIsBooking);
+            Reserve.ReleaseRooms(rooms);
         }
 
         private static void SaveGroup(GroupDataSet.V_RegistrationGroupsRow v)
@@ -368,7 +371,9 @@ namespace Obneza.Hotel
             DbHelper.Execute("update blockedroomtypes t set numberofpending = coalesce(t.numberofpending, 0) + 1" +
                 " from blockedrooms b join rooms r on r.no = b.roomno" +
                 " where b.id = @p0 and t.roomtypeid = r.roomtypeid and t.registrationgroupid = b.registrationgroupid", blockedRoomId);
+            object roomNo = DbHelper.Scalar("select roomno from blockedrooms where id = @p0", blockedRoomId);
             DbHelper.Execute("delete from blockedrooms where id = @p0", blockedRoomId);
+            if (roomNo != null) Reserve.ReleaseRoom(roomNo.ToString());
         }
 
         /// <summary>

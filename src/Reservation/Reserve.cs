@@ -111,6 +111,7 @@ namespace Obneza.Hotel.Reservation
             }
             DbHelper.Update(mBlockedRooms, "blockedrooms");
             mBlockedRooms.AcceptChanges();
+            HoldRoomsArrivingToday(row.Id);
             return row;
         }
 
@@ -147,7 +148,9 @@ namespace Obneza.Hotel.Reservation
             DbHelper.Execute("update folios set status = 4 where id = @p0", mReservationForm.IsNull("FolioId") ? (object)Guid.Empty : mReservationForm.FolioId);
             DbHelper.Execute("delete from blockedroomtypes where reservationformid = @p0", id);
             DbHelper.Execute("delete from hotel_blockedroomtypesrate where reservationformid = @p0", id);
+            DataTable rooms = DbHelper.Fill(new DataTable(), "select roomno from blockedrooms where reservationformid = @p0 and status = @p1", id, BlockedIsBooking);
             DbHelper.Execute("delete from blockedrooms where reservationformid = @p0 and status = @p1", id, BlockedIsBooking);
+            ReleaseRooms(rooms);
             mReservationForm.Status = StatusCanceled;
             mReservationForm.Comment = reason;
         }
@@ -426,6 +429,7 @@ namespace Obneza.Hotel.Reservation
                 if (!room.IsNull("Status") && room.Status != BlockedIsBooking)
                     throw new InvalidOperationException("房间" + room.RoomNo + "已入住，不能取消排房");
                 DbHelper.Execute("delete from blockedrooms where id = @p0", room.Id);
+                ReleaseRoom(room.RoomNo);
                 foreach (ReserveDataSet.BlockedRoomTypesRow type in mBlockedRoomTypesDT)
                 {
                     if (type.RowState == DataRowState.Deleted || type.RowState == DataRowState.Detached) continue;
@@ -717,8 +721,33 @@ namespace Obneza.Hotel.Reservation
                 m.Id, m.RegistrationFormId, m.GuestId, Val(m, "RoomId"), m.RoomNo, Val(m, "IsHost") ?? true, now);
             if (!m.IsNull("BlockedRoomId"))
                 DbHelper.Execute("update blockedrooms set status = @p1, guestid = @p2, guestname = @p3 where id = @p0", m.BlockedRoomId, BlockedIsRegistered, m.GuestId, m.IsNull("GuestName") ? "" : m.GuestName);
-            DbHelper.Execute("update rooms set status = 2 where no = @p0", m.RoomNo);
+            DbHelper.Execute("update rooms set status = @p1 where no = @p0", m.RoomNo, (int)EnumRoomStatus.OC);
             m.Status = StatusRegistered;
+        }
+
+        /// <summary>
+        /// 预订单（或团体）今天抵店的预留房间：空净房转为预留房
+        /// </summary>
+        internal static void HoldRoomsArrivingToday(Guid id)
+        {
+            DbHelper.Execute("update rooms set status = @p1 where status = @p2 and no in (select roomno from blockedrooms" +
+                " where (reservationformid = @p0 or registrationgroupid = @p0) and status = @p3 and arrivaldate::date <= @p4::date)",
+                id, (int)EnumRoomStatus.BLO, (int)EnumRoomStatus.VC, BlockedIsBooking, HsHotelEnvironment.GetServerDatetime());
+        }
+
+        /// <summary>
+        /// 释放的房间：预留房在今天已没有别的预订时转回空净房
+        /// </summary>
+        internal static void ReleaseRoom(string roomNo)
+        {
+            DbHelper.Execute("update rooms set status = @p1 where no = @p0 and status = @p2 and not exists (select 1 from blockedrooms b" +
+                " where b.roomno = @p0 and b.status = @p3 and b.arrivaldate::date <= @p4::date)",
+                roomNo, (int)EnumRoomStatus.VC, (int)EnumRoomStatus.BLO, BlockedIsBooking, HsHotelEnvironment.GetServerDatetime());
+        }
+
+        internal static void ReleaseRooms(DataTable rooms)
+        {
+            foreach (DataRow r in rooms.Rows) ReleaseRoom(r["roomno"].ToString());
         }
 
         private static object Val(DataRow row, string column)
