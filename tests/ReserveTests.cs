@@ -176,6 +176,23 @@ namespace Hotel.Tests
         }
 
         [Fact]
+        public void UnblockingARoomReleasesItAndReturnsItToPending()
+        {
+            string r1 = RoomNo();
+            Guid typeId = NewRoomType(r1);
+            Reserve reserve = BookRoom(typeId, r1, "孙释放");
+            Guid formId = reserve.ReservationForm.Id;
+            DbHelper.Execute("update blockedroomtypes set numberofpending = 0 where reservationformid = @p0", formId);
+            ReserveDataSet.BlockedRoomsDataTable rooms = reserve.GetBlockRooms((Guid?)formId);
+
+            reserve.UnblockRooms(formId, new List<ReserveDataSet.BlockedRoomsRow> { rooms[0] });
+
+            Assert.Equal(0, reserve.GetBlockRooms((Guid?)formId).Count);
+            Assert.Equal(1, reserve.GetBlockRoomsType(formId)[0].NumberOfPending);
+            Assert.Equal((int)EnumRoomStatus.VC, RoomStatus(r1));
+        }
+
+        [Fact]
         public void AvailabilityExcludesTheFormsOwnBlockWhenEditing()
         {
             string r1 = RoomNo();

@@ -281,7 +281,7 @@ namespace Obneza.Hotel
                 "select * from v_registrationguests where registrationgroupid = @p0 order by roomno", mRegistration.Id);
             foreach (ReserveDataSet.BlockedRoomsRow b in GetBlockedRooms(mRegistration.Id))
             {
-                if (b.Status != Reserve.BlockedIsBooking) continue;
+                if (!b.IsNull("Status") && b.Status != Reserve.BlockedIsBooking) continue;
                 dt.ImportRow(GenerateMember(b));
             }
             dt.AcceptChanges();

@@ -420,7 +420,7 @@ namespace Obneza.Hotel.Reservation
         }
 
         /// <summary>
-        /// 取消预订单或团体（按Id）中所选房间的预留：删除预留房间，并把其房类的待排房数加回
+        /// 取消预订单或团体（按Id）中所选房间的预留：删除预留房间、释放房间，并把其房类的待排房数加回
         /// </summary>
         public void UnblockRooms(Guid id, IList<ReserveDataSet.BlockedRoomsRow> rooms)
         {
@@ -430,18 +430,9 @@ namespace Obneza.Hotel.Reservation
                     throw new InvalidOperationException("房间" + room.RoomNo + "已入住，不能取消排房");
                 DbHelper.Execute("delete from blockedrooms where id = @p0", room.Id);
                 ReleaseRoom(room.RoomNo);
-                foreach (ReserveDataSet.BlockedRoomTypesRow type in mBlockedRoomTypesDT)
-                {
-                    if (type.RowState == DataRowState.Deleted || type.RowState == DataRowState.Detached) continue;
-                    object roomTypeId = DbHelper.Scalar("select roomtypeid from rooms where no = @p0", room.RoomNo);
-                    if (roomTypeId != null && type.RoomTypeId == (Guid)roomTypeId
-                        && (type.ReservationFormId == id || (!type.IsNull("RegistrationGroupId") && type.RegistrationGroupId == id) || type.IsNull("ReservationFormId")))
-                    {
-                        type.NumberOfPending = (type.IsNull("NumberOfPending") ? 0 : type.NumberOfPending) + 1;
-                        DbHelper.Execute("update blockedroomtypes set numberofpending = @p1 where id = @p0", type.Id, type.NumberOfPending);
-                        break;
-                    }
-                }
+                DbHelper.Execute("update blockedroomtypes set numberofpending = least(coalesce(numberofrooms, 0), coalesce(numberofpending, 0) + 1) where id = (select t.id from blockedroomtypes t" +
+                    " join rooms r on r.roomtypeid = t.roomtypeid where r.no = @p1 and (t.reservationformid = @p0 or t.registrationgroupid = @p0) order by t.arrivaldate limit 1)",
+                    id, room.RoomNo);
             }
         }
 
@@ -630,8 +621,8 @@ namespace Obneza.Hotel.Reservation
             g.RoomNo = blockedRoomsRow.RoomNo;
             g.GuestName = blockedRoomsRow.IsNull("GuestName") ? "" : blockedRoomsRow.GuestName;
             if (!blockedRoomsRow.IsNull("Sex")) g.Sex = blockedRoomsRow.Sex;
-            g.ArrivalDate = blockedRoomsRow.ArrivalDate;
-            g.DepartureDate = blockedRoomsRow.DepartureDate;
+            if (!blockedRoomsRow.IsNull("ArrivalDate")) g.ArrivalDate = blockedRoomsRow.ArrivalDate;
+            if (!blockedRoomsRow.IsNull("DepartureDate")) g.DepartureDate = blockedRoomsRow.DepartureDate;
             g.RoomRate = blockedRoomsRow.IsNull("RoomRate") ? 0m : blockedRoomsRow.RoomRate;
             g.ReserveNo = blockedRoomsRow.IsNull("ReserveNo") ? "" : blockedRoomsRow.ReserveNo;
             g.IsConfidential = !blockedRoomsRow.IsNull("IsConfidential") && blockedRoomsRow.IsConfidential;
