@@ -193,6 +193,47 @@ namespace Hotel.Tests
         }
 
         [Fact]
+        public void EditingAReservedMemberKeepsItReserved()
+        {
+            string r1 = RoomNo();
+            Guid typeId = NewRoomType(r1);
+            Reserve reserve = BookRoom(typeId, r1, "周原名");
+            ReserveDataSet.BlockedRoomsRow blocked = reserve.GetBlockRooms((Guid?)reserve.ReservationForm.Id)[0];
+            CheckInDataSet.V_RegistrationGuestsRow member = reserve.GenerateMember(blocked);
+            member.GuestName = "周新名";
+
+            reserve.ReserveRegister4Member(member);
+
+            blocked = reserve.GetBlockRooms((Guid?)reserve.ReservationForm.Id)[0];
+            Assert.Equal("周新名", blocked.GuestName);
+            Assert.Equal(member.GuestId, blocked.GuestId);
+            Assert.Equal(Reserve.BlockedIsBooking, blocked.Status);
+            Assert.Equal((int)EnumRoomStatus.BLO, RoomStatus(r1));
+        }
+
+        [Fact]
+        public void SpellRoomGuestChecksInOnItsOwnFormInTheSameRoom()
+        {
+            string r1 = RoomNo();
+            Guid typeId = NewRoomType(r1);
+            Group group = NewGroup(typeId, 1);
+            ArrangeGroup(group);
+            group.CheckinMember(new List<CheckInDataSet.V_RegistrationGuestsRow> { group.GetMember()[0] });
+            CheckInDataSet.V_RegistrationGuestsRow host = group.GetMember()[0];
+
+            CheckInDataSet.V_RegistrationGuestsRow spell = group.GenerateSpellInfo(host);
+            spell.GuestName = "拼房客";
+            group.CheckinMember(new List<CheckInDataSet.V_RegistrationGuestsRow> { spell });
+
+            var members = group.GetMember().Cast<CheckInDataSet.V_RegistrationGuestsRow>().ToList();
+            Assert.Equal(2, members.Count);
+            Assert.All(members, m => Assert.Equal(r1, m.RoomNo));
+            Assert.All(members, m => Assert.Equal(2L, m.Status));
+            Assert.NotEqual(members[0].RegistrationFormId, members[1].RegistrationFormId);
+            Assert.Equal(host.GuestId, group.GetBlockedRooms(group.Registration.Id)[0].GuestId);
+        }
+
+        [Fact]
         public void AvailabilityExcludesTheFormsOwnBlockWhenEditing()
         {
             string r1 = RoomNo();

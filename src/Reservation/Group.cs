@@ -327,7 +327,7 @@ namespace Obneza.Hotel
         }
 
         /// <summary>
-        /// 拼房：为成员所在房间生成同一登记单下的另一位客人（非主客，拼房）
+        /// 拼房：为成员所在房间生成另一位客人的登记（自己的登记单与账户，房价类型等同原成员），尚未入住
         /// </summary>
         public CheckInDataSet.V_RegistrationGuestsRow GenerateSpellInfo(CheckInDataSet.V_RegistrationGuestsRow member)
         {
@@ -335,29 +335,29 @@ namespace Obneza.Hotel
             CheckInDataSet.V_RegistrationGuestsRow g = dt.NewV_RegistrationGuestsRow();
             g.ItemArray = member.ItemArray;
             g.Id = Guid.NewGuid();
+            g.RegistrationFormId = Guid.NewGuid();
+            g.FolioId = Guid.NewGuid();
             g.GuestId = Guid.NewGuid();
+            g.SetNoNull();
+            g.SetBlockedRoomIdNull();
             g.GuestName = "";
             g.SetSexNull();
             g.SetIDNoNull();
-            g.IsHost = false;
+            g.SetPhotoNull();
+            g.IsHost = true;
             g.IsSpellRoom = true;
-            g.IsPrimaryForm = false;
+            g.IsPrimaryForm = true;
+            g.Status = (int)EnumRoomStatus.BlockedSingle;
             dt.AddV_RegistrationGuestsRow(g);
             return g;
         }
 
         /// <summary>
-        /// 修改预订成员的信息（入住前）：写回其预留房间的客人与客人档案
+        /// 修改预订成员的信息（入住前）：写回客人档案与其预留房间的客人
         /// </summary>
         public void Register4Member(Guid blockedRoomId, CheckInDataSet.V_RegistrationGuestsRow member)
         {
-            if (member.IsNull("GuestId")) member.GuestId = Guid.NewGuid();
-            DbHelper.Execute("insert into guests (id, guestname, sex, idno, telephone, mobile, address) values (@p0, @p1, @p2, @p3, @p4, @p5, @p6)" +
-                " on conflict (id) do update set guestname = excluded.guestname, sex = excluded.sex, idno = excluded.idno, telephone = excluded.telephone, mobile = excluded.mobile, address = excluded.address",
-                member.GuestId, member.IsNull("GuestName") ? "" : member.GuestName, member.IsNull("Sex") ? null : member.Sex, member.IsNull("IDNo") ? null : member.IDNo,
-                member.IsNull("Telephone") ? null : member.Telephone, member.IsNull("Mobile") ? null : member.Mobile, member.IsNull("Address") ? null : member.Address);
-            DbHelper.Execute("update blockedrooms set guestid = @p1, guestname = @p2, sex = @p3 where id = @p0",
-                blockedRoomId, member.GuestId, member.IsNull("GuestName") ? "" : member.GuestName, member.IsNull("Sex") ? null : member.Sex);
+            Reserve.SaveMemberInfo(blockedRoomId, member);
         }
 
         /// <summary>

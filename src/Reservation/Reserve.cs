@@ -663,19 +663,31 @@ namespace Obneza.Hotel.Reservation
         }
 
         /// <summary>
-        /// 预订成员入住：写入登记单与登记客人（在住），预留房间改为已入住，房间改为在住；预订单的房间都已入住时预订单改为已入住
+        /// 修改预订成员的信息（入住前）：写回客人档案与其预留房间的客人
         /// </summary>
         public void ReserveRegister4Member(CheckInDataSet.V_RegistrationGuestsRow member)
         {
-            RegisterMember(member);
-            if (!member.IsNull("BlockedRoomId"))
+            SaveMemberInfo(member.IsNull("BlockedRoomId") ? (Guid?)null : member.BlockedRoomId, member);
+        }
+
+        /// <summary>
+        /// 写回成员的客人档案（无则新增），并把客人写到其预留房间上
+        /// </summary>
+        internal static void SaveMemberInfo(Guid? blockedRoomId, CheckInDataSet.V_RegistrationGuestsRow m)
+        {
+            if (m.IsNull("GuestId")) m.GuestId = Guid.NewGuid();
+            DbHelper.Execute("insert into guests (id, guestname, spell, sex, birthdate, idtypeid, idno, nationalityid, address, telephone, mobile, email, zip, occupation, favourites, taboo, comment)" +
+                " values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, @p14, @p15, @p16)" +
+                " on conflict (id) do update set guestname = excluded.guestname, spell = excluded.spell, sex = excluded.sex, birthdate = excluded.birthdate, idtypeid = excluded.idtypeid," +
+                " idno = excluded.idno, nationalityid = excluded.nationalityid, address = excluded.address, telephone = excluded.telephone, mobile = excluded.mobile, email = excluded.email," +
+                " zip = excluded.zip, occupation = excluded.occupation, favourites = excluded.favourites, taboo = excluded.taboo, comment = excluded.comment",
+                m.GuestId, Val(m, "GuestName") ?? "", Val(m, "Spell"), Val(m, "Sex"), Val(m, "BirthDate"), m.IsNull("IDTypeId") ? null : (object)Convert.ToInt32(m.IDTypeId),
+                Val(m, "IDNo"), Val(m, "NationalityId"), Val(m, "Address"), Val(m, "Telephone"), Val(m, "Mobile"), Val(m, "Email"), Val(m, "Zip"), Val(m, "Occupation"),
+                Val(m, "Favourites"), Val(m, "Taboo"), Val(m, "Remarks"));
+            if (blockedRoomId.HasValue)
             {
-                object formId = DbHelper.Scalar("select reservationformid from blockedrooms where id = @p0", member.BlockedRoomId);
-                if (formId != null)
-                {
-                    DbHelper.Execute("update reservationforms set status = @p1 where id = @p0 and not exists (select 1 from blockedrooms where reservationformid = @p0 and status = @p2)",
-                        formId, StatusRegistered, BlockedIsBooking);
-                }
+                DbHelper.Execute("update blockedrooms set guestid = @p1, guestname = @p2, sex = @p3 where id = @p0",
+                    blockedRoomId.Value, m.GuestId, Val(m, "GuestName") ?? "", Val(m, "Sex"));
             }
         }
 
@@ -694,8 +706,7 @@ namespace Obneza.Hotel.Reservation
             }
             DbHelper.Execute("insert into folios (id, acano, foliotype, masterfolioid, registrationgroupid, status, occurdate) values (@p0, @p1, 'GuestFolio', @p0, @p2, 2, @p3) on conflict (id) do update set status = 2",
                 m.FolioId, m.RoomNo, m.IsNull("RegistrationGroupId") ? null : (object)m.RegistrationGroupId, now);
-            DbHelper.Execute("insert into guests (id, guestname, sex, telephone) values (@p0, @p1, @p2, @p3) on conflict (id) do update set guestname = excluded.guestname",
-                m.GuestId, m.IsNull("GuestName") ? "" : m.GuestName, m.IsNull("Sex") ? null : m.Sex, m.IsNull("Telephone") ? null : m.Telephone);
+            SaveMemberInfo(null, m);
             object[] f = {
                 m.RegistrationFormId, m.IsNull("No") ? NewNo("C", now) : m.No, m.FolioId, m.RoomNo, Val(m, "RoomTypeId"), Val(m, "ArrivalDate") ?? now,
                 Val(m, "DepartureDate"), Val(m, "RoomRateTypeId"), Val(m, "RoomRate"), Val(m, "NumberOfAdults") == null ? null : (object)Convert.ToInt32(m.NumberOfAdults),
