@@ -234,6 +234,23 @@ namespace Hotel.Tests
         }
 
         [Fact]
+        public void MovingTodaysReservationToAnotherRoomMovesTheHold()
+        {
+            string r1 = RoomNo(), r2 = RoomNo();
+            Guid typeId = NewRoomType(r1, r2);
+            Reserve reserve = BookRoom(typeId, r1, "吴换房");
+            ReserveDataSet.BlockedRoomsDataTable today = reserve.GetBlockedRoomsStatus1ByRoomNoToday(r1);
+
+            today[0].RoomNo = r2;
+            reserve.UpDataBlockedRooms(today);
+
+            Assert.Equal(0, reserve.GetBlockedRoomsStatus1ByRoomNoToday(r1).Count);
+            Assert.Equal(1, reserve.GetBlockedRoomsStatus1ByRoomNoToday(r2).Count);
+            Assert.Equal((int)EnumRoomStatus.VC, RoomStatus(r1));
+            Assert.Equal((int)EnumRoomStatus.BLO, RoomStatus(r2));
+        }
+
+        [Fact]
         public void AvailabilityExcludesTheFormsOwnBlockWhenEditing()
         {
             string r1 = RoomNo();

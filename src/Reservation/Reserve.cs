@@ -395,12 +395,25 @@ namespace Obneza.Hotel.Reservation
         }
 
         /// <summary>
-        /// 写回预留房间的修改
+        /// 写回预留房间的修改；换了房间的，原房间释放，新房间今天抵店时转为预留房
         /// </summary>
         public void UpDataBlockedRooms(ReserveDataSet.BlockedRoomsDataTable blockedRooms)
         {
+            List<string[]> moves = new List<string[]>();
+            foreach (ReserveDataSet.BlockedRoomsRow b in blockedRooms)
+            {
+                if (b.RowState == DataRowState.Modified && b["RoomNo", DataRowVersion.Original].ToString() != b.RoomNo)
+                    moves.Add(new string[] { b["RoomNo", DataRowVersion.Original].ToString(), b.RoomNo });
+            }
             DbHelper.Update(blockedRooms, "blockedrooms");
             blockedRooms.AcceptChanges();
+            foreach (string[] move in moves)
+            {
+                ReleaseRoom(move[0]);
+                DbHelper.Execute("update rooms set status = @p1 where no = @p0 and status = @p2 and exists (select 1 from blockedrooms b" +
+                    " where b.roomno = @p0 and b.status = @p3 and b.arrivaldate::date <= @p4::date)",
+                    move[1], (int)EnumRoomStatus.BLO, (int)EnumRoomStatus.VC, BlockedIsBooking, HsHotelEnvironment.GetServerDatetime());
+            }
         }
 
         /// <summary>
