@@ -251,6 +251,30 @@ namespace Hotel.Tests
         }
 
         [Fact]
+        public void BatchInputPostsTheChargeToTickedMemberRoomsOnly()
+        {
+            string r1 = RoomNo(), r2 = RoomNo();
+            Guid typeId = NewRoomType(r1, r2);
+            Group group = NewGroup(typeId, 2);
+            ArrangeGroup(group);
+            group.CheckinMember(group.GetMember().Cast<CheckInDataSet.V_RegistrationGuestsRow>().ToList());
+            AccountDataSet.ChargesPaidByGroupDataTable paid = new AccountDataSet.ChargesPaidByGroupDataTable();
+            paid.AddChargesPaidByGroupRow(group.Registration.Id, 6, true);
+            group.SetChargesPaidByGroup(paid, group.Registration.Id);
+
+            DataTable charges = frmBatchInput.GetCharges(group.Registration.Id);
+            Assert.DoesNotContain(charges.Rows.Cast<DataRow>(), c => Convert.ToInt32(c["id"]) == 6);
+            DataTable members = frmBatchInput.GetMembers(group.Registration.Id);
+            Assert.Equal(2, members.Rows.Count);
+            DataRow ticked = members.Select("roomno = '" + r1 + "'")[0];
+            ticked["selected"] = true;
+
+            Assert.Equal(1, frmBatchInput.PostCharges(members, 5, 50m, ""));
+            Assert.Equal(50m, Convert.ToDecimal(DbHelper.Scalar("select sum(debit) from chargepayments where folioid = @p0", ticked["folioid"])));
+            Assert.Null(DbHelper.Scalar("select sum(debit) from chargepayments where folioid = @p0", members.Select("roomno = '" + r2 + "'")[0]["folioid"]));
+        }
+
+        [Fact]
         public void AvailabilityExcludesTheFormsOwnBlockWhenEditing()
         {
             string r1 = RoomNo();

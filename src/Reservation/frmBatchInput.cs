@@ -74,7 +74,7 @@ namespace Obneza.Hotel
         /// <summary>
         /// 非团付费的消费项目（房费类除外）
         /// </summary>
-        internal static DataTable GetCharges(Guid groupId)
+        public static DataTable GetCharges(Guid groupId)
         {
             return DbHelper.Fill(new DataTable(),
                 "select c.id, c.chargename from charges c where c.id not in (1, 2, 3)" +
@@ -84,7 +84,7 @@ namespace Obneza.Hotel
         /// <summary>
         /// 团体在住的成员房间（每间房一行，selected列供勾选）
         /// </summary>
-        internal static DataTable GetMembers(Guid groupId)
+        public static DataTable GetMembers(Guid groupId)
         {
             DataTable dt = DbHelper.Fill(new DataTable(),
                 "select distinct on (f.id) false as selected, f.roomno, gu.guestname, f.folioid, rg.id as registrationguestid" +
@@ -96,7 +96,7 @@ namespace Obneza.Hotel
         /// <summary>
         /// 为勾选的每个成员房间在其账户记一笔消费，返回记账的房间数
         /// </summary>
-        internal static int PostCharges(DataTable members, int chargeId, decimal amount, string comment)
+        public static int PostCharges(DataTable members, int chargeId, decimal amount, string comment)
         {
             int count = 0;
             DateTime now = HsHotelEnvironment.GetServerDatetime();
