@@ -277,21 +277,21 @@ namespace Obneza.Hotel.Reservation
         }
 
         /// <summary>
-        /// 团体在某日有效的预留房类房价
+        /// 团体在某日有效的预留房类控制房价（按日期存的房价）
         /// </summary>
         public ReserveDataSet.Hotel_BlockedRoomTypesRateDataTable GetBlockedRoomTypesRateByRegistrationGroupIdAndDate(Guid groupId, DateTime date)
         {
             return DbHelper.Fill(new ReserveDataSet.Hotel_BlockedRoomTypesRateDataTable(),
-                "select * from blockedroomtypes where registrationgroupid = @p0 and arrivaldate::date <= @p1::date and departuredate::date > @p1::date", groupId, date);
+                "select * from hotel_blockedroomtypesrate where registrationgroupid = @p0 and arrivaldate::date <= @p1::date and departuredate::date > @p1::date", groupId, date);
         }
 
         /// <summary>
-        /// 预订单在某日有效的预留房类房价
+        /// 预订单在某日有效的预留房类控制房价（按日期存的房价）
         /// </summary>
         public ReserveDataSet.Hotel_BlockedRoomTypesRateDataTable GetBlockedRoomTypesRateByReservationFormIdAndDate(Guid reservationFormId, DateTime date)
         {
             return DbHelper.Fill(new ReserveDataSet.Hotel_BlockedRoomTypesRateDataTable(),
-                "select * from blockedroomtypes where reservationformid = @p0 and arrivaldate::date <= @p1::date and departuredate::date > @p1::date", reservationFormId, date);
+                "select * from hotel_blockedroomtypesrate where reservationformid = @p0 and arrivaldate::date <= @p1::date and departuredate::date > @p1::date", reservationFormId, date);
         }
 
         /// <summary>
