@@ -1,7 +1,5 @@
 using System;
-using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using Obneza.Common;
 using Obneza.HsHotelDAL.HotelDAL;
 
 namespace Obneza.Hotel
@@ -9,9 +7,8 @@ namespace Obneza.Hotel
     /// <summary>
     /// 团体成员入住单打印：团体登记单与其成员交给报表
     /// </summary>
-    public partial class FrmGroup4WalkInMembersPrintRL : Form
+    public partial class FrmGroup4WalkInMembersPrintRL : FrmPrintRLBase
     {
-        string cReportPath = "/" + HsHotelEnvironment.ReportsPath + "/";
         GroupDataSet.V_RegistrationGroupsRow mRegistration;
 
         /// <summary>
@@ -34,11 +31,8 @@ namespace Obneza.Hotel
             group.Registration = mRegistration;
             GroupDataSet.V_RegistrationGroupsDataTable groups = group.GetCurrentGroup(mRegistration.Id);
             CheckInDataSet.V_RegistrationGuestsDataTable members = group.GetMember();
-            rvPrint.LocalReport.ReportPath = cReportPath + "Group4WalkInMembers.rdlc";
-            rvPrint.LocalReport.DataSources.Clear();
-            rvPrint.LocalReport.DataSources.Add(new ReportDataSource("GroupDataSet_V_RegistrationGroups", groups));
-            rvPrint.LocalReport.DataSources.Add(new ReportDataSource("CheckInDataSet_V_RegistrationGuests", members));
-            rvPrint.RefreshReport();
+            ShowReport("Group4WalkInMembers.rdlc", null,
+                new ReportDataSource("GroupDataSet_V_RegistrationGroups", groups), new ReportDataSource("CheckInDataSet_V_RegistrationGuests", members));
         }
     }
 }

@@ -1,7 +1,5 @@
 using System;
-using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using Obneza.Common;
 using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.HotelDAL;
 
@@ -10,9 +8,8 @@ namespace Obneza.Hotel.Reservation
     /// <summary>
     /// 预订确认单打印：预订单、其预留房类（含房类名）与所订房号交给报表
     /// </summary>
-    public partial class FrmReservationConfirmationRL : Form
+    public partial class FrmReservationConfirmationRL : FrmPrintRLBase
     {
-        string cReportPath = "/" + HsHotelEnvironment.ReportsPath + "/";
         ReserveDataSet.ReservationFormsRow mReservationFormsRow;
         string mRoomNo = "";
 
@@ -46,12 +43,8 @@ namespace Obneza.Hotel.Reservation
             System.Data.DataTable roomTypes = DbHelper.Fill(new System.Data.DataTable("BlockedRoomTypes"),
                 "select t.roomtypename, b.numberofrooms, b.roomrate, b.arrivaldate, b.departuredate from blockedroomtypes b" +
                 " join roomtypes t on t.id = b.roomtypeid where b.reservationformid = @p0 order by b.arrivaldate", mReservationFormsRow.Id);
-            rvPrint.LocalReport.ReportPath = cReportPath + "ReservationConfirmation.rdlc";
-            rvPrint.LocalReport.DataSources.Clear();
-            rvPrint.LocalReport.DataSources.Add(new ReportDataSource("ReserveDataSet_V_ReservationForms", forms));
-            rvPrint.LocalReport.DataSources.Add(new ReportDataSource("ReserveDataSet_BlockedRoomTypes", roomTypes));
-            rvPrint.LocalReport.SetParameters(new ReportParameter[] { new ReportParameter("RoomNo", mRoomNo ?? "") });
-            rvPrint.RefreshReport();
+            ShowReport("ReservationConfirmation.rdlc", new ReportParameter[] { new ReportParameter("RoomNo", mRoomNo ?? "") },
+                new ReportDataSource("ReserveDataSet_V_ReservationForms", forms), new ReportDataSource("ReserveDataSet_BlockedRoomTypes", roomTypes));
         }
     }
 }

@@ -243,14 +243,8 @@ namespace Obneza.Hotel
         public CommonInfo4HotelDataSet.V_RoomTypeAvailableByDateDataTable GetBlockedRoomTypes(Guid id, DateTime firstDate)
         {
             return DbHelper.Fill(new CommonInfo4HotelDataSet.V_RoomTypeAvailableByDateDataTable(),
-                "with u as (select rt.id as roomtypeid, d.i," +
-                "  (select count(*) from rooms r where r.roomtypeid = rt.id and r.status <> 32)" +
-                "  - (select count(*) from registrationforms f join rooms r on r.no = f.roomno where r.roomtypeid = rt.id and f.blockedroomid is null" +
-                "      and f.arrivaldate::date <= @p1::date + d.i and f.departuredate::date > @p1::date + d.i" +
-                "      and exists (select 1 from registrationguests g where g.registrationformid = f.id and g.status = 2))" +
-                "  - coalesce((select sum(b.numberofrooms) from blockedroomtypes b where b.roomtypeid = rt.id" +
-                "      and b.arrivaldate::date <= @p1::date + d.i and b.departuredate::date > @p1::date + d.i" +
-                "      and b.reservationformid is distinct from @p0 and b.registrationgroupid is distinct from @p0), 0) as cnt," +
+                "with u as (select rt.id as roomtypeid, d.i, " + string.Format(Reserve.FreeRoomsOfTypeOnDay, "@p1::date + d.i",
+                "b.reservationformid is distinct from @p0 and b.registrationgroupid is distinct from @p0") + " as cnt," +
                 "  coalesce((select sum(b.numberofrooms) from blockedroomtypes b where b.roomtypeid = rt.id" +
                 "      and b.arrivaldate::date <= @p1::date + d.i and b.departuredate::date > @p1::date + d.i" +
                 "      and (b.reservationformid = @p0 or b.registrationgroupid = @p0)), 0) as blk" +

@@ -310,19 +310,26 @@ namespace Obneza.Hotel.Reservation
         }
 
         /// <summary>
+        /// 房类rt在某天（{0}，日期表达式）可订的房数：未维修的房，减去当天在住（非预订入住）的房，
+        /// 减去当天预留房类的房数（{1}为预留房类b另加的条件）
+        /// </summary>
+        internal const string FreeRoomsOfTypeOnDay =
+            "(select count(*) from rooms r where r.roomtypeid = rt.id and r.status <> 32)" +
+            " - (select count(*) from registrationforms f join rooms r on r.no = f.roomno where r.roomtypeid = rt.id and f.blockedroomid is null" +
+            "   and f.arrivaldate::date <= {0} and f.departuredate::date > {0}" +
+            "   and exists (select 1 from registrationguests g where g.registrationformid = f.id and g.status = 2))" +
+            " - coalesce((select sum(b.numberofrooms) from blockedroomtypes b where b.roomtypeid = rt.id" +
+            "   and b.arrivaldate::date <= {0} and b.departuredate::date > {0} and {1}), 0)";
+
+        /// <summary>
         /// 各房类在抵离期间内每天都可预订的最少房数：object[n,2]，列0为房类Id，列1为可订数。
         /// excludeSelf为true时不计本单（预订单或团体Id）已预留的房类。
         /// </summary>
         public object[,] GetAvailableRoomTypes4DateTime(Guid id, bool isGroup, DateTime arrivalDate, DateTime departureDate, bool excludeSelf)
         {
             DataTable dt = DbHelper.Fill(new DataTable(),
-                "select rt.id, min((select count(*) from rooms r where r.roomtypeid = rt.id and r.status <> 32)" +
-                " - coalesce((select sum(b.numberofrooms) from blockedroomtypes b where b.roomtypeid = rt.id" +
-                "   and b.arrivaldate::date <= d.d::date and b.departuredate::date > d.d::date" +
-                "   and not (@p3 and (b.reservationformid is not distinct from @p0 or b.registrationgroupid is not distinct from @p0))), 0)" +
-                " - (select count(*) from registrationforms f join rooms r on r.no = f.roomno where r.roomtypeid = rt.id and f.blockedroomid is null" +
-                "   and f.arrivaldate::date <= d.d::date and f.departuredate::date > d.d::date" +
-                "   and exists (select 1 from registrationguests g where g.registrationformid = f.id and g.status = 2)))::integer as cnt" +
+                "select rt.id, min(" + string.Format(FreeRoomsOfTypeOnDay, "d.d::date",
+                "not (@p3 and (b.reservationformid is not distinct from @p0 or b.registrationgroupid is not distinct from @p0))") + ")::integer as cnt" +
                 " from roomtypes rt cross join generate_series(@p1::date, greatest(@p2::date - 1, @p1::date), interval '1 day') d(d)" +
                 " group by rt.id",
                 id, arrivalDate, departureDate, excludeSelf);
