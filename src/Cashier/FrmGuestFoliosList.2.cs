@@ -99,7 +99,7 @@ namespace Obneza.Hotel.Cashier
                 // business layer supplies the text that is shown to the user.
                 bool isSuccess = true;
                 string message = string.Empty;
-                isSuccess=m_group.IsMembersFolioBalanced(m_VGuestFoliosRow.RegistrationGuestId, out message);
+                isSuccess=m_group.IsMembersFolioBalanced(m_VGuestFoliosRow.RegistrationGuestId, ref message);
                 if (!isSuccess)
                 {
                     HshotelMessage.CheckInformationMessage(message);

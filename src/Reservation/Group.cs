@@ -484,19 +484,4 @@ namespace Obneza.Hotel
 
         #endregion
     }
-
-    /// <summary>
-    /// 团体业务中以out取回信息的调用形式
-    /// </summary>
-    public static class GroupOutCalls
-    {
-        /// <summary>
-        /// 团体的成员账户是否都已结平；message为未结平的说明
-        /// </summary>
-        public static bool IsMembersFolioBalanced(this Group group, Guid id, out string message)
-        {
-            message = "";
-            return group.IsMembersFolioBalanced(id, ref message);
-        }
-    }
 }
