@@ -1,0 +1,149 @@
+using System;
+using System.Data;
+using Obneza.HsHotelDAL;
+using Obneza.HsHotelDAL.HotelDAL;
+using Obneza.HsHotelDAL.HotelDAL.HotelLocalReports;
+
+namespace Obneza.Hotel
+{
+    /// <summary>
+    /// 房型：房型资料、钟点房价、可用房型、预订房类
+    /// </summary>
+    public class RoomType
+    {
+        /// <summary>
+        /// 所有房型
+        /// </summary>
+        public CommonInfo4HotelDataSet.RoomTypesDataTable GetRoomTypes()
+        {
+            return DbHelper.Fill(new CommonInfo4HotelDataSet.RoomTypesDataTable(), "select * from roomtypes order by no");
+        }
+
+        /// <summary>
+        /// 按 Id 取房型（无此房型时为 null）
+        /// </summary>
+        public CommonInfo4HotelDataSet.RoomTypesRow GetRoomTypes(Guid id)
+        {
+            CommonInfo4HotelDataSet.RoomTypesDataTable table = DbHelper.Fill(new CommonInfo4HotelDataSet.RoomTypesDataTable(), "select * from roomtypes where id = @p0", id);
+            return table.Count > 0 ? table[0] : null;
+        }
+
+        /// <summary>
+        /// 查询用的房型列表
+        /// </summary>
+        public DS4HotelBusinessDataSet.ufnGetQueryRoomTypeDataTable GetufnGetQueryRoomType()
+        {
+            return DbHelper.Fill(new DS4HotelBusinessDataSet.ufnGetQueryRoomTypeDataTable(), "select * from ufngetqueryroomtype");
+        }
+
+        /// <summary>
+        /// 房型的钟点房价
+        /// </summary>
+        public CommonInfo4HotelDataSet.RoomTypes_HourRoomPriceDataTable GetHourRoomPriceByRoomType(Guid roomTypeId)
+        {
+            return DbHelper.Fill(new CommonInfo4HotelDataSet.RoomTypes_HourRoomPriceDataTable(),
+                "select * from roomtypes_hourroomprice where roomtypeid = @p0 order by baseduration", roomTypeId);
+        }
+
+        /// <summary>
+        /// 操作员各房型可给的最低房价
+        /// </summary>
+        public CommonInfo4HotelDataSet.EmployeeMinRoomRateDataTable GetEmployeeMinRoomRateByEmployeeId(Guid employeeId)
+        {
+            return DbHelper.Fill(new CommonInfo4HotelDataSet.EmployeeMinRoomRateDataTable(), "select * from employeeminroomrate where employeeid = @p0", employeeId);
+        }
+
+        /// <summary>
+        /// 批准人设有最低房价限制的房型（无行表示该批准人不受最低房价限制）
+        /// </summary>
+        public CommonInfo4HotelDataSet.EmployeeMinRoomRateDataTable GetIsSpellMinRoomRate(Guid employeeId)
+        {
+            return DbHelper.Fill(new CommonInfo4HotelDataSet.EmployeeMinRoomRateDataTable(),
+                "select * from employeeminroomrate where employeeid = @p0 and minroomrate is not null", employeeId);
+        }
+
+        /// <summary>
+        /// 给定日期起七天各房型的可用房数
+        /// </summary>
+        public ReserveDataSet.ufnGetAvailableRoomTypes4WeekDataTable GetAvailableRoomTypes4WeekDT(DateTime beginDate)
+        {
+            return DbHelper.Fill(new ReserveDataSet.ufnGetAvailableRoomTypes4WeekDataTable(), "select * from ufngetavailableroomtypes4week");
+        }
+
+        /// <summary>
+        /// 登记单的钟点房扩展信息
+        /// </summary>
+        public CheckInDataSet.Hotel_RegistratonFormEx4HourRoomDataTable GetHotelRegistrationFormEx4HourRoomByRegistrationFormId(Guid registrationFormId)
+        {
+            return DbHelper.Fill(new CheckInDataSet.Hotel_RegistratonFormEx4HourRoomDataTable(),
+                "select * from hotel_registratonformex4hourroom where registrationformid = @p0", registrationFormId);
+        }
+
+        /// <summary>
+        /// 保存登记单的钟点房扩展信息
+        /// </summary>
+        public void UpdateHotelRegistrationFormEx4HourRoom(CheckInDataSet.Hotel_RegistratonFormEx4HourRoomDataTable table)
+        {
+            DbHelper.Update(table, "hotel_registratonformex4hourroom");
+        }
+
+        /// <summary>
+        /// 把预订房类日历（各房型七天的预订房数 Block0..Block6，自 beginDate 起）转成预订房类行：
+        /// 连续几天房数相同的合为一行，追加到 blockedRoomTypes
+        /// </summary>
+        public void CastBlockCalendar2BlockRoomTypes(ReserveDataSet.ReservationFormsRow reservationForm, GroupDataSet.RegistrationGroupsRow registrationGroup,
+            CommonInfo4HotelDataSet.V_RoomTypeAvailableByDateDataTable calendar, DateTime beginDate, ref ReserveDataSet.BlockedRoomTypesDataTable blockedRoomTypes)
+        {
+            foreach (CommonInfo4HotelDataSet.V_RoomTypeAvailableByDateRow day in calendar)
+            {
+                int start = 0;
+                int count = 0;
+                for (int i = 0; i <= 7; i++)
+                {
+                    int blocks = 0;
+                    if (i < 7 && day["Block" + i] != DBNull.Value)
+                    {
+                        blocks = Convert.ToInt32(day["Block" + i]);
+                    }
+                    if (i == 7 || blocks != count)
+                    {
+                        if (count > 0)
+                        {
+                            ReserveDataSet.BlockedRoomTypesRow row = blockedRoomTypes.NewBlockedRoomTypesRow();
+                            row.Id = Guid.NewGuid();
+                            row.RoomTypeId = day.RoomTypeId;
+                            row.NumberOfRooms = count;
+                            row.NumberOfPending = count;
+                            row.ArrivalDate = beginDate.AddDays(start);
+                            DateTime departure = beginDate.Date.AddDays(i);
+                            if (reservationForm != null && i == 7 && reservationForm.DepartureDate > departure)
+                            {
+                                departure = reservationForm.DepartureDate;
+                            }
+                            else if (reservationForm != null && departure > reservationForm.DepartureDate)
+                            {
+                                departure = reservationForm.DepartureDate;
+                            }
+                            row.DepartureDate = departure;
+                            if (!day.IsRoomRateNull())
+                            {
+                                row.RoomRate = day.RoomRate;
+                            }
+                            if (reservationForm != null)
+                            {
+                                row.ReservationFormId = reservationForm.Id;
+                            }
+                            if (registrationGroup != null)
+                            {
+                                row.RegistrationGroupId = registrationGroup.Id;
+                            }
+                            blockedRoomTypes.AddBlockedRoomTypesRow(row);
+                        }
+                        start = i;
+                        count = blocks;
+                    }
+                }
+            }
+        }
+    }
+}
