@@ -724,6 +724,15 @@ namespace Obneza.Common
     }
 
     /// <summary>
+    /// 消费项目（Charges.Id）
+    /// </summary>
+    public enum ChargeItem
+    {
+        /// <summary>房费</summary>
+        RoomCharge = 1,
+    }
+
+    /// <summary>
     /// 数据同步
     /// </summary>
     public static class EnumDataSynchronism
