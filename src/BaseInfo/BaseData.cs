@@ -40,6 +40,16 @@ namespace Obneza.Hotel
         {
             return DbHelper.Fill(new AccountDataSet.ChargeTypesDataTable(), "select * from chargetypes order by no");
         }
+
+        /// <summary>
+        /// 消费项目所属的消费类别（无此项目时为 null）
+        /// </summary>
+        public AccountDataSet.ChargeTypesRow GetAChargeTypeByChargeId(int chargeId)
+        {
+            AccountDataSet.ChargeTypesDataTable table = DbHelper.Fill(new AccountDataSet.ChargeTypesDataTable(),
+                "select t.* from chargetypes t join charges c on c.chargetypeid = t.id where c.id = @p0", chargeId);
+            return table.Count > 0 ? table[0] : null;
+        }
     }
 
     /// <summary>
@@ -70,6 +80,14 @@ namespace Obneza.Hotel
         {
             return DbHelper.Fill(new AccountDataSet.ChargesDataTable(),
                 "select c.* from charges c join chargespaidbygroup g on g.chargeid = c.id where g.groupid = @p0 and coalesce(g.ispaidbygroup, true) order by c.no", groupId);
+        }
+
+        /// <summary>
+        /// 团体设定的统一付费项目
+        /// </summary>
+        public AccountDataSet.ChargesPaidByGroupDataTable GetChargeItemByGroupId(Guid groupId)
+        {
+            return DbHelper.Fill(new AccountDataSet.ChargesPaidByGroupDataTable(), "select * from chargespaidbygroup where groupid = @p0", groupId);
         }
 
         /// <summary>
@@ -228,6 +246,14 @@ namespace Obneza.Hotel
         {
             return DbHelper.Fill(new CommonInfo4HotelDataSet.Rooms2DepartmentsDataTable(),
                 "select * from rooms2departments where departmentid = @p0 order by roomno", departmentId);
+        }
+
+        /// <summary>
+        /// 各部门负责的房间
+        /// </summary>
+        public CommonInfo4HotelDataSet.V_Room2DepartmentsDataTable GetV_Room2Departments()
+        {
+            return DbHelper.Fill(new CommonInfo4HotelDataSet.V_Room2DepartmentsDataTable(), "select * from v_room2departments order by no, roomno");
         }
 
         /// <summary>

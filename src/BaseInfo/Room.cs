@@ -12,6 +12,69 @@ namespace Obneza.Hotel
     public partial class Room
     {
         /// <summary>
+        /// 房间状态（按房态筛选房间时用）
+        /// </summary>
+        public enum RoomStatus
+        {
+            /// <summary>空房（空净房）</summary>
+            空房 = 1,
+        }
+
+        /// <summary>
+        /// 有房间的各楼层（升序）
+        /// </summary>
+        public IList<byte> Floors
+        {
+            get
+            {
+                DataTable table = DbHelper.Fill(new DataTable(), "select distinct onfloor from rooms where onfloor is not null order by onfloor");
+                List<byte> floors = new List<byte>();
+                foreach (DataRow row in table.Rows)
+                {
+                    floors.Add(Convert.ToByte(row[0]));
+                }
+                return floors;
+            }
+        }
+
+        /// <summary>
+        /// 房间的特征
+        /// </summary>
+        public CommonInfo4HotelDataSet.RoomFeaturesDataTable GetRoomFeatures(Guid roomId)
+        {
+            return DbHelper.Fill(new CommonInfo4HotelDataSet.RoomFeaturesDataTable(), "select * from roomfeatures where roomid = @p0", roomId);
+        }
+
+        /// <summary>
+        /// 把房间转为走客房（脏房）
+        /// </summary>
+        public void ChangeRoomStatus2VD(IList<string> roomNos)
+        {
+            foreach (string roomNo in roomNos)
+            {
+                DbHelper.Execute("update rooms set status = @p0 where no = @p1", (int)EnumRoomStatus.VD, roomNo);
+            }
+        }
+
+        /// <summary>
+        /// 预订换房：把预留在原房间的预订（给定预留行时只换这一条）移到目标房间；
+        /// 原房间若为预留房即转回空净房，目标房间若为空净房即转为预留房
+        /// </summary>
+        public void ChangeRoom4BLO(CommonInfo4HotelDataSet.V_RoomInventoryRow source, CommonInfo4HotelDataSet.V_RoomInventoryRow target, ReserveDataSet.V_BlockedRoomsRow blockedRoom)
+        {
+            if (blockedRoom != null)
+            {
+                DbHelper.Execute("update blockedrooms set roomno = @p0 where id = @p1", target.RoomNo, blockedRoom.Id);
+            }
+            else
+            {
+                DbHelper.Execute("update blockedrooms set roomno = @p0 where roomno = @p1 and coalesce(status, 1) = 1", target.RoomNo, source.RoomNo);
+            }
+            DbHelper.Execute("update rooms set status = @p0 where no = @p1 and status = @p2", (int)EnumRoomStatus.VC, source.RoomNo, (int)EnumRoomStatus.BLO);
+            DbHelper.Execute("update rooms set status = @p0 where no = @p1 and status = @p2", (int)EnumRoomStatus.BLO, target.RoomNo, (int)EnumRoomStatus.VC);
+        }
+
+        /// <summary>
         /// 所有房间（按房号）
         /// </summary>
         public CommonInfo4HotelDataSet.RoomsDataTable GetRooms()

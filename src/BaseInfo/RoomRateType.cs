@@ -19,6 +19,14 @@ namespace Obneza.Hotel
         }
 
         /// <summary>
+        /// 按 Id 取房价类
+        /// </summary>
+        public CommonInfo4HotelDataSet.RoomRateTypesDataTable GetRoomRateTypes(Guid id)
+        {
+            return DbHelper.Fill(new CommonInfo4HotelDataSet.RoomRateTypesDataTable(), "select * from roomratetypes where id = @p0", id);
+        }
+
+        /// <summary>
         /// 常客（散客个人）可用的房价类：未专门给协议单位或会员卡类别的房价类
         /// </summary>
         public CommonInfo4HotelDataSet.RoomRateTypesDataTable GetRoomRateTypes4Customer()

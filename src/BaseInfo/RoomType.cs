@@ -145,5 +145,67 @@ namespace Obneza.Hotel
                 }
             }
         }
+
+        /// <summary>
+        /// 房型的会员钟点房价
+        /// </summary>
+        public HotelClubCardDataSet.Hotel_RoomType4ClubHourFixDataTable GetHotelRoomType4ClubHourFixByRoomTypeId(Guid roomTypeId)
+        {
+            return DbHelper.Fill(new HotelClubCardDataSet.Hotel_RoomType4ClubHourFixDataTable(), "select * from hotel_roomtype4clubhourfix where roomtypeid = @p0", roomTypeId);
+        }
+
+        /// <summary>
+        /// 所有会员钟点房价
+        /// </summary>
+        public HotelClubCardDataSet.Hotel_RoomType4ClubHourFixDataTable GetAllHotelRoomType4ClubHourFix()
+        {
+            return DbHelper.Fill(new HotelClubCardDataSet.Hotel_RoomType4ClubHourFixDataTable(), "select * from hotel_roomtype4clubhourfix");
+        }
+
+        /// <summary>
+        /// 协议单位在某房型的钟点房固定价
+        /// </summary>
+        public CheckInDataSet.Hotel_Customer4PriceFixDataTable GetCompany4PriceFix(Guid companyId, Guid roomTypeId)
+        {
+            return DbHelper.Fill(new CheckInDataSet.Hotel_Customer4PriceFixDataTable(),
+                "select * from hotel_customer4pricefix where customerid = @p0 and roomtypeid = @p1", companyId, roomTypeId);
+        }
+
+        /// <summary>
+        /// 协议单位在某房型的钟点房按时价
+        /// </summary>
+        public CheckInDataSet.Hotel_Customer4PriceHourDataTable GetCompany4PriceHour(Guid companyId, Guid roomTypeId)
+        {
+            return DbHelper.Fill(new CheckInDataSet.Hotel_Customer4PriceHourDataTable(),
+                "select * from hotel_customer4pricehour where customerid = @p0 and roomtypeid = @p1", companyId, roomTypeId);
+        }
+
+        /// <summary>
+        /// 常客（联系人）在某房型的钟点房固定价
+        /// </summary>
+        public CheckInDataSet.Hotel_Contact4PriceFixDataTable GetCustomer4PriceFix(Guid contactId, Guid roomTypeId)
+        {
+            return DbHelper.Fill(new CheckInDataSet.Hotel_Contact4PriceFixDataTable(),
+                "select * from hotel_contact4pricefix where contactid = @p0 and roomtypeid = @p1", contactId, roomTypeId);
+        }
+
+        /// <summary>
+        /// 常客（联系人）在某房型的钟点房按时价
+        /// </summary>
+        public CheckInDataSet.Hotel_Contact4PriceHourDataTable GetCustomer4PriceHour(Guid contactId, Guid roomTypeId)
+        {
+            return DbHelper.Fill(new CheckInDataSet.Hotel_Contact4PriceHourDataTable(),
+                "select * from hotel_contact4pricehour where contactid = @p0 and roomtypeid = @p1", contactId, roomTypeId);
+        }
+
+        /// <summary>
+        /// 会员卡类别在某房型的钟点房固定价（会员卡类别按编号给出）
+        /// </summary>
+        public CheckInDataSet.Hotel_ClubCardTypes4PriceFixDataTable GetClubCardTypes4PriceFix(int clubCardTypeNo, Guid roomTypeId)
+        {
+            return DbHelper.Fill(new CheckInDataSet.Hotel_ClubCardTypes4PriceFixDataTable(),
+                "select p.* from hotel_clubcardtypes4pricefix p join clubcardtypes c on c.id = p.clubcardtypeid " +
+                "where c.clubcardtypeno = @p0 and p.roomtypeid = @p1", clubCardTypeNo.ToString(), roomTypeId);
+        }
     }
 }
