@@ -733,6 +733,17 @@ namespace Obneza.Common
     }
 
     /// <summary>
+    /// 连锁类型
+    /// </summary>
+    public enum ChainType4Hotel
+    {
+        /// <summary>完全连锁</summary>
+        Complete = 0,
+        /// <summary>单店汇总</summary>
+        SingleSum = 1,
+    }
+
+    /// <summary>
     /// 数据同步
     /// </summary>
     public static class EnumDataSynchronism

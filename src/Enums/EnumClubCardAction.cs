@@ -18,4 +18,13 @@ namespace Obneza.CRM
         /// <summary>ClubCard4Reservation</summary>
         ClubCard4Reservation,
     }
+
+    /// <summary>
+    /// 读会员卡的方式
+    /// </summary>
+    public enum EnumReadClubCard
+    {
+        /// <summary>只读卡</summary>
+        ReadOnly,
+    }
 }
