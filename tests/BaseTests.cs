@@ -324,5 +324,29 @@ namespace Hotel.Tests
                 DbHelper.Execute("delete from blockedrooms where id = @p0", blocked);
             }
         }
+        [Fact]
+        public void WeekCalendarStartsAtTheGivenDate()
+        {
+            DateTime begin = new DateTime(2026, 8, 1);
+            Guid blocked = Guid.NewGuid();
+            DbHelper.Execute("insert into blockedrooms (id, roomno, reserveno, status, arrivaldate, departuredate) values (@p0, '301', 'R-T1', 1, @p1, @p2)",
+                blocked, begin.AddDays(3).AddHours(14), begin.AddDays(5).AddHours(12));
+            try
+            {
+                CommonInfo4HotelDataSet.V_RoomAvailableByDateRow row301 = null;
+                foreach (CommonInfo4HotelDataSet.V_RoomAvailableByDateRow row in new Room().GetAvailableRooms4Week(begin))
+                {
+                    if (row.RoomNo == "301") row301 = row;
+                }
+                Assert.Equal("", row301.Date2);
+                Assert.Equal("R-T1", row301.Date3);
+                Assert.Equal("R-T1", row301.Date4);
+                Assert.Equal("", row301.Date5);
+            }
+            finally
+            {
+                DbHelper.Execute("delete from blockedrooms where id = @p0", blocked);
+            }
+        }
     }
 }

@@ -185,7 +185,18 @@ namespace Obneza.Hotel
         /// </summary>
         public CommonInfo4HotelDataSet.V_RoomAvailableByDateDataTable GetAvailableRooms4Week(DateTime beginDate)
         {
-            return DbHelper.Fill(new CommonInfo4HotelDataSet.V_RoomAvailableByDateDataTable(), "select * from v_roomavailablebydate order by roomno");
+            // 每房每天（Date0…Date6）占用它的预订单号或登记单号，空串为可用；维修房不列
+            return DbHelper.Fill(new CommonInfo4HotelDataSet.V_RoomAvailableByDateDataTable(),
+                "with u as (select r.id as roomid, d.i, coalesce(" +
+                "(select max(b.reserveno) from blockedrooms b where b.roomno = r.no and b.arrivaldate::date <= @p0::date + d.i and b.departuredate::date > @p0::date + d.i), " +
+                "(select max(f.no) from v_roomcurrentform f where f.roomid = r.id and f.arrivaldate::date <= @p0::date + d.i and f.departuredate::date > @p0::date + d.i), '') as used " +
+                "from rooms r cross join generate_series(0, 6) d(i)) " +
+                "select r.id as roomid, r.no as roomno, r.roomtypeid, rt.roomtypename, " +
+                "max(u.used) filter (where u.i = 0) as date0, max(u.used) filter (where u.i = 1) as date1, max(u.used) filter (where u.i = 2) as date2, " +
+                "max(u.used) filter (where u.i = 3) as date3, max(u.used) filter (where u.i = 4) as date4, max(u.used) filter (where u.i = 5) as date5, " +
+                "max(u.used) filter (where u.i = 6) as date6 " +
+                "from rooms r join roomtypes rt on rt.id = r.roomtypeid join u on u.roomid = r.id where r.status <> 32 " +
+                "group by r.id, r.no, r.roomtypeid, rt.roomtypename order by r.no", beginDate);
         }
 
         /// <summary>

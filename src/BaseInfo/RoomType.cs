@@ -67,7 +67,7 @@ namespace Obneza.Hotel
         /// </summary>
         public ReserveDataSet.ufnGetAvailableRoomTypes4WeekDataTable GetAvailableRoomTypes4WeekDT(DateTime beginDate)
         {
-            return DbHelper.Fill(new ReserveDataSet.ufnGetAvailableRoomTypes4WeekDataTable(), "select * from ufngetavailableroomtypes4week");
+            return DbHelper.Fill(new ReserveDataSet.ufnGetAvailableRoomTypes4WeekDataTable(), "select * from ufngetavailableroomtypes4week(@p0)", beginDate);
         }
 
         /// <summary>
