@@ -30,6 +30,28 @@ namespace Hotel.Tests
             DbHelper.Execute("update rooms set status = @p0 where no = @p1", (int)status, roomNo);
         }
 
+        /// <summary>
+        /// 记下房间原来的房态，并把它们设为空净房（测试结束时以 Restore 还原）
+        /// </summary>
+        private static Dictionary<string, int> VacateRooms(params string[] roomNos)
+        {
+            Dictionary<string, int> kept = new Dictionary<string, int>();
+            foreach (string roomNo in roomNos)
+            {
+                kept[roomNo] = StatusOf(roomNo);
+                SetStatus(roomNo, EnumRoomStatus.VC);
+            }
+            return kept;
+        }
+
+        private static void Restore(Dictionary<string, int> kept)
+        {
+            foreach (KeyValuePair<string, int> room in kept)
+            {
+                DbHelper.Execute("update rooms set status = @p0 where no = @p1", room.Value, room.Key);
+            }
+        }
+
         [Fact]
         public void RoomRateComesFromTheRateTypeElseFromTheRackRate()
         {
@@ -134,6 +156,7 @@ namespace Hotel.Tests
         {
             DateTime today = HsHotelEnvironment.GetServerDatetime().Date;
             Guid form = Guid.NewGuid();
+            Dictionary<string, int> kept = VacateRooms("201", "202");
             ReserveDataSet.BlockedRoomsDataTable rooms = new ReserveDataSet.BlockedRoomsDataTable();
             foreach (var arrange in new[] { new { No = "201", Arrival = today.AddHours(14) }, new { No = "202", Arrival = today.AddDays(3) } })
             {
@@ -154,7 +177,7 @@ namespace Hotel.Tests
             finally
             {
                 DbHelper.Execute("delete from blockedrooms where reservationformid = @p0", form);
-                SetStatus("201", EnumRoomStatus.VC);
+                Restore(kept);
             }
         }
 
@@ -163,6 +186,7 @@ namespace Hotel.Tests
         {
             DateTime today = HsHotelEnvironment.GetServerDatetime().Date;
             Guid blocked = Guid.NewGuid();
+            Dictionary<string, int> kept = VacateRooms("203", "204");
             SetStatus("203", EnumRoomStatus.BLO);
             DbHelper.Execute("insert into blockedrooms (id, roomno, status, arrivaldate, departuredate) values (@p0, '203', 1, @p1, @p2)", blocked, today, today.AddDays(1));
             try
@@ -183,8 +207,7 @@ namespace Hotel.Tests
             finally
             {
                 DbHelper.Execute("delete from blockedrooms where id = @p0", blocked);
-                SetStatus("203", EnumRoomStatus.VC);
-                SetStatus("204", EnumRoomStatus.VC);
+                Restore(kept);
             }
         }
 
