@@ -84,6 +84,11 @@ namespace Hotel.Tests
                 Assert.Equal(begin, toCompany.beginTime);
                 Assert.Equal(end, toCompany.endTime);
 
+                // 给了客户的房价类列为客户专用，门市价不列
+                CommonInfo4HotelDataSet.RoomRateTypesDataTable special = new RoomRateType().GetRoomRateTypes4Customer();
+                Assert.Equal(1, special.Count);
+                Assert.Equal(BreakfastRateType, special[0].Id);
+
                 // 同一 Id 作为常客没有专用房价类：返回 null，期间判断不成立
                 RoomRateTypeApply2Customer toCustomer = new RoomRateTypeApply2Customer();
                 Assert.Null(toCustomer.GetRoomRateType(company));

@@ -27,13 +27,13 @@ namespace Obneza.Hotel
         }
 
         /// <summary>
-        /// 常客（散客个人）可用的房价类：未专门给协议单位或会员卡类别的房价类
+        /// 客户专用的房价类：给了协议单位、常客或会员卡类别的房价类（散客的房价类列表中不列，
+        /// 只对所给的客户可选）
         /// </summary>
         public CommonInfo4HotelDataSet.RoomRateTypesDataTable GetRoomRateTypes4Customer()
         {
             return DbHelper.Fill(new CommonInfo4HotelDataSet.RoomRateTypesDataTable(),
-                "select * from roomratetypes t where not exists (select 1 from hotel_roomratetypeapply a " +
-                "where a.roomratetypeid = t.id and a.applytype in ('Company', 'ClubCardType')) order by no");
+                "select * from roomratetypes t where exists (select 1 from hotel_roomratetypeapply a where a.roomratetypeid = t.id) order by no");
         }
 
         /// <summary>
