@@ -178,6 +178,13 @@ namespace Hotel.Tests
                 Assert.Equal((int)EnumRoomStatus.BLO, StatusOf("201"));
                 Assert.Equal((int)EnumRoomStatus.VC, StatusOf("202"));
                 Assert.Equal(2L, DbHelper.Scalar("select count(*) from blockedrooms where reservationformid = @p0", form));
+
+                // 取消 201 的排房：预留房转回空净房
+                rooms.AcceptChanges();
+                rooms[0].Delete();
+                new Room().UpdateBlockedRooms(rooms, new ReserveDataSet.BlockedRoomTypesDataTable(), form);
+                Assert.Equal((int)EnumRoomStatus.VC, StatusOf("201"));
+                Assert.Equal(1L, DbHelper.Scalar("select count(*) from blockedrooms where reservationformid = @p0", form));
             }
             finally
             {

@@ -320,7 +320,7 @@ namespace Obneza.Hotel
         }
 
         /// <summary>
-        /// 保存预订单的排房（预留房间）与预订房类；今天抵店的空净房转为预留房
+        /// 保存预订单的排房（预留房间）与预订房类；今天抵店的空净房转为预留房，取消排房的预留房转回空净房
         /// </summary>
         public void UpdateBlockedRooms(ReserveDataSet.BlockedRoomsDataTable blockedRooms, ReserveDataSet.BlockedRoomTypesDataTable blockedRoomTypes, Guid reservationFormId)
         {
@@ -340,11 +340,26 @@ namespace Obneza.Hotel
                     arranged.Add(row.RoomNo);
                 }
             }
+            List<string> released = new List<string>();
+            foreach (ReserveDataSet.BlockedRoomsRow row in blockedRooms)
+            {
+                if (row.RowState == DataRowState.Deleted && row["RoomNo", DataRowVersion.Original] != DBNull.Value)
+                {
+                    released.Add((string)row["RoomNo", DataRowVersion.Original]);
+                }
+            }
             DbHelper.Update(blockedRooms);
             DbHelper.Update(blockedRoomTypes);
             foreach (string roomNo in arranged)
             {
                 DbHelper.Execute("update rooms set status = @p0 where no = @p1 and status = @p2", (int)EnumRoomStatus.BLO, roomNo, (int)EnumRoomStatus.VC);
+            }
+            // 取消排房的预留房：不再有今天抵店的预留时转回空净房
+            foreach (string roomNo in released)
+            {
+                DbHelper.Execute("update rooms set status = @p0 where no = @p1 and status = @p2 and not exists (select 1 from blockedrooms b " +
+                    "where b.roomno = @p1 and coalesce(b.status, 1) = 1 and b.arrivaldate::date <= @p3)",
+                    (int)EnumRoomStatus.VC, roomNo, (int)EnumRoomStatus.BLO, Obneza.Common.HsHotelEnvironment.GetServerDatetime().Date);
             }
         }
 
