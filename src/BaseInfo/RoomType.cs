@@ -88,10 +88,10 @@ namespace Obneza.Hotel
         }
 
         /// <summary>
-        /// 把预订房类日历（各房型七天的预订房数 Block0..Block6，自 beginDate 起）转成预订房类行：
+        /// 把预订房类日历（各房型七天的预订房数 Block0..Block6，自 beginDate 起）转成预订单或团体的预订房类行：
         /// 连续几天房数相同的合为一行，追加到 blockedRoomTypes
         /// </summary>
-        public void CastBlockCalendar2BlockRoomTypes(ReserveDataSet.ReservationFormsRow reservationForm, GroupDataSet.RegistrationGroupsRow registrationGroup,
+        public void CastBlockCalendar2BlockRoomTypes(ReserveDataSet.ReservationFormsRow reservationForm, Guid? registrationGroupId,
             CommonInfo4HotelDataSet.V_RoomTypeAvailableByDateDataTable calendar, DateTime beginDate, ref ReserveDataSet.BlockedRoomTypesDataTable blockedRoomTypes)
         {
             foreach (CommonInfo4HotelDataSet.V_RoomTypeAvailableByDateRow day in calendar)
@@ -133,9 +133,9 @@ namespace Obneza.Hotel
                             {
                                 row.ReservationFormId = reservationForm.Id;
                             }
-                            if (registrationGroup != null)
+                            if (registrationGroupId.HasValue)
                             {
-                                row.RegistrationGroupId = registrationGroup.Id;
+                                row.RegistrationGroupId = registrationGroupId.Value;
                             }
                             blockedRoomTypes.AddBlockedRoomTypesRow(row);
                         }
