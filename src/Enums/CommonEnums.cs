@@ -724,6 +724,26 @@ namespace Obneza.Common
     }
 
     /// <summary>
+    /// 消费项目（Charges.Id）
+    /// </summary>
+    public enum ChargeItem
+    {
+        /// <summary>房费</summary>
+        RoomCharge = 1,
+    }
+
+    /// <summary>
+    /// 连锁类型
+    /// </summary>
+    public enum ChainType4Hotel
+    {
+        /// <summary>完全连锁</summary>
+        Complete = 0,
+        /// <summary>单店汇总</summary>
+        SingleSum = 1,
+    }
+
+    /// <summary>
     /// 数据同步
     /// </summary>
     public static class EnumDataSynchronism
