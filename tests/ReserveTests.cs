@@ -349,7 +349,7 @@ namespace Hotel.Tests
             Assert.Contains(r1, message);
 
             DbHelper.Execute("insert into chargepayments (id, folioid, debit, credit) values (@p0, @p1, 0, 300)", Guid.NewGuid(), member.FolioId);
-            Assert.True(group.IsMembersFolioBalanced(group.Registration.Id, out message));
+            Assert.True(group.IsMembersFolioBalanced(group.Registration.Id, ref message));
         }
 
         [Fact]
