@@ -1,0 +1,11 @@
+-- Cashier: what the cashier's business classes keep beyond the DataSets' tables.
+-- 签单（挂账给单位/联系人）：每笔签单付款一行（consumeno = 账目单号）
+create table if not exists onticks (
+    id uuid not null,
+    consumeno varchar(200),
+    chargepaymentid uuid,
+    customerid uuid,
+    amount numeric(18,2),
+    occurdate timestamp,
+    primary key (id)
+);
