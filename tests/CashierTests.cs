@@ -1,0 +1,179 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Obneza.Hotel.Cashier;
+using Obneza.HsHotelDAL;
+using Obneza.HsHotelDAL.HotelDAL;
+using Xunit;
+
+namespace Hotel.Tests
+{
+    /// <summary>
+    /// 前台收银：押金、消费、结账、转账、冲账经 GuestFolio 如窗体所调
+    /// </summary>
+    public class CashierTests
+    {
+        private readonly GuestFolio mGuestFolio = new GuestFolio();
+
+        /// <summary>
+        /// 在房间登记一位在住客人及其账户，返回账户 Id；registrationGuestId 为宾客的登记 Id
+        /// </summary>
+        private static Guid CheckIn(string roomNo, out Guid registrationGuestId)
+        {
+            Guid folioId = Guid.NewGuid(), formId = Guid.NewGuid(), guestId = Guid.NewGuid();
+            registrationGuestId = Guid.NewGuid();
+            DbHelper.Execute("insert into folios (id, acano, foliotype, masterfolioid, status, occurdate) values (@p0, @p1, 'GuestFolio', @p0, 2, now())",
+                folioId, "A" + roomNo + DateTime.Now.Ticks);
+            DbHelper.Execute("insert into guests (id, guestname) values (@p0, '李四')", guestId);
+            DbHelper.Execute("insert into registrationforms (id, roomno, folioid, arrivaldate, departuredate, roomrate, isprimaryform) values (@p0, @p1, @p2, now(), now() + interval '1 day', 200, true)",
+                formId, roomNo, folioId);
+            DbHelper.Execute("insert into registrationguests (id, registrationformid, guestid, roomno, ishost, status) values (@p0, @p1, @p2, @p3, true, 2)",
+                registrationGuestId, formId, guestId, roomNo);
+            DbHelper.Execute("update rooms set status = 2 where no = @p0", roomNo);
+            return folioId;
+        }
+
+        private AccountDataSet.V_GuestFoliosRow Folio(Guid folioId)
+        {
+            return mGuestFolio.GetFolio(folioId)[0];
+        }
+
+        [Fact]
+        public void DepositIsACreditOnTheFolio()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("201", out rg);
+            AccountDataSet.V_ChargePaymentsDataTable dt = mGuestFolio.EnterPayment("201", rg, folioId, 1, 500m, "押金", 0, null);
+
+            Assert.Equal("01", dt[0].BalanceAccountTypeNo);
+            Assert.Equal("现金", dt[0].ItemName);
+            Assert.Equal(500m, Folio(folioId).Credit);
+            Assert.Equal(500m, Folio(folioId).Balance);
+        }
+
+        [Fact]
+        public void PostingAChargeIsADebitOnThePayingFolio()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("202", out rg);
+            mGuestFolio.EnterPayment("202", rg, folioId, 1, 300m, "押金", 0, null);
+            AccountDataSet.V_ChargePaymentsDataTable dt = mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 45m, "迷你吧", "", "");
+
+            Assert.Equal("02", dt[0].BalanceAccountTypeNo);
+            Assert.Equal("202", dt[0].RoomNo);
+            decimal lockAmount = 0;
+            Assert.Equal(255m, mGuestFolio.GetBalance(folioId, 5, rg, ref lockAmount));
+            Assert.Equal(255m, Folio(folioId).Balance);
+        }
+
+        [Fact]
+        public void CheckoutSettlesTheFolioAndTheGuestLeaves()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("203", out rg);
+            mGuestFolio.EnterPayment("203", rg, folioId, 1, 300m, "押金", 0, null);
+            mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 200m, "日租房费", "", "");
+            // 余额未清时不能结账
+            Assert.Throws<Exception>(() => mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 300m, false, "", 0, false, Guid.Empty));
+
+            mGuestFolio.EnterPayment("203", rg, folioId, 1, -100m, "退押金", 0, null);
+            decimal pay = mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 200m, false, "", 0, false, Guid.Empty);
+
+            Assert.Equal(200m, pay);
+            Assert.Equal((int)GuestFolio.GuestFolioStatus.Closed, mGuestFolio.GetFoliosByFolioId(folioId)[0].Status);
+            Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from registrationguests where id = @p0", rg)));
+            Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from rooms where no = '203'")));
+            AccountDataSet.V_BalanceTicketsDataTable tickets = mGuestFolio.GetBalanceTicketsByFolioid(folioId);
+            Assert.Equal(1, tickets.Count);
+            Assert.Equal(3, mGuestFolio.GetV_ChargePaymentByBalanceTickeId(tickets[0].Id).Count);
+            // 已结的账户不能再入账
+            Assert.Throws<Exception>(() => mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 10m, "", "", ""));
+        }
+
+        [Fact]
+        public void ReversingACheckoutReopensTheBillAsDNCO()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("204", out rg);
+            mGuestFolio.EnterPayment("204", rg, folioId, 1, 150m, "押金", 0, null);
+            mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 150m, "日租房费", "", "");
+            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 150m, false, "", 0, false, Guid.Empty);
+            Guid ticket = mGuestFolio.GetBalanceTicketsByFolioid(folioId)[0].Id;
+
+            mGuestFolio.ReverseFolio(ticket, "错账");
+
+            Assert.Equal((int)GuestFolio.GuestFolioStatus.Unbalanced, mGuestFolio.GetFoliosByFolioId(folioId)[0].Status);
+            Assert.True(mGuestFolio.GetBalanceTicketsById(ticket)[0].IsVoid);
+            Assert.Equal(0, mGuestFolio.GetV_ChargePaymentByBalanceTickeId(ticket).Count);
+            Assert.Contains(mGuestFolio.GetDNCOFolios("204", "%").Rows.Cast<AccountDataSet.V_GuestFoliosRow>(), r => r.FolioId == folioId);
+        }
+
+        [Fact]
+        public void PartialCheckoutTakesOnlyBillsThatBalance()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("101", out rg);
+            AccountDataSet.V_ChargePaymentsRow pay = mGuestFolio.EnterPayment("101", rg, folioId, 1, 80m, "押金", 0, null)[0];
+            AccountDataSet.V_ChargePaymentsRow charge = mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 80m, "迷你吧", "", "")[0];
+            AccountDataSet.V_ChargePaymentsRow other = mGuestFolio.EnterCharge(null, rg, folioId, "", 6, 30m, "赔偿", "", "")[0];
+
+            Assert.Throws<Exception>(() => mGuestFolio.PayTheBills(new List<AccountDataSet.V_ChargePaymentsRow> { pay, other }, false, "", 0, folioId));
+            mGuestFolio.PayTheBills(new List<AccountDataSet.V_ChargePaymentsRow> { pay, charge }, false, "", 0, folioId);
+
+            Assert.Equal((int)GuestFolio.GuestFolioStatus.Open, mGuestFolio.GetFoliosByFolioId(folioId)[0].Status);
+            Assert.Equal(2, mGuestFolio.GetV_ChargePaymentByBalanceTickeId(mGuestFolio.GetBalanceTicketsByFolioid(folioId)[0].Id).Count);
+        }
+
+        [Fact]
+        public void TransferMovesTheBillToTheOtherFolio()
+        {
+            Guid rgA, rgB;
+            Guid folioA = CheckIn("102", out rgA);
+            Guid folioB = CheckIn("104", out rgB);
+            AccountDataSet.V_ChargePaymentsRow charge = mGuestFolio.EnterCharge(null, rgA, folioA, "", 5, 60m, "迷你吧", "", "")[0];
+
+            mGuestFolio.Transfer4MBill(Folio(folioA), Folio(folioB), "", 5, true, "同行付", true,
+                new List<AccountDataSet.V_ChargePaymentsRow> { charge });
+
+            Assert.Equal(0m, Folio(folioA).Balance);
+            Assert.Equal(-60m, Folio(folioB).Balance);
+            // 已转出的账目不能再转
+            Assert.Throws<Exception>(() => mGuestFolio.Transfer4MBill(Folio(folioA), Folio(folioB), "", 5, true, "再转", true,
+                new List<AccountDataSet.V_ChargePaymentsRow> { charge }));
+        }
+
+        [Fact]
+        public void StrikeReversesAtMostWhatTheBillLeft()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("301", out rg);
+            AccountDataSet.V_ChargePaymentsRow deposit = mGuestFolio.EnterPayment("301", rg, folioId, 1, 100m, "押金", 0, null)[0];
+
+            mGuestFolio.AdjustmentBalance(folioId, "01", "", 1, false, -60m, "冲账", deposit.ChargePaymentId, true, Guid.Empty);
+            Assert.Equal(40m, Folio(folioId).Balance);
+            Assert.True(mGuestFolio.GetChargepaymentsBychargePaymentId(deposit.ChargePaymentId)[0].IsStrikeABalance);
+            // 再冲 50 超过原账目剩下的 40
+            Assert.Throws<Exception>(() => mGuestFolio.AdjustmentBalance(folioId, "01", "", 1, false, -50m, "冲账", deposit.ChargePaymentId, true, Guid.Empty));
+            mGuestFolio.AdjustmentBalance(folioId, "01", "", 1, false, -40m, "冲账", deposit.ChargePaymentId, true, Guid.Empty);
+            Assert.Equal(0m, Folio(folioId).Balance);
+        }
+
+        [Fact]
+        public void ChargePaidByTheGroupGoesToTheGroupFolio()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("105", out rg);
+            Guid groupId = Guid.NewGuid(), groupFolio = Guid.NewGuid();
+            DbHelper.Execute("insert into folios (id, acano, foliotype, masterfolioid, registrationgroupid, status) values (@p0, 'G1', 'GroupFolio', @p0, @p1, 2)", groupFolio, groupId);
+            DbHelper.Execute("insert into registrationgroups (id, groupname, folioid) values (@p0, '秋季会', @p1)", groupId, groupFolio);
+            DbHelper.Execute("update folios set registrationgroupid = @p1 where id = @p0", folioId, groupId);
+            DbHelper.Execute("insert into chargespaidbygroup (groupid, chargeid, ispaidbygroup) values (@p0, 2, true)", groupId);
+
+            mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 180m, "日租房费", "", "");
+            mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 20m, "迷你吧", "", "");
+
+            Assert.Equal(-180m, Folio(groupFolio).Balance);
+            Assert.Equal(-20m, Folio(folioId).Balance);
+        }
+    }
+}
