@@ -9,3 +9,9 @@ create table if not exists onticks (
     occurdate timestamp,
     primary key (id)
 );
+-- 结账单打印次数（补打次数）
+create table if not exists receiptprinttimes (
+    balanceticketid uuid not null,
+    printtimes integer,
+    primary key (balanceticketid)
+);

@@ -1,0 +1,6 @@
+namespace Obneza.Hotel.Cashier
+{
+    public class MemberOnLine
+    {
+    }
+}
