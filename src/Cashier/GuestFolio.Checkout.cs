@@ -240,7 +240,7 @@ namespace Obneza.Hotel.Cashier
             }
         }
 
-        private Guid NewBalanceTicket(Guid folioId, decimal payAmount, bool invoiceFlag, string invoiceNo, decimal invoiceValue, Guid memberOnLineId)
+        internal Guid NewBalanceTicket(Guid folioId, decimal payAmount, bool invoiceFlag, string invoiceNo, decimal invoiceValue, Guid memberOnLineId)
         {
             Guid id = Guid.NewGuid();
             object master = DbHelper.Scalar("select masterfolioid from folios where id = @p0", folioId);

@@ -309,7 +309,7 @@ namespace Obneza.Hotel.Cashier
         /// <summary>
         /// 新账目行：营业日期、班次、收银员取当前环境；房号缺省取宾客的房号
         /// </summary>
-        private AccountDataSet.ChargePaymentsRow NewChargePayment(AccountDataSet.FoliosRow folio, Guid? registrationGuestId, string roomNo, string no,
+        internal AccountDataSet.ChargePaymentsRow NewChargePayment(AccountDataSet.FoliosRow folio, Guid? registrationGuestId, string roomNo, string no,
             string typeNo, int itemId, decimal debit, decimal credit, string description)
         {
             if (!string.IsNullOrEmpty(no) && DbHelper.Scalar("select 1 from chargepayments where no = @p0", no) != null)
@@ -353,7 +353,7 @@ namespace Obneza.Hotel.Cashier
         /// <summary>
         /// 账目单号：年月日时分秒毫秒
         /// </summary>
-        private static string NewNo()
+        internal static string NewNo()
         {
             System.Threading.Thread.Sleep(2);
             return DateTime.Now.ToString("yyyyMMddHHmmssfff");
@@ -362,7 +362,7 @@ namespace Obneza.Hotel.Cashier
         /// <summary>
         /// 存入账目，返回带名称的该行
         /// </summary>
-        private AccountDataSet.V_ChargePaymentsDataTable Save(AccountDataSet.ChargePaymentsRow row)
+        internal AccountDataSet.V_ChargePaymentsDataTable Save(AccountDataSet.ChargePaymentsRow row)
         {
             DbHelper.Update(row.Table, "chargepayments");
             return DbHelper.Fill(new AccountDataSet.V_ChargePaymentsDataTable(), "select * from v_chargepayments where chargepaymentid = @p0", row.Id);
