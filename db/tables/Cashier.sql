@@ -15,3 +15,17 @@ create table if not exists receiptprinttimes (
     printtimes integer,
     primary key (balanceticketid)
 );
+-- 好会员单据没能交给会员平台的（上传、外卖开单失败），留待重传
+create table if not exists memberonline_billerrors (
+    id uuid not null,
+    memberonlineid uuid,
+    businesstype varchar(200),
+    folioid uuid,
+    billno varchar(200),
+    roomno varchar(200),
+    clubcardno varchar(200),
+    amount numeric(18,2),
+    errormessage varchar(1000),
+    occurdate timestamp,
+    primary key (id)
+);

@@ -212,12 +212,12 @@ namespace Obneza.Hotel.Cashier
             Guid[] ids = folios.ToArray();
             System.Data.DataTable dt = DbHelper.Fill(new System.Data.DataTable(),
                 "select coalesce(sum(coalesce(credit, 0) - coalesce(debit, 0)), 0) as balance, coalesce(sum(debit), 0) as debit " +
-                "from chargepayments where folioid = any(@p0) and balanceticketid is null and not coalesce(isvoid, false)", ids);
+                "from chargepayments where folioid = any(@p0) and balanceticketid is null and not coalesce(isvoid, false) and returncommissionid is null", ids);
             decimal balance = Convert.ToDecimal(dt.Rows[0]["balance"]);
             if (balance != 0) throw new Exception("账务余额为" + balance.ToString("0.00") + "，账务不平不能结账！");
             decimal pay = Convert.ToDecimal(dt.Rows[0]["debit"]);
             Guid ticketId = NewBalanceTicket(folioId, pay, invoiceFlag, invoiceNo, invoiceValue, memberOnLineId);
-            DbHelper.Execute("update chargepayments set balanceticketid = @p1 where folioid = any(@p0) and balanceticketid is null", ids, ticketId);
+            DbHelper.Execute("update chargepayments set balanceticketid = @p1 where folioid = any(@p0) and balanceticketid is null and returncommissionid is null", ids, ticketId);
             DbHelper.Execute("update folios set status = @p1 where id = any(@p0)", ids, (int)GuestFolioStatus.Closed);
             foreach (Guid id in ids) Leave("rf.folioid = @p0", id);
             return pay;

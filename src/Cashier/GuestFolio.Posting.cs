@@ -251,7 +251,7 @@ namespace Obneza.Hotel.Cashier
             lockAmount = Convert.ToDecimal(DbHelper.Scalar(
                 "select coalesce(sum(amount), 0) from hotel_creditlock where status = 1 and folioid in (select id from folios where masterfolioid = @p0 or id = @p0)", paying) ?? 0m);
             return Convert.ToDecimal(DbHelper.Scalar(
-                "select coalesce(sum(coalesce(credit, 0) - coalesce(debit, 0)), 0) from chargepayments where (folioid = @p0 or masterfolioid = @p0) and not coalesce(isvoid, false)",
+                "select coalesce(sum(coalesce(credit, 0) - coalesce(debit, 0)), 0) from chargepayments where (folioid = @p0 or masterfolioid = @p0) and not coalesce(isvoid, false) and returncommissionid is null",
                 paying) ?? 0m);
         }
 

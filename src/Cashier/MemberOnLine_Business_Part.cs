@@ -1,6 +1,0 @@
-namespace Obneza.Hotel.Cashier
-{
-    public class MemberOnLine_Business_Part
-    {
-    }
-}
