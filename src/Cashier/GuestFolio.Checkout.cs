@@ -186,7 +186,7 @@ namespace Obneza.Hotel.Cashier
         /// <summary>
         /// 团体成员账户（报表用）
         /// </summary>
-        public DS4HotelBusinessDataSet.MemberFoliosDataTable GetMemberFoliosByGroupId(Guid registrationGroupId)
+        public DS4HotelBusinessDataSet.MemberFoliosDataTable GetMemberFoliosByGroupId(Guid? registrationGroupId)
         {
             return DbHelper.Fill(new DS4HotelBusinessDataSet.MemberFoliosDataTable(),
                 "select * from v_guestfolios where foliotype = 'GuestFolio' and registrationgroupid = @p0 order by roomno", registrationGroupId);

@@ -75,6 +75,15 @@ namespace Obneza.Hotel.Cashier
         }
 
         /// <summary>
+        /// 当前（未结）的全部主账户（散客与团体）
+        /// </summary>
+        public AccountDataSet.V_GuestFoliosDataTable GetMasterFolios()
+        {
+            return DbHelper.Fill(new AccountDataSet.V_GuestFoliosDataTable(),
+                "select * from v_guestfolios where ismasterfolio and status in (1, 2) order by foliotype desc, roomno, groupno");
+        }
+
+        /// <summary>
         /// 取在住房间的主账户行（无则 null）
         /// </summary>
         public AccountDataSet.V_GuestFoliosRow GetMasterFolioByRoomNo(string roomNo)
@@ -106,7 +115,7 @@ namespace Obneza.Hotel.Cashier
         /// <summary>
         /// 取团体成员的散客账户
         /// </summary>
-        public AccountDataSet.V_GuestFoliosDataTable GetVGuestFoliosByRegistrationGroupId(Guid registrationGroupId)
+        public AccountDataSet.V_GuestFoliosDataTable GetVGuestFoliosByRegistrationGroupId(Guid? registrationGroupId)
         {
             return DbHelper.Fill(new AccountDataSet.V_GuestFoliosDataTable(),
                 "select * from v_guestfolios where foliotype = 'GuestFolio' and registrationgroupid = @p0 order by roomno", registrationGroupId);
@@ -138,6 +147,22 @@ namespace Obneza.Hotel.Cashier
             return DbHelper.Fill(new AccountDataSet.V_GuestFoliosDataTable(),
                 "select v.* from v_guestfolios v join folios f on f.id = v.folioid where f.status = @p0 and coalesce(v.roomno, '') like @p1 and coalesce(v.acano, '') like @p2 order by v.roomno",
                 (int)GuestFolioStatus.Unbalanced, string.IsNullOrEmpty(roomNo) ? "%" : roomNo, string.IsNullOrEmpty(acaNo) ? "%" : acaNo);
+        }
+
+        /// <summary>
+        /// 全部退房挂账的账户
+        /// </summary>
+        public AccountDataSet.V_GuestFoliosDataTable GetDNCOFolios()
+        {
+            return GetDNCOFolios("%", "%");
+        }
+
+        /// <summary>
+        /// 全部押金催缴的账户
+        /// </summary>
+        public AccountDataSet.V_DepositReminderDataTable GetDepositReminder()
+        {
+            return GetDepositReminder("%");
         }
 
         /// <summary>
@@ -354,7 +379,7 @@ namespace Obneza.Hotel.Cashier
         /// <summary>
         /// 账户或结账单的账目（byBalanceTicket 为真时按结账单查）
         /// </summary>
-        public AccountDataSet.Hotel_ChargePaymentsByFolioidOrBalanceTicketIdDataTable getChargePaymentsByFolioidOrBalanceTicketId(Guid? folioId, Guid balanceTicketId, bool byBalanceTicket)
+        public AccountDataSet.Hotel_ChargePaymentsByFolioidOrBalanceTicketIdDataTable getChargePaymentsByFolioidOrBalanceTicketId(Guid? folioId, Guid? balanceTicketId, bool byBalanceTicket)
         {
             return DbHelper.Fill(new AccountDataSet.Hotel_ChargePaymentsByFolioidOrBalanceTicketIdDataTable(),
                 "select * from hotel_chargepaymentsbyfolioidorbalanceticketid(@p0, @p1)",
