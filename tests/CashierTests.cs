@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Obneza.Common;
 using Obneza.Hotel.Cashier;
+using Obneza.Hotel.HouseKeeping;
 using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.HotelDAL;
 using Xunit;
@@ -174,6 +176,181 @@ namespace Hotel.Tests
 
             Assert.Equal(-180m, Folio(groupFolio).Balance);
             Assert.Equal(-20m, Folio(folioId).Balance);
+        }
+        [Fact]
+        public void DepartingOneOfCombinedRoomsLeavesTheBillOnTheMasterFolio()
+        {
+            Guid rgA, rgB;
+            Guid master = CheckIn("102", out rgA);
+            Guid other = CheckIn("104", out rgB);
+            mGuestFolio.CombineRooms(master, new List<Guid> { other });
+            mGuestFolio.EnterCharge(null, rgB, other, "", 5, 30m, "迷你吧", "", "");
+            Assert.Equal(-30m, mGuestFolio.GetChargePaymentsByFolioId(master).Cast<AccountDataSet.V_ChargePaymentsRow>().Sum(r => r.Balance));
+            Assert.True(mGuestFolio.CanDepartRoom(other));
+
+            CheckInDataSet.V_RegistrationGuestsDataTable guests = DbHelper.Fill(new CheckInDataSet.V_RegistrationGuestsDataTable(),
+                "select * from v_registrationguests where id = @p0", rgB);
+            mGuestFolio.DepartRoom(guests[0], false);
+
+            Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from registrationguests where id = @p0", rgB)));
+            Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from rooms where no = '104'")));
+            Assert.False(mGuestFolio.CanDepartRoom(master));
+            // 主账户结账时一并结清离店房间的账
+            mGuestFolio.EnterPayment(null, rgA, master, 1, 30m, "付款", 0, null);
+            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(master), 30m, false, "", 0, false, Guid.Empty);
+            Assert.Equal(0, Convert.ToInt32(DbHelper.Scalar("select count(*) from chargepayments where folioid in (@p0, @p1) and balanceticketid is null", master, other)));
+        }
+
+        [Fact]
+        public void SuspendedFolioIsDNCOUntilTheRoomIsReturned()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("201", out rg);
+            mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 120m, "日租房费", "", "");
+
+            mGuestFolio.SuspendAccount(folioId, false);
+            Assert.Contains(mGuestFolio.GetDNCOFolios().Rows.Cast<AccountDataSet.V_GuestFoliosRow>(), r => r.FolioId == folioId);
+            Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from registrationguests where id = @p0", rg)));
+            Assert.Equal(1, mGuestFolio.GetSuspendFoliosByFolioid(folioId).Count);
+
+            CheckInDataSet.RegistrationFormsDataTable forms = DbHelper.Fill(new CheckInDataSet.RegistrationFormsDataTable(),
+                "select * from registrationforms where folioid = @p0", folioId);
+            mGuestFolio.ReturnRoom(forms[0]);
+            Assert.Equal((int)GuestFolio.GuestFolioStatus.Open, mGuestFolio.GetFoliosByFolioId(folioId)[0].Status);
+            Assert.Equal(2, Convert.ToInt32(DbHelper.Scalar("select status from registrationguests where id = @p0", rg)));
+            Assert.Equal(2, Convert.ToInt32(DbHelper.Scalar("select status from rooms where no = '201'")));
+        }
+
+        [Fact]
+        public void LateCheckoutAddsHalfOrFullDayAndTheCompanyDelayPostponesIt()
+        {
+            Guid company = Guid.NewGuid();
+            DbHelper.Execute("insert into hotel_agreementcompany4delay (id, halfdaytime, companyid) values (@p0, '14:00', @p1)", Guid.NewGuid(), company);
+            DateTime day = DateTime.Today;
+            bool noPaid = false;
+
+            Assert.Equal(EnumAdditionalRate.None, mGuestFolio.GetAdditionalRateIMS(company, day.AddHours(11), ref noPaid, false));
+            Assert.True(noPaid);
+            Assert.Equal(EnumAdditionalRate.HalfDay, mGuestFolio.GetAdditionalRateIMS(company, day.AddHours(13), ref noPaid, false));
+            Assert.False(noPaid);
+            Assert.Equal(EnumAdditionalRate.None, mGuestFolio.GetAdditionalRateIMS(company, day.AddHours(13), ref noPaid, true));
+            Assert.Equal(EnumAdditionalRate.FullDay, mGuestFolio.GetAdditionalRateIMS(company, day.AddHours(19), ref noPaid, true));
+        }
+
+        [Fact]
+        public void MobileBillStaysUnpaidUntilTheCustomerPays()
+        {
+            DbHelper.Execute("insert into environmentsettings (paramcode, paramvalue) values ('ZFServerAddressV2', 'http://pay.invalid'), ('CloudBranchId', 'B1') " +
+                             "on conflict (paramcode) do update set paramvalue = excluded.paramvalue");
+            try
+            {
+                MobilePayments payments = new MobilePayments();
+                MovePayParamClass mppc = new MovePayParamClass { MobilePaymentId = Guid.NewGuid().ToString("N"), PayAmount = 88m, PayType = "微信支付" };
+                Assert.Equal("成功", payments.CreateAliPayBill(mppc));
+                Assert.NotNull(payments.AlipayCode);
+                Assert.Equal(0, payments.CheckAliPayStatus(ref mppc));
+
+                CommonPay.PayHelper.PayForTest(mppc.MobilePaymentId);
+                Assert.Equal(100, payments.CheckAliPayStatus(ref mppc));
+                Assert.Equal(88m, mppc.ReceiptAmount);
+                mppc.PayAmount = 100m;
+                Assert.False(payments.ReturnAliPayBill(mppc));
+                mppc.PayAmount = 30m;
+                Assert.True(payments.ReturnAliPayBill(mppc));
+            }
+            finally
+            {
+                DbHelper.Execute("delete from environmentsettings where paramcode in ('ZFServerAddressV2', 'CloudBranchId')");
+            }
+        }
+
+        [Fact]
+        public void TakeOutSaleIsSettledAtOnceAndItsStrikeRestoresTheStock()
+        {
+            TakeOutSales sales = new TakeOutSales();
+            string no = "";
+            string error = "";
+            Assert.True(sales.GetCurrentNo("01", ref no, ref error));
+            HotelBaseInfoDataSet.PaymentMethodsRow cash = new Obneza.Hotel.BalanceAccountMethod().GetPaymentMethod4Deposit().Select("Id = 1")[0] as HotelBaseInfoDataSet.PaymentMethodsRow;
+            HouseKeepingDataSet.CommoditiesSaleDataTable goods = new HouseKeepingDataSet.CommoditiesSaleDataTable();
+            HouseKeepingDataSet.CommoditiesSaleRow water = goods.NewCommoditiesSaleRow();
+            water.Id = Guid.NewGuid();
+            water.CommodityId = new Guid("a0000000-0000-0000-0000-000000000101");
+            water.Price = 5m;
+            water.Quantity = 3;
+            water.Amount = 15m;
+            goods.AddCommoditiesSaleRow(water);
+            decimal stock = Convert.ToDecimal(DbHelper.Scalar("select stockcount from commodities where id = @p0", water.CommodityId));
+
+            HouseKeepingDataSet.TakeOutSalesRow sale = sales.SaveTakeOutSales(no, Guid.NewGuid(), 5, cash, goods, 15m, "", Guid.Empty, 1, DateTime.Today, null);
+
+            Assert.Equal((int)GuestFolio.GuestFolioStatus.Closed, mGuestFolio.GetFoliosByFolioId(sale.FolioId)[0].Status);
+            Assert.Equal(0m, Folio(sale.FolioId).Balance);
+            Assert.Equal(stock - 3, Convert.ToDecimal(DbHelper.Scalar("select stockcount from commodities where id = @p0", water.CommodityId)));
+            Exception dup = Assert.Throws<Exception>(() => sales.SaveTakeOutSales(no, Guid.NewGuid(), 5, cash, goods, 15m, "", Guid.Empty, 1, DateTime.Today, null));
+            Assert.Contains("UK_TakeOutSale_No", dup.Message);
+
+            sales.AdjustATakeOutSaleBalance(sale.FolioId, "外卖冲账", Guid.Empty, 1, DateTime.Today, Guid.Empty, "", "");
+            Assert.Equal(stock, Convert.ToDecimal(DbHelper.Scalar("select stockcount from commodities where id = @p0", water.CommodityId)));
+            Assert.Equal(true, DbHelper.Scalar("select isvoid from takeoutsales where folioid = @p0", sale.FolioId));
+            Assert.Throws<Exception>(() => sales.AdjustATakeOutSaleBalance(sale.FolioId, "再冲", Guid.Empty, 1, DateTime.Today, Guid.Empty, "", ""));
+        }
+
+        [Fact]
+        public void CommissionAmountMustMatchItsDetailsAndIsStruckOnce()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("203", out rg);
+            ReturnCommission commission = new ReturnCommission();
+            CommissionDataSet ds = new CommissionDataSet();
+            CommissionDataSet.ReturnCommissionRow row = ds.ReturnCommission.NewReturnCommissionRow();
+            row.Id = Guid.NewGuid();
+            string no = "", error = "";
+            Assert.True(commission.GetCurrentNo(ref no, ref error));
+            row.No = no;
+            row.Amount = 50m;
+            row.Status = ReturnCommission.StatusNew;
+            row.BusinessDate = Obneza.Hotel.HotelEnvironmentSetting.HotelBusinessDate.Date;
+            ds.ReturnCommission.AddReturnCommissionRow(row);
+            CommissionDataSet.CommissionChargePaymentsRow detail = ds.CommissionChargePayments.NewCommissionChargePaymentsRow();
+            detail.Id = Guid.NewGuid();
+            detail.FolioId = folioId;
+            detail.MasterFolioId = folioId;
+            detail.RoomNo = "203";
+            detail.BalanceAccountTypeNo = "02";
+            detail.ItemId = 1;
+            detail.IsDebit = true;
+            detail.Debit = 40m;
+            detail.IsVoid = false;
+            ds.CommissionChargePayments.AddCommissionChargePaymentsRow(detail);
+
+            Assert.Throws<Exception>(() => commission.SaveReturnCommission(row, ds.CommissionChargePayments));
+            detail.Debit = 50m;
+            commission.SaveReturnCommission(row, ds.CommissionChargePayments);
+            Assert.Contains(commission.CurrentReturnCommissionQuery("%", "%", "%", "%", "%", "%", "203").Rows.Cast<CommissionDataSet.V_ReturnCommissionRow>(), r => r.Id == row.Id);
+            decimal lockAmount = 0;
+            Assert.Equal(0m, mGuestFolio.GetBalance(folioId, 5, rg, ref lockAmount));
+
+            commission.StrikeReturnCommission(row.Id, "佣金冲账");
+            Assert.Equal(true, DbHelper.Scalar("select isvoid from chargepayments where id = @p0", detail.Id));
+            Assert.Throws<Exception>(() => commission.StrikeReturnCommission(row.Id, "再冲"));
+        }
+
+        [Fact]
+        public void MemberPaymentRefusedByThePlatformRecordsNothing()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("204", out rg);
+            MemberOnLine_Business_Checkout checkout = new MemberOnLine_Business_Checkout();
+            checkout.InitMemberOnLine_Class(Folio(folioId), 100m, true);
+            string infBack = "";
+
+            checkout.OpenForm(Folio(folioId), ref infBack);
+
+            Assert.NotEqual("", infBack);
+            Assert.Null(DbHelper.Scalar("select 1 from hotel_whycardpayments where id = @p0", checkout.MemberOnLine_BillData.MemberOnLineId));
+            Assert.False(checkout.MemberOnLine_UpLoadBill(true, "W1", 100m, true, Folio(folioId)));
+            Assert.NotNull(DbHelper.Scalar("select 1 from memberonline_billerrors where memberonlineid = @p0", checkout.MemberOnLine_BillData.MemberOnLineId));
         }
     }
 }
