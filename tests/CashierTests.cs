@@ -13,16 +13,41 @@ namespace Hotel.Tests
     /// <summary>
     /// 前台收银：押金、消费、结账、转账、冲账经 GuestFolio 如窗体所调
     /// </summary>
-    public class CashierTests
+    public class CashierTests : IDisposable
     {
         private readonly GuestFolio mGuestFolio = new GuestFolio();
+        private readonly List<Guid> mFolios = new List<Guid>();
+        private readonly Dictionary<string, object> mRoomStatus = new Dictionary<string, object>();
+
+        /// <summary>
+        /// 删去本测试建的账户及其登记、账目、结账单，房态复原
+        /// </summary>
+        public void Dispose()
+        {
+            Guid[] folios = mFolios.ToArray();
+            DbHelper.Execute("delete from chargepayments where folioid = any(@p0) or masterfolioid = any(@p0)", folios);
+            DbHelper.Execute("delete from balancetickets where folioid = any(@p0)", folios);
+            DbHelper.Execute("delete from suspendfolios where folioid = any(@p0)", folios);
+            DbHelper.Execute("delete from guests where id in (select rg.guestid from registrationguests rg join registrationforms rf on rf.id = rg.registrationformid where rf.folioid = any(@p0))", folios);
+            DbHelper.Execute("delete from registrationguests where registrationformid in (select id from registrationforms where folioid = any(@p0))", folios);
+            DbHelper.Execute("delete from registrationforms where folioid = any(@p0)", folios);
+            DbHelper.Execute("delete from chargespaidbygroup where groupid in (select registrationgroupid from folios where id = any(@p0))", folios);
+            DbHelper.Execute("delete from registrationgroups where id in (select registrationgroupid from folios where id = any(@p0))", folios);
+            DbHelper.Execute("delete from takeoutsales where folioid = any(@p0)", folios);
+            DbHelper.Execute("delete from folios where id = any(@p0)", folios);
+            foreach (KeyValuePair<string, object> room in mRoomStatus)
+                DbHelper.Execute("update rooms set status = @p1 where no = @p0", room.Key, room.Value);
+        }
 
         /// <summary>
         /// 在房间登记一位在住客人及其账户，返回账户 Id；registrationGuestId 为宾客的登记 Id
         /// </summary>
-        private static Guid CheckIn(string roomNo, out Guid registrationGuestId)
+        private Guid CheckIn(string roomNo, out Guid registrationGuestId)
         {
             Guid folioId = Guid.NewGuid(), formId = Guid.NewGuid(), guestId = Guid.NewGuid();
+            mFolios.Add(folioId);
+            if (!mRoomStatus.ContainsKey(roomNo))
+                mRoomStatus.Add(roomNo, DbHelper.Scalar("select status from rooms where no = @p0", roomNo));
             registrationGuestId = Guid.NewGuid();
             DbHelper.Execute("insert into folios (id, acano, foliotype, masterfolioid, status, occurdate) values (@p0, @p1, 'GuestFolio', @p0, 2, now())",
                 folioId, "A" + roomNo + DateTime.Now.Ticks);
@@ -166,6 +191,7 @@ namespace Hotel.Tests
             Guid rg;
             Guid folioId = CheckIn("105", out rg);
             Guid groupId = Guid.NewGuid(), groupFolio = Guid.NewGuid();
+            mFolios.Add(groupFolio);
             DbHelper.Execute("insert into folios (id, acano, foliotype, masterfolioid, registrationgroupid, status) values (@p0, 'G1', 'GroupFolio', @p0, @p1, 2)", groupFolio, groupId);
             DbHelper.Execute("insert into registrationgroups (id, groupname, folioid) values (@p0, '秋季会', @p1)", groupId, groupFolio);
             DbHelper.Execute("update folios set registrationgroupid = @p1 where id = @p0", folioId, groupId);
@@ -283,6 +309,7 @@ namespace Hotel.Tests
             decimal stock = Convert.ToDecimal(DbHelper.Scalar("select stockcount from commodities where id = @p0", water.CommodityId));
 
             HouseKeepingDataSet.TakeOutSalesRow sale = sales.SaveTakeOutSales(no, Guid.NewGuid(), 5, cash, goods, 15m, "", Guid.Empty, 1, DateTime.Today, null);
+            mFolios.Add(sale.FolioId);
 
             Assert.Equal((int)GuestFolio.GuestFolioStatus.Closed, mGuestFolio.GetFoliosByFolioId(sale.FolioId)[0].Status);
             Assert.Equal(0m, Folio(sale.FolioId).Balance);
@@ -334,6 +361,7 @@ namespace Hotel.Tests
             commission.StrikeReturnCommission(row.Id, "佣金冲账");
             Assert.Equal(true, DbHelper.Scalar("select isvoid from chargepayments where id = @p0", detail.Id));
             Assert.Throws<Exception>(() => commission.StrikeReturnCommission(row.Id, "再冲"));
+            DbHelper.Execute("delete from returncommission where id = @p0", row.Id);
         }
 
         [Fact]
