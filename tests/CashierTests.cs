@@ -13,7 +13,7 @@ namespace Hotel.Tests
     /// <summary>
     /// 前台收银：押金、消费、结账、转账、冲账经 GuestFolio 如窗体所调
     /// </summary>
-    public class CashierTests : IDisposable
+    public class CashierTests : IClassFixture<FreshDatabase>, IDisposable
     {
         private readonly GuestFolio mGuestFolio = new GuestFolio();
         private readonly List<Guid> mFolios = new List<Guid>();
