@@ -255,15 +255,6 @@ namespace Obneza.Hotel.Cashier
                 paying) ?? 0m);
         }
 
-        /// <summary>
-        /// 入消费前取付账账户的余额与冻结金额（冻结金额以 out 返回）
-        /// </summary>
-        public decimal GetBalance(Guid folioId, long chargeId, Guid registrationGuestId, out decimal lockAmount)
-        {
-            lockAmount = 0;
-            return GetBalance(folioId, (int)chargeId, registrationGuestId, ref lockAmount);
-        }
-
         #region 内部
 
         private static Guid CurrentOperatorId()

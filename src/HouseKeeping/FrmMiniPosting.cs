@@ -1048,7 +1048,7 @@ namespace Obneza.Hotel.HouseKeeping
             {
                 // Balance and frozen amount are read fresh for this folio and charge just before
                 // saving. Any error stops the save with the message shown.
-                balance = mGuestFolio.GetBalance(VGuestFoliosRow.FolioId, ReturnstringId, VGuestFoliosRow.RegistrationGuestId, out lockAmount);
+                balance = mGuestFolio.GetBalance(VGuestFoliosRow.FolioId, ReturnstringId, VGuestFoliosRow.RegistrationGuestId, ref lockAmount);
             }
 
             catch (Exception ex)
