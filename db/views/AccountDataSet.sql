@@ -28,7 +28,7 @@ select f.id as folioid, f.acano, f.foliotype,
   left join clubcardtypes cct on cct.id = rf.clubcardtypeid
   left join registrationgroups grp on grp.id = coalesce(rf.registrationgroupid, f.registrationgroupid)
   left join lateral (select sum(cp.debit) as debit, sum(cp.credit) as credit from chargepayments cp
-                      where cp.folioid = f.id and not coalesce(cp.isvoid, false)) s on true;
+                      where cp.folioid = f.id and not coalesce(cp.isvoid, false) and cp.returncommissionid is null) s on true;
 
 -- In-house guest folios whose balance is below one day's room rate, and what is to be paid in.
 create or replace view v_depositreminder as
@@ -116,6 +116,7 @@ language sql stable as $$
     select itemid, itemno, itemname, balanceaccounttypeno, sum(debit), sum(credit)
       from v_chargepayments
      where (folioid = p_folioid or masterfolioid = p_folioid) and not coalesce(isvoid, false)
+       and chargepaymentid in (select id from chargepayments where returncommissionid is null)
      group by itemid, itemno, itemname, balanceaccounttypeno
      order by balanceaccounttypeno desc, itemno
 $$;
@@ -127,6 +128,7 @@ language sql stable as $$
     select roomno, sum(debit), sum(credit)
       from chargepayments
      where (folioid = p_folioid or masterfolioid = p_folioid) and not coalesce(isvoid, false)
+       and returncommissionid is null
      group by roomno
      order by roomno
 $$;
