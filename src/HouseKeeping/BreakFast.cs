@@ -1,0 +1,6 @@
+namespace Obneza.Hotel
+{
+    public partial class BreakFast 
+    {
+    }
+}

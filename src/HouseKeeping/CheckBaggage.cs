@@ -1,0 +1,6 @@
+namespace Obneza.Hotel.HouseKeeping
+{
+    public partial class CheckBaggage 
+    {
+    }
+}

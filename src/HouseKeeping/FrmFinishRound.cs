@@ -1,0 +1,6 @@
+namespace Obneza.Hotel
+{
+    public partial class FrmFinishRound : System.Windows.Forms.Form
+    {
+    }
+}
