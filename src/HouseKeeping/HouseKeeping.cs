@@ -15,9 +15,9 @@ namespace Obneza.Hotel.HouseKeeping
         /// 转干净房：走客房转空净房、住脏房转在住（新房态取枚举值），按清洁员各记一条清扫记录。
         /// 房间的当前房态须仍是 oldStatus，否则不转换。
         /// </summary>
-        public void ChangeRoomStatus(string roomNo, Enum newStatus, IList<Guid> cleaners, string description, byte oldStatus)
+        public void ChangeRoomStatus(string roomNo, EnumRoomStatus newStatus, IList<Guid> cleaners, string description, byte oldStatus)
         {
-            int status = Convert.ToInt32(newStatus);
+            int status = (int)newStatus;
             int changed = DbHelper.Execute("update rooms set status = @p0 where no = @p1 and status = @p2", status, roomNo, (int)oldStatus);
             if (changed == 0)
             {
