@@ -189,5 +189,128 @@ namespace Hotel.Tests
                 CleanStays();
             }
         }
+            [Fact]
+        public void BorrowedGoodsStayOwedUntilReturned_OverReturnIsRefused()
+        {
+            Guid goodId = Guid.NewGuid();
+            try
+            {
+                CleanStays();
+                Guid formId = Register("201", 288m, false, 2);
+                DbHelper.Execute("insert into goods (id, goodsname, no, amount, price, isinactive) values (@p0, '吹风机', 'G9', 5, 0, false)", goodId);
+                VGoods goods = new VGoods();
+                var bill = new CommonInfo4HotelDataSet.V_GoodsBillsDataTable();
+                var row = bill.NewV_GoodsBillsRow();
+                row.BillNo = "J1"; row.goodid = goodId; row.GoodsName = "吹风机"; row.canreturn = 2; row.RegistrationFormId = formId; row.RoomNo = "201";
+                bill.AddV_GoodsBillsRow(row);
+                goods.BorrowGoodsBill(bill);
+                Assert.Equal(3m, ((CommonInfo4HotelDataSet.V_GoodsRow)goods.GetActiveGoods().Select("GoodsName = '吹风机'")[0]).RemainAmount);
+                Assert.Equal(2, goods.GetRoomNoGoodsRequireReturnByRegistrationFormId(formId)[0].canreturn);
+
+                var back = new CommonInfo4HotelDataSet.V_GoodsBillsDataTable();
+                var ret = back.NewV_GoodsBillsRow();
+                ret.BillId = Guid.NewGuid(); ret.BillNo = "H1"; ret.goodid = goodId; ret.GoodsName = "吹风机"; ret.canreturn = 1; ret.RegistrationFormId = formId;
+                ret.RoomNo = "201"; ret.operatorId = AdminId; ret.Occurdate = DateTime.Now;
+                back.AddV_GoodsBillsRow(ret);
+                goods.ReturnGoodsBill(back);
+                Assert.Equal(1, goods.GetRoomNoGoodsRequireReturnByRegistrationFormId(formId)[0].canreturn);
+
+                back[0].canreturn = 2;   // 只欠 1 件
+                Assert.Throws<InvalidOperationException>(() => goods.ReturnGoodsBill(back));
+                back[0].canreturn = 1;
+                goods.ReturnGoodsBill(back);
+                Assert.Empty(goods.GetRoomNoGoodsRequireReturnByRegistrationFormId(formId));
+            }
+            finally
+            {
+                DbHelper.Execute("delete from goodsbills where goodid = @p0", goodId);
+                DbHelper.Execute("delete from goods where id = @p0", goodId);
+                CleanStays();
+            }
+        }
+
+        [Fact]
+        public void MiniBarPostingChargesTheFolio_ModifyVoidsTheOldPosting()
+        {
+            try
+            {
+                CleanStays();
+                Guid formId = Register("202", 288m, false, 2);
+                Guid folioId = (Guid)DbHelper.Scalar("select folioid from registrationforms where id = @p0", formId);
+                Guid rgId = (Guid)DbHelper.Scalar("select id from registrationguests where registrationformid = @p0", formId);
+                var sales = new HouseKeepingDataSet.CommoditiesSaleDataTable();
+                var sale = sales.NewCommoditiesSaleRow();
+                sale.Id = Guid.NewGuid(); sale.CommodityName = "矿泉水"; sale.Price = 5m; sale.Quantity = 2; sale.Amount = 10m; sale.No = "1";
+                sales.AddCommoditiesSaleRow(sale);
+
+                HouseKeeping hk = new HouseKeeping();
+                AccountDataSet.V_ChargePaymentsRow posted = hk.EnterCommodities(sales, "202", folioId, 5, "M1", 10m, "", rgId);
+                Assert.Equal(10m, posted.Debit);
+                Assert.Equal(2, hk.GetCommoditiesSales(posted.ChargePaymentId)[0].Quantity);
+
+                sales[0].Quantity = 3; sales[0].Amount = 15m;
+                AccountDataSet.V_ChargePaymentsRow changed = hk.ModifyCommodities(posted.ChargePaymentId, sales, "202", folioId, 5, "M1", 15m, "", rgId);
+                Assert.Equal(15m, changed.Debit);
+                Assert.True((bool)DbHelper.Scalar("select isvoid from chargepayments where id = @p0", posted.ChargePaymentId));
+                Assert.Empty(hk.GetCommoditiesSalesByChargepaymentId(posted.ChargePaymentId));
+                Assert.Equal(15m, Convert.ToDecimal(DbHelper.Scalar("select sum(debit) from chargepayments where folioid = @p0 and not isvoid", folioId)));
+            }
+            finally
+            {
+                DbHelper.Execute("delete from commoditiessale where chargepaymentid in (select id from chargepayments where roomno = '202')");
+                DbHelper.Execute("delete from chargepayments where roomno = '202'");
+                CleanStays();
+            }
+        }
+
+        [Fact]
+        public void RoundRequestedThenFinishedLeavesTheRequestPrompt()
+        {
+            try
+            {
+                HotelRound round = new HotelRound();
+                var rounds = new RoundRoomsDataSet.Hotel_RoundsDataTable();
+                rounds.AddHotel_RoundsRow(Guid.NewGuid(), "301", DateTime.Now, "系统管理员", 1, false);
+                round.UpDataRounds(rounds);
+                Assert.Single(round.GetRoomsByStatusIsLoop(1, false).Select("RoomNo = '301'"));
+
+                round.UpdateByRoomNo(false, 4, DateTime.Now, "301");
+                Assert.Empty(round.GetRoomsByStatusIsLoop(1, false).Select("RoomNo = '301'"));
+                Assert.Single(round.GetRoomsByStatusIsLoop(4, false).Select("RoomNo = '301'"));
+                Assert.Equal(4, round.GetDataByRoomNo("301")[0].Status);
+            }
+            finally
+            {
+                DbHelper.Execute("delete from hotel_rounds where roomno = '301'");
+            }
+        }
+
+        [Fact]
+        public void ShiftHandOverEndsOldShiftAndLogsInSuccessor()
+        {
+            var shifts = new WorkShift().GetWorkShifts();
+            Assert.True(shifts.Count >= 2);
+            HotelEnvironmentSetting.CurrentWorkShift = shifts[0];
+            try
+            {
+                FrmWorkShift4Employee frm = new FrmWorkShift4Employee();
+                Call(frm, "FrmWorkShift4Employee_Load");
+                SetText(frm, "txtEmployeeNo", "admin");
+                SetText(frm, "txtPassword", "admin");
+                ((System.Windows.Forms.ComboBox)frm.GetType().GetField("cmbWorkShift", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm)).SelectedValue = shifts[1].Id;
+                Assert.True((bool)Call(frm, "Relieve"));
+                Assert.True(frm.IsReLogin);
+                Assert.Equal(shifts[1].Id, HotelEnvironmentSetting.CurrentWorkShift.Id);
+                Assert.Equal(2, Convert.ToInt32(DbHelper.Scalar("select status from hotel_relieve where employeeid = @p0 and workshiftid = @p1", AdminId, shifts[0].Id)));
+                Assert.Equal(1, Convert.ToInt32(DbHelper.Scalar("select status from hotel_relieve where employeeid = @p0 and workshiftid = @p1", AdminId, shifts[1].Id)));
+                Assert.Equal(1L, DbHelper.Scalar("select count(*) from hotel_startwork where employeeid = @p0 and workshiftid = @p1", AdminId, shifts[1].Id));
+            }
+            finally
+            {
+                HotelEnvironmentSetting.CurrentWorkShift = null;
+                DbHelper.Execute("delete from hotel_relieve");
+                DbHelper.Execute("delete from hotel_startwork");
+            }
+        }
     }
 }
