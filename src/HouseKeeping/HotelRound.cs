@@ -17,7 +17,7 @@ namespace Obneza.Hotel
             return DbHelper.Fill(new RoundRoomsDataSet.Hotel_RegistrationFormsDataTable(),
                 "select distinct rf.id, rf.roomno from registrationforms rf join folios f on f.id = rf.folioid " +
                 "join registrationguests rg on rg.registrationformid = rf.id and rg.status = 2 " +
-                "where f.masterfolioid in (select f2.masterfolioid from registrationforms rf2 join folios f2 on f2.id = rf2.folioid " +
+                "where coalesce(f.masterfolioid, f.id) in (select coalesce(f2.masterfolioid, f2.id) from registrationforms rf2 join folios f2 on f2.id = rf2.folioid " +
                 "join registrationguests rg2 on rg2.registrationformid = rf2.id and rg2.status = 2 where rf2.roomno = @p0) order by rf.roomno", roomNo);
         }
 
