@@ -115,24 +115,34 @@ namespace Hotel.Tests
                 Guid inHouse = Register("201", 288m, false, 2);
                 Register("202", 100m, true, 2);    // 钟点房：不过账
                 Register("203", 300m, false, 4);   // 已结账：不过账
+                Guid groupStay = Register("204", 200m, false, 2);   // 房费由团体付：记到团体账
+                Guid groupId = Guid.NewGuid(), groupFolio = Guid.NewGuid();
+                DbHelper.Execute("insert into registrationgroups (id, groupname, folioid) values (@p0, '春季会', @p1)", groupId, groupFolio);
+                DbHelper.Execute("insert into chargespaidbygroup (groupid, chargeid, ispaidbygroup) values (@p0, 1, true)", groupId);
+                DbHelper.Execute("update registrationforms set registrationgroupid = @p0 where id = @p1", groupId, groupStay);
                 DateTime day = new DateTime(2031, 1, 10);
                 var audit = new Obneza.Hotel.NightAudit.NightAudit();
 
                 Assert.Single(audit.GetPostRoomAndCharge().Select("RoomNo = '201'"));
                 audit.PostRoomCharge(day, AdminId);
 
-                var charges = DbHelper.Fill(new AccountDataSet.V_ChargePaymentsDataTable(), "select * from v_chargepayments where itemid = 1 and businessdate = @p0", day);
-                Assert.Equal(1, charges.Count);
+                var charges = DbHelper.Fill(new AccountDataSet.V_ChargePaymentsDataTable(), "select * from v_chargepayments where itemid = 1 and businessdate = @p0 order by roomno", day);
+                Assert.Equal(2, charges.Count);
                 Assert.Equal("201", charges[0].RoomNo);
                 Assert.Equal(288m, charges[0].Debit);
+                Assert.Equal(groupFolio, charges[1].FolioId);
+                Assert.Equal(200m, charges[1].Debit);
                 Assert.Equal(day, audit.GetLastLog_PostRoomCharge()[0].PostFiscalDate);
 
                 Assert.Throws<InvalidOperationException>(() => audit.PostRoomCharge(day, AdminId));
-                Assert.Equal(1L, DbHelper.Scalar("select count(*) from chargepayments where itemid = 1 and businessdate = @p0", day));
+                Assert.Equal(2L, DbHelper.Scalar("select count(*) from chargepayments where itemid = 1 and businessdate = @p0", day));
             }
             finally
             {
+                DbHelper.Execute("delete from chargespaidbygroup where groupid in (select id from registrationgroups where groupname = '春季会' and folioid is not null)");
+                DbHelper.Execute("update registrationforms set registrationgroupid = null where roomno = '204'");
                 CleanStays();
+                DbHelper.Execute("delete from registrationgroups where groupname = '春季会' and folioid is not null");
             }
         }
 

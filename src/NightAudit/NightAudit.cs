@@ -16,11 +16,13 @@ namespace Obneza.Hotel.NightAudit
         private const int RoomChargeItemId = 1;
 
         /// <summary>
-        /// 在住（钟点房除外）的登记单：要过账的房费清单
+        /// 在住（钟点房除外）的登记单：要过账的房费清单。房费由团体付（ChargesPaidByGroup）时记到团体账，否则记到房间账
         /// </summary>
         private const string PostRoomAndChargeSql =
             "select rf.id, f.acano, g.guestname as acaname, rf.roomno, g.guestname, rf.roomrate, rf.arrivaldate, rf.departuredate, " +
-            "rt.roomtypename, rrt.roomratetypename, rf.roomratediscountreason, rf.remarks, grp.groupname, rf.folioid, f.masterfolioid, h.id as registrationguestid " +
+            "rt.roomtypename, rrt.roomratetypename, rf.roomratediscountreason, rf.remarks, grp.groupname, h.id as registrationguestid, " +
+            "case when coalesce(pg.ispaidbygroup, false) and grp.folioid is not null then grp.folioid else rf.folioid end as postfolioid, " +
+            "case when coalesce(pg.ispaidbygroup, false) and grp.folioid is not null then grp.folioid else coalesce(f.masterfolioid, rf.folioid) end as postmasterfolioid " +
             "from registrationforms rf " +
             "join lateral (select * from registrationguests y where y.registrationformid = rf.id and y.status = 2 " +
             "order by y.ishost desc nulls last limit 1) h on true " +
@@ -29,6 +31,7 @@ namespace Obneza.Hotel.NightAudit
             "left join roomtypes rt on rt.id = rf.roomtypeid " +
             "left join roomratetypes rrt on rrt.id = rf.roomratetypeid " +
             "left join registrationgroups grp on grp.id = rf.registrationgroupid " +
+            "left join chargespaidbygroup pg on pg.groupid = grp.id and pg.chargeid = 1 " +
             "where not coalesce(rf.ishourroom, false) ";
 
         /// <summary>
@@ -95,8 +98,7 @@ namespace Obneza.Hotel.NightAudit
                         "occurdate, businessdate, cashierid, workshiftid, description, isautopost, isadjustmentbalance, isstrikeabalance, istransfer, isvoid, status) " +
                         "values (@p0, @p1, @p2, @p3, @p4, @p5, '02', @p6, true, @p7, 0, @p8, @p9, @p10, @p11, @p12, true, false, false, false, false, 1)", conn, tran))
                     {
-                        object[] args = { Guid.NewGuid(), now.ToString("yyyyMMddHHmmssfff"), stay["folioid"],
-                            stay["masterfolioid"] == DBNull.Value ? stay["folioid"] : stay["masterfolioid"], stay["registrationguestid"],
+                        object[] args = { Guid.NewGuid(), now.ToString("yyyyMMddHHmmssfff"), stay["postfolioid"], stay["postmasterfolioid"], stay["registrationguestid"],
                             stay["roomno"], RoomChargeItemId, stay["roomrate"] == DBNull.Value ? 0m : stay["roomrate"], now, fiscalDate,
                             cashierId, workShiftId, "夜审过账房费 " + fiscalDate.ToString("yyyy-MM-dd") };
                         for (int i = 0; i < args.Length; i++)
