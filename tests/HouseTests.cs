@@ -113,8 +113,8 @@ namespace Hotel.Tests
             {
                 CleanStays();
                 Guid inHouse = Register("201", 288m, false, 2);
-                Register("202", 100m, true, 2);    // 钟点房：不过账
-                Register("203", 300m, false, 4);   // 已结账：不过账
+                Guid hourStay = Register("202", 100m, true, 2);    // 钟点房：不过账
+                Guid leftStay = Register("203", 300m, false, 4);   // 已结账：不过账
                 Guid groupStay = Register("204", 200m, false, 2);   // 房费由团体付：记到团体账
                 Guid groupId = Guid.NewGuid(), groupFolio = Guid.NewGuid();
                 DbHelper.Execute("insert into registrationgroups (id, groupname, folioid) values (@p0, '春季会', @p1)", groupId, groupFolio);
@@ -126,7 +126,9 @@ namespace Hotel.Tests
                 Assert.Single(audit.GetPostRoomAndCharge().Select("RoomNo = '201'"));
                 audit.PostRoomCharge(day, AdminId);
 
-                var charges = DbHelper.Fill(new AccountDataSet.V_ChargePaymentsDataTable(), "select * from v_chargepayments where itemid = 1 and businessdate = @p0 order by roomno", day);
+                Guid[] stays = { inHouse, hourStay, leftStay, groupStay };
+                const string mine = " and registrationguestid in (select id from registrationguests where registrationformid = any(@p1))";
+                var charges = DbHelper.Fill(new AccountDataSet.V_ChargePaymentsDataTable(), "select * from v_chargepayments where itemid = 1 and businessdate = @p0" + mine + " order by roomno", day, stays);
                 Assert.Equal(2, charges.Count);
                 Assert.Equal("201", charges[0].RoomNo);
                 Assert.Equal(288m, charges[0].Debit);
@@ -135,7 +137,7 @@ namespace Hotel.Tests
                 Assert.Equal(day, audit.GetLastLog_PostRoomCharge()[0].PostFiscalDate);
 
                 Assert.Throws<InvalidOperationException>(() => audit.PostRoomCharge(day, AdminId));
-                Assert.Equal(2L, DbHelper.Scalar("select count(*) from chargepayments where itemid = 1 and businessdate = @p0", day));
+                Assert.Equal(2L, DbHelper.Scalar("select count(*) from chargepayments where itemid = 1 and businessdate = @p0" + mine, day, stays));
             }
             finally
             {
