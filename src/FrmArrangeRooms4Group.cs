@@ -337,7 +337,7 @@ namespace Obneza.Hotel {
             // Booked rates are overwritten with the controlled rates only when rate control is
             // enabled, the chain type is Complete, and rate rows exist. The first rate row with a
             // matching room type wins.
-            if (HotelEnvironmentSetting.IsControlRoomRate() && HsHotelEnvironment.ChainType4Hotel == Enum.EnumHotelChainsType.Complete.ToString() && dtBlockedRoomTypesRate.Rows.Count > 0) {
+            if (HotelEnvironmentSetting.IsControlRoomRate() && HsHotelEnvironment.ChainType4Hotel == EnumHotelChainsType.Complete.ToString() && dtBlockedRoomTypesRate.Rows.Count > 0) {
                 foreach (Obneza.HsHotelDAL.HotelDAL.ReserveDataSet.BlockedRoomTypesRow row in m_BlockedRoomTypesDT) {
                     foreach (Obneza.HsHotelDAL.HotelDAL.ReserveDataSet.Hotel_BlockedRoomTypesRateRow dr in dtBlockedRoomTypesRate) {
                         if (row.RoomTypeId == dr.RoomTypeId) {

@@ -30,7 +30,7 @@ namespace Obneza.Hotel
         CommonInfo4HotelDataSet.RoomRateDiscountReasonsDataTable m_RoomRateDiscountReasonsDataTable = new CommonInfo4HotelDataSet.RoomRateDiscountReasonsDataTable();
         RoomRateDiscountReason m_RoomRateDiscountReason = new RoomRateDiscountReason();
         CommonInfo4HotelDataSet.V_RoomsDataTable m_VRoomsDT = new CommonInfo4HotelDataSet.V_RoomsDataTable();
-        Obneza.HsHotelDAL.HotelDAL.Room m_room = new Obneza.HsHotelDAL.HotelDAL.Room();
+        Obneza.Hotel.Room m_room = new Obneza.Hotel.Room();
         CommonInfo4HotelDataSet.GuestCategoriesDataTable m_GuestCateDT = new CommonInfo4HotelDataSet.GuestCategoriesDataTable();
         Obneza.HsHotelDAL.HotelDAL.GuestCategory m_GuestCategory = new GuestCategory();
         EmployeeDataSet.EmployeesDataTable m_EmployeeDT = new EmployeeDataSet.EmployeesDataTable();

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Obneza.Generic;
+using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.Hotel.Cashier;
 using Obneza.Hotel.Reception;
 using static Obneza.HsHotelDAL.EmployeeDataSet;

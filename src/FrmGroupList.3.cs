@@ -10,6 +10,7 @@ using static Obneza.HsHotelDAL.HotelDAL.GroupDataSet;
 using static Obneza.HsHotelDAL.HotelDAL.CheckInDataSet;
 using static Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet;
 using Obneza.Hotel.Reception;
+using HotelDataSynchronism.Client;
 
 namespace Obneza.Hotel
 {

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Obneza.Hotel.Properties;
 using Obneza.Hotel.Reservation;
 using Obneza.Generic;
+using Obneza.HsHotelDAL.HotelDAL;
 
 namespace Obneza.Hotel
 {

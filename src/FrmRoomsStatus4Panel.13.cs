@@ -314,7 +314,7 @@ namespace Obneza.Hotel
                 }
                 
 
-                Obneza.Hotel.Room.FrmWhyWalkIn frmwwi = new Room.FrmWhyWalkIn();
+                FrmWhyWalkIn frmwwi = new FrmWhyWalkIn();
                 DialogResult dldr = frmwwi.ShowDialog();
                 if (dldr == DialogResult.OK)
                 {

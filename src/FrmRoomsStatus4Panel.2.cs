@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Obneza.Common;
 using Obneza.Generic;
+using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.Hotel.Cashier;
 using Obneza.Hotel.Properties;
 using Obneza.Hotel.Reception;

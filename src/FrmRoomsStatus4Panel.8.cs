@@ -4,6 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Obneza.Generic;
+using Obneza.HsHotelDAL.HotelDAL;
 
 namespace Obneza.Hotel
 {

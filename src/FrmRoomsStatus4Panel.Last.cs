@@ -7,6 +7,7 @@ using Obneza;
 using Obneza.Hotel;
 using Obneza.Common;
 using Obneza.Generic;
+using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.Empowerment;
 
 namespace Obneza.Hotel

@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using Obneza.Generic;
+using Obneza.HsHotelDAL.HotelDAL;
 using Obneza.Hotel.Cashier;
 using Obneza.Common;
 using static Obneza.HsHotelDAL.HotelDAL.ReserveDataSet;

@@ -383,13 +383,3 @@ namespace Obneza.Hotel
         }
     }
 }
-
-namespace Obneza.HsHotelDAL.HotelDAL
-{
-    /// <summary>
-    /// 房间（数据层的名称，与 Obneza.Hotel.Room 相同）
-    /// </summary>
-    public class Room : Obneza.Hotel.Room
-    {
-    }
-}

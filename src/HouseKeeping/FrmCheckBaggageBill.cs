@@ -15,7 +15,7 @@ namespace Obneza.Hotel.HouseKeeping
         #region 变量定义
         HsHotelDAL.HotelDAL.HouseKeepingDataSet.V_CheckBaggageBillDataTable dtCheckBaggageBill = new HsHotelDAL.HotelDAL.HouseKeepingDataSet.V_CheckBaggageBillDataTable();
         HsHotelDAL.HotelDAL.HouseKeepingDataSet.V_CheckBaggageBillRow drowCheckBaggageBill;
-        HotelBLL.HotelBLL.HouseKeepingBLL.CheckBaggage mCheckBaggage = new HotelBLL.HotelBLL.HouseKeepingBLL.CheckBaggage();
+        CheckBaggage mCheckBaggage = new CheckBaggage();
         Obneza.Common.OperateLog opLog = new Obneza.Common.OperateLog();
         #endregion
         /// <summary>
