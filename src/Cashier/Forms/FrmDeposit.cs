@@ -310,21 +310,8 @@ namespace Obneza.Hotel
         /// </summary>
         private Guid PostDeposit(int paymentMethodId, decimal money, string cardNo, string comment)
         {
-            Guid id = Guid.NewGuid();
-            DateTime now = HsHotelEnvironment.GetServerDatetime();
-            object cashierId = HsHotelEnvironment.CurrentOperator == null ? null : (object)HsHotelEnvironment.CurrentOperator.Id;
-            object workShiftId = HotelEnvironmentSetting.CurrentWorkShift == null ? null : (object)HotelEnvironmentSetting.CurrentWorkShift.Id;
-            DbHelper.Execute(
-                "insert into chargepayments (id, no, folioid, masterfolioid, registrationguestid, roomno, balanceaccounttypeno, itemid, " +
-                "isdebit, debit, credit, occurdate, businessdate, cashierid, workshiftid, description, cardno, comment, " +
-                "isadjustmentbalance, isautopost, isstrikeabalance, istransfer, isvoid, status) " +
-                "select @p0, @p1, f.id, coalesce(f.masterfolioid, f.id), " +
-                "(select gf.registrationguestid from v_guestfolios gf where gf.folioid = f.id limit 1), @p2, '01', @p3, " +
-                "false, 0, @p4, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, false, false, false, false, 0 from folios f where f.id = @p13",
-                id, now.ToString("yyyyMMddHHmmssfff"), m_RoomNo == "" ? null : m_RoomNo, paymentMethodId, money, now,
-                HsHotelEnvironment.BusinessDate.Date, cashierId, workShiftId, m_IsReservation ? "预订押金" : "押金",
-                cardNo == "" ? null : cardNo, comment == "" ? null : comment, m_IsReverseFolio, m_FolioId);
-            return id;
+            return Cashier.FolioPosting.Post(m_FolioId, m_RoomNo, "01", paymentMethodId, money,
+                m_IsReservation ? "预订押金" : "押金", cardNo, comment, m_IsReverseFolio, false, false, null);
         }
 
         #endregion

@@ -1,0 +1,97 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Obneza.Generic;
+using Obneza.HsHotelDAL;
+using Xunit;
+
+namespace Hotel.Tests
+{
+    /// <summary>
+    /// 前台收银窗体：押金、冲账等经窗体的保存路径落到账户上
+    /// </summary>
+    public class CashformsTests
+    {
+        /// <summary>
+        /// 建一个账户（状态 2 在住，4 结账），返回其 Id
+        /// </summary>
+        private static Guid NewFolio(int status)
+        {
+            Guid id = Guid.NewGuid();
+            DbHelper.Execute("insert into folios (id, acano, foliotype, masterfolioid, status, occurdate) values (@p0, @p1, 'GuestFolio', @p0, @p2, localtimestamp)",
+                id, "T" + id.ToString("N").Substring(0, 8), status);
+            return id;
+        }
+
+        private static object Field(object form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        private static object Call(object form, string name, params object[] args)
+        {
+            return form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+        }
+
+        private static bool Check(object form)
+        {
+            object[] args = { null };
+            bool ok = (bool)form.GetType().GetMethod("CheckData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+            return ok;
+        }
+
+        private static Obneza.Hotel.FrmDeposit OpenDeposit(Guid folioId, string money)
+        {
+            Obneza.Hotel.FrmDeposit form = new Obneza.Hotel.FrmDeposit { FolioId = folioId, RoomNo = "101", GuestName = "张三" };
+            Call(form, "FrmDeposit_Load", form, EventArgs.Empty);
+            ((TextBox)Field(form, "txtMoney")).Text = money;
+            return form;
+        }
+
+        [Fact]
+        public void DepositEnteredThroughTheFormLandsOnTheFolio()
+        {
+            Guid folioId = NewFolio(2);
+            Obneza.Hotel.FrmDeposit form = OpenDeposit(folioId, "300");
+            ((UserTextBoxListBoxEx)Field(form, "txtlistPayment")).ReturnstringId = "2";
+
+            Call(form, "btnOK_Click", form, EventArgs.Empty);
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal("300.00", form.Money);
+            Assert.Equal("银行卡", form.ChargePaymentName);
+            Assert.NotEqual("", form.UpperMoney);
+            var rows = DbHelper.Fill(new System.Data.DataTable(),
+                "select folioid, balanceaccounttypeno, itemid, isdebit, credit, roomno from chargepayments where id = @p0", form.ReturnChargePaymentId);
+            Assert.Equal(1, rows.Rows.Count);
+            Assert.Equal(folioId, rows.Rows[0]["folioid"]);
+            Assert.Equal("01", rows.Rows[0]["balanceaccounttypeno"]);
+            Assert.Equal(2, rows.Rows[0]["itemid"]);
+            Assert.Equal(false, rows.Rows[0]["isdebit"]);
+            Assert.Equal(300m, rows.Rows[0]["credit"]);
+            Assert.Equal(300m, Convert.ToDecimal(DbHelper.Scalar("select balance from v_guestfolios where folioid = @p0", folioId)));
+        }
+
+        [Fact]
+        public void DepositMustBePositiveExceptARefundAtCheckout()
+        {
+            Guid folioId = NewFolio(2);
+            Assert.False(Check(OpenDeposit(folioId, "0")));
+            Assert.False(Check(OpenDeposit(folioId, "-50")));
+            Obneza.Hotel.FrmDeposit refund = new Obneza.Hotel.FrmDeposit { FolioId = folioId, IsOpenWithCheckOut = true };
+            Call(refund, "FrmDeposit_Load", refund, EventArgs.Empty);
+            ((TextBox)Field(refund, "txtMoney")).Text = "-50";
+            Assert.True(Check(refund));
+        }
+
+        [Fact]
+        public void CheckedOutFolioTakesADepositOnlyWhenReversed()
+        {
+            Guid folioId = NewFolio(4);
+            Assert.False(Check(OpenDeposit(folioId, "100")));
+            Obneza.Hotel.FrmDeposit reversed = OpenDeposit(folioId, "100");
+            reversed.IsReverseFolio = true;
+            Assert.True(Check(reversed));
+        }
+    }
+}
