@@ -93,5 +93,46 @@ namespace Hotel.Tests
             reversed.IsReverseFolio = true;
             Assert.True(Check(reversed));
         }
+
+        /// <summary>
+        /// 账户上记一笔消费（借方），返回账目Id
+        /// </summary>
+        private static Guid NewCharge(Guid folioId, decimal debit)
+        {
+            Guid id = Guid.NewGuid();
+            DbHelper.Execute("insert into chargepayments (id, folioid, masterfolioid, balanceaccounttypeno, itemid, isdebit, debit, credit, occurdate) " +
+                "values (@p0, @p1, @p1, '02', (select min(id) from charges), true, @p2, 0, localtimestamp)", id, folioId, debit);
+            return id;
+        }
+
+        private static Obneza.Hotel.Cashier.FrmStrikeABalance OpenStrike(Guid folioId, Guid chargeId, string amount)
+        {
+            var form = new Obneza.Hotel.Cashier.FrmStrikeABalance
+            {
+                FolioId = folioId, MChargePaymentId = chargeId, IsCharge = true, Amount = 200m, ItemName = "房费",
+                ItemId = Convert.ToInt32(DbHelper.Scalar("select itemid from chargepayments where id = @p0", chargeId)),
+                BalanceAccountTypeNo = "02", IsAdjustmentBalance4Bill = true
+            };
+            Call(form, "FrmStrikeABalance_Load", form, EventArgs.Empty);
+            ((TextBox)Field(form, "txtAmount")).Text = amount;
+            ((TextBox)Field(form, "txtReason")).Text = "多收";
+            return form;
+        }
+
+        [Fact]
+        public void StrikeABalanceReducesTheChargeAndNeverBeyondWhatIsLeft()
+        {
+            Guid folioId = NewFolio(2);
+            Guid chargeId = NewCharge(folioId, 200m);
+
+            var first = OpenStrike(folioId, chargeId, "150");
+            Call(first, "btnOK_Click", first, EventArgs.Empty);
+            Assert.Equal(DialogResult.OK, first.DialogResult);
+            Assert.Equal(-50m, Convert.ToDecimal(DbHelper.Scalar("select balance from v_guestfolios where folioid = @p0", folioId)));
+
+            // 已冲 150，余 50：再冲 60 不行，冲 50 可以
+            Assert.False(Check(OpenStrike(folioId, chargeId, "60")));
+            Assert.True(Check(OpenStrike(folioId, chargeId, "50")));
+        }
     }
 }
