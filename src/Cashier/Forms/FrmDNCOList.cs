@@ -41,16 +41,23 @@ namespace Obneza.Hotel.Cashier
         }
 
         /// <summary>
-        /// 退房挂账的账户：有挂账记录且余额不为0
+        /// 退房挂账的账户（GuestFolio.GetDNCOFolios），当前账户除外
         /// </summary>
         private void RefreshData()
         {
-            m_DNCOFoliosDT = DbHelper.Fill(new DataTable(),
-                "select gf.folioid, gf.acano as 账号, gf.roomno as 房号, gf.guestname as 姓名, s.suspendtime as 挂账时间, " +
-                "gf.debit as 消费, gf.credit as 付款, gf.balance as 余额 " +
-                "from suspendfolios s join v_guestfolios gf on gf.folioid = s.folioid " +
-                "where gf.balance <> 0 and gf.folioid <> @p0 order by s.suspendtime",
-                m_VGuestFoliosRow4CheckIn == null ? Guid.Empty : m_VGuestFoliosRow4CheckIn.FolioId);
+            AccountDataSet.V_GuestFoliosDataTable folios = new GuestFolio().GetDNCOFolios("%", "%");
+            m_DNCOFoliosDT = new DataTable();
+            m_DNCOFoliosDT.Columns.Add("folioid", typeof(Guid));
+            m_DNCOFoliosDT.Columns.Add("账号", typeof(string));
+            m_DNCOFoliosDT.Columns.Add("房号", typeof(string));
+            m_DNCOFoliosDT.Columns.Add("姓名", typeof(string));
+            m_DNCOFoliosDT.Columns.Add("余额", typeof(decimal));
+            foreach (AccountDataSet.V_GuestFoliosRow row in folios)
+            {
+                if (m_VGuestFoliosRow4CheckIn != null && row.FolioId == m_VGuestFoliosRow4CheckIn.FolioId) continue;
+                m_DNCOFoliosDT.Rows.Add(row.FolioId, row.IsACanoNull() ? "" : row.ACano, row.IsRoomNoNull() ? "" : row.RoomNo,
+                    row.IsGuestNameNull() ? "" : row.GuestName, row.Balance);
+            }
             this.dgvDNCOBindingSource.DataSource = m_DNCOFoliosDT;
             if (this.dgvDNCO.Columns.Contains("folioid"))
             {
@@ -88,6 +95,8 @@ namespace Obneza.Hotel.Cashier
                 "update chargepayments set folioid = @p1, masterfolioid = (select coalesce(masterfolioid, id) from folios where id = @p1), " +
                 "comment1 = coalesce(comment1, 'DNCO:' || @p0::varchar) where folioid = @p0 and balanceticketid is null",
                 dncoFolioId, folioId);
+            // 挂账已调走：挂账账户结清，挂账记录销去
+            DbHelper.Execute("update folios set status = @p1 where id = @p0", dncoFolioId, (int)GuestFolio.GuestFolioStatus.Closed);
             DbHelper.Execute("delete from suspendfolios where folioid = @p0", dncoFolioId);
         }
 
