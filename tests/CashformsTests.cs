@@ -134,5 +134,44 @@ namespace Hotel.Tests
             Assert.False(Check(OpenStrike(folioId, chargeId, "60")));
             Assert.True(Check(OpenStrike(folioId, chargeId, "50")));
         }
+
+        private static Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_GuestFoliosRow FolioRow(Guid folioId)
+        {
+            return DbHelper.Fill(new Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_GuestFoliosDataTable(), "select * from v_guestfolios where folioid = @p0", folioId)[0];
+        }
+
+        private static decimal Balance(Guid folioId)
+        {
+            return Convert.ToDecimal(DbHelper.Scalar("select balance from v_guestfolios where folioid = @p0", folioId));
+        }
+
+        private static Obneza.Hotel.Cashier.FrmTransfer OpenTransfer(Guid fromId, Guid chargeId, Guid toId)
+        {
+            var bill = DbHelper.Fill(new Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_ChargePaymentsDataTable(),
+                "select * from v_chargepayments where chargepaymentid = @p0", chargeId)[0];
+            var form = new Obneza.Hotel.Cashier.FrmTransfer
+            {
+                VGuestFoliosRow = FolioRow(fromId), IsTransferBalance4Bill = true, ChargePaymentId = chargeId, DRowvChargePayments = bill
+            };
+            Call(form, "FrmTransfer_Load", form, EventArgs.Empty);
+            ((TextBox)Field(form, "txtRoomNo")).Text = FolioRow(toId).ACano;
+            Call(form, "btnFind_Click", form, EventArgs.Empty);
+            return form;
+        }
+
+        [Fact]
+        public void TransferMovesTheChargeToTheOtherFolioOnce()
+        {
+            Guid from = NewFolio(2), to = NewFolio(2);
+            Guid chargeId = NewCharge(from, 200m);
+
+            var form = OpenTransfer(from, chargeId, to);
+            Call(form, "btnOK_Click", form, EventArgs.Empty);
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal(0m, Balance(from));
+            Assert.Equal(-200m, Balance(to));
+            Assert.False(Check(OpenTransfer(from, chargeId, to)));
+        }
     }
 }

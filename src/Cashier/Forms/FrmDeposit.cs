@@ -108,7 +108,7 @@ namespace Obneza.Hotel
         public bool IsOpenWithCheckOut { get { return m_IsOpenWithCheckOut; } set { m_IsOpenWithCheckOut = value; } }
 
         /// <summary>
-        /// 错账重结的账户：入账记为账务调整
+        /// 错账重结的账户：已结账的账户也可入账
         /// </summary>
         public bool IsReverseFolio { get { return m_IsReverseFolio; } set { m_IsReverseFolio = value; } }
 
@@ -310,8 +310,10 @@ namespace Obneza.Hotel
         /// </summary>
         private Guid PostDeposit(int paymentMethodId, decimal money, string cardNo, string comment)
         {
-            return Cashier.FolioPosting.Post(m_FolioId, m_RoomNo, "01", paymentMethodId, money,
-                m_IsReservation ? "预订押金" : "押金", cardNo, comment, m_IsReverseFolio, false, false, null);
+            Guid cashierId = HsHotelEnvironment.CurrentOperator == null ? Guid.Empty : HsHotelEnvironment.CurrentOperator.Id;
+            AccountDataSet.V_ChargePaymentsDataTable result = new Cashier.GuestFolio().EnterPayment(m_RoomNo, Guid.Empty, m_FolioId, paymentMethodId, money,
+                m_IsReservation ? "预订押金" : "押金", cashierId, cardNo, null, 0, comment, m_IsOpenWithCheckOut || m_IsReverseFolio);
+            return result[0].ChargePaymentId;
         }
 
         #endregion

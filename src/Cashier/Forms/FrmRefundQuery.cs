@@ -2,8 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
+using Obneza.Common;
 using Obneza.Generic;
 using Obneza.HsHotelDAL;
+using Obneza.HsHotelDAL.HotelDAL;
 
 namespace Obneza.Hotel.Cashier
 {
@@ -89,8 +91,10 @@ namespace Obneza.Hotel.Cashier
                 {
                     continue;
                 }
-                FolioPosting.Post(m_FolioId, m_RoomNo, "01", m_PaymentId, -refund.refundAmount, "移动支付退款", null,
-                    refund.outTradeNo, false, false, false, RefundReference(refund));
+                Guid cashierId = HsHotelEnvironment.CurrentOperator == null ? Guid.Empty : HsHotelEnvironment.CurrentOperator.Id;
+                AccountDataSet.V_ChargePaymentsDataTable result = new GuestFolio().EnterPayment(m_RoomNo, m_RegistrationGuestId, m_FolioId, m_PaymentId,
+                    -refund.refundAmount, "移动支付退款", cashierId, null, null, 0, refund.outTradeNo, true);
+                DbHelper.Execute("update chargepayments set reference = @p1 where id = @p0", result[0].ChargePaymentId, RefundReference(refund));
                 count++;
             }
             if (count == 0)

@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Obneza.Common;
 using Obneza.Generic;
 using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.HotelDAL;
@@ -147,9 +148,31 @@ namespace Obneza.Hotel.Cashier
                 return;
             }
             decimal amount = Convert.ToDecimal(this.txtAmount.Text.Trim());
-            FolioPosting.Post(m_FolioId, m_RoomNo, m_BalanceAccountTypeNo, m_ItemId, -amount, "冲账", null,
-                this.txtReason.Text.Trim(), false, true, false,
-                m_IsAdjustmentBalance4Bill ? m_MChargePaymentId.ToString() : null);
+            string reason = this.txtReason.Text.Trim();
+            GuestFolio guestFolio = new GuestFolio();
+            try
+            {
+                if (m_IsAdjustmentBalance4Bill)
+                {
+                    // 按单据：冲原账目，原账目记为已冲
+                    guestFolio.AdjustmentBalance(m_FolioId, m_BalanceAccountTypeNo, null, m_ItemId, m_IsCharge, -amount,
+                        "冲账：" + reason, m_MChargePaymentId, true, Guid.Empty);
+                }
+                else
+                {
+                    // 按项目：对该项目入一笔负数，记为冲账
+                    Guid cashierId = HsHotelEnvironment.CurrentOperator == null ? Guid.Empty : HsHotelEnvironment.CurrentOperator.Id;
+                    AccountDataSet.V_ChargePaymentsDataTable result = m_BalanceAccountTypeNo == "01"
+                        ? guestFolio.EnterPayment(m_RoomNo, Guid.Empty, m_FolioId, m_ItemId, -amount, "冲账", cashierId, null, null, 0, reason, false)
+                        : guestFolio.EnterCharge(m_RoomNo, Guid.Empty, m_FolioId, null, m_ItemId, -amount, "冲账", reason, null);
+                    DbHelper.Execute("update chargepayments set isstrikeabalance = true, isadjustmentbalance = true where id = @p0", result[0].ChargePaymentId);
+                }
+            }
+            catch (Exception ex)
+            {
+                HshotelMessage.CheckInformationMessage(ex.Message);
+                return;
+            }
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -207,8 +230,8 @@ namespace Obneza.Hotel.Cashier
             if (m_IsAdjustmentBalance4Bill)
             {
                 remain += Convert.ToDecimal(DbHelper.Scalar(
-                    "select coalesce(sum(case when isdebit then debit else credit end), 0) from chargepayments " +
-                    "where reference = @p0 and isstrikeabalance and not coalesce(isvoid, false)", m_MChargePaymentId.ToString()));
+                    "select coalesce(sum(case when balanceaccounttypeno = '01' then credit else debit end), 0) from chargepayments " +
+                    "where comment6 = @p0 and not coalesce(isvoid, false)", m_MChargePaymentId.ToString()));
             }
             if (amount > remain)
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using Obneza.Generic;
 using Obneza.HsHotelDAL;
@@ -90,15 +91,30 @@ namespace Obneza.Hotel.Cashier
                 HshotelMessage.CheckInformationMessage(errorMessage);
                 return;
             }
-            decimal amount = TransferAmount;
-            string typeNo = BalanceAccountTypeNo;
-            string reference = m_IsTransferBalance4Bill ? m_ChargePaymentId.ToString() : null;
-            string fromRoom = m_VGuestFoliosRow.IsRoomNoNull() ? "" : m_VGuestFoliosRow.RoomNo;
-            string toRoom = m_TargetFolioRow.IsRoomNoNull() ? "" : m_TargetFolioRow.RoomNo;
-            FolioPosting.Post(m_VGuestFoliosRow.FolioId, fromRoom, typeNo, ItemId, -amount, "转至" + (toRoom != "" ? toRoom : m_TargetFolioRow.ACano),
-                null, this.txtRemark.Text.Trim(), false, false, true, reference);
-            FolioPosting.Post(m_TargetFolioRow.FolioId, toRoom, typeNo, ItemId, amount, "由" + (fromRoom != "" ? fromRoom : m_VGuestFoliosRow.ACano) + "转入",
-                null, this.txtRemark.Text.Trim(), false, false, true, reference);
+            // 按单据转所选账目；按项目转该项目未结、未转的全部账目
+            List<AccountDataSet.V_ChargePaymentsRow> bills = new List<AccountDataSet.V_ChargePaymentsRow>();
+            if (m_IsTransferBalance4Bill && m_DRowvChargePayments != null)
+            {
+                bills.Add(m_DRowvChargePayments);
+            }
+            else
+            {
+                AccountDataSet.V_ChargePaymentsDataTable items = DbHelper.Fill(new AccountDataSet.V_ChargePaymentsDataTable(),
+                    "select * from v_chargepayments where (folioid = @p0 or masterfolioid = @p0) and itemid = @p1 and balanceaccounttypeno = @p2 " +
+                    "and not coalesce(isvoid, false) and balanceticketid is null and not coalesce(istransfer, false)",
+                    m_VGuestFoliosRow.FolioId, ItemId, BalanceAccountTypeNo);
+                foreach (AccountDataSet.V_ChargePaymentsRow row in items) bills.Add(row);
+            }
+            try
+            {
+                new GuestFolio().Transfer4MBill(m_VGuestFoliosRow, m_TargetFolioRow, null, ItemId, BalanceAccountTypeNo != "01",
+                    this.txtRemark.Text.Trim(), true, bills);
+            }
+            catch (Exception ex)
+            {
+                HshotelMessage.CheckInformationMessage(ex.Message);
+                return;
+            }
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
@@ -181,8 +197,7 @@ namespace Obneza.Hotel.Cashier
             }
             // 已转出过的单据不能再转
             if (m_IsTransferBalance4Bill && Convert.ToInt32(DbHelper.Scalar(
-                    "select count(*) from chargepayments where reference = @p0 and istransfer and folioid = @p1",
-                    m_ChargePaymentId.ToString(), m_VGuestFoliosRow.FolioId)) > 0)
+                    "select count(*) from chargepayments where id = @p0 and coalesce(istransfer, false)", m_ChargePaymentId)) > 0)
             {
                 errorMessage = "此账目已转出";
                 return false;
