@@ -124,7 +124,7 @@ namespace Obneza.Hotel
             this.lblAcano.Font = new System.Drawing.Font("宋体", 14F);
             this.lblAcano.Location = new System.Drawing.Point(125, 20);
             this.lblAcano.Name = "lblAcano";
-            this.lblAcano.Size = new System.Drawing.Size(240, 19);
+            this.lblAcano.Size = new System.Drawing.Size(240, 24);
             this.lblAcano.Text = "";
             // 
             // lblRoomNo
@@ -133,7 +133,7 @@ namespace Obneza.Hotel
             this.lblRoomNo.Font = new System.Drawing.Font("宋体", 14F);
             this.lblRoomNo.Location = new System.Drawing.Point(125, 55);
             this.lblRoomNo.Name = "lblRoomNo";
-            this.lblRoomNo.Size = new System.Drawing.Size(240, 19);
+            this.lblRoomNo.Size = new System.Drawing.Size(240, 24);
             this.lblRoomNo.Text = "";
             // 
             // lblGuestName
@@ -142,7 +142,7 @@ namespace Obneza.Hotel
             this.lblGuestName.Font = new System.Drawing.Font("宋体", 14F);
             this.lblGuestName.Location = new System.Drawing.Point(125, 90);
             this.lblGuestName.Name = "lblGuestName";
-            this.lblGuestName.Size = new System.Drawing.Size(240, 19);
+            this.lblGuestName.Size = new System.Drawing.Size(240, 24);
             this.lblGuestName.Text = "";
             // 
             // lblUpperMoney
@@ -151,7 +151,7 @@ namespace Obneza.Hotel
             this.lblUpperMoney.Font = new System.Drawing.Font("宋体", 14F);
             this.lblUpperMoney.Location = new System.Drawing.Point(125, 215);
             this.lblUpperMoney.Name = "lblUpperMoney";
-            this.lblUpperMoney.Size = new System.Drawing.Size(240, 19);
+            this.lblUpperMoney.Size = new System.Drawing.Size(240, 24);
             this.lblUpperMoney.Text = "";
             // 
             // txtlistPayment

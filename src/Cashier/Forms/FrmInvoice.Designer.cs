@@ -45,7 +45,7 @@ namespace Obneza.Hotel.Cashier
             this.sLabelEx1.AutoSize = true;
             this.sLabelEx1.Font = new System.Drawing.Font("宋体", 12F);
             this.sLabelEx1.Location = new System.Drawing.Point(20, 56);
-            this.sLabelEx1.Size = new System.Drawing.Size(70, 18);
+            this.sLabelEx1.Size = new System.Drawing.Size(70, 22);
             this.sLabelEx1.Text = "发票号：";
             this.sLabelEx1.Name = "sLabelEx1";
             // 
@@ -66,7 +66,7 @@ namespace Obneza.Hotel.Cashier
             this.sLabelEx2.AutoSize = true;
             this.sLabelEx2.Font = new System.Drawing.Font("宋体", 12F);
             this.sLabelEx2.Location = new System.Drawing.Point(20, 94);
-            this.sLabelEx2.Size = new System.Drawing.Size(70, 18);
+            this.sLabelEx2.Size = new System.Drawing.Size(70, 22);
             this.sLabelEx2.Text = "金额：";
             this.sLabelEx2.Name = "sLabelEx2";
             // 

@@ -47,7 +47,7 @@ namespace Obneza.Hotel.Cashier
             this.sLabelEx1.AutoSize = true;
             this.sLabelEx1.Font = new System.Drawing.Font("宋体", 12F);
             this.sLabelEx1.Location = new System.Drawing.Point(20, 20);
-            this.sLabelEx1.Size = new System.Drawing.Size(60, 18);
+            this.sLabelEx1.Size = new System.Drawing.Size(60, 22);
             this.sLabelEx1.Text = "房号：";
             this.sLabelEx1.Name = "sLabelEx1";
             // 
@@ -80,7 +80,7 @@ namespace Obneza.Hotel.Cashier
             this.sLabelEx2.AutoSize = true;
             this.sLabelEx2.Font = new System.Drawing.Font("宋体", 12F);
             this.sLabelEx2.Location = new System.Drawing.Point(20, 58);
-            this.sLabelEx2.Size = new System.Drawing.Size(60, 18);
+            this.sLabelEx2.Size = new System.Drawing.Size(60, 22);
             this.sLabelEx2.Text = "账号：";
             this.sLabelEx2.Name = "sLabelEx2";
             // 
@@ -89,7 +89,7 @@ namespace Obneza.Hotel.Cashier
             this.lblAcano.AutoSize = false;
             this.lblAcano.Font = new System.Drawing.Font("宋体", 12F);
             this.lblAcano.Location = new System.Drawing.Point(100, 58);
-            this.lblAcano.Size = new System.Drawing.Size(240, 18);
+            this.lblAcano.Size = new System.Drawing.Size(240, 22);
             this.lblAcano.Text = "";
             this.lblAcano.Name = "lblAcano";
             // 
@@ -98,7 +98,7 @@ namespace Obneza.Hotel.Cashier
             this.sLabelEx3.AutoSize = true;
             this.sLabelEx3.Font = new System.Drawing.Font("宋体", 12F);
             this.sLabelEx3.Location = new System.Drawing.Point(20, 90);
-            this.sLabelEx3.Size = new System.Drawing.Size(60, 18);
+            this.sLabelEx3.Size = new System.Drawing.Size(60, 22);
             this.sLabelEx3.Text = "姓名：";
             this.sLabelEx3.Name = "sLabelEx3";
             // 
@@ -107,7 +107,7 @@ namespace Obneza.Hotel.Cashier
             this.lblGuestName.AutoSize = false;
             this.lblGuestName.Font = new System.Drawing.Font("宋体", 12F);
             this.lblGuestName.Location = new System.Drawing.Point(100, 90);
-            this.lblGuestName.Size = new System.Drawing.Size(240, 18);
+            this.lblGuestName.Size = new System.Drawing.Size(240, 22);
             this.lblGuestName.Text = "";
             this.lblGuestName.Name = "lblGuestName";
             // 
@@ -116,7 +116,7 @@ namespace Obneza.Hotel.Cashier
             this.sLabelEx4.AutoSize = true;
             this.sLabelEx4.Font = new System.Drawing.Font("宋体", 12F);
             this.sLabelEx4.Location = new System.Drawing.Point(20, 126);
-            this.sLabelEx4.Size = new System.Drawing.Size(60, 18);
+            this.sLabelEx4.Size = new System.Drawing.Size(60, 22);
             this.sLabelEx4.Text = "项目：";
             this.sLabelEx4.Name = "sLabelEx4";
             // 
@@ -140,7 +140,7 @@ namespace Obneza.Hotel.Cashier
             this.sLabelEx5.AutoSize = true;
             this.sLabelEx5.Font = new System.Drawing.Font("宋体", 12F);
             this.sLabelEx5.Location = new System.Drawing.Point(20, 166);
-            this.sLabelEx5.Size = new System.Drawing.Size(80, 18);
+            this.sLabelEx5.Size = new System.Drawing.Size(80, 22);
             this.sLabelEx5.Text = "冲账金额：";
             this.sLabelEx5.Name = "sLabelEx5";
             // 
@@ -161,7 +161,7 @@ namespace Obneza.Hotel.Cashier
             this.sLabelEx6.AutoSize = true;
             this.sLabelEx6.Font = new System.Drawing.Font("宋体", 12F);
             this.sLabelEx6.Location = new System.Drawing.Point(20, 204);
-            this.sLabelEx6.Size = new System.Drawing.Size(80, 18);
+            this.sLabelEx6.Size = new System.Drawing.Size(80, 22);
             this.sLabelEx6.Text = "冲账原因：";
             this.sLabelEx6.Name = "sLabelEx6";
             // 

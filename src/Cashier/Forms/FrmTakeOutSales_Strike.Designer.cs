@@ -41,7 +41,7 @@ namespace Obneza.Hotel.Cashier
             this.sLabelEx1.AutoSize = true;
             this.sLabelEx1.Font = new System.Drawing.Font("宋体", 12F);
             this.sLabelEx1.Location = new System.Drawing.Point(20, 22);
-            this.sLabelEx1.Size = new System.Drawing.Size(70, 18);
+            this.sLabelEx1.Size = new System.Drawing.Size(70, 22);
             this.sLabelEx1.Text = "批准人：";
             this.sLabelEx1.Name = "sLabelEx1";
             // 
@@ -64,7 +64,7 @@ namespace Obneza.Hotel.Cashier
             this.sLabelEx2.AutoSize = true;
             this.sLabelEx2.Font = new System.Drawing.Font("宋体", 12F);
             this.sLabelEx2.Location = new System.Drawing.Point(20, 60);
-            this.sLabelEx2.Size = new System.Drawing.Size(70, 18);
+            this.sLabelEx2.Size = new System.Drawing.Size(70, 22);
             this.sLabelEx2.Text = "密码：";
             this.sLabelEx2.Name = "sLabelEx2";
             // 
@@ -85,7 +85,7 @@ namespace Obneza.Hotel.Cashier
             this.sLabelEx3.AutoSize = true;
             this.sLabelEx3.Font = new System.Drawing.Font("宋体", 12F);
             this.sLabelEx3.Location = new System.Drawing.Point(20, 98);
-            this.sLabelEx3.Size = new System.Drawing.Size(80, 18);
+            this.sLabelEx3.Size = new System.Drawing.Size(80, 22);
             this.sLabelEx3.Text = "冲账原因：";
             this.sLabelEx3.Name = "sLabelEx3";
             // 
@@ -107,7 +107,7 @@ namespace Obneza.Hotel.Cashier
             this.lblTip.AutoSize = false;
             this.lblTip.Font = new System.Drawing.Font("宋体", 12F);
             this.lblTip.Location = new System.Drawing.Point(20, 166);
-            this.lblTip.Size = new System.Drawing.Size(300, 18);
+            this.lblTip.Size = new System.Drawing.Size(300, 22);
             this.lblTip.Text = "";
             this.lblTip.Name = "lblTip";
             // 

@@ -45,7 +45,7 @@ namespace Obneza.Hotel.Cashier
             this.sLabelEx1.AutoSize = true;
             this.sLabelEx1.Font = new System.Drawing.Font("宋体", 12F);
             this.sLabelEx1.Location = new System.Drawing.Point(20, 20);
-            this.sLabelEx1.Size = new System.Drawing.Size(60, 18);
+            this.sLabelEx1.Size = new System.Drawing.Size(60, 22);
             this.sLabelEx1.Text = "转出：";
             this.sLabelEx1.Name = "sLabelEx1";
             // 
@@ -54,7 +54,7 @@ namespace Obneza.Hotel.Cashier
             this.lblFrom.AutoSize = false;
             this.lblFrom.Font = new System.Drawing.Font("宋体", 12F);
             this.lblFrom.Location = new System.Drawing.Point(100, 20);
-            this.lblFrom.Size = new System.Drawing.Size(250, 18);
+            this.lblFrom.Size = new System.Drawing.Size(250, 22);
             this.lblFrom.Text = "";
             this.lblFrom.Name = "lblFrom";
             // 
@@ -63,7 +63,7 @@ namespace Obneza.Hotel.Cashier
             this.sLabelEx2.AutoSize = true;
             this.sLabelEx2.Font = new System.Drawing.Font("宋体", 12F);
             this.sLabelEx2.Location = new System.Drawing.Point(20, 52);
-            this.sLabelEx2.Size = new System.Drawing.Size(60, 18);
+            this.sLabelEx2.Size = new System.Drawing.Size(60, 22);
             this.sLabelEx2.Text = "项目：";
             this.sLabelEx2.Name = "sLabelEx2";
             // 
@@ -72,7 +72,7 @@ namespace Obneza.Hotel.Cashier
             this.lblItem.AutoSize = false;
             this.lblItem.Font = new System.Drawing.Font("宋体", 12F);
             this.lblItem.Location = new System.Drawing.Point(100, 52);
-            this.lblItem.Size = new System.Drawing.Size(250, 18);
+            this.lblItem.Size = new System.Drawing.Size(250, 22);
             this.lblItem.Text = "";
             this.lblItem.Name = "lblItem";
             // 
@@ -81,7 +81,7 @@ namespace Obneza.Hotel.Cashier
             this.sLabelEx3.AutoSize = true;
             this.sLabelEx3.Font = new System.Drawing.Font("宋体", 12F);
             this.sLabelEx3.Location = new System.Drawing.Point(20, 84);
-            this.sLabelEx3.Size = new System.Drawing.Size(60, 18);
+            this.sLabelEx3.Size = new System.Drawing.Size(60, 22);
             this.sLabelEx3.Text = "金额：";
             this.sLabelEx3.Name = "sLabelEx3";
             // 
@@ -90,7 +90,7 @@ namespace Obneza.Hotel.Cashier
             this.lblAmount.AutoSize = false;
             this.lblAmount.Font = new System.Drawing.Font("宋体", 12F);
             this.lblAmount.Location = new System.Drawing.Point(100, 84);
-            this.lblAmount.Size = new System.Drawing.Size(250, 18);
+            this.lblAmount.Size = new System.Drawing.Size(250, 22);
             this.lblAmount.Text = "";
             this.lblAmount.Name = "lblAmount";
             // 
@@ -99,7 +99,7 @@ namespace Obneza.Hotel.Cashier
             this.sLabelEx4.AutoSize = true;
             this.sLabelEx4.Font = new System.Drawing.Font("宋体", 12F);
             this.sLabelEx4.Location = new System.Drawing.Point(20, 122);
-            this.sLabelEx4.Size = new System.Drawing.Size(80, 18);
+            this.sLabelEx4.Size = new System.Drawing.Size(80, 22);
             this.sLabelEx4.Text = "转入房号：";
             this.sLabelEx4.Name = "sLabelEx4";
             // 
@@ -132,7 +132,7 @@ namespace Obneza.Hotel.Cashier
             this.sLabelEx5.AutoSize = true;
             this.sLabelEx5.Font = new System.Drawing.Font("宋体", 12F);
             this.sLabelEx5.Location = new System.Drawing.Point(20, 160);
-            this.sLabelEx5.Size = new System.Drawing.Size(60, 18);
+            this.sLabelEx5.Size = new System.Drawing.Size(60, 22);
             this.sLabelEx5.Text = "转入：";
             this.sLabelEx5.Name = "sLabelEx5";
             // 
@@ -141,7 +141,7 @@ namespace Obneza.Hotel.Cashier
             this.lblTo.AutoSize = false;
             this.lblTo.Font = new System.Drawing.Font("宋体", 12F);
             this.lblTo.Location = new System.Drawing.Point(100, 160);
-            this.lblTo.Size = new System.Drawing.Size(250, 18);
+            this.lblTo.Size = new System.Drawing.Size(250, 22);
             this.lblTo.Text = "";
             this.lblTo.Name = "lblTo";
             // 
@@ -150,7 +150,7 @@ namespace Obneza.Hotel.Cashier
             this.sLabelEx6.AutoSize = true;
             this.sLabelEx6.Font = new System.Drawing.Font("宋体", 12F);
             this.sLabelEx6.Location = new System.Drawing.Point(20, 196);
-            this.sLabelEx6.Size = new System.Drawing.Size(60, 18);
+            this.sLabelEx6.Size = new System.Drawing.Size(60, 22);
             this.sLabelEx6.Text = "备注：";
             this.sLabelEx6.Name = "sLabelEx6";
             // 
