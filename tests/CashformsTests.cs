@@ -173,5 +173,76 @@ namespace Hotel.Tests
             Assert.Equal(-200m, Balance(to));
             Assert.False(Check(OpenTransfer(from, chargeId, to)));
         }
+
+        [Fact]
+        public void DailyRateChargesHalfTheRoomRateForAHalfDayRule()
+        {
+            Guid folioId = NewFolio(2), formId = Guid.NewGuid();
+            DbHelper.Execute("insert into registrationforms (id, folioid, roomno, roomrate) values (@p0, @p1, 'T901', 318.00)", formId, folioId);
+            DbHelper.Execute("insert into registrationguests (id, registrationformid, roomno, ishost, status) values (@p0, @p1, 'T901', true, 2)", Guid.NewGuid(), formId);
+            var form = new Obneza.Hotel.Cashier.FrmDailyRate
+            {
+                EnumAdditionalRate = Obneza.Common.EnumAdditionalRate.HalfDay,
+                RoomNoList = new System.Collections.Generic.List<string> { "T901" }
+            };
+            Call(form, "FrmDailyRate_Load", form, EventArgs.Empty);
+            Call(form, "btnOK_Click", form, EventArgs.Empty);
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal(-159m, Balance(folioId));
+        }
+
+        [Fact]
+        public void SeparateSplitsOneChargeIntoTwoKeepingTheTotal()
+        {
+            Guid folioId = NewFolio(2);
+            Guid chargeId = NewCharge(folioId, 200m);
+            var row = DbHelper.Fill(new Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_ChargePaymentsDataTable(),
+                "select * from v_chargepayments where chargepaymentid = @p0", chargeId)[0];
+            var form = new Obneza.Hotel.Cashier.FrmSeparate4Bill { DrowChargePayment = row };
+            Call(form, "FrmSeparate4Bill_Load", form, EventArgs.Empty);
+            ((TextBox)Field(form, "txtAmount")).Text = "50";
+            Call(form, "btnOK_Click", form, EventArgs.Empty);
+
+            Assert.Equal(2L, Convert.ToInt64(DbHelper.Scalar("select count(*) from chargepayments where folioid = @p0", folioId)));
+            Assert.Equal(150m, Convert.ToDecimal(DbHelper.Scalar("select debit from chargepayments where id = @p0", chargeId)));
+            Assert.Equal(-200m, Balance(folioId));
+        }
+
+        [Fact]
+        public void ImportedDNCOFolioLeavesItsChargesOnTheInHouseFolio()
+        {
+            Guid dnco = NewFolio(8), inHouse = NewFolio(2);
+            NewCharge(dnco, 80m);
+            DbHelper.Execute("insert into suspendfolios (id, folioid, suspendtime) values (@p0, @p1, localtimestamp)", Guid.NewGuid(), dnco);
+            var form = new Obneza.Hotel.Cashier.FrmDNCOList { VGuestFoliosRow4CheckIn = FolioRow(inHouse) };
+            Call(form, "FrmDNCOList_Load", form, EventArgs.Empty);
+            var listed = (System.Data.DataTable)Field(form, "m_DNCOFoliosDT");
+            Assert.Single(listed.Select("folioid = '" + dnco + "'"));
+
+            form.GetType().GetMethod("ImportDNCOFolio", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { dnco, inHouse });
+
+            Assert.Equal(-80m, Balance(inHouse));
+            Assert.Equal(0m, Balance(dnco));
+            Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from folios where id = @p0", dnco)));
+        }
+
+        [Fact]
+        public void InvoiceChangedAfterCheckoutIsWrittenToTheBill()
+        {
+            Guid ticketId = Guid.NewGuid();
+            DbHelper.Execute("insert into balancetickets (id, no, payamount, isinvoiced) values (@p0, 'BT1', 300, false)", ticketId);
+            var form = new Obneza.Hotel.Cashier.FrmInvoice { IsReUpdateInvoice = true, BalanceTicketId = ticketId };
+            Call(form, "FrmInvoice_Load", form, EventArgs.Empty);
+            ((CheckBox)Field(form, "chkInvoice")).Checked = true;
+            ((TextBox)Field(form, "txtInvoiceNo")).Text = "No.8866";
+            ((TextBox)Field(form, "txtAmount")).Text = "300";
+            Call(form, "btnOK_Click", form, EventArgs.Empty);
+
+            var bill = DbHelper.Fill(new System.Data.DataTable(), "select isinvoiced, invoiceno, invoicevalue from balancetickets where id = @p0", ticketId);
+            Assert.Equal(true, bill.Rows[0]["isinvoiced"]);
+            Assert.Equal("No.8866", bill.Rows[0]["invoiceno"]);
+            Assert.Equal("300.00", bill.Rows[0]["invoicevalue"]);
+        }
     }
 }
