@@ -244,5 +244,28 @@ namespace Hotel.Tests
             Assert.Equal("No.8866", bill.Rows[0]["invoiceno"]);
             Assert.Equal("300.00", bill.Rows[0]["invoicevalue"]);
         }
+
+        [Fact]
+        public void CardPaymentIsLoggedAsPaidOnlyOnceTheGatewaySaysPaid()
+        {
+            var methods = new Obneza.HsHotelDAL.HotelBaseInfoDataSet.PaymentMethodsDataTable();
+            methods.AddPaymentMethodsRow(90, "90", "微信刷卡", "WXSK", false);
+            var form = new Obneza.Hotel.Cashier.FrmDepositWXCard { PaymentMethodsTable = methods, RoomNo = "外卖", MobliePayType = "微信刷卡", WxMoney = 36m };
+            Call(form, "FrmDepositWXCard_Load", form, EventArgs.Empty);
+            ((TextBox)Field(form, "txtAuthCode")).Text = "134567890123456789";
+
+            Call(form, "btnPay_Click", form, EventArgs.Empty);
+            Assert.NotEqual(DialogResult.OK, form.DialogResult);
+
+            // 顾客在手机上付清后再查询
+            typeof(CommonPay.PayHelper).GetMethod("PayForTest", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { form.BillNo });
+            Call(form, "btnQuery_Click", form, EventArgs.Empty);
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            var log = DbHelper.Fill(new System.Data.DataTable(), "select status, payamount, paytype from mobilepaymentlogs where billno = @p0", form.BillNo);
+            Assert.Equal(1, log.Rows.Count);
+            Assert.Equal(100, log.Rows[0]["status"]);
+            Assert.Equal(36m, log.Rows[0]["payamount"]);
+        }
     }
 }
