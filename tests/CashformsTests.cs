@@ -267,5 +267,45 @@ namespace Hotel.Tests
             Assert.Equal(100, log.Rows[0]["status"]);
             Assert.Equal(36m, log.Rows[0]["payamount"]);
         }
+
+        [Fact]
+        public void MemberBackOutRefusedByThePlatformKeepsThePaymentAndLogsIt()
+        {
+            Guid paymentId = Guid.NewGuid();
+            DbHelper.Execute("insert into hotel_whycardpayments (id, clubcardno, paymoney, occurdate) values (@p0, 'M001', 88, localtimestamp)", paymentId);
+            var payments = DbHelper.Fill(new System.Data.DataTable(),
+                "select id, clubcardno as 会员卡号, paymoney as 付款金额 from hotel_whycardpayments where id = @p0", paymentId);
+            object[] args = { payments.Rows[0], null };
+
+            bool done = (bool)typeof(Obneza.Hotel.Cashier.FrmMemberOnLine_BackOut)
+                .GetMethod("BackOut", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, args);
+
+            Assert.False(done);
+            Assert.Equal(1L, Convert.ToInt64(DbHelper.Scalar("select count(*) from hotel_whycardpayments where id = @p0", paymentId)));
+            Assert.Equal(1L, Convert.ToInt64(DbHelper.Scalar("select count(*) from memberonline_billerrors where memberonlineid = @p0 and businesstype = 'backout'", paymentId)));
+        }
+
+        [Fact]
+        public void MemberCheckOutIsOfferedOnlyWithThePlatformSetAndNotToGroupGuests()
+        {
+            try
+            {
+                Obneza.Hotel.HotelEnvironmentSetting.WeixinCloudUrl = "http://member.platform.invalid";
+                Obneza.Hotel.HotelEnvironmentSetting.WeixinSN = "SN1";
+                Button member = new Button(), other = new Button();
+                new Obneza.Hotel.MemberOnLine_Form_SelectCheckoutWay { IsGroupGuest = false }.SetBtnDisplay(member, other);
+                Assert.True(member.Enabled);
+                new Obneza.Hotel.MemberOnLine_Form_SelectCheckoutWay { IsGroupGuest = true }.SetBtnDisplay(member, other);
+                Assert.False(member.Enabled);
+            }
+            finally
+            {
+                Obneza.Hotel.HotelEnvironmentSetting.WeixinCloudUrl = "";
+                Obneza.Hotel.HotelEnvironmentSetting.WeixinSN = "";
+            }
+            Button unset = new Button();
+            new Obneza.Hotel.MemberOnLine_Form_SelectCheckoutWay { IsGroupGuest = false }.SetBtnDisplay(unset, new Button());
+            Assert.False(unset.Enabled);
+        }
     }
 }
