@@ -10,7 +10,7 @@ namespace Hotel.Tests
     /// <summary>
     /// 前台收银窗体：押金、冲账等经窗体的保存路径落到账户上
     /// </summary>
-    public class CashformsTests
+    public class CashformsTests : IClassFixture<FreshDatabase>
     {
         /// <summary>
         /// 建一个账户（状态 2 在住，4 结账），返回其 Id
