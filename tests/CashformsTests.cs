@@ -307,5 +307,28 @@ namespace Hotel.Tests
             new Obneza.Hotel.MemberOnLine_Form_SelectCheckoutWay { IsGroupGuest = false }.SetBtnDisplay(unset, new Button());
             Assert.False(unset.Enabled);
         }
+
+        [Fact]
+        public void ReservationDepositLandsOnTheReservationsFolio()
+        {
+            Guid folioId = NewFolio(1);
+            var reservations = new Obneza.HsHotelDAL.HotelDAL.ReserveDataSet.V_ReservationFormsDataTable();
+            var reservation = reservations.NewV_ReservationFormsRow();
+            reservation.Id = Guid.NewGuid();
+            reservation.FolioId = folioId;
+            reservation.No = "R0001";
+            reservation.GuestName = "李四";
+            reservations.AddV_ReservationFormsRow(reservation);
+            var form = new Obneza.Hotel.FrmDeposit { IsReservation = true, DrowReservationForms = reservation };
+            Call(form, "FrmDeposit_Load", form, EventArgs.Empty);
+            ((TextBox)Field(form, "txtMoney")).Text = "200";
+            ((UserTextBoxListBoxEx)Field(form, "txtlistPayment")).ReturnstringId = "1";
+
+            Call(form, "btnOK_Click", form, EventArgs.Empty);
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal("预订押金", DbHelper.Scalar("select description from chargepayments where id = @p0", form.ReturnChargePaymentId));
+            Assert.Equal(200m, Balance(folioId));
+        }
     }
 }

@@ -177,14 +177,14 @@ namespace Obneza.Hotel
             // 预订押金、团体押金的账户分别取自预订单、团体
             if (m_IsReservation && m_DrowReservationForms != null)
             {
-                m_FolioId = m_DrowReservationForms.FolioId;
-                m_Acano = m_DrowReservationForms.No;
+                m_FolioId = m_DrowReservationForms.IsFolioIdNull() ? Guid.Empty : m_DrowReservationForms.FolioId;
+                m_Acano = m_DrowReservationForms.IsNoNull() ? "" : m_DrowReservationForms.No;
                 if (!m_DrowReservationForms.IsGuestNameNull()) m_GuestName = m_DrowReservationForms.GuestName;
                 this.Text = "预订押金";
             }
             else if (m_Deposit4Group && m_VRegistrationGroupsRow != null)
             {
-                m_FolioId = m_VRegistrationGroupsRow.FolioId;
+                m_FolioId = m_VRegistrationGroupsRow.IsFolioIdNull() ? Guid.Empty : m_VRegistrationGroupsRow.FolioId;
                 if (!m_VRegistrationGroupsRow.IsGroupNameNull()) m_GroupName = m_VRegistrationGroupsRow.GroupName;
                 this.Text = "团体押金";
             }
