@@ -239,7 +239,7 @@ namespace Obneza.Hotel.Reception
             {
                 DbHelper.Execute("insert into Folios (Id, ACANo, FolioType, MasterFolioId, RegistrationGroupId, Status, OccurDate) " +
                     "values (@p0, @p1, 'GuestFolio', @p2, @p3, 2, @p4)",
-                    row.FolioId, row.IsACAnoNull() ? row.RoomNo : row.ACAno, masterFolioId, groupId, now);
+                    row.FolioId, row.IsACanoNull() ? row.RoomNo : row.ACano, masterFolioId, groupId, now);
             }
         }
 
