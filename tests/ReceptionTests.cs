@@ -1,0 +1,233 @@
+using System;
+using System.Collections.Generic;
+using Obneza.Common;
+using Obneza.Hotel;
+using Obneza.Hotel.Reception;
+using Obneza.HsHotelDAL;
+using Obneza.HsHotelDAL.HotelDAL;
+using Xunit;
+
+namespace Hotel.Tests
+{
+    /// <summary>
+    /// 散客接待：入住、换房、续住、调价、重新入住、搜索与身份证解析，经首个提交的窗体所调用的类
+    /// </summary>
+    public class ReceptionTests : IDisposable
+    {
+        /// <summary>
+        /// 测试所用房间（基础数据中 101、104 为空净房，105 维修，103 走客房）
+        /// </summary>
+        private static readonly string[] Rooms = { "101", "104", "103", "105" };
+        private readonly IList<Guid> mGuests = new List<Guid>();
+
+        public ReceptionTests()
+        {
+            Clean();
+        }
+
+        public void Dispose()
+        {
+            Clean();
+        }
+
+        private void Clean()
+        {
+            DbHelper.Execute("delete from changerooms where oldroomno = any(@p0) or newroomno = any(@p0)", (object)Rooms);
+            DbHelper.Execute("delete from relets where registrationformid in (select id from registrationforms where roomno = any(@p0))", (object)Rooms);
+            DbHelper.Execute("delete from adjustroomrates where registrationformid in (select id from registrationforms where roomno = any(@p0))", (object)Rooms);
+            DbHelper.Execute("delete from folios where id in (select folioid from registrationforms where roomno = any(@p0))", (object)Rooms);
+            DbHelper.Execute("delete from registrationguests where registrationformid in (select id from registrationforms where roomno = any(@p0))", (object)Rooms);
+            DbHelper.Execute("delete from registrationforms where roomno = any(@p0)", (object)Rooms);
+            foreach (Guid id in mGuests)
+            {
+                DbHelper.Execute("delete from guests where id = @p0", id);
+            }
+            DbHelper.Execute("update rooms set status = 1 where no in ('101', '104')");
+            DbHelper.Execute("update rooms set status = 4 where no = '103'");
+            DbHelper.Execute("update rooms set status = 32 where no = '105'");
+        }
+
+        /// <summary>
+        /// 像散客入住窗体那样新建一行登记：客人、房间、房价
+        /// </summary>
+        private CheckInDataSet.V_RegistrationGuestsRow WalkIn(CheckInDataSet.V_RegistrationGuestsDataTable table, string roomNo, string guestName)
+        {
+            CheckInDataSet.V_RegistrationGuestsRow row = RegistrationForm.CreateNewRegistrationGuest(table);
+            row.RoomNo = roomNo;
+            row.RoomTypeId = (Guid)DbHelper.Scalar("select roomtypeid from rooms where no = @p0", roomNo);
+            row.GuestName = guestName;
+            row.IDNo = "11010519491231002X";
+            row.RoomRate = 288m;
+            mGuests.Add(row.GuestId);
+            return row;
+        }
+
+        private RegistrationForm CheckIn(string roomNo, string guestName)
+        {
+            RegistrationForm form = new RegistrationForm();
+            form.RegisterForms = new List<CheckInDataSet.V_RegistrationGuestsRow> { WalkIn(new CheckInDataSet.V_RegistrationGuestsDataTable(), roomNo, guestName) };
+            form.Checkin();
+            return form;
+        }
+
+        private static int RoomStatus(string roomNo)
+        {
+            return Convert.ToInt32(DbHelper.Scalar("select status from rooms where no = @p0", roomNo));
+        }
+
+        [Fact]
+        public void WalkInCheckinRegistersTheGuestAndOccupiesTheRoom()
+        {
+            RegistrationForm form = CheckIn("101", "李雷");
+
+            CheckInDataSet.V_RegistrationGuestsDataTable inRoom = form.GetRegistrationGuestsByRoomNo("101");
+            Assert.Equal(1, inRoom.Count);
+            Assert.Equal("李雷", inRoom[0].GuestName);
+            Assert.True(inRoom[0].IsHost);
+            Assert.Equal(288m, inRoom[0].RoomRate);
+            Assert.Equal(2, RoomStatus("101"));
+            // 账户在住，且自成主账号
+            Assert.Equal(2, Convert.ToInt32(DbHelper.Scalar("select status from folios where id = @p0", inRoom[0].FolioId)));
+            Assert.Equal(inRoom[0].FolioId, (Guid)DbHelper.Scalar("select masterfolioid from folios where id = @p0", inRoom[0].FolioId));
+            Assert.Equal(1, new Guest().GetGuestByIDNo("11010519491231002X").Count);
+        }
+
+        [Fact]
+        public void CheckinRefusesARoomWithAGuestInHouseOrUnderRepair()
+        {
+            CheckIn("101", "李雷");
+
+            Assert.Throws<ApplicationException>(() => CheckIn("101", "韩梅梅"));
+            Assert.Throws<ApplicationException>(() => CheckIn("105", "韩梅梅"));
+            Assert.Equal(1, new RegistrationForm().GetRegistrationGuestsByRoomNo("101").Count);
+            Assert.Equal(32, RoomStatus("105"));
+        }
+
+        [Fact]
+        public void AddedRoomsHangUnderThePrimaryFolio()
+        {
+            CheckInDataSet.V_RegistrationGuestsDataTable table = new CheckInDataSet.V_RegistrationGuestsDataTable();
+            CheckInDataSet.V_RegistrationGuestsRow first = WalkIn(table, "101", "李雷");
+            RegistrationForm form = new RegistrationForm();
+            CheckInDataSet.V_RegistrationGuestsRow second = form.CreateNewRegistrationGuest(first);
+            second.RoomNo = "104";
+            second.GuestName = "韩梅梅";
+            mGuests.Add(second.GuestId);
+            form.RegisterForms = new List<CheckInDataSet.V_RegistrationGuestsRow> { first, second };
+            form.Checkin();
+
+            CheckInDataSet.RegistrationFormsDataTable forms = form.GetRegistrationFormsByPrimaryFolioId(first.FolioId);
+            Assert.Equal(2, forms.Count);
+            Assert.Equal(2, RoomStatus("104"));
+            Assert.Equal(1, form.GetIndividualRegistrationGuestsNotIncludeMasterFolioId(Guid.NewGuid()).Select("RoomNo = '104'").Length);
+            Assert.Empty(form.GetIndividualRegistrationGuestsNotIncludeMasterFolioId(first.FolioId).Select("RoomNo = '104'"));
+        }
+
+        [Fact]
+        public void ChangeRoomMovesTheStayAndLeavesTheOldRoomDirty()
+        {
+            RegistrationForm form = CheckIn("101", "李雷");
+            Guid folioId = form.GetRegistrationGuestsByRoomNo("101")[0].FolioId;
+
+            FrmChangeRoom.ChangeRoom("101", "104", 318m, "客人要大床");
+
+            Assert.Equal(0, form.GetRegistrationGuestsByRoomNo("101").Count);
+            CheckInDataSet.V_RegistrationGuestsDataTable moved = form.GetRegistrationGuestsByRoomNo("104");
+            Assert.Equal(1, moved.Count);
+            Assert.Equal(folioId, moved[0].FolioId);
+            Assert.Equal(318m, moved[0].RoomRate);
+            Assert.Equal(4, RoomStatus("101"));
+            Assert.Equal(2, RoomStatus("104"));
+            Assert.Equal(1, Convert.ToInt32(DbHelper.Scalar("select count(*) from changerooms where oldroomno = '101' and newroomno = '104'")));
+        }
+
+        [Fact]
+        public void ChangeRoomRefusesATargetThatIsNotVacantClean()
+        {
+            CheckIn("101", "李雷");
+
+            Assert.Throws<ApplicationException>(() => FrmChangeRoom.ChangeRoom("101", "103", 288m, ""));
+            Assert.Throws<ApplicationException>(() => FrmChangeRoom.ChangeRoom("104", "103", 288m, ""));
+            Assert.Equal(1, new RegistrationForm().GetRegistrationGuestsByRoomNo("101").Count);
+        }
+
+        [Fact]
+        public void ReletPushesTheDepartureBackAndRecordsIt()
+        {
+            RegistrationForm form = CheckIn("101", "李雷");
+            CheckInDataSet.V_RegistrationGuestsRow row = form.GetRegistrationGuestsByRoomNo("101")[0];
+            DateTime departure = row.DepartureDate;
+
+            CheckInDataSet.ReletsRow relet = form.Relet(2, new List<CheckInDataSet.V_RegistrationGuestsRow> { row });
+
+            Assert.Equal(departure.AddDays(2), form.GetRegistrationFormByRegistrationFormId(row.RegistrationFormId)[0].DepartureDate);
+            Assert.Equal(2, relet.Days);
+            Assert.Equal(departure, relet.OldDepartureDate);
+            Assert.Throws<ApplicationException>(() => form.Relet(0, new List<CheckInDataSet.V_RegistrationGuestsRow> { row }));
+        }
+
+        [Fact]
+        public void AdjustRoomRateChangesTheRateAndKeepsTheOldOne()
+        {
+            RegistrationForm form = CheckIn("101", "李雷");
+            CheckInDataSet.V_RegistrationGuestsRow row = form.GetRegistrationGuestsByRoomNo("101")[0];
+
+            CheckInDataSet.AdjustRoomRatesRow adjusted = form.AdjustRoomRate(row, Guid.NewGuid(), 200m, Guid.NewGuid(), Guid.Empty, "熟客", "A001");
+
+            Assert.Equal(288m, adjusted.OldRoomRate);
+            Assert.Equal(200m, form.GetRegistrationFormByRegistrationFormId(row.RegistrationFormId)[0].RoomRate);
+            Assert.Equal(1, Convert.ToInt32(DbHelper.Scalar("select count(*) from adjustroomrates where registrationformid = @p0", row.RegistrationFormId)));
+        }
+
+        [Fact]
+        public void CheckedOutGuestCanBeCheckedInAgainOnlyWhileTheRoomIsFree()
+        {
+            RegistrationForm form = CheckIn("101", "李雷");
+            CheckInDataSet.V_RegistrationGuestsRow row = form.GetRegistrationGuestsByRoomNo("101")[0];
+            // 结账离店
+            DbHelper.Execute("update registrationguests set status = 4 where registrationformid = @p0", row.RegistrationFormId);
+            DbHelper.Execute("update rooms set status = 4 where no = '101'");
+            Assert.Equal(1, form.GetAfreshCheckInByFolioId(row.FolioId).Count);
+
+            CheckIn("101", "韩梅梅");
+            Assert.Throws<ApplicationException>(() => form.AfreshCheckIn4DNCO(FolioRow(row.FolioId), DateTime.Today.AddDays(3)));
+            DbHelper.Execute("update registrationguests set status = 4 where registrationformid in (select id from registrationforms where roomno = '101' and id <> @p0)", row.RegistrationFormId);
+
+            CheckInDataSet.RegistrationFormsRow reopened = form.AfreshCheckIn4DNCO(FolioRow(row.FolioId), DateTime.Today.AddDays(3));
+            Assert.Equal(DateTime.Today.AddDays(3), reopened.DepartureDate);
+            Assert.Equal("李雷", form.GetRegistrationGuestsByRoomNo("101")[0].GuestName);
+            Assert.Equal(2, RoomStatus("101"));
+        }
+
+        private static AccountDataSet.V_GuestFoliosRow FolioRow(Guid folioId)
+        {
+            AccountDataSet.V_GuestFoliosDataTable table = new AccountDataSet.V_GuestFoliosDataTable();
+            AccountDataSet.V_GuestFoliosRow row = table.NewV_GuestFoliosRow();
+            row.FolioId = folioId;
+            table.AddV_GuestFoliosRow(row);
+            return row;
+        }
+
+        [Fact]
+        public void SearchFindsTheRoomOfAGuestInHouse()
+        {
+            CheckIn("104", "韩梅梅");
+
+            CommonInfo4HotelDataSet.V_RoomInventoryDataTable found = new Search().SearchRoomOrGuestsByKeyword("韩梅");
+            Assert.True(found.Count > 0);
+            Assert.Equal("104", found[0].RoomNo);
+        }
+
+        [Fact]
+        public void IdentityCardNumberGivesBirthdayAndSexAndBadNumbersAreRefused()
+        {
+            string address, sex;
+            DateTime birthday;
+            Assert.True(new IdentityCardAnalyse().AnalyseIdentityCard("11010519491231002X", out address, out birthday, out sex));
+            Assert.Equal(new DateTime(1949, 12, 31), birthday);
+            Assert.Equal("女", sex);
+            Assert.False(new IdentityCardAnalyse().AnalyseIdentityCard("110105194912310021", out address, out birthday, out sex));
+            Assert.False(new IdentityCardAnalyse().AnalyseIdentityCard("11010519491231", out address, out birthday, out sex));
+        }
+    }
+}
