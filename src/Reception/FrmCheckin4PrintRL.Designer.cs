@@ -36,7 +36,6 @@ namespace Obneza.Hotel
             // 
             // btnPrint
             // 
-            this.btnPrint.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btnPrint.Location = new System.Drawing.Point(520, 8);
             this.btnPrint.Size = new System.Drawing.Size(80, 28);
             this.btnPrint.Text = "打印";
@@ -44,7 +43,6 @@ namespace Obneza.Hotel
             // 
             // btnClose
             // 
-            this.btnClose.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.btnClose.DialogResult = System.Windows.Forms.DialogResult.Cancel;
             this.btnClose.Location = new System.Drawing.Point(610, 8);
             this.btnClose.Size = new System.Drawing.Size(80, 28);
