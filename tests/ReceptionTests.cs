@@ -229,5 +229,45 @@ namespace Hotel.Tests
             Assert.False(new IdentityCardAnalyse().AnalyseIdentityCard("110105194912310021", out address, out birthday, out sex));
             Assert.False(new IdentityCardAnalyse().AnalyseIdentityCard("11010519491231", out address, out birthday, out sex));
         }
+            [Fact]
+        public void OnlyAnApproverWithThePermitMayLogOffACardWithoutIt()
+        {
+            Guid id = Guid.NewGuid();
+            DbHelper.Execute("insert into employees (id, employeeno, employeename, password, isoperator, isdimission) values (@p0, 'R901', '王批准', @p1, true, false)",
+                id, HotelPassword.EncryptPasswordDES("pw"));
+            try
+            {
+                Assert.Null(FrmLogOffRoomCardApprover.FindApprover("R901", "pw"));
+                DbHelper.Execute("insert into employeepermits (employeeid, permitcode, permitname) values (@p0, 'LogOFFRoomCardWithoutCard', '无卡注销')", id);
+                Assert.Equal("王批准", FrmLogOffRoomCardApprover.FindApprover("R901", "pw").EmployeeName);
+                Assert.Null(FrmLogOffRoomCardApprover.FindApprover("R901", "wrong"));
+            }
+            finally
+            {
+                DbHelper.Execute("delete from employeepermits where employeeid = @p0", id);
+                DbHelper.Execute("delete from employees where id = @p0", id);
+            }
+        }
+
+        [Fact]
+        public void AClubCardServesACheckinOnlyWhileInUseAndValid()
+        {
+            Guid id = Guid.NewGuid();
+            DbHelper.Execute("insert into clubcards (id, clubcardno, status, validdate) values (@p0, 'R-CARD-1', '2', @p1)", id, DateTime.Today.AddDays(30));
+            try
+            {
+                string error;
+                Assert.NotNull(FrmWhyWalkIn.FindCard("R-CARD-1", DateTime.Today, out error));
+                Assert.Null(FrmWhyWalkIn.FindCard("R-CARD-1", DateTime.Today.AddDays(31), out error));
+                Assert.Contains("过期", error);
+                DbHelper.Execute("update clubcards set status = '4' where id = @p0", id);
+                Assert.Null(FrmWhyWalkIn.FindCard("R-CARD-1", DateTime.Today, out error));
+                Assert.Null(FrmWhyWalkIn.FindCard("NO-SUCH-CARD", DateTime.Today, out error));
+            }
+            finally
+            {
+                DbHelper.Execute("delete from clubcards where id = @p0", id);
+            }
+        }
     }
 }
