@@ -1,12 +1,5 @@
 -- Reception (散客接待): tables the reception classes need that no DataSet declares.
 
--- 身份证前 6 位行政区划码对应的地址（IdentityCardAnalyse 按它带出住址）。
-create table if not exists identitycard2address (
-    code varchar(6) not null,
-    address varchar(200),
-    primary key (code)
-);
-
 -- 换房单：每次换房一条（FrmChangeRoom 写入；换房单报表读它）。
 create table if not exists changerooms (
     id uuid not null,
