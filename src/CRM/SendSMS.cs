@@ -3,6 +3,7 @@ using System.IO.Ports;
 using System.Text;
 using System.Threading;
 using Obneza.Common;
+using Obneza.Hotel;
 
 namespace Obneza.CRM
 {
@@ -23,12 +24,26 @@ namespace Obneza.CRM
         private SerialPort mPort;
 
         /// <summary>
+        /// 短信猫的串口：HsHotelEnvironment.USBSMSCOM，未设时取酒店参数 USBSMSCOM
+        /// </summary>
+        internal static string PortName
+        {
+            get
+            {
+                string portName = HsHotelEnvironment.USBSMSCOM;
+                if (string.IsNullOrEmpty(portName))
+                    portName = HotelEnvironmentSetting.GetHotelEnvironmentSettingByParamCode("USBSMSCOM").Trim();
+                return portName;
+            }
+        }
+
+        /// <summary>
         /// 打开短信猫的串口；没有设置串口或打不开时不发短信
         /// </summary>
         public void StartASMS()
         {
             EndASMS();
-            string portName = HsHotelEnvironment.USBSMSCOM;
+            string portName = PortName;
             if (string.IsNullOrEmpty(portName))
                 return;
             try
