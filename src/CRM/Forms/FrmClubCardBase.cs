@@ -111,7 +111,16 @@ namespace Obneza.CRM
         }
 
         /// <summary>
-        /// 办理本窗体的业务：成功返回 null，否则返回原因
+        /// 对卡号 cardNo 办理本窗体的业务：成功返回 null，否则返回原因
+        /// </summary>
+        internal string Run(string cardNo, decimal amount, string comment)
+        {
+            txtCardNo.Text = cardNo;
+            return Execute(amount, comment);
+        }
+
+        /// <summary>
+        /// 办理本窗体的业务（卡号取自卡号框）：成功返回 null，否则返回原因
         /// </summary>
         internal virtual string Execute(decimal amount, string comment)
         {
