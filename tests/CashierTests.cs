@@ -1,0 +1,384 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Obneza.Common;
+using Obneza.Hotel.Cashier;
+using Obneza.Hotel.HouseKeeping;
+using Obneza.HsHotelDAL;
+using Obneza.HsHotelDAL.HotelDAL;
+using Xunit;
+
+namespace Hotel.Tests
+{
+    /// <summary>
+    /// 前台收银：押金、消费、结账、转账、冲账经 GuestFolio 如窗体所调
+    /// </summary>
+    public class CashierTests : IClassFixture<FreshDatabase>, IDisposable
+    {
+        private readonly GuestFolio mGuestFolio = new GuestFolio();
+        private readonly List<Guid> mFolios = new List<Guid>();
+        private readonly Dictionary<string, object> mRoomStatus = new Dictionary<string, object>();
+
+        /// <summary>
+        /// 删去本测试建的账户及其登记、账目、结账单，房态复原
+        /// </summary>
+        public void Dispose()
+        {
+            Guid[] folios = mFolios.ToArray();
+            DbHelper.Execute("delete from chargepayments where folioid = any(@p0) or masterfolioid = any(@p0)", folios);
+            DbHelper.Execute("delete from balancetickets where folioid = any(@p0)", folios);
+            DbHelper.Execute("delete from suspendfolios where folioid = any(@p0)", folios);
+            DbHelper.Execute("delete from guests where id in (select rg.guestid from registrationguests rg join registrationforms rf on rf.id = rg.registrationformid where rf.folioid = any(@p0))", folios);
+            DbHelper.Execute("delete from registrationguests where registrationformid in (select id from registrationforms where folioid = any(@p0))", folios);
+            DbHelper.Execute("delete from registrationforms where folioid = any(@p0)", folios);
+            DbHelper.Execute("delete from chargespaidbygroup where groupid in (select registrationgroupid from folios where id = any(@p0))", folios);
+            DbHelper.Execute("delete from registrationgroups where id in (select registrationgroupid from folios where id = any(@p0))", folios);
+            DbHelper.Execute("delete from takeoutsales where folioid = any(@p0)", folios);
+            DbHelper.Execute("delete from folios where id = any(@p0)", folios);
+            foreach (KeyValuePair<string, object> room in mRoomStatus)
+                DbHelper.Execute("update rooms set status = @p1 where no = @p0", room.Key, room.Value);
+        }
+
+        /// <summary>
+        /// 在房间登记一位在住客人及其账户，返回账户 Id；registrationGuestId 为宾客的登记 Id
+        /// </summary>
+        private Guid CheckIn(string roomNo, out Guid registrationGuestId)
+        {
+            Guid folioId = Guid.NewGuid(), formId = Guid.NewGuid(), guestId = Guid.NewGuid();
+            mFolios.Add(folioId);
+            if (!mRoomStatus.ContainsKey(roomNo))
+                mRoomStatus.Add(roomNo, DbHelper.Scalar("select status from rooms where no = @p0", roomNo));
+            registrationGuestId = Guid.NewGuid();
+            DbHelper.Execute("insert into folios (id, acano, foliotype, masterfolioid, status, occurdate) values (@p0, @p1, 'GuestFolio', @p0, 2, now())",
+                folioId, "A" + roomNo + DateTime.Now.Ticks);
+            DbHelper.Execute("insert into guests (id, guestname) values (@p0, '李四')", guestId);
+            DbHelper.Execute("insert into registrationforms (id, roomno, folioid, arrivaldate, departuredate, roomrate, isprimaryform) values (@p0, @p1, @p2, now(), now() + interval '1 day', 200, true)",
+                formId, roomNo, folioId);
+            DbHelper.Execute("insert into registrationguests (id, registrationformid, guestid, roomno, ishost, status) values (@p0, @p1, @p2, @p3, true, 2)",
+                registrationGuestId, formId, guestId, roomNo);
+            DbHelper.Execute("update rooms set status = 2 where no = @p0", roomNo);
+            return folioId;
+        }
+
+        private AccountDataSet.V_GuestFoliosRow Folio(Guid folioId)
+        {
+            return mGuestFolio.GetFolio(folioId)[0];
+        }
+
+        [Fact]
+        public void DepositIsACreditOnTheFolio()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("201", out rg);
+            AccountDataSet.V_ChargePaymentsDataTable dt = mGuestFolio.EnterPayment("201", rg, folioId, 1, 500m, "押金", 0, null);
+
+            Assert.Equal("01", dt[0].BalanceAccountTypeNo);
+            Assert.Equal("现金", dt[0].ItemName);
+            Assert.Equal(500m, Folio(folioId).Credit);
+            Assert.Equal(500m, Folio(folioId).Balance);
+        }
+
+        [Fact]
+        public void PostingAChargeIsADebitOnThePayingFolio()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("202", out rg);
+            mGuestFolio.EnterPayment("202", rg, folioId, 1, 300m, "押金", 0, null);
+            AccountDataSet.V_ChargePaymentsDataTable dt = mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 45m, "迷你吧", "", "");
+
+            Assert.Equal("02", dt[0].BalanceAccountTypeNo);
+            Assert.Equal("202", dt[0].RoomNo);
+            decimal lockAmount = 0;
+            Assert.Equal(255m, mGuestFolio.GetBalance(folioId, 5, rg, ref lockAmount));
+            Assert.Equal(255m, Folio(folioId).Balance);
+        }
+
+        [Fact]
+        public void CheckoutSettlesTheFolioAndTheGuestLeaves()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("203", out rg);
+            mGuestFolio.EnterPayment("203", rg, folioId, 1, 300m, "押金", 0, null);
+            mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 200m, "日租房费", "", "");
+            // 余额未清时不能结账
+            Assert.Throws<Exception>(() => mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 300m, false, "", 0, false, Guid.Empty));
+
+            mGuestFolio.EnterPayment("203", rg, folioId, 1, -100m, "退押金", 0, null);
+            decimal pay = mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 200m, false, "", 0, false, Guid.Empty);
+
+            Assert.Equal(200m, pay);
+            Assert.Equal((int)GuestFolio.GuestFolioStatus.Closed, mGuestFolio.GetFoliosByFolioId(folioId)[0].Status);
+            Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from registrationguests where id = @p0", rg)));
+            Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from rooms where no = '203'")));
+            AccountDataSet.V_BalanceTicketsDataTable tickets = mGuestFolio.GetBalanceTicketsByFolioid(folioId);
+            Assert.Equal(1, tickets.Count);
+            Assert.Equal(3, mGuestFolio.GetV_ChargePaymentByBalanceTickeId(tickets[0].Id).Count);
+            // 已结的账户不能再入账
+            Assert.Throws<Exception>(() => mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 10m, "", "", ""));
+        }
+
+        [Fact]
+        public void ReversingACheckoutReopensTheBillAsDNCO()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("204", out rg);
+            mGuestFolio.EnterPayment("204", rg, folioId, 1, 150m, "押金", 0, null);
+            mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 150m, "日租房费", "", "");
+            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 150m, false, "", 0, false, Guid.Empty);
+            Guid ticket = mGuestFolio.GetBalanceTicketsByFolioid(folioId)[0].Id;
+
+            mGuestFolio.ReverseFolio(ticket, "错账");
+
+            Assert.Equal((int)GuestFolio.GuestFolioStatus.Unbalanced, mGuestFolio.GetFoliosByFolioId(folioId)[0].Status);
+            Assert.True(mGuestFolio.GetBalanceTicketsById(ticket)[0].IsVoid);
+            Assert.Equal(0, mGuestFolio.GetV_ChargePaymentByBalanceTickeId(ticket).Count);
+            Assert.Contains(mGuestFolio.GetDNCOFolios("204", "%").Rows.Cast<AccountDataSet.V_GuestFoliosRow>(), r => r.FolioId == folioId);
+        }
+
+        [Fact]
+        public void PartialCheckoutTakesOnlyBillsThatBalance()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("101", out rg);
+            AccountDataSet.V_ChargePaymentsRow pay = mGuestFolio.EnterPayment("101", rg, folioId, 1, 80m, "押金", 0, null)[0];
+            AccountDataSet.V_ChargePaymentsRow charge = mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 80m, "迷你吧", "", "")[0];
+            AccountDataSet.V_ChargePaymentsRow other = mGuestFolio.EnterCharge(null, rg, folioId, "", 6, 30m, "赔偿", "", "")[0];
+
+            Assert.Throws<Exception>(() => mGuestFolio.PayTheBills(new List<AccountDataSet.V_ChargePaymentsRow> { pay, other }, false, "", 0, folioId));
+            mGuestFolio.PayTheBills(new List<AccountDataSet.V_ChargePaymentsRow> { pay, charge }, false, "", 0, folioId);
+
+            Assert.Equal((int)GuestFolio.GuestFolioStatus.Open, mGuestFolio.GetFoliosByFolioId(folioId)[0].Status);
+            Assert.Equal(2, mGuestFolio.GetV_ChargePaymentByBalanceTickeId(mGuestFolio.GetBalanceTicketsByFolioid(folioId)[0].Id).Count);
+        }
+
+        [Fact]
+        public void TransferMovesTheBillToTheOtherFolio()
+        {
+            Guid rgA, rgB;
+            Guid folioA = CheckIn("102", out rgA);
+            Guid folioB = CheckIn("104", out rgB);
+            AccountDataSet.V_ChargePaymentsRow charge = mGuestFolio.EnterCharge(null, rgA, folioA, "", 5, 60m, "迷你吧", "", "")[0];
+
+            mGuestFolio.Transfer4MBill(Folio(folioA), Folio(folioB), "", 5, true, "同行付", true,
+                new List<AccountDataSet.V_ChargePaymentsRow> { charge });
+
+            Assert.Equal(0m, Folio(folioA).Balance);
+            Assert.Equal(-60m, Folio(folioB).Balance);
+            // 已转出的账目不能再转
+            Assert.Throws<Exception>(() => mGuestFolio.Transfer4MBill(Folio(folioA), Folio(folioB), "", 5, true, "再转", true,
+                new List<AccountDataSet.V_ChargePaymentsRow> { charge }));
+        }
+
+        [Fact]
+        public void StrikeReversesAtMostWhatTheBillLeft()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("301", out rg);
+            AccountDataSet.V_ChargePaymentsRow deposit = mGuestFolio.EnterPayment("301", rg, folioId, 1, 100m, "押金", 0, null)[0];
+
+            mGuestFolio.AdjustmentBalance(folioId, "01", "", 1, false, -60m, "冲账", deposit.ChargePaymentId, true, Guid.Empty);
+            Assert.Equal(40m, Folio(folioId).Balance);
+            Assert.True(mGuestFolio.GetChargepaymentsBychargePaymentId(deposit.ChargePaymentId)[0].IsStrikeABalance);
+            // 再冲 50 超过原账目剩下的 40
+            Assert.Throws<Exception>(() => mGuestFolio.AdjustmentBalance(folioId, "01", "", 1, false, -50m, "冲账", deposit.ChargePaymentId, true, Guid.Empty));
+            mGuestFolio.AdjustmentBalance(folioId, "01", "", 1, false, -40m, "冲账", deposit.ChargePaymentId, true, Guid.Empty);
+            Assert.Equal(0m, Folio(folioId).Balance);
+        }
+
+        [Fact]
+        public void ChargePaidByTheGroupGoesToTheGroupFolio()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("105", out rg);
+            Guid groupId = Guid.NewGuid(), groupFolio = Guid.NewGuid();
+            mFolios.Add(groupFolio);
+            DbHelper.Execute("insert into folios (id, acano, foliotype, masterfolioid, registrationgroupid, status) values (@p0, 'G1', 'GroupFolio', @p0, @p1, 2)", groupFolio, groupId);
+            DbHelper.Execute("insert into registrationgroups (id, groupname, folioid) values (@p0, '秋季会', @p1)", groupId, groupFolio);
+            DbHelper.Execute("update folios set registrationgroupid = @p1 where id = @p0", folioId, groupId);
+            DbHelper.Execute("insert into chargespaidbygroup (groupid, chargeid, ispaidbygroup) values (@p0, 2, true)", groupId);
+
+            mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 180m, "日租房费", "", "");
+            mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 20m, "迷你吧", "", "");
+
+            Assert.Equal(-180m, Folio(groupFolio).Balance);
+            Assert.Equal(-20m, Folio(folioId).Balance);
+        }
+        [Fact]
+        public void DepartingOneOfCombinedRoomsLeavesTheBillOnTheMasterFolio()
+        {
+            Guid rgA, rgB;
+            Guid master = CheckIn("102", out rgA);
+            Guid other = CheckIn("104", out rgB);
+            mGuestFolio.CombineRooms(master, new List<Guid> { other });
+            mGuestFolio.EnterCharge(null, rgB, other, "", 5, 30m, "迷你吧", "", "");
+            Assert.Equal(-30m, mGuestFolio.GetChargePaymentsByFolioId(master).Cast<AccountDataSet.V_ChargePaymentsRow>().Sum(r => r.Balance));
+            Assert.True(mGuestFolio.CanDepartRoom(other));
+
+            CheckInDataSet.V_RegistrationGuestsDataTable guests = DbHelper.Fill(new CheckInDataSet.V_RegistrationGuestsDataTable(),
+                "select * from v_registrationguests where id = @p0", rgB);
+            mGuestFolio.DepartRoom(guests[0], false);
+
+            Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from registrationguests where id = @p0", rgB)));
+            Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from rooms where no = '104'")));
+            Assert.False(mGuestFolio.CanDepartRoom(master));
+            // 主账户结账时一并结清离店房间的账
+            mGuestFolio.EnterPayment(null, rgA, master, 1, 30m, "付款", 0, null);
+            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(master), 30m, false, "", 0, false, Guid.Empty);
+            Assert.Equal(0, Convert.ToInt32(DbHelper.Scalar("select count(*) from chargepayments where folioid in (@p0, @p1) and balanceticketid is null", master, other)));
+        }
+
+        [Fact]
+        public void SuspendedFolioIsDNCOUntilTheRoomIsReturned()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("201", out rg);
+            mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 120m, "日租房费", "", "");
+
+            mGuestFolio.SuspendAccount(folioId, false);
+            Assert.Contains(mGuestFolio.GetDNCOFolios().Rows.Cast<AccountDataSet.V_GuestFoliosRow>(), r => r.FolioId == folioId);
+            Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from registrationguests where id = @p0", rg)));
+            Assert.Equal(1, mGuestFolio.GetSuspendFoliosByFolioid(folioId).Count);
+
+            CheckInDataSet.RegistrationFormsDataTable forms = DbHelper.Fill(new CheckInDataSet.RegistrationFormsDataTable(),
+                "select * from registrationforms where folioid = @p0", folioId);
+            mGuestFolio.ReturnRoom(forms[0]);
+            Assert.Equal((int)GuestFolio.GuestFolioStatus.Open, mGuestFolio.GetFoliosByFolioId(folioId)[0].Status);
+            Assert.Equal(2, Convert.ToInt32(DbHelper.Scalar("select status from registrationguests where id = @p0", rg)));
+            Assert.Equal(2, Convert.ToInt32(DbHelper.Scalar("select status from rooms where no = '201'")));
+        }
+
+        [Fact]
+        public void LateCheckoutAddsHalfOrFullDayAndTheCompanyDelayPostponesIt()
+        {
+            Guid company = Guid.NewGuid();
+            DbHelper.Execute("insert into hotel_agreementcompany4delay (id, halfdaytime, companyid) values (@p0, '14:00', @p1)", Guid.NewGuid(), company);
+            DateTime day = DateTime.Today;
+            bool noPaid = false;
+
+            Assert.Equal(EnumAdditionalRate.None, mGuestFolio.GetAdditionalRateIMS(company, day.AddHours(11), ref noPaid, false));
+            Assert.True(noPaid);
+            Assert.Equal(EnumAdditionalRate.HalfDay, mGuestFolio.GetAdditionalRateIMS(company, day.AddHours(13), ref noPaid, false));
+            Assert.False(noPaid);
+            Assert.Equal(EnumAdditionalRate.None, mGuestFolio.GetAdditionalRateIMS(company, day.AddHours(13), ref noPaid, true));
+            Assert.Equal(EnumAdditionalRate.FullDay, mGuestFolio.GetAdditionalRateIMS(company, day.AddHours(19), ref noPaid, true));
+        }
+
+        [Fact]
+        public void MobileBillStaysUnpaidUntilTheCustomerPays()
+        {
+            DbHelper.Execute("insert into environmentsettings (paramcode, paramvalue) values ('ZFServerAddressV2', 'http://pay.invalid'), ('CloudBranchId', 'B1') " +
+                             "on conflict (paramcode) do update set paramvalue = excluded.paramvalue");
+            try
+            {
+                MobilePayments payments = new MobilePayments();
+                MovePayParamClass mppc = new MovePayParamClass { MobilePaymentId = Guid.NewGuid().ToString("N"), PayAmount = 88m, PayType = "微信支付" };
+                Assert.Equal("成功", payments.CreateAliPayBill(mppc));
+                Assert.NotNull(payments.AlipayCode);
+                Assert.Equal(0, payments.CheckAliPayStatus(ref mppc));
+
+                CommonPay.PayHelper.PayForTest(mppc.MobilePaymentId);
+                Assert.Equal(100, payments.CheckAliPayStatus(ref mppc));
+                Assert.Equal(88m, mppc.ReceiptAmount);
+                mppc.PayAmount = 100m;
+                Assert.False(payments.ReturnAliPayBill(mppc));
+                mppc.PayAmount = 30m;
+                Assert.True(payments.ReturnAliPayBill(mppc));
+            }
+            finally
+            {
+                DbHelper.Execute("delete from environmentsettings where paramcode in ('ZFServerAddressV2', 'CloudBranchId')");
+            }
+        }
+
+        [Fact]
+        public void TakeOutSaleIsSettledAtOnceAndItsStrikeRestoresTheStock()
+        {
+            TakeOutSales sales = new TakeOutSales();
+            string no = "";
+            string error = "";
+            Assert.True(sales.GetCurrentNo("01", ref no, ref error));
+            HotelBaseInfoDataSet.PaymentMethodsRow cash = new Obneza.Hotel.BalanceAccountMethod().GetPaymentMethod4Deposit().Select("Id = 1")[0] as HotelBaseInfoDataSet.PaymentMethodsRow;
+            HouseKeepingDataSet.CommoditiesSaleDataTable goods = new HouseKeepingDataSet.CommoditiesSaleDataTable();
+            HouseKeepingDataSet.CommoditiesSaleRow water = goods.NewCommoditiesSaleRow();
+            water.Id = Guid.NewGuid();
+            water.CommodityId = new Guid("a0000000-0000-0000-0000-000000000101");
+            water.Price = 5m;
+            water.Quantity = 3;
+            water.Amount = 15m;
+            goods.AddCommoditiesSaleRow(water);
+            decimal stock = Convert.ToDecimal(DbHelper.Scalar("select stockcount from commodities where id = @p0", water.CommodityId));
+
+            HouseKeepingDataSet.TakeOutSalesRow sale = sales.SaveTakeOutSales(no, Guid.NewGuid(), 5, cash, goods, 15m, "", Guid.Empty, 1, DateTime.Today, null);
+            mFolios.Add(sale.FolioId);
+
+            Assert.Equal((int)GuestFolio.GuestFolioStatus.Closed, mGuestFolio.GetFoliosByFolioId(sale.FolioId)[0].Status);
+            Assert.Equal(0m, Folio(sale.FolioId).Balance);
+            Assert.Equal(stock - 3, Convert.ToDecimal(DbHelper.Scalar("select stockcount from commodities where id = @p0", water.CommodityId)));
+            Exception dup = Assert.Throws<Exception>(() => sales.SaveTakeOutSales(no, Guid.NewGuid(), 5, cash, goods, 15m, "", Guid.Empty, 1, DateTime.Today, null));
+            Assert.Contains("UK_TakeOutSale_No", dup.Message);
+
+            sales.AdjustATakeOutSaleBalance(sale.FolioId, "外卖冲账", Guid.Empty, 1, DateTime.Today, Guid.Empty, "", "");
+            Assert.Equal(stock, Convert.ToDecimal(DbHelper.Scalar("select stockcount from commodities where id = @p0", water.CommodityId)));
+            Assert.Equal(true, DbHelper.Scalar("select isvoid from takeoutsales where folioid = @p0", sale.FolioId));
+            Assert.Throws<Exception>(() => sales.AdjustATakeOutSaleBalance(sale.FolioId, "再冲", Guid.Empty, 1, DateTime.Today, Guid.Empty, "", ""));
+        }
+
+        [Fact]
+        public void CommissionAmountMustMatchItsDetailsAndIsStruckOnce()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("203", out rg);
+            ReturnCommission commission = new ReturnCommission();
+            CommissionDataSet ds = new CommissionDataSet();
+            CommissionDataSet.ReturnCommissionRow row = ds.ReturnCommission.NewReturnCommissionRow();
+            row.Id = Guid.NewGuid();
+            string no = "", error = "";
+            Assert.True(commission.GetCurrentNo(ref no, ref error));
+            row.No = no;
+            row.Amount = 50m;
+            row.Status = ReturnCommission.StatusNew;
+            row.BusinessDate = Obneza.Hotel.HotelEnvironmentSetting.HotelBusinessDate.Date;
+            ds.ReturnCommission.AddReturnCommissionRow(row);
+            CommissionDataSet.CommissionChargePaymentsRow detail = ds.CommissionChargePayments.NewCommissionChargePaymentsRow();
+            detail.Id = Guid.NewGuid();
+            detail.FolioId = folioId;
+            detail.MasterFolioId = folioId;
+            detail.RoomNo = "203";
+            detail.BalanceAccountTypeNo = "02";
+            detail.ItemId = 1;
+            detail.IsDebit = true;
+            detail.Debit = 40m;
+            detail.IsVoid = false;
+            ds.CommissionChargePayments.AddCommissionChargePaymentsRow(detail);
+
+            Assert.Throws<Exception>(() => commission.SaveReturnCommission(row, ds.CommissionChargePayments));
+            detail.Debit = 50m;
+            commission.SaveReturnCommission(row, ds.CommissionChargePayments);
+            Assert.Contains(commission.CurrentReturnCommissionQuery("%", "%", "%", "%", "%", "%", "203").Rows.Cast<CommissionDataSet.V_ReturnCommissionRow>(), r => r.Id == row.Id);
+            decimal lockAmount = 0;
+            Assert.Equal(0m, mGuestFolio.GetBalance(folioId, 5, rg, ref lockAmount));
+
+            commission.StrikeReturnCommission(row.Id, "佣金冲账");
+            Assert.Equal(true, DbHelper.Scalar("select isvoid from chargepayments where id = @p0", detail.Id));
+            Assert.Throws<Exception>(() => commission.StrikeReturnCommission(row.Id, "再冲"));
+            DbHelper.Execute("delete from returncommission where id = @p0", row.Id);
+        }
+
+        [Fact]
+        public void MemberPaymentRefusedByThePlatformRecordsNothing()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("204", out rg);
+            MemberOnLine_Business_Checkout checkout = new MemberOnLine_Business_Checkout();
+            checkout.InitMemberOnLine_Class(Folio(folioId), 100m, true);
+            string infBack = "";
+
+            checkout.OpenForm(Folio(folioId), ref infBack);
+
+            Assert.NotEqual("", infBack);
+            Assert.Null(DbHelper.Scalar("select 1 from hotel_whycardpayments where id = @p0", checkout.MemberOnLine_BillData.MemberOnLineId));
+            Assert.False(checkout.MemberOnLine_UpLoadBill(true, "W1", 100m, true, Folio(folioId)));
+            Assert.NotNull(DbHelper.Scalar("select 1 from memberonline_billerrors where memberonlineid = @p0", checkout.MemberOnLine_BillData.MemberOnLineId));
+        }
+    }
+}
