@@ -326,5 +326,22 @@ namespace Hotel.Tests
                 Obneza.Common.HsHotelEnvironment.USBSMSCOM = null;
             }
         }
+
+        [Fact]
+        public void BillThePlatformRefusesStaysForTheNextPush()
+        {
+            Guid id = Guid.NewGuid();
+            DbHelper.Execute("insert into memberonline_billerrors (id, memberonlineid, businesstype, billno, roomno, clubcardno, amount, errormessage, occurdate) " +
+                "values (@p0, @p1, 'checkout', 'TB9001', '101', 'TC9091', 88, '', localtimestamp)", id, Guid.NewGuid());
+            try
+            {
+                Assert.Equal(0, new CRMInterfaceClass().UpLoadBillInfo());
+                Assert.Equal("会员不存在", DbHelper.Scalar("select errormessage from memberonline_billerrors where id = @p0", id));
+            }
+            finally
+            {
+                DbHelper.Execute("delete from memberonline_billerrors where id = @p0", id);
+            }
+        }
     }
 }
