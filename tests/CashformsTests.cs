@@ -1,0 +1,334 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Obneza.Generic;
+using Obneza.HsHotelDAL;
+using Xunit;
+
+namespace Hotel.Tests
+{
+    /// <summary>
+    /// 前台收银窗体：押金、冲账等经窗体的保存路径落到账户上
+    /// </summary>
+    public class CashformsTests : IClassFixture<FreshDatabase>
+    {
+        /// <summary>
+        /// 建一个账户（状态 2 在住，4 结账），返回其 Id
+        /// </summary>
+        private static Guid NewFolio(int status)
+        {
+            Guid id = Guid.NewGuid();
+            DbHelper.Execute("insert into folios (id, acano, foliotype, masterfolioid, status, occurdate) values (@p0, @p1, 'GuestFolio', @p0, @p2, localtimestamp)",
+                id, "T" + id.ToString("N").Substring(0, 8), status);
+            return id;
+        }
+
+        private static object Field(object form, string name)
+        {
+            return form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        private static object Call(object form, string name, params object[] args)
+        {
+            return form.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+        }
+
+        private static bool Check(object form)
+        {
+            object[] args = { null };
+            bool ok = (bool)form.GetType().GetMethod("CheckData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args);
+            return ok;
+        }
+
+        private static Obneza.Hotel.FrmDeposit OpenDeposit(Guid folioId, string money)
+        {
+            Obneza.Hotel.FrmDeposit form = new Obneza.Hotel.FrmDeposit { FolioId = folioId, RoomNo = "101", GuestName = "张三" };
+            Call(form, "FrmDeposit_Load", form, EventArgs.Empty);
+            ((TextBox)Field(form, "txtMoney")).Text = money;
+            return form;
+        }
+
+        [Fact]
+        public void DepositEnteredThroughTheFormLandsOnTheFolio()
+        {
+            Guid folioId = NewFolio(2);
+            Obneza.Hotel.FrmDeposit form = OpenDeposit(folioId, "300");
+            ((UserTextBoxListBoxEx)Field(form, "txtlistPayment")).ReturnstringId = "2";
+
+            Call(form, "btnOK_Click", form, EventArgs.Empty);
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal("300.00", form.Money);
+            Assert.Equal("银行卡", form.ChargePaymentName);
+            Assert.NotEqual("", form.UpperMoney);
+            var rows = DbHelper.Fill(new System.Data.DataTable(),
+                "select folioid, balanceaccounttypeno, itemid, isdebit, credit, roomno from chargepayments where id = @p0", form.ReturnChargePaymentId);
+            Assert.Equal(1, rows.Rows.Count);
+            Assert.Equal(folioId, rows.Rows[0]["folioid"]);
+            Assert.Equal("01", rows.Rows[0]["balanceaccounttypeno"]);
+            Assert.Equal(2, rows.Rows[0]["itemid"]);
+            Assert.Equal(false, rows.Rows[0]["isdebit"]);
+            Assert.Equal(300m, rows.Rows[0]["credit"]);
+            Assert.Equal(300m, Convert.ToDecimal(DbHelper.Scalar("select balance from v_guestfolios where folioid = @p0", folioId)));
+        }
+
+        [Fact]
+        public void DepositMustBePositiveExceptARefundAtCheckout()
+        {
+            Guid folioId = NewFolio(2);
+            Assert.False(Check(OpenDeposit(folioId, "0")));
+            Assert.False(Check(OpenDeposit(folioId, "-50")));
+            Obneza.Hotel.FrmDeposit refund = new Obneza.Hotel.FrmDeposit { FolioId = folioId, IsOpenWithCheckOut = true };
+            Call(refund, "FrmDeposit_Load", refund, EventArgs.Empty);
+            ((TextBox)Field(refund, "txtMoney")).Text = "-50";
+            Assert.True(Check(refund));
+        }
+
+        [Fact]
+        public void CheckedOutFolioTakesADepositOnlyWhenReversed()
+        {
+            Guid folioId = NewFolio(4);
+            Assert.False(Check(OpenDeposit(folioId, "100")));
+            Obneza.Hotel.FrmDeposit reversed = OpenDeposit(folioId, "100");
+            reversed.IsReverseFolio = true;
+            Assert.True(Check(reversed));
+        }
+
+        /// <summary>
+        /// 账户上记一笔消费（借方），返回账目Id
+        /// </summary>
+        private static Guid NewCharge(Guid folioId, decimal debit)
+        {
+            Guid id = Guid.NewGuid();
+            DbHelper.Execute("insert into chargepayments (id, folioid, masterfolioid, balanceaccounttypeno, itemid, isdebit, debit, credit, occurdate) " +
+                "values (@p0, @p1, @p1, '02', (select min(id) from charges), true, @p2, 0, localtimestamp)", id, folioId, debit);
+            return id;
+        }
+
+        private static Obneza.Hotel.Cashier.FrmStrikeABalance OpenStrike(Guid folioId, Guid chargeId, string amount)
+        {
+            var form = new Obneza.Hotel.Cashier.FrmStrikeABalance
+            {
+                FolioId = folioId, MChargePaymentId = chargeId, IsCharge = true, Amount = 200m, ItemName = "房费",
+                ItemId = Convert.ToInt32(DbHelper.Scalar("select itemid from chargepayments where id = @p0", chargeId)),
+                BalanceAccountTypeNo = "02", IsAdjustmentBalance4Bill = true
+            };
+            Call(form, "FrmStrikeABalance_Load", form, EventArgs.Empty);
+            ((TextBox)Field(form, "txtAmount")).Text = amount;
+            ((TextBox)Field(form, "txtReason")).Text = "多收";
+            return form;
+        }
+
+        [Fact]
+        public void StrikeABalanceReducesTheChargeAndNeverBeyondWhatIsLeft()
+        {
+            Guid folioId = NewFolio(2);
+            Guid chargeId = NewCharge(folioId, 200m);
+
+            var first = OpenStrike(folioId, chargeId, "150");
+            Call(first, "btnOK_Click", first, EventArgs.Empty);
+            Assert.Equal(DialogResult.OK, first.DialogResult);
+            Assert.Equal(-50m, Convert.ToDecimal(DbHelper.Scalar("select balance from v_guestfolios where folioid = @p0", folioId)));
+
+            // 已冲 150，余 50：再冲 60 不行，冲 50 可以
+            Assert.False(Check(OpenStrike(folioId, chargeId, "60")));
+            Assert.True(Check(OpenStrike(folioId, chargeId, "50")));
+        }
+
+        private static Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_GuestFoliosRow FolioRow(Guid folioId)
+        {
+            return DbHelper.Fill(new Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_GuestFoliosDataTable(), "select * from v_guestfolios where folioid = @p0", folioId)[0];
+        }
+
+        private static decimal Balance(Guid folioId)
+        {
+            return Convert.ToDecimal(DbHelper.Scalar("select balance from v_guestfolios where folioid = @p0", folioId));
+        }
+
+        private static Obneza.Hotel.Cashier.FrmTransfer OpenTransfer(Guid fromId, Guid chargeId, Guid toId)
+        {
+            var bill = DbHelper.Fill(new Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_ChargePaymentsDataTable(),
+                "select * from v_chargepayments where chargepaymentid = @p0", chargeId)[0];
+            var form = new Obneza.Hotel.Cashier.FrmTransfer
+            {
+                VGuestFoliosRow = FolioRow(fromId), IsTransferBalance4Bill = true, ChargePaymentId = chargeId, DRowvChargePayments = bill
+            };
+            Call(form, "FrmTransfer_Load", form, EventArgs.Empty);
+            ((TextBox)Field(form, "txtRoomNo")).Text = FolioRow(toId).ACano;
+            Call(form, "btnFind_Click", form, EventArgs.Empty);
+            return form;
+        }
+
+        [Fact]
+        public void TransferMovesTheChargeToTheOtherFolioOnce()
+        {
+            Guid from = NewFolio(2), to = NewFolio(2);
+            Guid chargeId = NewCharge(from, 200m);
+
+            var form = OpenTransfer(from, chargeId, to);
+            Call(form, "btnOK_Click", form, EventArgs.Empty);
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal(0m, Balance(from));
+            Assert.Equal(-200m, Balance(to));
+            Assert.False(Check(OpenTransfer(from, chargeId, to)));
+        }
+
+        [Fact]
+        public void DailyRateChargesHalfTheRoomRateForAHalfDayRule()
+        {
+            Guid folioId = NewFolio(2), formId = Guid.NewGuid();
+            DbHelper.Execute("insert into registrationforms (id, folioid, roomno, roomrate) values (@p0, @p1, 'T901', 318.00)", formId, folioId);
+            DbHelper.Execute("insert into registrationguests (id, registrationformid, roomno, ishost, status) values (@p0, @p1, 'T901', true, 2)", Guid.NewGuid(), formId);
+            var form = new Obneza.Hotel.Cashier.FrmDailyRate
+            {
+                EnumAdditionalRate = Obneza.Common.EnumAdditionalRate.HalfDay,
+                RoomNoList = new System.Collections.Generic.List<string> { "T901" }
+            };
+            Call(form, "FrmDailyRate_Load", form, EventArgs.Empty);
+            Call(form, "btnOK_Click", form, EventArgs.Empty);
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal(-159m, Balance(folioId));
+        }
+
+        [Fact]
+        public void SeparateSplitsOneChargeIntoTwoKeepingTheTotal()
+        {
+            Guid folioId = NewFolio(2);
+            Guid chargeId = NewCharge(folioId, 200m);
+            var row = DbHelper.Fill(new Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_ChargePaymentsDataTable(),
+                "select * from v_chargepayments where chargepaymentid = @p0", chargeId)[0];
+            var form = new Obneza.Hotel.Cashier.FrmSeparate4Bill { DrowChargePayment = row };
+            Call(form, "FrmSeparate4Bill_Load", form, EventArgs.Empty);
+            ((TextBox)Field(form, "txtAmount")).Text = "50";
+            Call(form, "btnOK_Click", form, EventArgs.Empty);
+
+            Assert.Equal(2L, Convert.ToInt64(DbHelper.Scalar("select count(*) from chargepayments where folioid = @p0", folioId)));
+            Assert.Equal(150m, Convert.ToDecimal(DbHelper.Scalar("select debit from chargepayments where id = @p0", chargeId)));
+            Assert.Equal(-200m, Balance(folioId));
+        }
+
+        [Fact]
+        public void ImportedDNCOFolioLeavesItsChargesOnTheInHouseFolio()
+        {
+            Guid dnco = NewFolio(8), inHouse = NewFolio(2);
+            NewCharge(dnco, 80m);
+            DbHelper.Execute("insert into suspendfolios (id, folioid, suspendtime) values (@p0, @p1, localtimestamp)", Guid.NewGuid(), dnco);
+            var form = new Obneza.Hotel.Cashier.FrmDNCOList { VGuestFoliosRow4CheckIn = FolioRow(inHouse) };
+            Call(form, "FrmDNCOList_Load", form, EventArgs.Empty);
+            var listed = (System.Data.DataTable)Field(form, "m_DNCOFoliosDT");
+            Assert.Single(listed.Select("folioid = '" + dnco + "'"));
+
+            form.GetType().GetMethod("ImportDNCOFolio", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { dnco, inHouse });
+
+            Assert.Equal(-80m, Balance(inHouse));
+            Assert.Equal(0m, Balance(dnco));
+            Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from folios where id = @p0", dnco)));
+        }
+
+        [Fact]
+        public void InvoiceChangedAfterCheckoutIsWrittenToTheBill()
+        {
+            Guid ticketId = Guid.NewGuid();
+            DbHelper.Execute("insert into balancetickets (id, no, payamount, isinvoiced) values (@p0, 'BT1', 300, false)", ticketId);
+            var form = new Obneza.Hotel.Cashier.FrmInvoice { IsReUpdateInvoice = true, BalanceTicketId = ticketId };
+            Call(form, "FrmInvoice_Load", form, EventArgs.Empty);
+            ((CheckBox)Field(form, "chkInvoice")).Checked = true;
+            ((TextBox)Field(form, "txtInvoiceNo")).Text = "No.8866";
+            ((TextBox)Field(form, "txtAmount")).Text = "300";
+            Call(form, "btnOK_Click", form, EventArgs.Empty);
+
+            var bill = DbHelper.Fill(new System.Data.DataTable(), "select isinvoiced, invoiceno, invoicevalue from balancetickets where id = @p0", ticketId);
+            Assert.Equal(true, bill.Rows[0]["isinvoiced"]);
+            Assert.Equal("No.8866", bill.Rows[0]["invoiceno"]);
+            Assert.Equal("300.00", bill.Rows[0]["invoicevalue"]);
+        }
+
+        [Fact]
+        public void CardPaymentIsLoggedAsPaidOnlyOnceTheGatewaySaysPaid()
+        {
+            var methods = new Obneza.HsHotelDAL.HotelBaseInfoDataSet.PaymentMethodsDataTable();
+            methods.AddPaymentMethodsRow(90, "90", "微信刷卡", "WXSK", false);
+            var form = new Obneza.Hotel.Cashier.FrmDepositWXCard { PaymentMethodsTable = methods, RoomNo = "外卖", MobliePayType = "微信刷卡", WxMoney = 36m };
+            Call(form, "FrmDepositWXCard_Load", form, EventArgs.Empty);
+            ((TextBox)Field(form, "txtAuthCode")).Text = "134567890123456789";
+
+            Call(form, "btnPay_Click", form, EventArgs.Empty);
+            Assert.NotEqual(DialogResult.OK, form.DialogResult);
+
+            // 顾客在手机上付清后再查询
+            typeof(CommonPay.PayHelper).GetMethod("PayForTest", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new object[] { form.BillNo });
+            Call(form, "btnQuery_Click", form, EventArgs.Empty);
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            var log = DbHelper.Fill(new System.Data.DataTable(), "select status, payamount, paytype from mobilepaymentlogs where billno = @p0", form.BillNo);
+            Assert.Equal(1, log.Rows.Count);
+            Assert.Equal(100, log.Rows[0]["status"]);
+            Assert.Equal(36m, log.Rows[0]["payamount"]);
+        }
+
+        [Fact]
+        public void MemberBackOutRefusedByThePlatformKeepsThePaymentAndLogsIt()
+        {
+            Guid paymentId = Guid.NewGuid();
+            DbHelper.Execute("insert into hotel_whycardpayments (id, clubcardno, paymoney, occurdate) values (@p0, 'M001', 88, localtimestamp)", paymentId);
+            var payments = DbHelper.Fill(new System.Data.DataTable(),
+                "select id, clubcardno as 会员卡号, paymoney as 付款金额 from hotel_whycardpayments where id = @p0", paymentId);
+            object[] args = { payments.Rows[0], null };
+
+            bool done = (bool)typeof(Obneza.Hotel.Cashier.FrmMemberOnLine_BackOut)
+                .GetMethod("BackOut", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, args);
+
+            Assert.False(done);
+            Assert.Equal(1L, Convert.ToInt64(DbHelper.Scalar("select count(*) from hotel_whycardpayments where id = @p0", paymentId)));
+            Assert.Equal(1L, Convert.ToInt64(DbHelper.Scalar("select count(*) from memberonline_billerrors where memberonlineid = @p0 and businesstype = 'backout'", paymentId)));
+        }
+
+        [Fact]
+        public void MemberCheckOutIsOfferedOnlyWithThePlatformSetAndNotToGroupGuests()
+        {
+            try
+            {
+                Obneza.Hotel.HotelEnvironmentSetting.WeixinCloudUrl = "http://member.platform.invalid";
+                Obneza.Hotel.HotelEnvironmentSetting.WeixinSN = "SN1";
+                Button member = new Button(), other = new Button();
+                new Obneza.Hotel.MemberOnLine_Form_SelectCheckoutWay { IsGroupGuest = false }.SetBtnDisplay(member, other);
+                Assert.True(member.Enabled);
+                new Obneza.Hotel.MemberOnLine_Form_SelectCheckoutWay { IsGroupGuest = true }.SetBtnDisplay(member, other);
+                Assert.False(member.Enabled);
+            }
+            finally
+            {
+                Obneza.Hotel.HotelEnvironmentSetting.WeixinCloudUrl = "";
+                Obneza.Hotel.HotelEnvironmentSetting.WeixinSN = "";
+            }
+            Button unset = new Button();
+            new Obneza.Hotel.MemberOnLine_Form_SelectCheckoutWay { IsGroupGuest = false }.SetBtnDisplay(unset, new Button());
+            Assert.False(unset.Enabled);
+        }
+
+        [Fact]
+        public void ReservationDepositLandsOnTheReservationsFolio()
+        {
+            Guid folioId = NewFolio(1);
+            var reservations = new Obneza.HsHotelDAL.HotelDAL.ReserveDataSet.V_ReservationFormsDataTable();
+            var reservation = reservations.NewV_ReservationFormsRow();
+            reservation.Id = Guid.NewGuid();
+            reservation.FolioId = folioId;
+            reservation.No = "R0001";
+            reservation.GuestName = "李四";
+            reservations.AddV_ReservationFormsRow(reservation);
+            var form = new Obneza.Hotel.FrmDeposit { IsReservation = true, DrowReservationForms = reservation };
+            Call(form, "FrmDeposit_Load", form, EventArgs.Empty);
+            ((TextBox)Field(form, "txtMoney")).Text = "200";
+            ((UserTextBoxListBoxEx)Field(form, "txtlistPayment")).ReturnstringId = "1";
+
+            Call(form, "btnOK_Click", form, EventArgs.Empty);
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal("预订押金", DbHelper.Scalar("select description from chargepayments where id = @p0", form.ReturnChargePaymentId));
+            Assert.Equal(200m, Balance(folioId));
+        }
+    }
+}
