@@ -1,11 +1,20 @@
 namespace Obneza.HsHotelDAL.HotelDAL
 {
     /// <summary>
-    /// 操作日志的系统（OperateLog.Log 的第一项）
+    /// 操作日志的系统（OperateLog.Log 的第一项）；另有几项是账务窗体比较的状态值
+    /// （系统名从 100 起编号，不与状态值重号，名称不致混淆）
     /// </summary>
     public enum EnumHotel
     {
-        AMIT,
+        /// <summary>账户在住（V_GuestFolios.Status 2）</summary>
+        checkIning = 2,
+        /// <summary>查房完毕（Hotel_Rounds.Status 4）</summary>
+        HasChecked = 4,
+        /// <summary>账户已结账（V_GuestFolios.Status 4）</summary>
+        hasPaid = 4,
+        /// <summary>账户退房挂账（V_GuestFolios.Status 8）</summary>
+        onAccounted = 8,
+        AMIT = 100,
         Account,
         Business,
         BusinessCenter,
