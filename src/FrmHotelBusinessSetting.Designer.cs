@@ -491,8 +491,7 @@ namespace Obneza.Hotel
             // 
             // vRoom2DepartmentsDataTableBindingSource
             // 
-            this.vRoom2DepartmentsDataTableBindingSource.DataMember = "VRoom2DepartmentsDataTable";
-            this.vRoom2DepartmentsDataTableBindingSource.DataSource = typeof(Obneza.Hotel.BLL.HotelBLLDataAccess.DataSetHotelBLLDataAccess);
+            this.vRoom2DepartmentsDataTableBindingSource.DataSource = typeof(Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.V_Room2DepartmentsDataTable);
             // 
             // sLabelEx5
             // 

@@ -3052,7 +3052,7 @@ namespace Obneza.Hotel
         private System.Windows.Forms.ToolStripMenuItem menuCheckIn;
         private System.Windows.Forms.ToolStripMenuItem mnuTurn2VD;
         private System.Windows.Forms.ToolStripMenuItem mnuTurnRoom2RepairRoom;
-        private System.Windows.Forms.Timer timerefurbish;
+        public System.Windows.Forms.Timer timerefurbish;
         private System.Windows.Forms.ContextMenuStrip DisplayStyleMenu;
         private System.Windows.Forms.ToolStripMenuItem menuItemBigImg;
         private System.Windows.Forms.ToolStripMenuItem menuItemList;
@@ -3084,7 +3084,7 @@ namespace Obneza.Hotel
         private System.Windows.Forms.ToolStripMenuItem menuReserve4MulItem;
         private System.Windows.Forms.ToolStripMenuItem MeunTurnVC4MulItem;
         private System.Windows.Forms.ToolStripMenuItem MeunTurnVD4MulItem;
-        private System.Windows.Forms.Timer timerSMS;
+        public System.Windows.Forms.Timer timerSMS;
         private System.Windows.Forms.Timer lbTimer;
         private System.Windows.Forms.Panel PanelFull;
         private Obneza.Generic.STabEx TabBuildIngRoom;
