@@ -254,7 +254,7 @@ namespace Obneza.Hotel
         {
             int blockcount = 0;
             #region 检查输入是否符合条件
-            List<Room> listRoom = new Room().GetRooms();
+            Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.RoomsDataTable listRoom = new Room().GetRooms();
             int roomcount = listRoom.Count;
             int index = 0;
             bool isTrue = false;

@@ -715,7 +715,7 @@ namespace Obneza.Hotel
         private string SetSubItemValue4RoomStatus(CommonInfo4HotelDataSet.V_RoomInventoryRow row, ListViewItem s)
         {
             string strValue = "";
-            switch (row.Status)
+            switch ((Int16)row.Status)
             {
                 case (Int16)EnumRoomStatus.VC:
                     strValue = "1";
