@@ -1895,10 +1895,10 @@ namespace Obneza.Hotel
             // operator fields stay unset.
             if (dtbloperatortips.Rows.Count > 0)
             {
-                // Only the first row of the recent tips is shown. OperatorId is cast to int and
+                // Only the first row of the recent tips is shown. OperatorId is cast to Guid and
                 // passed straight to GetAnEmployee. Its result is used without a null check, so an
                 // operator with no employee record stops Load here.
-                drowEmployees = new Common.Employee().GetAnEmployee((int)(dtbloperatortips[0].OperatorId));
+                drowEmployees = new Common.Employee().GetAnEmployee((Guid)(dtbloperatortips[0].OperatorId));
                 operatorname = drowEmployees.EmployeeName;
                 operatorno = drowEmployees.EmployeeNo;
                 // The text is laid out as name and number with the tip time on the first line,

@@ -60,7 +60,7 @@ namespace Obneza.Hotel
                 RelayTime = HotelEnvironmentSetting.GetCheckInRelay4Rate();
                 bool _HasAdditionalRate = false;
                 DateTime _Server_DateTime = HsHotelEnvironment.GetServerDatetime();
-                EnumAdditionalRate _EnumAdditionalRate = m_GuestFolios.GetAdditionalRate(out _HasAdditionalRate);
+                EnumAdditionalRate _EnumAdditionalRate = m_GuestFolios.GetAdditionalRate(ref _HasAdditionalRate);
 
                 //如果是散客及成员账户
                 if (GroupFoliosRow.FolioTypeName == "散客及成员账户")

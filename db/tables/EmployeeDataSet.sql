@@ -15,6 +15,7 @@ create table if not exists employees (
     enablederate boolean,
     isdimission boolean,
     comment varchar(200),
+    identitycard varchar(200),
     primary key (id)
 );
 

@@ -82,7 +82,7 @@ namespace Obneza.Common
         public EmployeeDataSet.V_DepartmentsEXDataTable QueryV_DepartmentsEX(int type)
         {
             return DbHelper.Fill(new EmployeeDataSet.V_DepartmentsEXDataTable(),
-                "select id, departmentno, departmentname, departmenttypeid, spell, modulecode from departments " +
+                "select id as departmentid, departmentno, departmentname, departmenttypeid, spell, modulecode from departments " +
                 "where @p0 <> 1 or coalesce(issell, false) order by departmentno", type);
         }
     }

@@ -47,6 +47,20 @@ namespace Obneza.Hotel.Cashier
         }
 
         /// <summary>
+        /// 团体批量退房：团体成员账户中勾选的（账户 Id → 房号）逐个结账（账须已平），开结账单，账户记为已结，
+        /// 宾客离店，房间转走客房；团体账户不动
+        /// </summary>
+        public void CheckOut4ResidentGoods_Group(Dictionary<Guid, string> selGuestsList, AccountDataSet.V_GuestFoliosDataTable groupFolios, bool invoiceFlag,
+            string invoiceNo, decimal invoiceValue, bool isGoodsBack)
+        {
+            foreach (AccountDataSet.V_GuestFoliosRow folio in groupFolios)
+            {
+                if (!selGuestsList.ContainsKey(folio.FolioId)) continue;
+                Settle(folio.FolioId, OpenFoliosUnder("id = @p0", folio.FolioId), invoiceFlag, invoiceNo, invoiceValue, Guid.Empty);
+            }
+        }
+
+        /// <summary>
         /// 部分结账：所选账目（付款与消费须相抵为零）开一张结账单，账户不结
         /// </summary>
         public void PayTheBills(IList<AccountDataSet.V_ChargePaymentsRow> chargeList, bool invoiceFlag, string invoiceNo, decimal invoiceValue, Guid folioId)

@@ -26,6 +26,15 @@ namespace Obneza.Common
         }
 
         /// <summary>
+        /// 按 Id 取一名员工（含已离职的，如留言人）；没有时为 null
+        /// </summary>
+        public EmployeeDataSet.EmployeesRow GetAnEmployee(Guid id)
+        {
+            EmployeeDataSet.EmployeesDataTable dt = DbHelper.Fill(new EmployeeDataSet.EmployeesDataTable(), "select * from employees where id = @p0", id);
+            return dt.Count > 0 ? dt[0] : null;
+        }
+
+        /// <summary>
         /// 按 Id 和密码取一名在职员工（审批时核对密码）；密码不对时为 null
         /// </summary>
         public EmployeeDataSet.EmployeesRow GetAnEmployee(Guid id, string password)
