@@ -122,7 +122,7 @@ namespace Hotel.Tests
             Guid groupId = Guid.NewGuid(), id = Guid.NewGuid();
             DbHelper.Execute("insert into registrationgroups (id, groupname) values (@p0, '年会')", groupId);
             DbHelper.Execute("insert into reservemeeting (id, registrationgroupid, meetingid, meetinghoursid, meetingstyleid, rate, status) " +
-                             "values (@p0, @p1, 'f1000000-0000-0000-0000-000000000001', 'f2000000-0000-0000-0000-000000000002', 2, 800.00, 1)", id, groupId);
+                             "values (@p0, @p1, 'f1000000-0000-0000-0000-000000000001', 2, 2, 800.00, 1)", id, groupId);
 
             var row = DbHelper.Fill(new MeetingDataSet().V_ReserveMeeting, "select * from v_reservemeeting where id = @p0", id)[0];
             Assert.Equal("一号会议室", row.MeetingName);

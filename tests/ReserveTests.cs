@@ -358,7 +358,7 @@ namespace Hotel.Tests
             MeetingBll meeting = new MeetingBll();
             Guid meetingId = Guid.NewGuid();
             DbHelper.Execute("insert into meeting (id, no, meetingname, chargeid, rate) values (@p0, @p1, '测试会议室', 0, 500)", meetingId, "M" + meetingId.ToString("N").Substring(0, 5));
-            Guid hoursId = new Guid("f2000000-0000-0000-0000-000000000001");
+            int hoursId = 1;
             Guid groupId = Guid.NewGuid(), otherGroup = Guid.NewGuid();
             DateTime day = DateTime.Today.AddDays(3);
 

@@ -57,7 +57,7 @@ insert into roomratediscountreasons (id, no, roomratediscountreason, spell) valu
 on conflict do nothing;
 
 insert into derations (id, no, description, spell) values
-    ('e3000000-0000-0000-0000-000000000001', '01', '服务不周', 'fwbz')
+    (1, '01', '服务不周', 'fwbz')
 on conflict do nothing;
 
 insert into goods (id, no, goodsname, specification, spell, price, amount, isinactive, comment) values

@@ -134,7 +134,7 @@ create table if not exists guestcategories (
     primary key (id)
 );
 create table if not exists derations (
-    id uuid not null,
+    id integer not null,
     no varchar,
     description varchar,
     spell varchar,

@@ -3,7 +3,7 @@ create table if not exists reservemeeting (
     id uuid not null,
     registrationgroupid uuid,
     meetingid uuid,
-    meetinghoursid uuid,
+    meetinghoursid integer,
     meetingstyleid integer,
     reservemeetingdate timestamp,
     starttime timestamp,
@@ -23,7 +23,7 @@ create table if not exists meetingstyle (
     primary key (id)
 );
 create table if not exists meetinghours (
-    id uuid not null,
+    id integer not null,
     name varchar,
     begintime timestamp,
     endtime timestamp,

@@ -277,6 +277,17 @@ namespace Obneza.Hotel.Cashier
         }
 
         /// <summary>
+        /// 某消费项目下、某房间所属商品部可销售的商品（未指定部门的商品都可销售）
+        /// </summary>
+        public AccountDataSet.V_CommoditiesDataTable GetV_Commodities(int chargeId, string roomNo)
+        {
+            return DbHelper.Fill(new AccountDataSet.V_CommoditiesDataTable(),
+                "select v.* from v_commodities v where v.chargeid = @p0 and (not exists (select 1 from hotel_commoditydepartments d where d.commodityid = v.id) " +
+                "or exists (select 1 from hotel_commoditydepartments d join rooms2departments rd on rd.departmentid = d.departmentid join rooms r on r.id = rd.roomid " +
+                "where d.commodityid = v.id and r.no = @p1)) order by v.no", chargeId, roomNo);
+        }
+
+        /// <summary>
         /// 保存一个商品（新增或修改）
         /// </summary>
         public void Update(AccountDataSet.CommoditiesRow row)

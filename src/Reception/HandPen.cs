@@ -34,6 +34,10 @@ namespace Obneza.Hotel
         {
             foreach (AccountDataSet.HandPensRow row in handPens)
             {
+                if (row.RowState == System.Data.DataRowState.Added && row.IsIdNull())
+                {
+                    row.Id = Guid.NewGuid();
+                }
                 if (row.RowState == System.Data.DataRowState.Added && row.IsOccurDateNull())
                 {
                     row.OccurDate = HsHotelEnvironment.GetServerDatetime();

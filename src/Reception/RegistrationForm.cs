@@ -725,10 +725,10 @@ namespace Obneza.Hotel.Reception
         }
 
         /// <summary>
-        /// 调整房价：改登记单的房价类型和房价，记房价折扣单
+        /// 调整房价：改登记单的房价类型、房价和协议单位（为空时去掉协议单位），记房价折扣单
         /// </summary>
         public CheckInDataSet.AdjustRoomRatesRow AdjustRoomRate(CheckInDataSet.V_RegistrationGuestsRow row, Guid roomRateTypeId, decimal roomRate,
-            Guid approverId, Guid companyId, string reason, string no)
+            Guid approverId, Guid? companyId, string reason, string no)
         {
             CheckInDataSet.AdjustRoomRatesDataTable dt = new CheckInDataSet.AdjustRoomRatesDataTable();
             CheckInDataSet.AdjustRoomRatesRow ar = dt.NewAdjustRoomRatesRow();
@@ -740,8 +740,8 @@ namespace Obneza.Hotel.Reception
             ar.OccurDate = HsHotelEnvironment.GetServerDatetime();
             ar.OperatorId = CurrentOperatorId();
             dt.AddAdjustRoomRatesRow(ar);
-            object company = companyId == Guid.Empty ? (object)DBNull.Value : companyId;
-            DbHelper.Execute("update RegistrationForms set RoomRateTypeId = @p1, RoomRate = @p2, SalesManageId = @p3, CompanyId = coalesce(@p4, CompanyId) where Id = @p0",
+            object company = companyId == null || companyId == Guid.Empty ? (object)DBNull.Value : companyId.Value;
+            DbHelper.Execute("update RegistrationForms set RoomRateTypeId = @p1, RoomRate = @p2, SalesManageId = @p3, CompanyId = @p4 where Id = @p0",
                 row.RegistrationFormId, roomRateTypeId, roomRate, approverId, company);
             DbHelper.Update(dt, "AdjustRoomRates");
             row.RoomRate = roomRate;
