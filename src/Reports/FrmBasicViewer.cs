@@ -39,17 +39,11 @@ namespace Obneza.Common
         }
 
         /// <summary>
-        /// 报表文件的完整路径（相对路径位于报表目录下）
+        /// 报表文件的路径：相对路径位于本地报表目录（LocalReportPath）下
         /// </summary>
-        public static string GetReportFullPath(string reportPath)
+        private static string GetReportFullPath(string reportPath)
         {
-            if (Path.IsPathRooted(reportPath))
-            {
-                return reportPath;
-            }
-            string dir = string.IsNullOrEmpty(HsHotelEnvironment.LocalReportPath)
-                ? Path.Combine(Application.StartupPath, "Reports") : HsHotelEnvironment.LocalReportPath;
-            return Path.Combine(dir, reportPath);
+            return Path.IsPathRooted(reportPath) ? reportPath : Path.Combine(HsHotelEnvironment.LocalReportPath, reportPath);
         }
 
         /// <summary>
@@ -96,9 +90,9 @@ namespace Obneza.Common
         }
 
         /// <summary>
-        /// 显示已由调用方放入 rvPrint.LocalReport.DataSources 的多个数据源，以对话框打开
+        /// 按报表文件与参数显示调用方已放入 rvPrint.LocalReport.DataSources 的数据源
         /// </summary>
-        public void PrintView2DSNewForm(string reportPath, string title)
+        private void LoadReportSources(string reportPath, string title)
         {
             this.Text = title;
             rvPrint.ProcessingMode = ProcessingMode.Local;
@@ -108,6 +102,26 @@ namespace Obneza.Common
                 rvPrint.LocalReport.SetParameters(mParameters);
             }
             rvPrint.RefreshReport();
+        }
+
+        /// <summary>
+        /// 显示调用方已放入的多个数据源（本窗体未打开时以对话框打开）
+        /// </summary>
+        public void PrintView2DS(string reportPath, string title)
+        {
+            LoadReportSources(reportPath, title);
+            if (!this.Visible)
+            {
+                this.ShowDialog();
+            }
+        }
+
+        /// <summary>
+        /// 显示调用方已放入的多个数据源，以对话框打开本窗体
+        /// </summary>
+        public void PrintView2DSNewForm(string reportPath, string title)
+        {
+            LoadReportSources(reportPath, title);
             this.ShowDialog();
         }
 
