@@ -15,7 +15,7 @@ namespace Obneza.Common
         /// <summary>
         /// 报表参数（按名称，后加的同名参数替换先加的）
         /// </summary>
-        private readonly List<ReportParameter> mParameters = new List<ReportParameter>();
+        protected readonly List<ReportParameter> repParameters = new List<ReportParameter>();
 
         public FrmBasicViewer()
         {
@@ -34,8 +34,8 @@ namespace Obneza.Common
         /// <param name="value">参数值</param>
         public void AddRepParameter(string name, string value)
         {
-            mParameters.RemoveAll(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase));
-            mParameters.Add(new ReportParameter(name, value));
+            repParameters.RemoveAll(p => string.Equals(p.Name, name, StringComparison.OrdinalIgnoreCase));
+            repParameters.Add(new ReportParameter(name, value));
         }
 
         /// <summary>
@@ -59,7 +59,7 @@ namespace Obneza.Common
             rvPrint.LocalReport.DataSources.Add(new ReportDataSource(dataSourceName, dataSource));
             if (TransParam)
             {
-                rvPrint.LocalReport.SetParameters(mParameters);
+                rvPrint.LocalReport.SetParameters(repParameters);
             }
             rvPrint.RefreshReport();
         }
@@ -99,7 +99,7 @@ namespace Obneza.Common
             rvPrint.LocalReport.ReportPath = GetReportFullPath(reportPath);
             if (TransParam)
             {
-                rvPrint.LocalReport.SetParameters(mParameters);
+                rvPrint.LocalReport.SetParameters(repParameters);
             }
             rvPrint.RefreshReport();
         }
