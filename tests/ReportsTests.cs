@@ -1,0 +1,139 @@
+using System;
+using System.Data;
+using System.IO;
+using HotelDataSynchronism;
+using Obneza.Common;
+using Obneza.Hotel;
+using Obneza.HsHotelDAL;
+using Obneza.HsHotelDAL.HotelDAL;
+using Xunit;
+
+namespace Hotel.Tests
+{
+    /// <summary>
+    /// 报表中心（报表键 → 查询）、数据上传日志、数据备份/还原/初始化
+    /// </summary>
+    public class ReportsTests
+    {
+        /// <summary>
+        /// 菜单交给报表中心的全部报表键
+        /// </summary>
+        private static readonly string[] MenuReportKeys =
+        {
+            "AdjustRoomRates", "AllBalanceTicketByInvoiceQuery", "AllDebitChargePayments4ClubCard", "AllReserveRoomRate",
+            "BlockedRooms4ArrivalToday", "CenterType4Report", "ChangeRoomReport", "CheckBaggageReport", "CheckOutDetailsQuery",
+            "CommissionChargePaymentsQuery", "CurrentDespositQuery", "CurrentGuestsQuery", "CurrentRoomStatus", "DNCOFolios",
+            "DailyReport4Charges", "DailyReport4RoomTypeBill", "DepositCheckInReport", "DepositList", "FoliosDetailsReport",
+            "GuestFolios4CheckOut", "HourRoom", "HouseKeeperProductivity", "HouseKeepingQuery", "MobilePaymentLogs",
+            "RegistrationGuests4DepartureToday", "RegistrationGuests4TheSameDay", "Relieve", "Relieve4Chongtiao", "Relieve4Credit",
+            "Relieve4Debit", "ReservationCancelQuery", "ReservationFormsQuery", "ReturnCommissionAllQuery",
+            "ReturnCommissionStrikeQuery", "ReversedFolios", "Room4BreakFastReport", "TakeOutSaleAllQuery",
+            "TakeOutSaleAllStrikeQuery", "TakeOutSaleDetailsQuery", "TodayArrivate", "WakeUpBillReport"
+        };
+
+        private static void InsertPaymentLog(Guid billId, string billNo, DateTime when)
+        {
+            DbHelper.Execute("insert into mobilepaymentlogs (billid, billno, status, payamount, operatedatetime) values (@p0, @p1, 1, 10, @p2)",
+                billId, billNo, when);
+        }
+
+        [Fact]
+        public void ReportKeyGivesTheRowsOfItsViewForTheBusinessDate()
+        {
+            DateTime day = new DateTime(2003, 3, 14);
+            Guid onDay = Guid.NewGuid(), dayBefore = Guid.NewGuid();
+            string billNo = "RPT" + onDay.ToString("N").Substring(0, 10);
+            InsertPaymentLog(onDay, billNo, day.AddHours(15));
+            InsertPaymentLog(dayBefore, billNo, day.AddDays(-1).AddHours(23));
+            try
+            {
+                using (FrmLocalReportsCenter center = new FrmLocalReportsCenter())
+                {
+                    DataTable rows = center.GetReportData("MobilePaymentLogs", day, day);
+                    Assert.Single(rows.Select("billno = '" + billNo + "'"));
+                    Assert.Equal(onDay, rows.Select("billno = '" + billNo + "'")[0]["billid"]);
+
+                    // 日期范围含两端
+                    Assert.Equal(2, center.GetReportData("MobilePaymentLogs", day.AddDays(-1), day).Select("billno = '" + billNo + "'").Length);
+                }
+            }
+            finally
+            {
+                DbHelper.Execute("delete from mobilepaymentlogs where billno = @p0", billNo);
+            }
+        }
+
+        [Fact]
+        public void EveryMenuReportKeyRunsItsQuery()
+        {
+            using (FrmLocalReportsCenter center = new FrmLocalReportsCenter())
+            {
+                foreach (string key in MenuReportKeys)
+                {
+                    Assert.NotNull(center.GetReportData(key, DateTime.Today, DateTime.Today));
+                }
+            }
+        }
+
+        [Fact]
+        public void CommonReportsCenterServesOnlyTheClubCardReports()
+        {
+            using (FrmCommonReportsCenter center = new FrmCommonReportsCenter())
+            {
+                Assert.NotNull(center.GetReportData("ClubCardSavingLogQuery", DateTime.Today, DateTime.Today));
+                Assert.Throws<ArgumentException>(() => center.GetReportData("DepositList", DateTime.Today, DateTime.Today));
+            }
+        }
+
+        [Fact]
+        public void RefusedUploadIsLoggedAsNotUploadedAndALaterUploadOverwritesIt()
+        {
+            DateTime day = new DateTime(2002, 2, 1).AddDays(new Random().Next(0, 300));
+            try
+            {
+                Assert.Throws<CenterNotConnectedException>(() => new DataTransferClient().SumDataUpload(day, true));
+
+                UploadLog log = new UploadLog();
+                Assert.Single(log.GetAllUploadLog(day, day, "0"));
+                Assert.Empty(log.GetAllUploadLog(day, day, "1"));
+
+                log.UpdateUploadLog("001", day, "0000", "管理员", true);
+                Assert.Single(log.GetAllUploadLog(day, day, "%"));
+                Assert.True(log.GetAllUploadLog(day, day, "1")[0].IsUpLoad);
+            }
+            finally
+            {
+                DbHelper.Execute("delete from uploadlog where businessdate::date = @p0::date", day);
+            }
+        }
+
+        [Fact]
+        public void BackupWritesTheDataAndTheTrialRefusesRestoreAndInitialise()
+        {
+            Guid id = Guid.NewGuid();
+            string billNo = "BAK" + id.ToString("N").Substring(0, 10);
+            string file = Path.Combine(Path.GetTempPath(), billNo + ".sql");
+            InsertPaymentLog(id, billNo, new DateTime(2003, 3, 14));
+            try
+            {
+                using (FrmDataCenter center = new FrmDataCenter())
+                {
+                    center.BackUp(file);
+                    Assert.Contains(billNo, File.ReadAllText(file));
+
+                    // 试用期按账务条数计：还原与初始化会减少账务，试用版不能做
+                    int folios = Convert.ToInt32(DbHelper.Scalar("select count(*) from folios"));
+                    Assert.Throws<InvalidOperationException>(() => center.Restore(file));
+                    Assert.Throws<InvalidOperationException>(() => center.ResetData());
+                    Assert.Equal(folios, Convert.ToInt32(DbHelper.Scalar("select count(*) from folios")));
+                    Assert.Equal(1L, DbHelper.Scalar("select count(*) from mobilepaymentlogs where billno = @p0", billNo));
+                }
+            }
+            finally
+            {
+                DbHelper.Execute("delete from mobilepaymentlogs where billno = @p0", billNo);
+                File.Delete(file);
+            }
+        }
+    }
+}
