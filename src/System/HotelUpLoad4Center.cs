@@ -75,7 +75,7 @@ namespace Obneza.Hotel
         private static DataTable GetRoomInventory(IList<string> roomNos)
         {
             return DbHelper.Fill(new DataTable("RoomInventory"),
-                "select * from v_roominventory where roomno = any(@p0) order by roomno", new List<string>(roomNos).ToArray());
+                "select * from v_roominventory where roomno = any(@p0) order by roomno", new object[] { new List<string>(roomNos).ToArray() });
         }
 
         /// <summary>
