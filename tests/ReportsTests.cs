@@ -4,6 +4,7 @@ using System.IO;
 using HotelDataSynchronism;
 using Obneza.Common;
 using Obneza.Hotel;
+using Obneza.Hotel.Cashier;
 using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.HotelDAL;
 using Xunit;
@@ -82,6 +83,35 @@ namespace Hotel.Tests
             {
                 Assert.NotNull(center.GetReportData("ClubCardSavingLogQuery", DateTime.Today, DateTime.Today));
                 Assert.Throws<ArgumentException>(() => center.GetReportData("DepositList", DateTime.Today, DateTime.Today));
+            }
+        }
+
+        [Fact]
+        public void DailyReportCountsADayInTheDayMonthAndYearTotalsAndLeavesOutVoidedCharges()
+        {
+            DateTime day = new DateTime(1999, 5, 20);
+            string marker = "RPT-DAILY-" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            Action<DateTime, decimal, bool> charge = (date, amount, isVoid) => DbHelper.Execute(
+                "insert into chargepayments (id, balanceaccounttypeno, itemid, isdebit, debit, credit, occurdate, businessdate, isvoid, description)" +
+                " values (@p0, '02', 1, true, @p1, 0, @p2, @p2, @p3, @p4)", Guid.NewGuid(), amount, date, isVoid, marker);
+            try
+            {
+                charge(day, 100m, false);
+                charge(day, 7m, true);
+                charge(new DateTime(1999, 5, 2), 20m, false);
+                charge(new DateTime(1999, 1, 15), 3m, false);
+                charge(new DateTime(1998, 12, 31), 1000m, false);
+
+                DataTable report = new DailyReport4Hotel().GetDailyReport(day);
+                Assert.Single(report.Rows);
+                DataRow row = report.Rows[0];
+                Assert.Equal(100m, Convert.ToDecimal(row["daydebit"]));
+                Assert.Equal(120m, Convert.ToDecimal(row["monthdebit"]));
+                Assert.Equal(123m, Convert.ToDecimal(row["yeardebit"]));
+            }
+            finally
+            {
+                DbHelper.Execute("delete from chargepayments where description = @p0", marker);
             }
         }
 
