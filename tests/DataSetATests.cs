@@ -57,13 +57,14 @@ namespace Hotel.Tests
             Assert.Equal("含早价", row.RoomRateTypeName);
             Assert.Equal(318.00m, row.RoomRate);
 
-            // 结账离店后成走客房：登记单仍在，但房内已无在住客人
+            // 结账离店后成走客房：房内已无在住客人，房态图仍按刚退房的登记单显示离店日期
             DbHelper.Execute("update registrationguests set status = 4 where registrationformid = @p0", formId);
             DbHelper.Execute("update rooms set status = 4 where id = @p0", Room102);
             row = DbHelper.Fill(new CommonInfo4HotelDataSet().V_RoomInventory, "select * from v_roominventory where roomid = @p0", Room102)[0];
             Assert.Equal("走客房", row.RoomStatus);
             Assert.True(row.IsGuestNameNull());
-            Assert.True(row.IsRegistrationFormIdNull());
+            Assert.Equal(formId, row.RegistrationFormId);
+            Assert.False(row.IsDepartureDateNull());
         }
 
         [Fact]

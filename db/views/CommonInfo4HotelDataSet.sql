@@ -6,12 +6,14 @@ create or replace function ufnRoomStatusName(status smallint) returns varchar la
                        when 16 then '住脏房' when 32 then '维修' else '' end::varchar
 $$;
 
--- 房间当前在住的登记单（有客人在住，即 RegistrationGuests.Status = 2，的登记单中最近抵店的一张）
+-- 房间当前在住的登记单（有客人在住，即 RegistrationGuests.Status = 2，的登记单中最近抵店的一张）；
+-- 走客房（4）没有在住客人时取最近退房的一张，房态图按它显示离店日期
 create or replace view v_roomcurrentform as
 select distinct on (r.id) r.id as roomid, rf.*
 from rooms r join registrationforms rf on rf.roomno = r.no
-where exists (select 1 from registrationguests rg where rg.registrationformid = rf.id and rg.status = 2)
-order by r.id, rf.arrivaldate desc;
+where exists (select 1 from registrationguests rg where rg.registrationformid = rf.id and rg.status = 2) or r.status = 4
+order by r.id, exists (select 1 from registrationguests rg where rg.registrationformid = rf.id and rg.status = 2) desc,
+         rf.arrivaldate desc;
 
 create or replace view v_rooms as
 select r.id as roomid, r.no as roomno, r.roomname, r.roomtypeid, rt.no as roomtypeno, rt.roomtypename,
