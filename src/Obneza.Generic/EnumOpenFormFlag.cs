@@ -6,10 +6,13 @@ namespace Obneza.Generic
     public enum EnumOpenFormFlag
     {
         /// <summary>
-        /// 未设定（默认值）
+        /// 新增（默认值：菜单与房态图不设打开方式时按新增打开，如散客入住）
+        /// </summary>
+        Add,
+        /// <summary>
+        /// 未设定
         /// </summary>
         Empty,
-        Add,
         AddFlag,
         AddNew,
         AddnewRows,
