@@ -34,6 +34,7 @@ namespace Obneza.Hotel
             this.sLabelEx8 = new Obneza.Generic.SLabelEx();
             this.lblAcano = new Obneza.Generic.SLabelEx();
             this.lblRoomNo = new Obneza.Generic.SLabelEx();
+            this.txtRoomNo = new Obneza.Generic.STextBoxEx();
             this.lblGuestName = new Obneza.Generic.SLabelEx();
             this.lblUpperMoney = new Obneza.Generic.SLabelEx();
             this.txtlistPayment = new Obneza.Generic.UserTextBoxListBoxEx();
@@ -127,6 +128,15 @@ namespace Obneza.Hotel
             this.lblAcano.Size = new System.Drawing.Size(240, 24);
             this.lblAcano.Text = "";
             // 
+            // txtRoomNo（从菜单打开、没有账户时按房号找在住账户）
+            //
+            this.txtRoomNo.Font = new System.Drawing.Font("宋体", 14F);
+            this.txtRoomNo.Location = new System.Drawing.Point(125, 52);
+            this.txtRoomNo.Name = "txtRoomNo";
+            this.txtRoomNo.Size = new System.Drawing.Size(120, 29);
+            this.txtRoomNo.Visible = false;
+            this.txtRoomNo.Validated += new System.EventHandler(this.txtRoomNo_Validated);
+            //
             // lblRoomNo
             // 
             this.lblRoomNo.AutoSize = false;
@@ -249,6 +259,7 @@ namespace Obneza.Hotel
             this.Controls.Add(this.sLabelEx8);
             this.Controls.Add(this.lblAcano);
             this.Controls.Add(this.lblRoomNo);
+            this.Controls.Add(this.txtRoomNo);
             this.Controls.Add(this.lblGuestName);
             this.Controls.Add(this.lblUpperMoney);
             this.Controls.Add(this.txtlistPayment);
@@ -284,6 +295,7 @@ namespace Obneza.Hotel
         private Obneza.Generic.SLabelEx sLabelEx8;
         private Obneza.Generic.SLabelEx lblAcano;
         private Obneza.Generic.SLabelEx lblRoomNo;
+        private Obneza.Generic.STextBoxEx txtRoomNo;
         private Obneza.Generic.SLabelEx lblGuestName;
         private Obneza.Generic.SLabelEx lblUpperMoney;
         private Obneza.Generic.UserTextBoxListBoxEx txtlistPayment;

@@ -189,6 +189,9 @@ namespace Obneza.Hotel
                 this.Text = "团体押金";
             }
 
+            // 从菜单打开（没有交来账户）时录入房号，找该房的在住账户
+            this.txtRoomNo.Visible = m_FolioId == Guid.Empty && !IsBrowse;
+            this.lblRoomNo.Visible = !this.txtRoomNo.Visible;
             this.lblAcano.Text = m_Acano;
             this.lblRoomNo.Text = m_RoomNo;
             this.lblGuestName.Text = m_Deposit4Group && m_GroupName != "" ? m_GroupName : m_GuestName;
@@ -235,6 +238,16 @@ namespace Obneza.Hotel
 
             this.DialogResult = DialogResult.OK;
             this.Close();
+        }
+
+        private void txtRoomNo_Validated(object sender, EventArgs e)
+        {
+            AccountDataSet.V_GuestFoliosDataTable folios = DbHelper.Fill(new AccountDataSet.V_GuestFoliosDataTable(),
+                "select * from v_guestfolios where roomno = @p0 and status = 2 and foliotype = 'GuestFolio'", this.txtRoomNo.Text.Trim());
+            m_FolioId = folios.Count == 0 ? Guid.Empty : folios[0].FolioId;
+            m_RoomNo = folios.Count == 0 ? "" : this.txtRoomNo.Text.Trim();
+            this.lblAcano.Text = folios.Count == 0 || folios[0].IsACanoNull() ? "" : folios[0].ACano;
+            this.lblGuestName.Text = folios.Count == 0 || folios[0].IsGuestNameNull() ? "" : folios[0].GuestName;
         }
 
         private void btnExit_Click(object sender, EventArgs e)
