@@ -12,23 +12,6 @@ namespace Hotel.Tests
     /// </summary>
     public class StubsTests
     {
-        /// <summary>
-        /// Mono 在调用 DllImport 的程序集所在的文件夹找 lib*.so；xunit 把测试程序集影子复制到别处，
-        /// 所以把构建放在输出文件夹的库也复制过去（不影子复制时两处相同）
-        /// </summary>
-        static StubsTests()
-        {
-            foreach (string library in new[] { "libPRoomLock.so", "libkernel32.so" })
-            {
-                string built = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, library);
-                string beside = Path.Combine(Path.GetDirectoryName(typeof(StubsTests).Assembly.Location), library);
-                if (!File.Exists(beside))
-                {
-                    File.Copy(built, beside);
-                }
-            }
-        }
-
         #region 读写 INI 文件（与 FrmInterfaceReg 的声明相同）
 
         [DllImport("kernel32")]

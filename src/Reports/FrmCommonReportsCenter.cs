@@ -13,7 +13,7 @@ namespace Obneza.Common
         private static readonly Dictionary<string, ReportDefinition> CommonReports = new Dictionary<string, ReportDefinition>
         {
             { "ClubCardSavingLogQuery", new ReportDefinition("会员卡储值查询",
-                "select * from v_chargepayments where coalesce(cardno, '') <> '' and balanceaccounttypeno = '01' and businessdate::date between @p0::date and @p1::date order by occurdate") },
+                "select clubcardno, action, amount, score, balance, balancescore, comment, operatorname, workshiftno, businessdate, occurdate, isstrike from clubcardsavinglogs where businessdate::date between @p0::date and @p1::date order by occurdate") },
         };
 
         public FrmCommonReportsCenter()

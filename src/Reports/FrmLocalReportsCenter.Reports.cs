@@ -34,7 +34,7 @@ namespace Obneza.Common
             { "HourRoom", new ReportDefinition("钟点房",
                 "select * from v_registrationguests where ishourroom and arrivaldate::date between @p0::date and @p1::date order by roomno") },
             { "ChangeRoomReport", new ReportDefinition("换房单",
-                "select o.logtime, e.employeename, o.content from operatelogs o left join employees e on e.id = o.operatorid where o.content like '%换房%' and o.logtime::date between @p0::date and @p1::date order by o.logtime") },
+                "select c.occurdate, c.oldroomno, c.newroomno, c.oldroomrate, c.newroomrate, c.reason, e.employeename from changerooms c left join employees e on e.id = c.operatorid where c.occurdate::date between @p0::date and @p1::date order by c.occurdate") },
             { "AdjustRoomRates", new ReportDefinition("房价折扣单",
                 "select a.occurdate, rf.roomno, a.oldroomrate, a.roomrate, a.reason, e.employeename from adjustroomrates a join registrationforms rf on rf.id = a.registrationformid left join employees e on e.id = a.operatorid where a.occurdate::date between @p0::date and @p1::date order by a.occurdate") },
             { "Room4BreakFastReport", new ReportDefinition("房间早餐报表",

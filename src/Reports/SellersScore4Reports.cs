@@ -45,16 +45,18 @@ namespace Obneza.Hotel
         }
 
         /// <summary>
-        /// 换房单：操作日志中的换房记录，时间在 begin 至 end 之间，内容含房号、房型、楼栋、原因与操作员的筛选
+        /// 换房单：换房记录（FrmChangeRoom 写入），时间在 begin 至 end 之间，按房号、新房的房型与楼栋、原因与操作员筛选
         /// </summary>
         public DS4HotelBusinessDataSet.ChangeRoom4ReportDataTable GetChangeRoom(DateTime begin, DateTime end, string roomNo, string roomTypeNo,
             string buildingNo, string reason, string operatorNo)
         {
             return DbHelper.Fill(new DS4HotelBusinessDataSet.ChangeRoom4ReportDataTable(),
-                "select o.id, o.logtime as occurdate, o.content, e.employeeno, e.employeename from operatelogs o left join employees e on e.id = o.operatorid" +
-                " where o.content like '%换房%' and o.logtime between @p0 and @p1 and o.content like '%' || @p2 || '%'" +
-                " and o.content like '%' || @p3 || '%' and o.content like '%' || @p4 || '%' and o.content like '%' || @p5 || '%'" +
-                " and coalesce(e.employeeno, '') like @p6 order by o.logtime",
+                "select c.id, c.occurdate, c.oldroomno, c.newroomno, c.oldroomrate, c.newroomrate, c.reason, e.employeeno, e.employeename" +
+                " from changerooms c left join employees e on e.id = c.operatorid left join rooms r on r.no = c.newroomno" +
+                " left join roomtypes rt on rt.id = r.roomtypeid left join buildings b on b.id = r.buildingid" +
+                " where c.occurdate between @p0 and @p1 and (c.oldroomno like '%' || @p2 || '%' or c.newroomno like '%' || @p2 || '%')" +
+                " and coalesce(rt.no, '') like '%' || @p3 || '%' and coalesce(b.no, '') like '%' || @p4 || '%'" +
+                " and coalesce(c.reason, '') like '%' || @p5 || '%' and coalesce(e.employeeno, '') like @p6 order by c.occurdate",
                 begin, end, roomNo, roomTypeNo, buildingNo, reason, operatorNo);
         }
 
