@@ -7,29 +7,29 @@ namespace Obneza.Generic
 {
     /// <summary>
     /// 流式排列面板：Flp 中依次排列各项（如房间面板），SelectedItems 为选中的项，
-    /// 选中的项以闪动的边框标出。TItem 为项的控件类型。
+    /// 选中的项以闪动的边框标出。项为房态面板（RoomStatusPanel）。
     /// </summary>
-    public class UCFlowLayoutPanelEx<TItem> : UserControl where TItem : Control
+    public class UCFlowLayoutPanelEx : UserControl
     {
         /// <summary>
         /// 选中项的集合：增删时刷新边框，有选中项时闪动
         /// </summary>
-        public class SelectedItemCollection : Collection<TItem>
+        public class SelectedItemCollection : Collection<Obneza.Hotel.RoomStatusPanel>
         {
-            private UCFlowLayoutPanelEx<TItem> m_Owner;
+            private UCFlowLayoutPanelEx m_Owner;
 
-            public SelectedItemCollection(UCFlowLayoutPanelEx<TItem> owner)
+            public SelectedItemCollection(UCFlowLayoutPanelEx owner)
             {
                 m_Owner = owner;
             }
 
-            protected override void InsertItem(int index, TItem item)
+            protected override void InsertItem(int index, Obneza.Hotel.RoomStatusPanel item)
             {
                 base.InsertItem(index, item);
                 m_Owner.SelectionChanged();
             }
 
-            protected override void SetItem(int index, TItem item)
+            protected override void SetItem(int index, Obneza.Hotel.RoomStatusPanel item)
             {
                 base.SetItem(index, item);
                 m_Owner.SelectionChanged();
@@ -112,7 +112,7 @@ namespace Obneza.Generic
             }
             using (Pen pen = new Pen(SystemColors.Highlight, 3))
             {
-                foreach (TItem item in m_SelectedItems)
+                foreach (Obneza.Hotel.RoomStatusPanel item in m_SelectedItems)
                 {
                     if (item.Parent == m_Flp && item.Visible)
                     {
