@@ -312,5 +312,25 @@ namespace Hotel.Tests
             Assert.Equal("提示", PressDefaultButton(() => HshotelMessage.ShowOkCancel("确认交班吗？"), out result));
             Assert.True(result);
         }
+    
+        [Fact]
+        public void Grid_BoundInDesignerToType_ShowsCellsOfTheTableSetLater()
+        {
+            using (Form form = new Form())
+            {
+                BindingSource bs = new BindingSource();
+                bs.DataSource = typeof(DataTable);
+                SDataGridViewEx grid = new SDataGridViewEx();
+                grid.AutoGenerateColumns = false;
+                grid.AllowUserToAddRows = false;
+                grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "RoomTypeName", DataPropertyName = "RoomTypeName" });
+                grid.DataSource = bs;
+                form.Controls.Add(grid);
+                form.Show();
+                bs.DataSource = RoomTypes();
+                Assert.Equal(3, grid.Rows.Count);
+                Assert.Equal("大床房", grid["RoomTypeName", 1].Value);
+            }
+        }
     }
 }

@@ -16,11 +16,38 @@ namespace Obneza.Generic
         private TreeView[] m_ColumnTreeView;
         private bool m_DisplayRowNumber;
         private Color m_SelectBackColor = Color.Empty;
+        private BindingSource m_BindingSource;
 
         public SDataGridViewEx()
         {
             Scroll += delegate { if (IsMultiHeader()) Invalidate(); };
             ColumnWidthChanged += delegate { if (IsMultiHeader()) Invalidate(); };
+        }
+
+        /// <summary>
+        /// 绑定的 BindingSource 换了数据源或数据成员时重新绑定：Mono 的表格不会为此重新映射各列，各格会是空的
+        /// </summary>
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            if (m_BindingSource != null)
+            {
+                m_BindingSource.DataSourceChanged -= BindingSource_Changed;
+                m_BindingSource.DataMemberChanged -= BindingSource_Changed;
+            }
+            m_BindingSource = DataSource as BindingSource;
+            if (m_BindingSource != null)
+            {
+                m_BindingSource.DataSourceChanged += BindingSource_Changed;
+                m_BindingSource.DataMemberChanged += BindingSource_Changed;
+            }
+            base.OnDataSourceChanged(e);
+        }
+
+        private void BindingSource_Changed(object sender, EventArgs e)
+        {
+            BindingSource bs = m_BindingSource;
+            DataSource = null;
+            DataSource = bs;
         }
 
         /// <summary>
