@@ -136,12 +136,12 @@ namespace Obneza.Hotel
 
         }
         /// <summary>
-        /// 返回当前主菜单具有的权限
+        /// 返回当前操作员的权限及当前主菜单具有的权限
         /// </summary>
         /// <returns></returns>
         public IDictionary<string, string> GetHotelRoomStatusPermit()
         {
-            IDictionary<string, string> permit = new Dictionary<string, string>();
+            IDictionary<string, string> permit = new Dictionary<string, string>(HsHotelEnvironment.Permit);
             try
             {
                 foreach (ToolStripItem ts in menuStripBar.Items)

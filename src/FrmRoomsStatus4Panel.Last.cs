@@ -149,6 +149,8 @@ namespace Obneza.Hotel
             // The key is the enum name from ToString(), e.g. "ChangeRoom", so it lines up with
             // keys built the same way elsewhere.
             dicRoomStatusPerimt.Add(EnumEmpowerment.ChangeRoom.ToString(), Permit.Keys.Contains(EnumEmpowerment.ChangeRoom.ToString()));
+            dicRoomStatusPerimt.Add(EnumEmpowerment.保留单间换房.ToString(), Permit.Keys.Contains(EnumEmpowerment.保留单间换房.ToString()));
+            dicRoomStatusPerimt.Add(EnumEmpowerment.FrmRoomsStatus_Tab_快捷换房.ToString(), Permit.Keys.Contains(EnumEmpowerment.FrmRoomsStatus_Tab_快捷换房.ToString()));
             if (!dicRoomStatusPerimt[EnumEmpowerment.ChangeRoom.ToString()])
             {
                 this.mnuChangeRoom.Enabled = false;                          //  换房
@@ -161,6 +163,8 @@ namespace Obneza.Hotel
             }
 
             dicRoomStatusPerimt.Add(EnumEmpowerment.RoomNoCombination.ToString(), Permit.Keys.Contains(EnumEmpowerment.RoomNoCombination.ToString()));
+            dicRoomStatusPerimt.Add(EnumEmpowerment.两个房间联房.ToString(), Permit.Keys.Contains(EnumEmpowerment.两个房间联房.ToString()));
+            dicRoomStatusPerimt.Add(EnumEmpowerment.FrmRoomsStatus_Tab_快捷联房.ToString(), Permit.Keys.Contains(EnumEmpowerment.FrmRoomsStatus_Tab_快捷联房.ToString()));
             if (!dicRoomStatusPerimt[EnumEmpowerment.RoomNoCombination.ToString()])
             {
                 this.tsmiCombRoomNo.Visible = false;                          //  编排房间号

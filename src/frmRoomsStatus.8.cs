@@ -580,6 +580,8 @@ namespace Obneza.Hotel
              dicRoomStatusPerimt.Add("ReserveRoomOpenRoomCard", Obneza.Common.HsHotelEnvironment.Permit.Keys.Contains("ReserveRoomOpenRoomCard"));
             //入住
             dicRoomStatusPerimt.Add(EnumEmpowerment.RegisterInformationManageRole.ToString(), Permit.Keys.Contains(EnumEmpowerment.RegisterInformationManageRole.ToString()));
+            dicRoomStatusPerimt.Add(EnumEmpowerment.入住登记.ToString(), Permit.Keys.Contains(EnumEmpowerment.入住登记.ToString()));
+            dicRoomStatusPerimt.Add(EnumEmpowerment.ModifyGuest.ToString(), Permit.Keys.Contains(EnumEmpowerment.ModifyGuest.ToString()));
 
             // The check-in permission runs after the reserve block, so with reserve allowed but
             // check-in denied, btnWalkInByReserve and btnSpellRoom end up disabled.
@@ -658,6 +660,7 @@ namespace Obneza.Hotel
            
             //换房权限控制
             dicRoomStatusPerimt.Add(EnumEmpowerment.RoomExchangeRole.ToString(), Permit.Keys.Contains(EnumEmpowerment.RoomExchangeRole.ToString()));
+            dicRoomStatusPerimt.Add(EnumEmpowerment.入住后换房.ToString(), Permit.Keys.Contains(EnumEmpowerment.入住后换房.ToString()));
             if (!dicRoomStatusPerimt[EnumEmpowerment.RoomExchangeRole.ToString()])
             {
                 btnChangeRoom.Enabled = false;
@@ -678,6 +681,7 @@ namespace Obneza.Hotel
             }
             //拼房权限控制
             dicRoomStatusPerimt.Add(EnumEmpowerment.CombinationRoomRole.ToString(), Permit.Keys.Contains(EnumEmpowerment.CombinationRoomRole.ToString()));
+            dicRoomStatusPerimt.Add(EnumEmpowerment.房间联房.ToString(), Permit.Keys.Contains(EnumEmpowerment.房间联房.ToString()));
 
 
             if (!dicRoomStatusPerimt[EnumEmpowerment.CombinationRoomRole.ToString()])

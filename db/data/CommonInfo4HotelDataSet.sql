@@ -17,7 +17,8 @@ on conflict do nothing;
 
 insert into roomratetypes (id, no, roomratetypename, spell, isfreebreakfast) values
     ('c0000000-0000-0000-0000-000000000001', '01', '门市价', 'msj', false),
-    ('c0000000-0000-0000-0000-000000000002', '02', '含早价', 'hzj', true)
+    ('c0000000-0000-0000-0000-000000000002', '02', '含早价', 'hzj', true),
+    ('c0000000-0000-0000-0000-000000000003', '03', '钟点房房价', 'zdffj', false)
 on conflict do nothing;
 
 insert into roomrates (id, roomratetypeid, roomtypeid, rate) values
@@ -65,7 +66,7 @@ insert into goods (id, no, goodsname, specification, spell, price, amount, isina
     ('f0000000-0000-0000-0000-000000000002', '02', '充电器', '', 'cdq', 50.00, 5, false, '')
 on conflict do nothing;
 
--- 酒店参数：按 ParamCode 读取，取值为 ParamDataType 所写类型的文字
+-- 酒店参数：按 ParamCode 读取，取值为代码读取的形式（Convert.ToBoolean 读的为 True/False，与 "1" 比较的为 1/0）
 insert into environmentsettings (paramcode, paramname, paramdatatype, paramvalue, description) values
     ('RoundAfterBalance', '结账后查房', 'System.Boolean', 'False', '结账后查房'),
     ('WalkInBillWithDepoist', '散客结账单打印押金', 'System.Boolean', 'False', '散客结账单打印押金'),
@@ -83,8 +84,10 @@ insert into environmentsettings (paramcode, paramname, paramdatatype, paramvalue
     ('ClubCardDelayAheadAgreementCompany', '会员卡延时优先于协议单位', 'System.Boolean', 'False', ''),
     ('UseDoubleScreen', '使用双屏', 'System.Boolean', 'False', ''),
     ('isNewLockAPI', '新门锁接口', 'System.Boolean', 'False', ''),
-    ('IsQuota', '配额', 'System.Boolean', 'False', ''),
-    ('IsUpgradeChangeCard', '升级换卡', 'System.Boolean', 'False', ''),
-    ('IsUseCardUpgrade', '会员卡升级', 'System.Boolean', 'False', ''),
-    ('IsUseNetMember', '使用网络会员', 'System.Boolean', 'False', '')
+    ('IsQuota', '配额', 'System.Boolean', '0', ''),
+    ('IsUpgradeChangeCard', '升级换卡', 'System.Boolean', '0', ''),
+    ('IsUseCardUpgrade', '会员卡升级', 'System.Boolean', '0', ''),
+    ('IsUseNetMember', '使用网络会员', 'System.Boolean', '0', ''),
+    ('ZFVersion', '移动支付接口版本', 'System.String', 'V1', '移动支付接口版本：V1 酒店自己的商户，V2 云支付'),
+    ('IsUseWorkShift4Employee', '启用人员交班', 'System.Boolean', '1', '启用人员交班')
 on conflict do nothing;

@@ -53,7 +53,7 @@ namespace Obneza.Hotel
         }
 
         /// <summary>
-        /// 按权限设置菜单：Tag 为权限编码的菜单项，操作员有该权限时显示，否则隐藏（逐级处理下拉菜单）
+        /// 按权限设置菜单：Tag 为权限编码的菜单项，操作员有该权限时显示并可用，否则隐藏并不可用（逐级处理下拉菜单）
         /// </summary>
         public static void SetPermit(ToolStripItemCollection items, IDictionary<string, string> permit, string employeeNo)
         {
@@ -62,7 +62,7 @@ namespace Obneza.Hotel
                 string tag = item.Tag as string;
                 if (!string.IsNullOrEmpty(tag))
                 {
-                    item.Visible = permit.ContainsKey(tag);
+                    item.Enabled = item.Visible = permit.ContainsKey(tag);
                 }
                 ToolStripDropDownItem dropDown = item as ToolStripDropDownItem;
                 if (dropDown != null)
