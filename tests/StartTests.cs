@@ -67,6 +67,48 @@ namespace Hotel.Tests
             }
         }
 
+        /// <summary>
+        /// 房态图按操作员的权限开放：主窗口交给房态图的权限含操作员的角色权限和主菜单权限，
+        /// 有该权限的项可用，没有的不可用；没有修改宾客权限时修改宾客什么也不做
+        /// </summary>
+        [Fact]
+        public void RoomStatusViewOpensItemsByTheOperatorsRights()
+        {
+            Guid id = Guid.NewGuid();
+            DbHelper.Execute("insert into employees (id, employeeno, employeename, password, isoperator, isdimission) values (@p0, 'cr', '收银员', @p1, true, false)",
+                id, HotelPassword.EncryptPasswordDES("cr"));
+            DbHelper.Execute("insert into employeepermits (employeeid, permitcode, permitname) values (@p0, 'HotelBusiness', ''), (@p0, 'CashierRole', '')", id);
+            try
+            {
+                foreach (string op in new[] { "admin", "cr" })
+                {
+                    Assert.True(new Operator().Login(op, op));
+                    using (FrmHotelBusinessMain main = new FrmHotelBusinessMain())
+                    using (FrmRoomsStatus view = new FrmRoomsStatus())
+                    {
+                        main.SetMenuVisibleByEmpowerment();
+                        view.GetRoomStatusPermit = main.GetHotelRoomStatusPermit;
+                        view.Show();
+                        Func<string, bool> enabled = name => ((ToolStripItem)typeof(FrmRoomsStatus).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).Enabled;
+                        Assert.True(enabled("mnuDeposit"));                         // CashierRole
+                        Assert.Equal(op == "admin", enabled("mnuCheckout"));         // CheckoutRole
+                        Assert.Equal(op == "admin", enabled("RepairRoomMenuItem"));  // RepairRoom，主菜单 Tag
+                        if (op == "cr")
+                        {
+                            typeof(FrmRoomsStatus).GetMethod("修改宾客ToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                                .Invoke(view, new object[] { null, EventArgs.Empty });
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                DbHelper.Execute("delete from employeepermits where employeeid = @p0", id);
+                DbHelper.Execute("delete from employees where id = @p0", id);
+                LoginAdmin();
+            }
+        }
+
         [Fact]
         public void StartWorkIsFoundByOperatorDateAndShift()
         {
