@@ -30,7 +30,7 @@ select r.id as roomid, r.no as roomno, r.roomtypeid, rt.no as roomtypeno, rt.roo
        pg.guestname, cf.folioid, cf.folioid as masterfolioid, pg.guestname as masterfolioname,
        (select count(*) from registrationforms f where f.folioid = cf.folioid)::integer as folioscount,
        cf.arrivaldate, cf.departuredate, cf.roomrate, rrt.roomratetypename, cf.reserveno,
-       null::uuid as reservecentertypeid, cf.ishourroom, cf.islongstay, cf.isconfidential, cf.isspellroom,
+       cf.reservecentertypeid, cf.ishourroom, cf.islongstay, cf.isconfidential, cf.isspellroom,
        cf.isvipguest, (cf.departuredate::date = current_date) as isremind,
        (select max(w.wakeupstatus) from wakeupbills w where w.roomno = r.no and not coalesce(w.cancelstatus, false)) as wakeupbillstatus,
        (select max(c.status) from checkbaggagebill c where c.registrationformid = cf.id) as checkbaggagebillstatus,

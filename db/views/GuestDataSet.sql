@@ -35,11 +35,11 @@ left join v_guestlastsalesmanage ls on ls.guestid = g.id
 left join employees s on s.id = ls.salesmanageid
 where g.customerid is null;
 
--- 历史客人：已结账离店的登记客人
+-- 历史客人：已结账离店的登记客人（离店日期为退房时间）
 create or replace view v_history_registrationguests as
 select rg.id, f.acano, g.address, rf.agencyid, a.agencyname, a.no as agencyno, rf.arrivaldate, g.birthdate,
        rf.blockedroomid, rf.clubcardno, rf.comefrom, rf.companyid, c.companyname, co.countryname, g.customerrankid,
-       cr.customerrankname, rf.departuredate, rf.discountreasonid, dr.no as discountreasonno, g.email, g.ethnicid,
+       cr.customerrankname, coalesce(rg.checkouttime, rf.departuredate) as departuredate, rf.discountreasonid, dr.no as discountreasonno, g.email, g.ethnicid,
        g.favourites, rf.folioid, grp.groupname, grp.no as groupno, gc.guestcategoryname, rf.guestcategoryid,
        rg.guestid, g.guestname, '结账'::varchar as gueststatus, g.idno, g.idtypeid, rf.isconfidential,
        rf.isfreebreakfast, rg.ishost, rf.ishourroom, rf.isprimaryform, g.mobile, g.nationalityid, rf.no,

@@ -245,11 +245,11 @@ namespace Obneza.Hotel
         }
 
         /// <summary>
-        /// 统计房态：房间总数、各房态数、钟点房、预离、出租率等（楼栋编号过滤，"%" 为全部）
+        /// 统计房态：房间总数、各房态数、钟点房、预离、出租率、在住成人与儿童数等（楼栋编号过滤，"%" 为全部）
         /// </summary>
         public Dictionary<string, string> RoomsStatusCount(CommonInfo4HotelDataSet.V_RoomInventoryDataTable roomInventory, string buildingNo)
         {
-            int count = 0, vc = 0, oc = 0, vd = 0, blo = 0, od = 0, oo = 0, hour = 0, ocgo = 0, odgo = 0, vdblo = 0, guests = 0;
+            int count = 0, vc = 0, oc = 0, vd = 0, blo = 0, od = 0, oo = 0, hour = 0, ocgo = 0, odgo = 0, vdblo = 0, guests = 0, children = 0;
             DateTime today = Obneza.Common.HsHotelEnvironment.GetServerDatetime().Date;
             foreach (CommonInfo4HotelDataSet.V_RoomInventoryRow row in roomInventory)
             {
@@ -260,9 +260,10 @@ namespace Obneza.Hotel
                 count++;
                 bool isHour = !row.IsIsHourRoomNull() && row.IsHourRoom;
                 bool leavesToday = !row.IsDepartureDateNull() && row.DepartureDate.Date == today;
-                if ((row.Status == (int)EnumRoomStatus.OC || row.Status == (int)EnumRoomStatus.OD) && !row.IsNumberOfAdultsNull())
+                if (row.Status == (int)EnumRoomStatus.OC || row.Status == (int)EnumRoomStatus.OD)
                 {
-                    guests += row.NumberOfAdults;
+                    if (!row.IsNumberOfAdultsNull()) guests += row.NumberOfAdults;
+                    if (!row.IsNumberOfChildrenNull()) children += row.NumberOfChildren;
                 }
                 switch (row.Status)
                 {
@@ -303,6 +304,8 @@ namespace Obneza.Hotel
             result.Add("RoomVD", vd.ToString());
             result.Add("RoomOO", oo.ToString());
             result.Add("GuestCount", guests.ToString());
+            result.Add("NumberOfAdults", guests.ToString());
+            result.Add("NumberOfChildren", children.ToString());
             result.Add("HourRoom", hour.ToString());
             result.Add("RoomOCGO", ocgo.ToString());
             result.Add("RoomODGO", odgo.ToString());

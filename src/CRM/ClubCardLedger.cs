@@ -16,12 +16,12 @@ namespace Obneza.CRM
         /// <summary>已退的卡</summary>
         internal const string StatusCleared = "0";
 
-        /// <summary>流水记入的营业日期（会员卡用班次日期）</summary>
-        internal DateTime BusinessDate = DateTime.Today;
-        /// <summary>流水记入的班次号</summary>
-        internal string WorkShiftNo;
-        /// <summary>流水记入的操作模块</summary>
-        internal string OperaterModule;
+        /// <summary>流水记入的营业日期（会员卡用班次日期；默认为当前营业日期）</summary>
+        internal DateTime BusinessDate = Obneza.Hotel.HotelEnvironmentSetting.HotelBusinessDate == DateTime.MinValue ? DateTime.Today : Obneza.Hotel.HotelEnvironmentSetting.HotelBusinessDate;
+        /// <summary>流水记入的班次号（默认为当前班次）</summary>
+        internal string WorkShiftNo = Obneza.Hotel.HotelEnvironmentSetting.CurrentWorkShift == null ? null : Obneza.Hotel.HotelEnvironmentSetting.CurrentWorkShift.No;
+        /// <summary>流水记入的操作模块（默认为客房管理）</summary>
+        internal string OperaterModule = "客房管理";
 
         private ClubCard mClubCard = new ClubCard();
 
@@ -53,7 +53,7 @@ namespace Obneza.CRM
             CustomersRelationsDataSet.ClubCardsRow card;
             string error = CheckActive(cardNo, out card);
             if (error != null) return error;
-            if (card.IsIsSavingNull() || !card.IsSaving) return "不是储值卡，不能续存";
+            if (!IsSaving(card)) return "不是储值卡，不能续存";
             if (amount <= 0) return "续存金额应大于0";
             DbHelper.Execute("update clubcards set balance = coalesce(balance, 0) + @p1 where id = @p0", card.Id, amount);
             Log(card.ClubCardNo, "续存", amount, 0, null);
@@ -77,13 +77,14 @@ namespace Obneza.CRM
         }
 
         /// <summary>
-        /// 调整金额：有效的卡，调整额不为0，调整后余额不能为负
+        /// 调整金额：有效的储值卡，调整额不为0，调整后余额不能为负
         /// </summary>
         internal string AdjustAmount(string cardNo, decimal amount, string comment)
         {
             CustomersRelationsDataSet.ClubCardsRow card;
             string error = CheckActive(cardNo, out card);
             if (error != null) return error;
+            if (!IsSaving(card)) return "不是储值卡，不能调整金额";
             if (amount == 0) return "调整金额不能为0";
             if ((card.IsBalanceNull() ? 0 : card.Balance) + amount < 0) return "调整后余额不能小于0";
             DbHelper.Execute("update clubcards set balance = coalesce(balance, 0) + @p1 where id = @p0", card.Id, amount);
@@ -160,6 +161,14 @@ namespace Obneza.CRM
             if (card == null) return "没有卡号为" + cardNo + "的会员卡";
             if (card.IsStatusNull() || card.Status != StatusActive) return "会员卡" + cardNo + "不是有效卡";
             return null;
+        }
+
+        /// <summary>
+        /// 是否储值卡（续存与调整金额只对储值卡）
+        /// </summary>
+        private static bool IsSaving(CustomersRelationsDataSet.ClubCardsRow card)
+        {
+            return !card.IsIsSavingNull() && card.IsSaving;
         }
 
         private void Log(string cardNo, string action, decimal amount, decimal score, string comment)

@@ -37,6 +37,10 @@ namespace Obneza.Generic
         IUView,
         InPut,
         Modify,
+        /// <summary>
+        /// 修改：与 Modify 同值（打开窗体的一方与窗体各用其一，如操作员留言）
+        /// </summary>
+        Update = Modify,
         ModifyCustomer,
         ModifySpecialFolio,
         Modifying,
@@ -54,7 +58,6 @@ namespace Obneza.Generic
         ResetFlag,
         ScanningCheckOutGuest,
         SelectForm,
-        Update,
         View,
         alter,
         modify,

@@ -63,7 +63,7 @@ namespace Obneza.Common
             { "MobilePaymentLogs", new ReportDefinition("移动支付账单查询",
                 "select * from mobilepaymentlogs where operatedatetime::date between @p0::date and @p1::date order by operatedatetime") },
             { "AllDebitChargePayments4ClubCard", new ReportDefinition("会员消费明细查询",
-                "select * from v_chargepayments where coalesce(cardno, '') <> '' and businessdate::date between @p0::date and @p1::date order by occurdate") },
+                "select * from v_chargepayments where balanceaccounttypeno = '01' and itemname in ('会员储值', '会员积分', '会员卡券') and businessdate::date between @p0::date and @p1::date order by occurdate") },
             // 交接班
             { "Relieve", new ReportDefinition("班次交接报表",
                 "select * from v_sumchargepaymentsbymethod where businessdate::date between @p0::date and @p1::date order by workshiftname, employeename, itemname") },
@@ -94,7 +94,7 @@ namespace Obneza.Common
             { "HouseKeepingQuery", new ReportDefinition("房间商品查询",
                 "select * from v_commoditiessales where businessdate::date between @p0::date and @p1::date order by roomno, occurdate") },
             { "HouseKeeperProductivity", new ReportDefinition("清扫房间工作量统计",
-                "select operator, count(*) as roomcount from hotel_roundslogs where not coalesce(isvoid, false) and occurtime::date between @p0::date and @p1::date group by operator order by operator") },
+                "select e.employeename as operator, count(*) as roomcount, string_agg(c.roomno, ',' order by c.occurtime) as roomnos from hotel_roomcleaners c left join employees e on e.id = c.employeeid where c.businessdate::date between @p0::date and @p1::date group by c.employeeid, e.employeename order by 1") },
             { "WakeUpBillReport", new ReportDefinition("叫醒查询",
                 "select * from v_wakeupbill where wakeupdatetime::date between @p0::date and @p1::date order by wakeupdatetime") },
         };

@@ -46,7 +46,6 @@ namespace Obneza.CRM
         /// </summary>
         internal string Strike(Guid logId)
         {
-            mLedger.WorkShiftNo = Obneza.Hotel.HotelEnvironmentSetting.CurrentWorkShift == null ? null : Obneza.Hotel.HotelEnvironmentSetting.CurrentWorkShift.No;
             return mLedger.Strike(logId);
         }
 
