@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using Obneza.Common;
+using Obneza.Generic;
 using Obneza.Hotel;
 using Room = Obneza.Hotel.Room;
 using Obneza.Hotel.Cashier;
@@ -98,6 +100,46 @@ namespace Hotel.Tests
             finally
             {
                 DbHelper.Execute("delete from hotel_roomratetypeapply where id = @p0", apply);
+            }
+        }
+
+        /// <summary>
+        /// 在留言窗体（按 flag 打开）里输入 text 并确定，返回打开时显示的留言
+        /// </summary>
+        private static string SaveTip(FrmOperatorTips_iu frm, string text)
+        {
+            Action<string> call = name => typeof(FrmOperatorTips_iu).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { frm, EventArgs.Empty });
+            System.Windows.Forms.Control box = (System.Windows.Forms.Control)typeof(FrmOperatorTips_iu).GetField("sTxtTips", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm);
+            call("FrmOperatorTips_iu_Load");
+            string shown = box.Text;
+            box.Text = text;
+            call("OKButton_Click");
+            return shown;
+        }
+
+        [Fact]
+        public void OperatorNoteOpenedForChangeShowsItsTextAndSavesTheChange()
+        {
+            Assert.True(new Operator().Login("admin", "admin"));
+            CommonInfo4HotelDataSet.OperatorTipsDataTable table = new OperatorTips().GetOperatorTips();
+            CommonInfo4HotelDataSet.OperatorTipsRow row = null;
+            try
+            {
+                using (FrmOperatorTips_iu frm = new FrmOperatorTips_iu { openflag = EnumOpenFormFlag.Add, dtbloperatortips = table })
+                {
+                    SaveTip(frm, "明早八点叫醒301");
+                    row = frm.drowoperatortips;
+                }
+                // 留言列表的“修改”以 Modify 打开
+                using (FrmOperatorTips_iu frm = new FrmOperatorTips_iu { openflag = EnumOpenFormFlag.Modify, drowoperatortips = row, dtbloperatortips = table })
+                {
+                    Assert.Equal("明早八点叫醒301", SaveTip(frm, "明早七点叫醒301"));
+                }
+                Assert.Equal("明早七点叫醒301", DbHelper.Scalar("select tips from operatortips where id = @p0", row.Id));
+            }
+            finally
+            {
+                if (row != null) DbHelper.Execute("delete from operatortips where id = @p0", row.Id);
             }
         }
 

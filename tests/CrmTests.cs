@@ -184,6 +184,54 @@ namespace Hotel.Tests
         }
 
         [Fact]
+        public void AdjustmentsLogModuleShiftAndBusinessDate_AmountOnlyOnAStoredValueCard()
+        {
+            Guid owner = NewCustomer("T9081", "调整客人");
+            DateTime businessDate = HotelEnvironmentSetting.HotelBusinessDate;
+            HotelEnvironmentSetting.HotelBusinessDate = new DateTime(2001, 2, 3);
+            HotelEnvironmentSetting.CurrentWorkShift = new WorkShift().GetWorkShifts()[1];
+            try
+            {
+                IssueSavingCard("TC9081", owner, 100);
+                using (FrmClubCard_AdjustAmount frm = new FrmClubCard_AdjustAmount())
+                {
+                    Assert.Null(frm.Run("TC9081", 20, "补差"));
+                }
+                using (FrmClubCard_AdjustScore frm = new FrmClubCard_AdjustScore())
+                {
+                    Assert.Null(frm.Run("TC9081", 5, ""));
+                }
+                System.Data.DataTable logs = DbHelper.Fill(new System.Data.DataTable(),
+                    "select operatermodule, workshiftno, businessdate from clubcardsavinglogs where clubcardno = @p0 and action like '调整%'", "TC9081");
+                Assert.Equal(2, logs.Rows.Count);
+                foreach (System.Data.DataRow log in logs.Rows)
+                {
+                    Assert.Equal("客房管理", log["operatermodule"]);
+                    Assert.Equal(HotelEnvironmentSetting.CurrentWorkShift.No, log["workshiftno"]);
+                    Assert.Equal(new DateTime(2001, 2, 3), log["businessdate"]);
+                }
+
+                // 不是储值卡：与续存一样不能调整金额
+                using (FrmClubCard_Release frm = new FrmClubCard_Release())
+                {
+                    Assert.Null(frm.Release("TC9082", CardTypePT, owner, 0, DateTime.Today.AddYears(1)));
+                }
+                using (FrmClubCard_AdjustAmount frm = new FrmClubCard_AdjustAmount())
+                {
+                    Assert.NotNull(frm.Run("TC9082", 50, ""));
+                }
+                Assert.Equal(0m, new ClubCard().GetClubCard("TC9082").Balance);
+            }
+            finally
+            {
+                HotelEnvironmentSetting.HotelBusinessDate = businessDate;
+                HotelEnvironmentSetting.CurrentWorkShift = null;
+                Cleanup("TC9082", Guid.Empty);
+                Cleanup("TC9081", owner);
+            }
+        }
+
+        [Fact]
         public void UpgradeByScoreTakesTheScoreAndNeedsEnoughOfIt()
         {
             Guid owner = NewCustomer("T9051", "升级客人");

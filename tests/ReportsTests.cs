@@ -1,10 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Reflection;
 using HotelDataSynchronism;
 using Obneza.Common;
 using Obneza.Hotel;
 using Obneza.Hotel.Cashier;
+using Obneza.Hotel.HouseKeeping;
+using Obneza.Hotel.Reception;
 using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.HotelDAL;
 using Xunit;
@@ -36,6 +40,154 @@ namespace Hotel.Tests
         {
             DbHelper.Execute("insert into mobilepaymentlogs (billid, billno, status, payamount, operatedatetime) values (@p0, @p1, 1, 10, @p2)",
                 billId, billNo, when);
+        }
+
+        /// <summary>协议单位（客源渠道）</summary>
+        private static readonly Guid AgreementChannel = new Guid("e0000000-0000-0000-0000-000000000002");
+
+        /// <summary>
+        /// 像散客入住窗体那样登记一间房：客源渠道、成人与儿童数
+        /// </summary>
+        private static CheckInDataSet.V_RegistrationGuestsRow CheckIn(string roomNo, Guid channel, int adults, int children)
+        {
+            Assert.True(new Operator().Login("admin", "admin"));
+            CheckInDataSet.V_RegistrationGuestsRow row = RegistrationForm.CreateNewRegistrationGuest(new CheckInDataSet.V_RegistrationGuestsDataTable());
+            row.RoomNo = roomNo;
+            row.RoomTypeId = (Guid)DbHelper.Scalar("select roomtypeid from rooms where no = @p0", roomNo);
+            row.GuestName = "报表客人" + roomNo;
+            row.RoomRate = 288m;
+            row.ReserveCenterTypeId = channel;
+            row.NumberOfAdults = adults;
+            row.NumberOfChildren = children;
+            new RegistrationForm { RegisterForms = new List<CheckInDataSet.V_RegistrationGuestsRow> { row } }.Checkin();
+            return row;
+        }
+
+        /// <summary>
+        /// 删去登记及其账户、账目、结账单，房间复原为空净房
+        /// </summary>
+        private static void RemoveStay(CheckInDataSet.V_RegistrationGuestsRow row)
+        {
+            DbHelper.Execute("delete from chargepayments where folioid = @p0", row.FolioId);
+            DbHelper.Execute("delete from balancetickets where folioid = @p0", row.FolioId);
+            DbHelper.Execute("delete from registrationguests where registrationformid = @p0", row.RegistrationFormId);
+            DbHelper.Execute("delete from registrationforms where id = @p0", row.RegistrationFormId);
+            DbHelper.Execute("delete from folios where id = @p0", row.FolioId);
+            DbHelper.Execute("delete from guests where id = @p0", row.GuestId);
+            DbHelper.Execute("update rooms set status = 1 where no = @p0", row.RoomNo);
+        }
+
+        [Fact]
+        public void StayCheckedOutTodayIsListedAsLeftAndAsArrivedAndLeftToday()
+        {
+            CheckInDataSet.V_RegistrationGuestsRow stay = CheckIn("202", AgreementChannel, 1, 0);
+            try
+            {
+                GuestFolio folio = new GuestFolio();
+                folio.Checkout4Resident_MemberOnLine(folio.GetFolio(stay.FolioId)[0], 0m, false, "", 0, false, Guid.Empty);
+                string filter = "registrationformid = '" + stay.RegistrationFormId + "'";
+                using (FrmLocalReportsCenter center = new FrmLocalReportsCenter())
+                {
+                    Assert.Single(center.GetReportData("GuestFolios4CheckOut", DateTime.Today, DateTime.Today).Select(filter));
+                    Assert.Single(center.GetReportData("RegistrationGuests4TheSameDay", DateTime.Today, DateTime.Today).Select(filter));
+                }
+            }
+            finally
+            {
+                RemoveStay(stay);
+            }
+        }
+
+        [Fact]
+        public void InHouseRoomsAreGroupedByTheChannelChosenAtCheckIn()
+        {
+            CheckInDataSet.V_RegistrationGuestsRow stay = CheckIn("203", AgreementChannel, 1, 0);
+            try
+            {
+                using (FrmLocalReportsCenter center = new FrmLocalReportsCenter())
+                {
+                    DataRow[] rows = center.GetReportData("CenterType4Report", DateTime.Today, DateTime.Today).Select("centertypename = '协议单位'");
+                    Assert.Single(rows);
+                    Assert.Equal(1L, rows[0]["roomcount"]);
+                }
+            }
+            finally
+            {
+                RemoveStay(stay);
+            }
+        }
+
+        [Fact]
+        public void RoomInventoryShowsTheInHouseAdultsAndChildren()
+        {
+            CheckInDataSet.V_RegistrationGuestsRow stay = CheckIn("204", AgreementChannel, 3, 2);
+            try
+            {
+                using (FrmRoomInventory frm = new FrmRoomInventory())
+                {
+                    typeof(FrmRoomInventory).GetMethod("FrmRoomInventory_Load", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(frm, new object[] { frm, EventArgs.Empty });
+                    Func<string, string> label = name => ((System.Windows.Forms.Control)typeof(FrmRoomInventory).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm)).Text;
+                    Assert.Equal(DbHelper.Scalar("select sum(numberofadults) from v_roominventory where status in (2, 16)").ToString(), label("lbPeople"));
+                    Assert.Equal(DbHelper.Scalar("select sum(numberofchildren) from v_roominventory where status in (2, 16)").ToString(), label("lbChirldren"));
+                }
+            }
+            finally
+            {
+                RemoveStay(stay);
+            }
+        }
+
+        [Fact]
+        public void CleaningWorkloadCountsEachCleanersRoomsOfTheDays()
+        {
+            Assert.True(new Operator().Login("admin", "admin"));
+            DateTime businessDate = HotelEnvironmentSetting.HotelBusinessDate;
+            HotelEnvironmentSetting.HotelBusinessDate = new DateTime(2004, 4, 4);
+            List<Guid> admin = new List<Guid> { new Guid("00000000-0000-0000-0000-000000000001") };
+            try
+            {
+                DbHelper.Execute("update rooms set status = 4 where no in ('301', '201')");
+                new HouseKeeping().ChangeRoomStatus("301", EnumRoomStatus.CheckoutClear, admin, "", 4);
+                new HouseKeeping().ChangeRoomStatus("201", EnumRoomStatus.CheckoutClear, admin, "", 4);
+                using (FrmLocalReportsCenter center = new FrmLocalReportsCenter())
+                {
+                    DataTable rows = center.GetReportData("HouseKeeperProductivity", HotelEnvironmentSetting.HotelBusinessDate, HotelEnvironmentSetting.HotelBusinessDate);
+                    Assert.Single(rows.Rows);
+                    Assert.Equal("系统管理员", rows.Rows[0]["operator"]);
+                    Assert.Equal(2L, rows.Rows[0]["roomcount"]);
+                }
+            }
+            finally
+            {
+                HotelEnvironmentSetting.HotelBusinessDate = businessDate;
+                DbHelper.Execute("update rooms set status = 1 where no in ('301', '201')");
+                DbHelper.Execute("delete from hotel_roomcleaners where businessdate = '2004-04-04'");
+            }
+        }
+
+        [Fact]
+        public void ClubCardSpendingListsClubCardPaymentsAndNoBankCardOne()
+        {
+            CheckInDataSet.V_RegistrationGuestsRow stay = CheckIn("202", AgreementChannel, 1, 0);
+            DateTime businessDate = HotelEnvironmentSetting.HotelBusinessDate;
+            HotelEnvironmentSetting.HotelBusinessDate = new DateTime(2004, 5, 5);
+            try
+            {
+                GuestFolio folio = new GuestFolio();
+                folio.EnterPayment("202", stay.Id, stay.FolioId, 2, 100m, "押金", 0, "6222020200001234");
+                folio.EnterPayment("202", stay.Id, stay.FolioId, 4, 50m, "押金", 0, "TC9101");
+                using (FrmLocalReportsCenter center = new FrmLocalReportsCenter())
+                {
+                    DataTable rows = center.GetReportData("AllDebitChargePayments4ClubCard", HotelEnvironmentSetting.HotelBusinessDate, HotelEnvironmentSetting.HotelBusinessDate);
+                    Assert.Single(rows.Rows);
+                    Assert.Equal("TC9101", rows.Rows[0]["cardno"]);
+                }
+            }
+            finally
+            {
+                HotelEnvironmentSetting.HotelBusinessDate = businessDate;
+                RemoveStay(stay);
+            }
         }
 
         [Fact]
