@@ -18,7 +18,7 @@ namespace Hotel.Tests
     /// <summary>
     /// 报表中心（报表键 → 查询）、数据上传日志、数据备份/还原/初始化
     /// </summary>
-    public class ReportsTests
+    public class ReportsTests : IClassFixture<FreshDatabase>
     {
         /// <summary>
         /// 菜单交给报表中心的全部报表键
