@@ -822,7 +822,12 @@ namespace Obneza.Hotel
 
         private void mnuCheckout_Click(object sender, EventArgs e)
         {
-            new FrmCheckOutRL().ShowDialog();
+            FrmInputRoomNo4CheckOut frmRoomNo = new FrmInputRoomNo4CheckOut();
+            if (frmRoomNo.ShowDialog() == DialogResult.OK)
+            {
+                new FrmCheckOutRL { VGuestFoliosRow = frmRoomNo.VGuestFoliosRow }.ShowDialog();
+                refush();//更新房态
+            }
         }
         #endregion
         #region mnuBalanceArr

@@ -17,16 +17,18 @@ insert into idtypes (id, idtypeno, idtypename, spell) values
 insert into visatypes (id, no, visatypename, spell) values
     ('d0000000-0000-0000-0000-000000000001', '01', '旅游签证', 'LYQZ'),
     ('d0000000-0000-0000-0000-000000000002', '02', '商务签证', 'SWQZ');
+-- Payment-method ids keep clear of the charge ids, which a folio's ledger summary lists beside them (FrmReturnDeposit
+-- matches by id); a method's number is its id in two digits, as FrmCheckOutRL compares OnTicket / MembershipCard.
 insert into paymentmethods (id, paymentmethodno, paymentmethodname, spell, isinactive) values
-    (1, '01', '现金', 'XJ', false),
-    (2, '02', '银行卡', 'YHK', false),
-    (3, '03', '签单', 'QD', false),
-    (4, '04', '会员储值', 'HYCZ', false),
-    (5, '05', '会员积分', 'HYJF', false),
-    (6, '06', '会员卡券', 'HYKQ', false),
-    (7, '07', '手机支付', 'SJZF', false),
-    (8, '08', '微信支付', 'WXZF', false),
-    (9, '09', '微信刷卡', 'WXSK', false),
-    (10, '10', '支付宝支付', 'ZFBZF', false),
-    (11, '11', '支付宝刷卡', 'ZFBSK', false);
+    (11, '11', '现金', 'XJ', false),
+    (12, '12', '银行卡', 'YHK', false),
+    (13, '13', '签单', 'QD', false),
+    (14, '14', '会员储值', 'HYCZ', false),
+    (15, '15', '会员积分', 'HYJF', false),
+    (16, '16', '会员卡券', 'HYKQ', false),
+    (17, '17', '手机支付', 'SJZF', false),
+    (18, '18', '微信支付', 'WXZF', false),
+    (19, '19', '微信刷卡', 'WXSK', false),
+    (20, '20', '支付宝', 'ZFB', false),
+    (21, '21', '支付宝刷卡', 'ZFBSK', false);
 insert into guide (medal, guideflag) values ('HotelBusiness', '0');

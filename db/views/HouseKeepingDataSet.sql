@@ -24,17 +24,20 @@ left join employees e on e.id = cp.cashierid
 left join departments d on d.id = e.departmentid
 left join workshifts w on w.id = cp.workshiftid;
 
--- 外卖单与其账单上的入账、付款各行（ChargePayments.IsDebit 为真时 ItemId 是费用项目，否则是付款方式）
+-- 外卖单，一单一行：其消费（ChargePayments 借方，ItemId 是费用项目）与付款（贷方，ItemId 是付款方式；分几笔付时取首笔），冲回的账目不算
 create or replace view v_takeoutsalewithchargepayment as
-select t.id, t.folioid, pm.paymentmethodname as paymentname, cp.debit, t.status, cp.balanceticketid, t.businessdate,
-       cp.cardno, ch.id as chargeid, ch.chargename, ch.no as chargeno, cp.comment4, cp.credit, t.departmentid,
+select t.id, t.folioid, pm.paymentmethodname as paymentname, c.debit, t.status, c.balanceticketid, t.businessdate,
+       p.cardno, ch.id as chargeid, ch.chargename, ch.no as chargeno, p.comment4, p.credit, t.departmentid,
        d.departmentname, d.departmentno, t.guestid, t.guestname, t.isvoid, t.no, t.occurdate, t.operatorid,
        e.employeename as operatorname, e.employeeno as operatorno, pm.id as paymentid, pm.paymentmethodno as paymentno,
        t.remarks, t.strikedate, t.strikereason, t.workshiftid, w.workshiftname, w.no as workshiftno
 from takeoutsales t
-left join chargepayments cp on cp.folioid = t.folioid
-left join charges ch on ch.id = cp.itemid and coalesce(cp.isdebit, false)
-left join paymentmethods pm on pm.id = cp.itemid and not coalesce(cp.isdebit, false)
+left join lateral (select * from chargepayments x where x.folioid = t.folioid and coalesce(x.isdebit, false)
+                    and not coalesce(x.isadjustmentbalance, false) order by x.occurdate limit 1) c on true
+left join lateral (select * from chargepayments x where x.folioid = t.folioid and not coalesce(x.isdebit, false)
+                    and not coalesce(x.isadjustmentbalance, false) order by x.occurdate limit 1) p on true
+left join charges ch on ch.id = c.itemid
+left join paymentmethods pm on pm.id = p.itemid
 left join departments d on d.id = t.departmentid
 left join employees e on e.id = t.operatorid
 left join workshifts w on w.id = t.workshiftid;

@@ -157,7 +157,7 @@ namespace Obneza.Hotel
         /// </summary>
         public CommissionDataSet.ufnGetQueryAllCommissionTypeDataTable GetAllCommissionTpe()
         {
-            return DbHelper.Fill(new CommissionDataSet.ufnGetQueryAllCommissionTypeDataTable(), "select * from ufngetqueryallcommissiontype");
+            return DbHelper.Fill(new CommissionDataSet.ufnGetQueryAllCommissionTypeDataTable(), "select * from ufngetqueryallcommissiontype()");
         }
     }
 

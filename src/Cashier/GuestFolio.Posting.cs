@@ -16,7 +16,7 @@ namespace Obneza.Hotel.Cashier
         /// <summary>消费（BalanceAccountTypeNo）</summary>
         public const string ChargeTypeNo = "02";
         /// <summary>签单（挂账给单位/联系人）的付款方式 Id</summary>
-        public const int OnTicketPaymentMethodId = 3;
+        public const int OnTicketPaymentMethodId = (int)Obneza.Common.EnumPaymentMethods.OnTicket;
 
         private byte[] mBmpHandPen;
 

@@ -12,7 +12,7 @@ namespace Obneza.Hotel.Cashier
         /// <summary>佣金单状态：新建（EnumReturnCommission.NewBuild）</summary>
         public const int StatusNew = 0;
         /// <summary>佣金单状态：已冲账</summary>
-        public const int StatusStruck = 1;
+        public const int StatusStruck = 8;
 
         /// <summary>
         /// 新佣金单号：YJ + 年月日 + 当天序号（三位）

@@ -13,7 +13,7 @@ namespace Obneza.Hotel.HouseKeeping
         /// <summary>外卖单状态：正常</summary>
         public const int StatusNormal = 1;
         /// <summary>外卖单状态：已冲账</summary>
-        public const int StatusStruck = 2;
+        public const int StatusStruck = 8;
         /// <summary>外卖账户的类型（Folios.FolioType）</summary>
         public const string FolioType = "TakeOutFolio";
 

@@ -6,7 +6,7 @@ namespace Obneza.Common
     public enum EnumPaymentMethods
     {
         /// <summary>签单</summary>
-        OnTicket = 3,
+        OnTicket = 13,
     }
 
     /// <summary>

@@ -236,7 +236,7 @@ namespace Obneza.HsHotelDAL.HotelDAL
     public enum EnumPaymentMethods
     {
         /// <summary>会员储值</summary>
-        MembershipCard = 4,
+        MembershipCard = 14,
     }
 
     /// <summary>

@@ -29,12 +29,12 @@ namespace Obneza.Hotel
         好会员 = 3,
         /// <summary>取消</summary>
         取消按钮 = 4,
-        /// <summary>签单按钮</summary>
-        签单按钮 = 5,
-        /// <summary>其它按钮</summary>
-        其它按钮 = 6,
-        /// <summary>会员按钮</summary>
-        会员按钮 = 7,
+        /// <summary>签单按钮（即签单）</summary>
+        签单按钮 = 签单,
+        /// <summary>其它按钮（即收款）</summary>
+        其它按钮 = 收款,
+        /// <summary>会员按钮（即好会员支付）</summary>
+        会员按钮 = 好会员,
         /// <summary>会员线上退房</summary>
         MemberOnLineCheckOut = 8,
         /// <summary>会员经第三方支付直接结账</summary>

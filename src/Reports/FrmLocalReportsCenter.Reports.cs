@@ -85,7 +85,7 @@ namespace Obneza.Common
             { "ReturnCommissionAllQuery", new ReportDefinition("佣金查询",
                 "select * from v_returncommission where businessdate::date between @p0::date and @p1::date order by occurdate") },
             { "CommissionChargePaymentsQuery", new ReportDefinition("佣金明细查询",
-                "select commissiontypename, paymentmethodname, operatorname, count(*) as billcount, sum(amount) as amount from v_returncommission where businessdate::date between @p0::date and @p1::date group by commissiontypename, paymentmethodname, operatorname order by 1, 2") },
+                "select commissiontypename, paymentmethodname, operatorname, count(*) as billcount, sum(amount) as amount from v_returncommission where coalesce(status, 0) <> 8 and businessdate::date between @p0::date and @p1::date group by commissiontypename, paymentmethodname, operatorname order by 1, 2") },
             { "ReturnCommissionStrikeQuery", new ReportDefinition("佣金冲账查询",
                 "select * from v_returncommission where strikedate::date between @p0::date and @p1::date order by strikedate") },
             // 房务

@@ -115,7 +115,9 @@ namespace Obneza.Hotel
             IList<AccountDataSet.V_ChargePaymentsRow> chargeList, DateTime suspendTime, string billsNo, bool isShow,
             bool isSuspendAccount, Guid whyCardPaymentsId)
         {
-            AccountDataSet.V_ChargePaymentsDataTable charges = new AccountDataSet.V_ChargePaymentsDataTable();
+            // 部分结账时为所结明细，否则为该结账单所结的账务
+            AccountDataSet.V_ChargePaymentsDataTable charges = chargeList.Count > 0 ? new AccountDataSet.V_ChargePaymentsDataTable()
+                : DbHelper.Fill(new AccountDataSet.V_ChargePaymentsDataTable(), "select * from v_chargepayments where balanceticketid = @p0 order by occurdate", balanceTicketId);
             charges.TableName = "ChargePayments";
             foreach (AccountDataSet.V_ChargePaymentsRow row in chargeList)
             {

@@ -189,6 +189,12 @@ namespace Obneza.Hotel
                 this.Text = "团体押金";
             }
 
+            // 只交来房号（房态图）时找该房的在住账户
+            if (m_FolioId == Guid.Empty && m_RoomNo != "" && !IsBrowse)
+            {
+                this.txtRoomNo.Text = m_RoomNo;
+                FindFolioByRoomNo();
+            }
             // 从菜单打开（没有交来账户）时录入房号，找该房的在住账户
             this.txtRoomNo.Visible = m_FolioId == Guid.Empty && !IsBrowse;
             this.lblRoomNo.Visible = !this.txtRoomNo.Visible;
@@ -242,12 +248,22 @@ namespace Obneza.Hotel
 
         private void txtRoomNo_Validated(object sender, EventArgs e)
         {
+            FindFolioByRoomNo();
+        }
+
+        /// <summary>
+        /// 按房号框中的房号找该房的在住账户
+        /// </summary>
+        private void FindFolioByRoomNo()
+        {
             AccountDataSet.V_GuestFoliosDataTable folios = DbHelper.Fill(new AccountDataSet.V_GuestFoliosDataTable(),
                 "select * from v_guestfolios where roomno = @p0 and status = 2 and foliotype = 'GuestFolio'", this.txtRoomNo.Text.Trim());
             m_FolioId = folios.Count == 0 ? Guid.Empty : folios[0].FolioId;
             m_RoomNo = folios.Count == 0 ? "" : this.txtRoomNo.Text.Trim();
-            this.lblAcano.Text = folios.Count == 0 || folios[0].IsACanoNull() ? "" : folios[0].ACano;
-            this.lblGuestName.Text = folios.Count == 0 || folios[0].IsGuestNameNull() ? "" : folios[0].GuestName;
+            m_Acano = folios.Count == 0 || folios[0].IsACanoNull() ? "" : folios[0].ACano;
+            m_GuestName = folios.Count == 0 || folios[0].IsGuestNameNull() ? "" : folios[0].GuestName;
+            this.lblAcano.Text = m_Acano;
+            this.lblGuestName.Text = m_GuestName;
         }
 
         private void btnExit_Click(object sender, EventArgs e)
@@ -324,7 +340,10 @@ namespace Obneza.Hotel
         private Guid PostDeposit(int paymentMethodId, decimal money, string cardNo, string comment)
         {
             Guid cashierId = HsHotelEnvironment.CurrentOperator == null ? Guid.Empty : HsHotelEnvironment.CurrentOperator.Id;
-            AccountDataSet.V_ChargePaymentsDataTable result = new Cashier.GuestFolio().EnterPayment(m_RoomNo, Guid.Empty, m_FolioId, paymentMethodId, money,
+            // 押金记在账户的宾客名下
+            object registrationGuestId = DbHelper.Scalar("select registrationguestid from v_guestfolios where folioid = @p0", m_FolioId);
+            AccountDataSet.V_ChargePaymentsDataTable result = new Cashier.GuestFolio().EnterPayment(m_RoomNo,
+                registrationGuestId is Guid ? (Guid)registrationGuestId : Guid.Empty, m_FolioId, paymentMethodId, money,
                 m_IsReservation ? "预订押金" : "押金", cashierId, cardNo, null, 0, comment, m_IsOpenWithCheckOut || m_IsReverseFolio);
             return result[0].ChargePaymentId;
         }
