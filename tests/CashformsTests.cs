@@ -53,7 +53,7 @@ namespace Hotel.Tests
         {
             Guid folioId = NewFolio(2);
             Obneza.Hotel.FrmDeposit form = OpenDeposit(folioId, "300");
-            ((UserTextBoxListBoxEx)Field(form, "txtlistPayment")).ReturnstringId = "2";
+            ((UserTextBoxListBoxEx)Field(form, "txtlistPayment")).ReturnstringId = "12";
 
             Call(form, "btnOK_Click", form, EventArgs.Empty);
 
@@ -66,7 +66,7 @@ namespace Hotel.Tests
             Assert.Equal(1, rows.Rows.Count);
             Assert.Equal(folioId, rows.Rows[0]["folioid"]);
             Assert.Equal("01", rows.Rows[0]["balanceaccounttypeno"]);
-            Assert.Equal(2, rows.Rows[0]["itemid"]);
+            Assert.Equal(12, rows.Rows[0]["itemid"]);
             Assert.Equal(false, rows.Rows[0]["isdebit"]);
             Assert.Equal(300m, rows.Rows[0]["credit"]);
             Assert.Equal(300m, Convert.ToDecimal(DbHelper.Scalar("select balance from v_guestfolios where folioid = @p0", folioId)));
@@ -322,7 +322,7 @@ namespace Hotel.Tests
             var form = new Obneza.Hotel.FrmDeposit { IsReservation = true, DrowReservationForms = reservation };
             Call(form, "FrmDeposit_Load", form, EventArgs.Empty);
             ((TextBox)Field(form, "txtMoney")).Text = "200";
-            ((UserTextBoxListBoxEx)Field(form, "txtlistPayment")).ReturnstringId = "1";
+            ((UserTextBoxListBoxEx)Field(form, "txtlistPayment")).ReturnstringId = "11";
 
             Call(form, "btnOK_Click", form, EventArgs.Empty);
 

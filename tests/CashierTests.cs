@@ -70,7 +70,7 @@ namespace Hotel.Tests
         {
             Guid rg;
             Guid folioId = CheckIn("201", out rg);
-            AccountDataSet.V_ChargePaymentsDataTable dt = mGuestFolio.EnterPayment("201", rg, folioId, 1, 500m, "押金", 0, null);
+            AccountDataSet.V_ChargePaymentsDataTable dt = mGuestFolio.EnterPayment("201", rg, folioId, 11, 500m, "押金", 0, null);
 
             Assert.Equal("01", dt[0].BalanceAccountTypeNo);
             Assert.Equal("现金", dt[0].ItemName);
@@ -83,7 +83,7 @@ namespace Hotel.Tests
         {
             Guid rg;
             Guid folioId = CheckIn("202", out rg);
-            mGuestFolio.EnterPayment("202", rg, folioId, 1, 300m, "押金", 0, null);
+            mGuestFolio.EnterPayment("202", rg, folioId, 11, 300m, "押金", 0, null);
             AccountDataSet.V_ChargePaymentsDataTable dt = mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 45m, "迷你吧", "", "");
 
             Assert.Equal("02", dt[0].BalanceAccountTypeNo);
@@ -98,12 +98,12 @@ namespace Hotel.Tests
         {
             Guid rg;
             Guid folioId = CheckIn("203", out rg);
-            mGuestFolio.EnterPayment("203", rg, folioId, 1, 300m, "押金", 0, null);
+            mGuestFolio.EnterPayment("203", rg, folioId, 11, 300m, "押金", 0, null);
             mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 200m, "日租房费", "", "");
             // 余额未清时不能结账
             Assert.Throws<Exception>(() => mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 300m, false, "", 0, false, Guid.Empty));
 
-            mGuestFolio.EnterPayment("203", rg, folioId, 1, -100m, "退押金", 0, null);
+            mGuestFolio.EnterPayment("203", rg, folioId, 11, -100m, "退押金", 0, null);
             decimal pay = mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 200m, false, "", 0, false, Guid.Empty);
 
             Assert.Equal(200m, pay);
@@ -122,7 +122,7 @@ namespace Hotel.Tests
         {
             Guid rg;
             Guid folioId = CheckIn("204", out rg);
-            mGuestFolio.EnterPayment("204", rg, folioId, 1, 150m, "押金", 0, null);
+            mGuestFolio.EnterPayment("204", rg, folioId, 11, 150m, "押金", 0, null);
             mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 150m, "日租房费", "", "");
             mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 150m, false, "", 0, false, Guid.Empty);
             Guid ticket = mGuestFolio.GetBalanceTicketsByFolioid(folioId)[0].Id;
@@ -140,7 +140,7 @@ namespace Hotel.Tests
         {
             Guid rg;
             Guid folioId = CheckIn("101", out rg);
-            AccountDataSet.V_ChargePaymentsRow pay = mGuestFolio.EnterPayment("101", rg, folioId, 1, 80m, "押金", 0, null)[0];
+            AccountDataSet.V_ChargePaymentsRow pay = mGuestFolio.EnterPayment("101", rg, folioId, 11, 80m, "押金", 0, null)[0];
             AccountDataSet.V_ChargePaymentsRow charge = mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 80m, "迷你吧", "", "")[0];
             AccountDataSet.V_ChargePaymentsRow other = mGuestFolio.EnterCharge(null, rg, folioId, "", 6, 30m, "赔偿", "", "")[0];
 
@@ -174,7 +174,7 @@ namespace Hotel.Tests
         {
             Guid rg;
             Guid folioId = CheckIn("301", out rg);
-            AccountDataSet.V_ChargePaymentsRow deposit = mGuestFolio.EnterPayment("301", rg, folioId, 1, 100m, "押金", 0, null)[0];
+            AccountDataSet.V_ChargePaymentsRow deposit = mGuestFolio.EnterPayment("301", rg, folioId, 11, 100m, "押金", 0, null)[0];
 
             mGuestFolio.AdjustmentBalance(folioId, "01", "", 1, false, -60m, "冲账", deposit.ChargePaymentId, true, Guid.Empty);
             Assert.Equal(40m, Folio(folioId).Balance);
@@ -222,7 +222,7 @@ namespace Hotel.Tests
             Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from rooms where no = '104'")));
             Assert.False(mGuestFolio.CanDepartRoom(master));
             // 主账户结账时一并结清离店房间的账
-            mGuestFolio.EnterPayment(null, rgA, master, 1, 30m, "付款", 0, null);
+            mGuestFolio.EnterPayment(null, rgA, master, 11, 30m, "付款", 0, null);
             mGuestFolio.Checkout4Resident_MemberOnLine(Folio(master), 30m, false, "", 0, false, Guid.Empty);
             Assert.Equal(0, Convert.ToInt32(DbHelper.Scalar("select count(*) from chargepayments where folioid in (@p0, @p1) and balanceticketid is null", master, other)));
         }
@@ -297,7 +297,7 @@ namespace Hotel.Tests
             string no = "";
             string error = "";
             Assert.True(sales.GetCurrentNo("01", ref no, ref error));
-            HotelBaseInfoDataSet.PaymentMethodsRow cash = new Obneza.Hotel.BalanceAccountMethod().GetPaymentMethod4Deposit().Select("Id = 1")[0] as HotelBaseInfoDataSet.PaymentMethodsRow;
+            HotelBaseInfoDataSet.PaymentMethodsRow cash = new Obneza.Hotel.BalanceAccountMethod().GetPaymentMethod4Deposit().Select("Id = 11")[0] as HotelBaseInfoDataSet.PaymentMethodsRow;
             HouseKeepingDataSet.CommoditiesSaleDataTable goods = new HouseKeepingDataSet.CommoditiesSaleDataTable();
             HouseKeepingDataSet.CommoditiesSaleRow water = goods.NewCommoditiesSaleRow();
             water.Id = Guid.NewGuid();

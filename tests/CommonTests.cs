@@ -91,7 +91,7 @@ namespace Hotel.Tests
         private static void Payment(DateTime businessDate, int workShiftId, Guid cashierId, decimal credit, bool isVoid)
         {
             DbHelper.Execute("insert into chargepayments (id, no, balanceaccounttypeno, itemid, isdebit, debit, credit, occurdate, businessdate, cashierid, workshiftid, isvoid) " +
-                             "values (@p0, 'CMN', '01', 1, false, 0, @p1, localtimestamp, @p2, @p3, @p4, @p5)",
+                             "values (@p0, 'CMN', '01', 11, false, 0, @p1, localtimestamp, @p2, @p3, @p4, @p5)",
                              Guid.NewGuid(), credit, businessDate, cashierId, workShiftId, isVoid);
         }
 

@@ -64,7 +64,7 @@ namespace Hotel.Tests
             Guid rgA, rgB;
             Guid folioA = CheckInMember("202", out rgA);
             Guid folioB = CheckInMember("203", out rgB);
-            mGuestFolio.EnterPayment("202", rgA, folioA, 1, 200m, "押金", 0, null);
+            mGuestFolio.EnterPayment("202", rgA, folioA, 11, 200m, "押金", 0, null);
             mGuestFolio.EnterCharge(null, rgA, folioA, "", 2, 200m, "日租房费", "", "");
 
             Dictionary<Guid, string> ticked = new Dictionary<Guid, string> { { folioA, "202" } };
