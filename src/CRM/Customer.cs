@@ -12,13 +12,18 @@ namespace Obneza.CRM
     public class Customer
     {
         /// <summary>
+        /// 取出的联系人与合同同在此数据集中，联系人行的 Contract（FK_Contracts_Customers）才取得到、设得上
+        /// </summary>
+        private readonly CustomersRelationsDataSet mCustomersRelations = new CustomersRelationsDataSet();
+
+        /// <summary>
         /// 按编号取一个联系人，没有时为 null
         /// </summary>
         public CustomersRelationsDataSet.CustomersRow GetACustomer(Guid customerId)
         {
-            CustomersRelationsDataSet.CustomersDataTable dt = DbHelper.Fill(new CustomersRelationsDataSet.CustomersDataTable(),
-                "select * from customers where id = @p0", customerId);
-            return dt.Rows.Count > 0 ? dt[0] : null;
+            int count = mCustomersRelations.Customers.Count;
+            DbHelper.Fill(mCustomersRelations.Customers, "select * from customers where id = @p0", customerId);
+            return mCustomersRelations.Customers.Count > count ? mCustomersRelations.Customers[count] : null;
         }
 
         /// <summary>
@@ -26,7 +31,8 @@ namespace Obneza.CRM
         /// </summary>
         public CustomersRelationsDataSet.CustomersDataTable GetOnTickCustomers()
         {
-            return DbHelper.Fill(new CustomersRelationsDataSet.CustomersDataTable(),
+            mCustomersRelations.Customers.Clear();
+            return DbHelper.Fill(mCustomersRelations.Customers,
                 "select * from customers where enabletick = true and contractid is not null order by customerno");
         }
 
@@ -38,7 +44,12 @@ namespace Obneza.CRM
             CustomersRelationsDataSet.ContractsDataTable dt = DbHelper.Fill(new CustomersRelationsDataSet.ContractsDataTable(),
                 "select k.* from customers c left join companies m on m.id = c.companyid " +
                 "join contracts k on k.id = coalesce(c.contractid, m.contractid) where c.id = @p0", customerId);
-            return dt.Rows.Count > 0 ? dt[0] : null;
+            if (dt.Rows.Count == 0)
+            {
+                return null;
+            }
+            mCustomersRelations.Contracts.Merge(dt);
+            return mCustomersRelations.Contracts.FindById(dt[0].Id);
         }
 
         /// <summary>
