@@ -73,6 +73,36 @@ namespace Hotel.Tests
         }
 
         [Fact]
+        public void CheckOutWayButtonsReturnTheWaysTheCheckoutActsOn()
+        {
+            Obneza.Hotel.FrmSelectCheckOutWay form = new Obneza.Hotel.FrmSelectCheckOutWay();
+            Call(form, "btnOther_Click", form, EventArgs.Empty);
+            Assert.Equal(Obneza.Hotel.EnumCheckOutWay.收款, form.EnumCheckOutWay);
+            Call(form, "btnSignBill_Click", form, EventArgs.Empty);
+            Assert.Equal(Obneza.Hotel.EnumCheckOutWay.签单, form.EnumCheckOutWay);
+            Call(form, "btnMemberOnLine_Click", form, EventArgs.Empty);
+            Assert.Equal(Obneza.Hotel.EnumCheckOutWay.好会员, form.EnumCheckOutWay);
+        }
+
+        [Fact]
+        public void SignBillShowsTheCreditLineOfTheChosenContactsContract()
+        {
+            Guid contract = Guid.NewGuid(), company = Guid.NewGuid(), contact = Guid.NewGuid();
+            DbHelper.Execute("insert into contracts (id, enabletick, lineofcredit, enableoverdraft) values (@p0, true, 800, false)", contract);
+            DbHelper.Execute("insert into companies (id, companyname, contractid) values (@p1, '签单单位', @p0)", contract, company);
+            DbHelper.Execute("insert into customers (id, enabletick, companyid, contractid, customerno, customername) values (@p0, true, @p1, @p2, 'QD1', '签单人')",
+                contact, company, contract);
+            Obneza.Hotel.Cashier.FrmOnTicket form = new Obneza.Hotel.Cashier.FrmOnTicket { ReturnMoney = -300m };
+            Call(form, "FrmOnTicket_Load", form, EventArgs.Empty);
+
+            ((UserTextBoxListBoxEx)Field(form, "txtListcustomer")).ReturnstringId = contact.ToString();
+
+            Assert.Equal("800.00", ((TextBox)Field(form, "txtlimitmoney")).Text);
+            object[] args = { null };
+            Assert.True((bool)form.GetType().GetMethod("CheckData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args));
+        }
+
+        [Fact]
         public void DepositMustBePositiveExceptARefundAtCheckout()
         {
             Guid folioId = NewFolio(2);

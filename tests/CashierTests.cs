@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Obneza.Generic;
+using Obneza.Hotel;
 using Obneza.Common;
 using Obneza.Hotel.Cashier;
 using Obneza.Hotel.HouseKeeping;
@@ -300,7 +304,6 @@ namespace Hotel.Tests
             HotelBaseInfoDataSet.PaymentMethodsRow cash = new Obneza.Hotel.BalanceAccountMethod().GetPaymentMethod4Deposit().Select("Id = 11")[0] as HotelBaseInfoDataSet.PaymentMethodsRow;
             HouseKeepingDataSet.CommoditiesSaleDataTable goods = new HouseKeepingDataSet.CommoditiesSaleDataTable();
             HouseKeepingDataSet.CommoditiesSaleRow water = goods.NewCommoditiesSaleRow();
-            water.Id = Guid.NewGuid();
             water.CommodityId = new Guid("a0000000-0000-0000-0000-000000000101");
             water.Price = 5m;
             water.Quantity = 3;
@@ -321,6 +324,16 @@ namespace Hotel.Tests
             Assert.Equal(stock, Convert.ToDecimal(DbHelper.Scalar("select stockcount from commodities where id = @p0", water.CommodityId)));
             Assert.Equal(true, DbHelper.Scalar("select isvoid from takeoutsales where folioid = @p0", sale.FolioId));
             Assert.Throws<Exception>(() => sales.AdjustATakeOutSaleBalance(sale.FolioId, "再冲", Guid.Empty, 1, DateTime.Today, Guid.Empty, "", ""));
+            // 当日外卖一单一行（带付款方式名，冲过的状态为列表所查的 8），外卖冲账查询找得到
+            HouseKeepingDataSet.V_TakeOutSaleWithChargePaymentRow listed = sales.GetTakeSaleWithChargePayments(DateTime.Today, DateTime.Today, "", "", "", "")
+                .Single(r => r.FolioId == sale.FolioId);
+            Assert.Equal("现金", listed.PaymentName);
+            Assert.Equal(15m, listed.Debit);
+            Assert.Equal(8, listed.Status);
+            using (FrmLocalReportsCenter center = new FrmLocalReportsCenter())
+            {
+                Assert.Single(center.GetReportData("TakeOutSaleAllStrikeQuery", DateTime.Today, DateTime.Today).Select("no = '" + no + "'"));
+            }
         }
 
         [Fact]
@@ -329,6 +342,7 @@ namespace Hotel.Tests
             Guid rg;
             Guid folioId = CheckIn("203", out rg);
             ReturnCommission commission = new ReturnCommission();
+            Assert.NotEmpty(new Obneza.Hotel.CommissionType().GetAllCommissionTpe());
             CommissionDataSet ds = new CommissionDataSet();
             CommissionDataSet.ReturnCommissionRow row = ds.ReturnCommission.NewReturnCommissionRow();
             row.Id = Guid.NewGuid();
@@ -358,10 +372,93 @@ namespace Hotel.Tests
             decimal lockAmount = 0;
             Assert.Equal(0m, mGuestFolio.GetBalance(folioId, 5, rg, ref lockAmount));
 
+            FrmLocalReportsCenter center = new FrmLocalReportsCenter();
+            object bills = center.GetReportData("CommissionChargePaymentsQuery", row.BusinessDate, row.BusinessDate).Compute("sum(billcount)", "");
+
             commission.StrikeReturnCommission(row.Id, "佣金冲账");
             Assert.Equal(true, DbHelper.Scalar("select isvoid from chargepayments where id = @p0", detail.Id));
+            // 冲过的佣金单为当日佣金所查的状态 8，佣金明细查询不再计它
+            Assert.Equal(8, Convert.ToInt32(DbHelper.Scalar("select status from returncommission where id = @p0", row.Id)));
+            object left = center.GetReportData("CommissionChargePaymentsQuery", row.BusinessDate, row.BusinessDate).Compute("sum(billcount)", "");
+            Assert.Equal(Convert.ToInt64(bills) - 1, left is DBNull ? 0 : Convert.ToInt64(left));
+            center.Dispose();
             Assert.Throws<Exception>(() => commission.StrikeReturnCommission(row.Id, "再冲"));
             DbHelper.Execute("delete from returncommission where id = @p0", row.Id);
+        }
+
+        private static object Call(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+        }
+
+        private static T Field<T>(object target, Type owner, string name)
+        {
+            return (T)owner.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        [Fact]
+        public void CheckoutFromTheMenuTakesTheInHouseFolioOfTheNamedRoom()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("102", out rg);
+            FrmInputRoomNo4CheckOut form = new FrmInputRoomNo4CheckOut();
+            Field<TextBox>(form, typeof(FrmInputBase), "txtFirst").Text = "102";
+
+            Assert.True((bool)Call(form, "Accept"));
+            Assert.Equal(folioId, form.VGuestFoliosRow.FolioId);
+        }
+
+        [Fact]
+        public void FullCheckoutReceiptListsTheLinesOfItsBalanceTicket()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("103", out rg);
+            mGuestFolio.EnterPayment("103", rg, folioId, 12, 200m, "押金", 0, null);
+            mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 200m, "日租房费", "", "");
+            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 200m, false, "", 0, false, Guid.Empty);
+            Guid ticket = mGuestFolio.GetBalanceTicketsByFolioid(folioId)[0].Id;
+
+            grproLib.GridppReport report = new HotelBusinessLocalRL().GetCheckOutReceiptCurrent("结账单（项目）.grf", "Items", Folio(folioId), ticket, "",
+                false, false, new List<AccountDataSet.V_ChargePaymentsRow>(), DateTime.Now, "", false, false, Guid.Empty);
+
+            Assert.Equal(2, report.Data.Tables["ChargePayments"].Rows.Count);
+        }
+
+        [Fact]
+        public void DepositRefundGoesBackToTheCardItWasPaidWithUpToWhatTheCardPaid()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("104", out rg);
+            mGuestFolio.EnterPayment("104", rg, folioId, 12, 300m, "押金", 0, null);
+            mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 156m, "日租房费", "", "");
+            FrmReturnDeposit form = new FrmReturnDeposit { VGuestFoliosRow = Folio(folioId), ReturnMoney = 144m };
+            Call(form, "FrmReturnDeposit_Load", form, EventArgs.Empty);
+            Field<UserTextBoxListBoxEx>(form, typeof(FrmReturnDeposit), "txtlistPayment").ReturnstringId = "12";
+            TextBox money = Field<TextBox>(form, typeof(FrmReturnDeposit), "txtMoney");
+            object[] args = { null };
+
+            money.Text = "144";
+            Assert.True((bool)form.GetType().GetMethod("CheckData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args));
+            money.Text = "301";
+            Assert.False((bool)form.GetType().GetMethod("CheckData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args));
+            Assert.Equal("银行卡退款金额不能大于300.00", args[0]);
+        }
+
+        [Fact]
+        public void DepositFromTheRoomStatusViewLandsOnThatRoomsFolioUnderItsGuest()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("201", out rg);
+            FrmDeposit form = new FrmDeposit { RoomNo = "201", GuestName = "李四" };
+            Call(form, "FrmDeposit_Load", form, EventArgs.Empty);
+            Field<TextBox>(form, typeof(FrmDeposit), "txtMoney").Text = "200";
+
+            Call(form, "btnOK_Click", form, EventArgs.Empty);
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            AccountDataSet.V_ChargePaymentsRow deposit = mGuestFolio.GetChargePaymentsByFolioId(folioId).Single();
+            Assert.Equal(form.ReturnChargePaymentId, deposit.ChargePaymentId);
+            Assert.Equal("李四", deposit.GuestName);
         }
 
         [Fact]
