@@ -101,9 +101,7 @@ namespace Hotel.Tests
         public void CheckoutSettlesTheFolioAndTheGuestLeaves()
         {
             Guid rg;
-            Guid folioId = CheckIn("203", out rg);
-            mGuestFolio.EnterPayment("203", rg, folioId, 11, 300m, "押金", 0, null);
-            mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 200m, "日租房费", "", "");
+            Guid folioId = CheckInWithDeposit("203", 11, 300m, 200m, out rg);
             // 余额未清时不能结账
             Assert.Throws<Exception>(() => mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 300m, false, "", 0, false, Guid.Empty));
 
@@ -121,15 +119,33 @@ namespace Hotel.Tests
             Assert.Throws<Exception>(() => mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 10m, "", "", ""));
         }
 
+        /// <summary>
+        /// 登记一位客人，以付款方式 paymentMethodId 交押金 deposit、记日租房费 charge；返回账户 Id
+        /// </summary>
+        private Guid CheckInWithDeposit(string roomNo, int paymentMethodId, decimal deposit, decimal charge, out Guid registrationGuestId)
+        {
+            Guid folioId = CheckIn(roomNo, out registrationGuestId);
+            mGuestFolio.EnterPayment(roomNo, registrationGuestId, folioId, paymentMethodId, deposit, "押金", 0, null);
+            mGuestFolio.EnterCharge(null, registrationGuestId, folioId, "", 2, charge, "日租房费", "", "");
+            return folioId;
+        }
+
+        /// <summary>
+        /// 登记一位客人，交押金、记同额日租房费并结账；返回结账单 Id
+        /// </summary>
+        private Guid CheckInAndOut(string roomNo, int paymentMethodId, decimal amount, out Guid folioId)
+        {
+            Guid rg;
+            folioId = CheckInWithDeposit(roomNo, paymentMethodId, amount, amount, out rg);
+            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), amount, false, "", 0, false, Guid.Empty);
+            return mGuestFolio.GetBalanceTicketsByFolioid(folioId)[0].Id;
+        }
+
         [Fact]
         public void ReversingACheckoutReopensTheBillAsDNCO()
         {
-            Guid rg;
-            Guid folioId = CheckIn("204", out rg);
-            mGuestFolio.EnterPayment("204", rg, folioId, 11, 150m, "押金", 0, null);
-            mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 150m, "日租房费", "", "");
-            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 150m, false, "", 0, false, Guid.Empty);
-            Guid ticket = mGuestFolio.GetBalanceTicketsByFolioid(folioId)[0].Id;
+            Guid folioId;
+            Guid ticket = CheckInAndOut("204", 11, 150m, out folioId);
 
             mGuestFolio.ReverseFolio(ticket, "错账");
 
@@ -411,12 +427,8 @@ namespace Hotel.Tests
         [Fact]
         public void FullCheckoutReceiptListsTheLinesOfItsBalanceTicket()
         {
-            Guid rg;
-            Guid folioId = CheckIn("103", out rg);
-            mGuestFolio.EnterPayment("103", rg, folioId, 12, 200m, "押金", 0, null);
-            mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 200m, "日租房费", "", "");
-            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 200m, false, "", 0, false, Guid.Empty);
-            Guid ticket = mGuestFolio.GetBalanceTicketsByFolioid(folioId)[0].Id;
+            Guid folioId;
+            Guid ticket = CheckInAndOut("103", 12, 200m, out folioId);
 
             grproLib.GridppReport report = new HotelBusinessLocalRL().GetCheckOutReceiptCurrent("结账单（项目）.grf", "Items", Folio(folioId), ticket, "",
                 false, false, new List<AccountDataSet.V_ChargePaymentsRow>(), DateTime.Now, "", false, false, Guid.Empty);
@@ -428,9 +440,7 @@ namespace Hotel.Tests
         public void DepositRefundGoesBackToTheCardItWasPaidWithUpToWhatTheCardPaid()
         {
             Guid rg;
-            Guid folioId = CheckIn("104", out rg);
-            mGuestFolio.EnterPayment("104", rg, folioId, 12, 300m, "押金", 0, null);
-            mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 156m, "日租房费", "", "");
+            Guid folioId = CheckInWithDeposit("104", 12, 300m, 156m, out rg);
             FrmReturnDeposit form = new FrmReturnDeposit { VGuestFoliosRow = Folio(folioId), ReturnMoney = 144m };
             Call(form, "FrmReturnDeposit_Load", form, EventArgs.Empty);
             Field<UserTextBoxListBoxEx>(form, typeof(FrmReturnDeposit), "txtlistPayment").ReturnstringId = "12";
