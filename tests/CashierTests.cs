@@ -1,6 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Obneza.Generic;
+using Obneza.Hotel;
 using Obneza.Common;
 using Obneza.Hotel.Cashier;
 using Obneza.Hotel.HouseKeeping;
@@ -70,7 +74,7 @@ namespace Hotel.Tests
         {
             Guid rg;
             Guid folioId = CheckIn("201", out rg);
-            AccountDataSet.V_ChargePaymentsDataTable dt = mGuestFolio.EnterPayment("201", rg, folioId, 1, 500m, "押金", 0, null);
+            AccountDataSet.V_ChargePaymentsDataTable dt = mGuestFolio.EnterPayment("201", rg, folioId, 11, 500m, "押金", 0, null);
 
             Assert.Equal("01", dt[0].BalanceAccountTypeNo);
             Assert.Equal("现金", dt[0].ItemName);
@@ -83,7 +87,7 @@ namespace Hotel.Tests
         {
             Guid rg;
             Guid folioId = CheckIn("202", out rg);
-            mGuestFolio.EnterPayment("202", rg, folioId, 1, 300m, "押金", 0, null);
+            mGuestFolio.EnterPayment("202", rg, folioId, 11, 300m, "押金", 0, null);
             AccountDataSet.V_ChargePaymentsDataTable dt = mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 45m, "迷你吧", "", "");
 
             Assert.Equal("02", dt[0].BalanceAccountTypeNo);
@@ -97,13 +101,11 @@ namespace Hotel.Tests
         public void CheckoutSettlesTheFolioAndTheGuestLeaves()
         {
             Guid rg;
-            Guid folioId = CheckIn("203", out rg);
-            mGuestFolio.EnterPayment("203", rg, folioId, 1, 300m, "押金", 0, null);
-            mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 200m, "日租房费", "", "");
+            Guid folioId = CheckInWithDeposit("203", 11, 300m, 200m, out rg);
             // 余额未清时不能结账
             Assert.Throws<Exception>(() => mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 300m, false, "", 0, false, Guid.Empty));
 
-            mGuestFolio.EnterPayment("203", rg, folioId, 1, -100m, "退押金", 0, null);
+            mGuestFolio.EnterPayment("203", rg, folioId, 11, -100m, "退押金", 0, null);
             decimal pay = mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 200m, false, "", 0, false, Guid.Empty);
 
             Assert.Equal(200m, pay);
@@ -117,15 +119,33 @@ namespace Hotel.Tests
             Assert.Throws<Exception>(() => mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 10m, "", "", ""));
         }
 
+        /// <summary>
+        /// 登记一位客人，以付款方式 paymentMethodId 交押金 deposit、记日租房费 charge；返回账户 Id
+        /// </summary>
+        private Guid CheckInWithDeposit(string roomNo, int paymentMethodId, decimal deposit, decimal charge, out Guid registrationGuestId)
+        {
+            Guid folioId = CheckIn(roomNo, out registrationGuestId);
+            mGuestFolio.EnterPayment(roomNo, registrationGuestId, folioId, paymentMethodId, deposit, "押金", 0, null);
+            mGuestFolio.EnterCharge(null, registrationGuestId, folioId, "", 2, charge, "日租房费", "", "");
+            return folioId;
+        }
+
+        /// <summary>
+        /// 登记一位客人，交押金、记同额日租房费并结账；返回结账单 Id
+        /// </summary>
+        private Guid CheckInAndOut(string roomNo, int paymentMethodId, decimal amount, out Guid folioId)
+        {
+            Guid rg;
+            folioId = CheckInWithDeposit(roomNo, paymentMethodId, amount, amount, out rg);
+            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), amount, false, "", 0, false, Guid.Empty);
+            return mGuestFolio.GetBalanceTicketsByFolioid(folioId)[0].Id;
+        }
+
         [Fact]
         public void ReversingACheckoutReopensTheBillAsDNCO()
         {
-            Guid rg;
-            Guid folioId = CheckIn("204", out rg);
-            mGuestFolio.EnterPayment("204", rg, folioId, 1, 150m, "押金", 0, null);
-            mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 150m, "日租房费", "", "");
-            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 150m, false, "", 0, false, Guid.Empty);
-            Guid ticket = mGuestFolio.GetBalanceTicketsByFolioid(folioId)[0].Id;
+            Guid folioId;
+            Guid ticket = CheckInAndOut("204", 11, 150m, out folioId);
 
             mGuestFolio.ReverseFolio(ticket, "错账");
 
@@ -140,7 +160,7 @@ namespace Hotel.Tests
         {
             Guid rg;
             Guid folioId = CheckIn("101", out rg);
-            AccountDataSet.V_ChargePaymentsRow pay = mGuestFolio.EnterPayment("101", rg, folioId, 1, 80m, "押金", 0, null)[0];
+            AccountDataSet.V_ChargePaymentsRow pay = mGuestFolio.EnterPayment("101", rg, folioId, 11, 80m, "押金", 0, null)[0];
             AccountDataSet.V_ChargePaymentsRow charge = mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 80m, "迷你吧", "", "")[0];
             AccountDataSet.V_ChargePaymentsRow other = mGuestFolio.EnterCharge(null, rg, folioId, "", 6, 30m, "赔偿", "", "")[0];
 
@@ -174,7 +194,7 @@ namespace Hotel.Tests
         {
             Guid rg;
             Guid folioId = CheckIn("301", out rg);
-            AccountDataSet.V_ChargePaymentsRow deposit = mGuestFolio.EnterPayment("301", rg, folioId, 1, 100m, "押金", 0, null)[0];
+            AccountDataSet.V_ChargePaymentsRow deposit = mGuestFolio.EnterPayment("301", rg, folioId, 11, 100m, "押金", 0, null)[0];
 
             mGuestFolio.AdjustmentBalance(folioId, "01", "", 1, false, -60m, "冲账", deposit.ChargePaymentId, true, Guid.Empty);
             Assert.Equal(40m, Folio(folioId).Balance);
@@ -222,7 +242,7 @@ namespace Hotel.Tests
             Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from rooms where no = '104'")));
             Assert.False(mGuestFolio.CanDepartRoom(master));
             // 主账户结账时一并结清离店房间的账
-            mGuestFolio.EnterPayment(null, rgA, master, 1, 30m, "付款", 0, null);
+            mGuestFolio.EnterPayment(null, rgA, master, 11, 30m, "付款", 0, null);
             mGuestFolio.Checkout4Resident_MemberOnLine(Folio(master), 30m, false, "", 0, false, Guid.Empty);
             Assert.Equal(0, Convert.ToInt32(DbHelper.Scalar("select count(*) from chargepayments where folioid in (@p0, @p1) and balanceticketid is null", master, other)));
         }
@@ -297,10 +317,9 @@ namespace Hotel.Tests
             string no = "";
             string error = "";
             Assert.True(sales.GetCurrentNo("01", ref no, ref error));
-            HotelBaseInfoDataSet.PaymentMethodsRow cash = new Obneza.Hotel.BalanceAccountMethod().GetPaymentMethod4Deposit().Select("Id = 1")[0] as HotelBaseInfoDataSet.PaymentMethodsRow;
+            HotelBaseInfoDataSet.PaymentMethodsRow cash = new Obneza.Hotel.BalanceAccountMethod().GetPaymentMethod4Deposit().Select("Id = 11")[0] as HotelBaseInfoDataSet.PaymentMethodsRow;
             HouseKeepingDataSet.CommoditiesSaleDataTable goods = new HouseKeepingDataSet.CommoditiesSaleDataTable();
             HouseKeepingDataSet.CommoditiesSaleRow water = goods.NewCommoditiesSaleRow();
-            water.Id = Guid.NewGuid();
             water.CommodityId = new Guid("a0000000-0000-0000-0000-000000000101");
             water.Price = 5m;
             water.Quantity = 3;
@@ -321,6 +340,16 @@ namespace Hotel.Tests
             Assert.Equal(stock, Convert.ToDecimal(DbHelper.Scalar("select stockcount from commodities where id = @p0", water.CommodityId)));
             Assert.Equal(true, DbHelper.Scalar("select isvoid from takeoutsales where folioid = @p0", sale.FolioId));
             Assert.Throws<Exception>(() => sales.AdjustATakeOutSaleBalance(sale.FolioId, "再冲", Guid.Empty, 1, DateTime.Today, Guid.Empty, "", ""));
+            // 当日外卖一单一行（带付款方式名，冲过的状态为列表所查的 8），外卖冲账查询找得到
+            HouseKeepingDataSet.V_TakeOutSaleWithChargePaymentRow listed = sales.GetTakeSaleWithChargePayments(DateTime.Today, DateTime.Today, "", "", "", "")
+                .Single(r => r.FolioId == sale.FolioId);
+            Assert.Equal("现金", listed.PaymentName);
+            Assert.Equal(15m, listed.Debit);
+            Assert.Equal(8, listed.Status);
+            using (FrmLocalReportsCenter center = new FrmLocalReportsCenter())
+            {
+                Assert.Single(center.GetReportData("TakeOutSaleAllStrikeQuery", DateTime.Today, DateTime.Today).Select("no = '" + no + "'"));
+            }
         }
 
         [Fact]
@@ -329,6 +358,7 @@ namespace Hotel.Tests
             Guid rg;
             Guid folioId = CheckIn("203", out rg);
             ReturnCommission commission = new ReturnCommission();
+            Assert.NotEmpty(new Obneza.Hotel.CommissionType().GetAllCommissionTpe());
             CommissionDataSet ds = new CommissionDataSet();
             CommissionDataSet.ReturnCommissionRow row = ds.ReturnCommission.NewReturnCommissionRow();
             row.Id = Guid.NewGuid();
@@ -358,10 +388,87 @@ namespace Hotel.Tests
             decimal lockAmount = 0;
             Assert.Equal(0m, mGuestFolio.GetBalance(folioId, 5, rg, ref lockAmount));
 
+            FrmLocalReportsCenter center = new FrmLocalReportsCenter();
+            object bills = center.GetReportData("CommissionChargePaymentsQuery", row.BusinessDate, row.BusinessDate).Compute("sum(billcount)", "");
+
             commission.StrikeReturnCommission(row.Id, "佣金冲账");
             Assert.Equal(true, DbHelper.Scalar("select isvoid from chargepayments where id = @p0", detail.Id));
+            // 冲过的佣金单为当日佣金所查的状态 8，佣金明细查询不再计它
+            Assert.Equal(8, Convert.ToInt32(DbHelper.Scalar("select status from returncommission where id = @p0", row.Id)));
+            object left = center.GetReportData("CommissionChargePaymentsQuery", row.BusinessDate, row.BusinessDate).Compute("sum(billcount)", "");
+            Assert.Equal(Convert.ToInt64(bills) - 1, left is DBNull ? 0 : Convert.ToInt64(left));
+            center.Dispose();
             Assert.Throws<Exception>(() => commission.StrikeReturnCommission(row.Id, "再冲"));
             DbHelper.Execute("delete from returncommission where id = @p0", row.Id);
+        }
+
+        private static object Call(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(target, args);
+        }
+
+        private static T Field<T>(object target, Type owner, string name)
+        {
+            return (T)owner.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
+        }
+
+        [Fact]
+        public void CheckoutFromTheMenuTakesTheInHouseFolioOfTheNamedRoom()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("102", out rg);
+            FrmInputRoomNo4CheckOut form = new FrmInputRoomNo4CheckOut();
+            Field<TextBox>(form, typeof(FrmInputBase), "txtFirst").Text = "102";
+
+            Assert.True((bool)Call(form, "Accept"));
+            Assert.Equal(folioId, form.VGuestFoliosRow.FolioId);
+        }
+
+        [Fact]
+        public void FullCheckoutReceiptListsTheLinesOfItsBalanceTicket()
+        {
+            Guid folioId;
+            Guid ticket = CheckInAndOut("103", 12, 200m, out folioId);
+
+            grproLib.GridppReport report = new HotelBusinessLocalRL().GetCheckOutReceiptCurrent("结账单（项目）.grf", "Items", Folio(folioId), ticket, "",
+                false, false, new List<AccountDataSet.V_ChargePaymentsRow>(), DateTime.Now, "", false, false, Guid.Empty);
+
+            Assert.Equal(2, report.Data.Tables["ChargePayments"].Rows.Count);
+        }
+
+        [Fact]
+        public void DepositRefundGoesBackToTheCardItWasPaidWithUpToWhatTheCardPaid()
+        {
+            Guid rg;
+            Guid folioId = CheckInWithDeposit("104", 12, 300m, 156m, out rg);
+            FrmReturnDeposit form = new FrmReturnDeposit { VGuestFoliosRow = Folio(folioId), ReturnMoney = 144m };
+            Call(form, "FrmReturnDeposit_Load", form, EventArgs.Empty);
+            Field<UserTextBoxListBoxEx>(form, typeof(FrmReturnDeposit), "txtlistPayment").ReturnstringId = "12";
+            TextBox money = Field<TextBox>(form, typeof(FrmReturnDeposit), "txtMoney");
+            object[] args = { null };
+
+            money.Text = "144";
+            Assert.True((bool)form.GetType().GetMethod("CheckData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args));
+            money.Text = "301";
+            Assert.False((bool)form.GetType().GetMethod("CheckData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args));
+            Assert.Equal("银行卡退款金额不能大于300.00", args[0]);
+        }
+
+        [Fact]
+        public void DepositFromTheRoomStatusViewLandsOnThatRoomsFolioUnderItsGuest()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("201", out rg);
+            FrmDeposit form = new FrmDeposit { RoomNo = "201", GuestName = "李四" };
+            Call(form, "FrmDeposit_Load", form, EventArgs.Empty);
+            Field<TextBox>(form, typeof(FrmDeposit), "txtMoney").Text = "200";
+
+            Call(form, "btnOK_Click", form, EventArgs.Empty);
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            AccountDataSet.V_ChargePaymentsRow deposit = mGuestFolio.GetChargePaymentsByFolioId(folioId).Single();
+            Assert.Equal(form.ReturnChargePaymentId, deposit.ChargePaymentId);
+            Assert.Equal("李四", deposit.GuestName);
         }
 
         [Fact]
