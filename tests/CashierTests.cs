@@ -88,12 +88,12 @@ namespace Hotel.Tests
             Guid rg;
             Guid folioId = CheckIn("202", out rg);
             mGuestFolio.EnterPayment("202", rg, folioId, 11, 300m, "押金", 0, null);
-            AccountDataSet.V_ChargePaymentsDataTable dt = mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 45m, "迷你吧", "", "");
+            AccountDataSet.V_ChargePaymentsDataTable dt = mGuestFolio.EnterCharge(null, rg, folioId, "", 8, 45m, "迷你吧", "", "");
 
             Assert.Equal("02", dt[0].BalanceAccountTypeNo);
             Assert.Equal("202", dt[0].RoomNo);
             decimal lockAmount = 0;
-            Assert.Equal(255m, mGuestFolio.GetBalance(folioId, 5, rg, ref lockAmount));
+            Assert.Equal(255m, mGuestFolio.GetBalance(folioId, 8, rg, ref lockAmount));
             Assert.Equal(255m, Folio(folioId).Balance);
         }
 
@@ -116,7 +116,7 @@ namespace Hotel.Tests
             Assert.Equal(1, tickets.Count);
             Assert.Equal(3, mGuestFolio.GetV_ChargePaymentByBalanceTickeId(tickets[0].Id).Count);
             // 已结的账户不能再入账
-            Assert.Throws<Exception>(() => mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 10m, "", "", ""));
+            Assert.Throws<Exception>(() => mGuestFolio.EnterCharge(null, rg, folioId, "", 8, 10m, "", "", ""));
         }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace Hotel.Tests
             Guid rg;
             Guid folioId = CheckIn("101", out rg);
             AccountDataSet.V_ChargePaymentsRow pay = mGuestFolio.EnterPayment("101", rg, folioId, 11, 80m, "押金", 0, null)[0];
-            AccountDataSet.V_ChargePaymentsRow charge = mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 80m, "迷你吧", "", "")[0];
+            AccountDataSet.V_ChargePaymentsRow charge = mGuestFolio.EnterCharge(null, rg, folioId, "", 8, 80m, "迷你吧", "", "")[0];
             AccountDataSet.V_ChargePaymentsRow other = mGuestFolio.EnterCharge(null, rg, folioId, "", 6, 30m, "赔偿", "", "")[0];
 
             Assert.Throws<Exception>(() => mGuestFolio.PayTheBills(new List<AccountDataSet.V_ChargePaymentsRow> { pay, other }, false, "", 0, folioId));
@@ -177,7 +177,7 @@ namespace Hotel.Tests
             Guid rgA, rgB;
             Guid folioA = CheckIn("102", out rgA);
             Guid folioB = CheckIn("104", out rgB);
-            AccountDataSet.V_ChargePaymentsRow charge = mGuestFolio.EnterCharge(null, rgA, folioA, "", 5, 60m, "迷你吧", "", "")[0];
+            AccountDataSet.V_ChargePaymentsRow charge = mGuestFolio.EnterCharge(null, rgA, folioA, "", 8, 60m, "迷你吧", "", "")[0];
 
             mGuestFolio.Transfer4MBill(Folio(folioA), Folio(folioB), "", 5, true, "同行付", true,
                 new List<AccountDataSet.V_ChargePaymentsRow> { charge });

@@ -174,8 +174,8 @@ namespace Hotel.Tests
             try
             {
                 GuestFolio folio = new GuestFolio();
-                folio.EnterPayment("202", stay.Id, stay.FolioId, 2, 100m, "押金", 0, "6222020200001234");
-                folio.EnterPayment("202", stay.Id, stay.FolioId, 4, 50m, "押金", 0, "TC9101");
+                folio.EnterPayment("202", stay.Id, stay.FolioId, 12, 100m, "押金", 0, "6222020200001234");
+                folio.EnterPayment("202", stay.Id, stay.FolioId, 5, 50m, "押金", 0, "TC9101");
                 using (FrmLocalReportsCenter center = new FrmLocalReportsCenter())
                 {
                     DataTable rows = center.GetReportData("AllDebitChargePayments4ClubCard", HotelEnvironmentSetting.HotelBusinessDate, HotelEnvironmentSetting.HotelBusinessDate);

@@ -18,12 +18,13 @@ insert into visatypes (id, no, visatypename, spell) values
     ('d0000000-0000-0000-0000-000000000001', '01', '旅游签证', 'LYQZ'),
     ('d0000000-0000-0000-0000-000000000002', '02', '商务签证', 'SWQZ');
 -- Payment-method ids keep clear of the charge ids, which a folio's ledger summary lists beside them (FrmReturnDeposit
--- matches by id); a method's number is its id in two digits, as FrmCheckOutRL compares OnTicket / MembershipCard.
+-- matches by id); a method's number is its id in two digits, as FrmCheckOutRL compares OnTicket / MembershipCard;
+-- 会员储值 is 5, the id FrmTakeOutSales takes the club-card path by.
 insert into paymentmethods (id, paymentmethodno, paymentmethodname, spell, isinactive) values
     (11, '11', '现金', 'XJ', false),
     (12, '12', '银行卡', 'YHK', false),
     (13, '13', '签单', 'QD', false),
-    (14, '14', '会员储值', 'HYCZ', false),
+    (5, '05', '会员储值', 'HYCZ', false),
     (15, '15', '会员积分', 'HYJF', false),
     (16, '16', '会员卡券', 'HYKQ', false),
     (17, '17', '手机支付', 'SJZF', false),

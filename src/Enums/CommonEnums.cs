@@ -213,9 +213,9 @@ namespace Obneza.Common
     public enum EnumCharge
     {
         /// <summary>迷你吧（餐饮）</summary>
-        F_B = 5,
+        F_B = 8,
         /// <summary>迷你吧（餐饮）</summary>
-        Food = 5,
+        Food = 8,
         /// <summary>其他</summary>
         QiTa = 7,
     }

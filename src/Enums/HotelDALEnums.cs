@@ -236,7 +236,7 @@ namespace Obneza.HsHotelDAL.HotelDAL
     public enum EnumPaymentMethods
     {
         /// <summary>会员储值</summary>
-        MembershipCard = 14,
+        MembershipCard = 5,
     }
 
     /// <summary>
