@@ -135,6 +135,20 @@ namespace Obneza.Hotel
             RoomTypeBindingSource.DataSource = mRoomTypeDT;
             RoomTypeBindingSource.Sort = "No";
 
+            // The rooms already chosen are listed before the room type is set: setting it raises
+            // ValueChanged, whose handler filters the free rooms by this list.
+            SelectedRoomFilterStringBySelectRoom = "'" + m_vRegistrationFormsRow.RoomNo + "'";
+
+            if (IListV_RegistrationGuestsRow.Count > 0)
+            {
+                foreach (HsHotelDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsRow rowList in IListV_RegistrationGuestsRow)
+                {
+                    // Room numbers from the passed list may repeat the main room; a repeated value
+                    // inside IN does not change the result.
+                    SelectedRoomFilterStringBySelectRoom = SelectedRoomFilterStringBySelectRoom + ",'" + rowList.RoomNo + "'";
+                }
+            }
+
             txtlistRoomType.ReturnstringId = m_vRegistrationFormsRow.RoomTypeId.ToString();
             txtlistRoomType.ShowList = false;
 
@@ -182,17 +196,6 @@ namespace Obneza.Hotel
             // replaces it with a complete filter once "全部" is chosen, which is why the "全部"
             // branches elsewhere append " and RoomNo not in" instead.
             CanSelectedRoomFilterString = "RoomTypeId='" + txtlistRoomType.ReturnstringId + "'" + "and (Status=" + ((int)Room.RoomStatus.空房) + " ) and RoomNo ";
-            SelectedRoomFilterStringBySelectRoom = "'" + m_vRegistrationFormsRow.RoomNo + "'";
-
-            if (IListV_RegistrationGuestsRow.Count > 0)
-            {
-                foreach (HsHotelDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsRow rowList in IListV_RegistrationGuestsRow)
-                {
-                    // Room numbers from the passed list may repeat the main room; a repeated value
-                    // inside IN does not change the result.
-                    SelectedRoomFilterStringBySelectRoom = SelectedRoomFilterStringBySelectRoom + ",'" + rowList.RoomNo + "'";
-                }
-            }
             CanSelectBindingSource.Filter = CanSelectedRoomFilterString + "not in (" + SelectedRoomFilterStringBySelectRoom + ")";
             SelectedRoomBindingSource.Filter = SelectedRoomFilterString + SelectedRoomFilterStringBySelectRoom + ")";
 

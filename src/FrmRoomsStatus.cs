@@ -3011,6 +3011,18 @@ namespace Obneza.Hotel
             this.PerformLayout();
         }
 
+        /// <summary>
+        /// 清理所有正在使用的资源：关闭后各时钟随 components 停止
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         #region 定义控件(InitializeComponent 创建的控件)
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.ContextMenuStrip MenuOCOD;

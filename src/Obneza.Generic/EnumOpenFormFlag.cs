@@ -27,12 +27,10 @@ namespace Obneza.Generic
         Edit,
         EditFlag,
         ForQueryEnterCharge,
-        FormAdd,
         FormAlter,
         FormCheckOut,
         FormDelete,
         FormGroup,
-        GetBackFlag,
         GuestEditing,
         IUView,
         InPut,
@@ -40,18 +38,15 @@ namespace Obneza.Generic
         ModifyCustomer,
         ModifySpecialFolio,
         Modifying,
-        MofefyFlag,
         NEW,
         New,
         NewAddGuest,
-        NewFlag,
         Normal,
         OpenWithM_BlockedRoomInfo,
         OpenWithRow,
         ReadOnly,
         Refresh,
         Reserve,
-        ResetFlag,
         ScanningCheckOutGuest,
         SelectForm,
         Update,
@@ -64,6 +59,15 @@ namespace Obneza.Generic
         新增,
         签入,
         自在修改,
-        进入
+        进入,
+        /// <summary>
+        /// 寄存单的打开方式：寄存管理按 Form* 各名打开，寄存单按另一组名判断；
+        /// 新增即默认值（房态图打开寄存单时不设打开方式）
+        /// </summary>
+        FormAdd = Add,
+        NewFlag = Add,
+        MofefyFlag = FormAlter,
+        GetBackFlag = FormDelete,
+        ResetFlag = FormCheckOut
     }
 }

@@ -88,7 +88,8 @@ namespace Obneza.Hotel.Reception
         #region 新建登记行
 
         /// <summary>
-        /// 在表中新建一行登记（新客人、新登记单、新账号），为主登记单和房间主客，状态在住
+        /// 按表的结构新建一行登记（新客人、新登记单、新账户及账号），为主登记单和房间主客，状态在住；
+        /// 行不加入表中（入住窗体的同行客人表格绑定该表，表格为空时才新建主客行）
         /// </summary>
         public static CheckInDataSet.V_RegistrationGuestsRow CreateNewRegistrationGuest(CheckInDataSet.V_RegistrationGuestsDataTable table)
         {
@@ -98,6 +99,7 @@ namespace Obneza.Hotel.Reception
             row.GuestId = row.Id;
             row.RegistrationFormId = Guid.NewGuid();
             row.FolioId = Guid.NewGuid();
+            row.ACano = Cashier.GuestFolio.NewNo();
             row.No = now.ToString("yyyyMMddHHmmssfff");
             row.ArrivalDate = now;
             row.DepartureDate = GetDepartureDT(now);
@@ -116,12 +118,11 @@ namespace Obneza.Hotel.Reception
             row.IsRelets = false;
             row.Status = GuestInHouse;
             row.GuestName = "";
-            table.AddV_RegistrationGuestsRow(row);
             return row;
         }
 
         /// <summary>
-        /// 按已有登记行复制出一行（同表）：新的客人、登记单与账号，房间主客，非主登记单
+        /// 按已有登记行复制出一行（同表）：新的客人、登记单与账户及账号，房间主客，非主登记单
         /// </summary>
         public CheckInDataSet.V_RegistrationGuestsRow CreateNewRegistrationGuest(CheckInDataSet.V_RegistrationGuestsRow source)
         {
@@ -132,6 +133,7 @@ namespace Obneza.Hotel.Reception
             row.GuestId = row.Id;
             row.RegistrationFormId = Guid.NewGuid();
             row.FolioId = Guid.NewGuid();
+            row.ACano = Cashier.GuestFolio.NewNo();
             row.IsPrimaryForm = false;
             row.IsHost = true;
             table.AddV_RegistrationGuestsRow(row);
