@@ -25,6 +25,15 @@ namespace Obneza.Generic
         }
 
         /// <summary>
+        /// 数据源；赋以不能作列表的值（如 ""）时表格不列任何行，与 Windows 的表格相同（Mono 的表格对此报 NotSupportedException）
+        /// </summary>
+        public new object DataSource
+        {
+            get { return base.DataSource; }
+            set { base.DataSource = value is System.Collections.IList || value is IListSource ? value : null; }
+        }
+
+        /// <summary>
         /// 绑定的 BindingSource 换了数据源或数据成员时重新绑定：Mono 的表格不会为此重新映射各列，各格会是空的
         /// </summary>
         protected override void OnDataSourceChanged(EventArgs e)

@@ -88,7 +88,7 @@ namespace Obneza.Hotel.Reception
         #region 新建登记行
 
         /// <summary>
-        /// 按表的结构新建一行登记（新客人、新登记单、新账户及账号），为主登记单和房间主客，状态在住；
+        /// 按表的结构新建一行登记（新客人、新登记单、新账户及账号，无预订单号），为主登记单和房间主客，状态在住；
         /// 行不加入表中（入住窗体的同行客人表格绑定该表，表格为空时才新建主客行）
         /// </summary>
         public static CheckInDataSet.V_RegistrationGuestsRow CreateNewRegistrationGuest(CheckInDataSet.V_RegistrationGuestsDataTable table)
@@ -100,6 +100,7 @@ namespace Obneza.Hotel.Reception
             row.RegistrationFormId = Guid.NewGuid();
             row.FolioId = Guid.NewGuid();
             row.ACano = Cashier.GuestFolio.NewNo();
+            row.ReserveNo = "";
             row.No = now.ToString("yyyyMMddHHmmssfff");
             row.ArrivalDate = now;
             row.DepartureDate = GetDepartureDT(now);
