@@ -141,6 +141,58 @@ namespace Hotel.Tests
             Assert.Equal(1, Convert.ToInt32(DbHelper.Scalar("select count(*) from changerooms where oldroomno = '101' and newroomno = '104'")));
         }
 
+        /// <summary>
+        /// 方案 B 房态图中显示房间的格子数
+        /// </summary>
+        private static int RoomPanels(System.Windows.Forms.Control parent)
+        {
+            int n = 0;
+            foreach (System.Windows.Forms.Control c in parent.Controls)
+            {
+                n += (c is RoomStatusPanel && ((RoomStatusPanel)c).VRoomInventoryRow != null ? 1 : 0) + RoomPanels(c);
+            }
+            return n;
+        }
+
+        /// <summary>
+        /// 房态图（方案 A 与方案 B）：换房换走的房间与维修完成的房间没有住客，打开、刷新后仍列出每个房间
+        /// </summary>
+        [Fact]
+        public void RoomStatusViewsListEveryRoomAfterAChangeOfRoomAndAnEndedRepair()
+        {
+            Assert.True(new Operator().Login("admin", "admin"));
+            CheckIn("101", "李雷");
+            FrmChangeRoom.ChangeRoom("101", "104", 288m, "");
+            DbHelper.Execute("insert into repairforms (id, roomno, repairreason, repairstarttime) values (@p0, '105', '漏水', localtimestamp)", Guid.NewGuid());
+            Obneza.Hotel.HouseKeeping.HouseKeeping houseKeeping = new Obneza.Hotel.HouseKeeping.HouseKeeping();
+            houseKeeping.RepairRoom(houseKeeping.GetRepairFormByRoomNo("105"));
+            DbHelper.Execute("delete from repairforms where roomno = '105'");
+            int rooms = Convert.ToInt32(DbHelper.Scalar("select count(*) from rooms"));
+
+            using (FrmRoomsStatus planA = new FrmRoomsStatus { GetRoomStatusPermit = () => new Dictionary<string, string>() })
+            {
+                planA.Show();
+                planA.Refurbish();
+                System.Windows.Forms.ListView tiles = (System.Windows.Forms.ListView)planA.GetType()
+                    .GetField("lvRoomStatus", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(planA);
+                Assert.Equal(rooms, tiles.Items.Count);
+                // 悬停在没有住客的房间（空房、换走的、修好的）上给出提示
+                foreach (System.Windows.Forms.ListViewItem tile in tiles.Items)
+                {
+                    if (((CommonInfo4HotelDataSet.V_RoomInventoryRow)tile.Tag).Status != 2) planA.GetType().GetMethod("ItemMouseHover", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                        .Invoke(planA, new object[] { tiles, new System.Windows.Forms.ListViewItemMouseHoverEventArgs(tile) });
+                }
+            }
+            using (System.Windows.Forms.Form main = new System.Windows.Forms.Form { IsMdiContainer = true })
+            using (FrmRoomsStatus4Panel planB = new FrmRoomsStatus4Panel { GetRoomStatusPermit = () => new Dictionary<string, string>(), MdiParent = main, WindowState = System.Windows.Forms.FormWindowState.Maximized })
+            {
+                main.Show();
+                planB.Show();
+                planB.Refurbish();
+                Assert.Equal(rooms, RoomPanels(planB));
+            }
+        }
+
         [Fact]
         public void ChangeRoomRefusesATargetThatIsNotVacantClean()
         {

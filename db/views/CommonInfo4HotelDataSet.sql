@@ -22,15 +22,20 @@ select r.id as roomid, r.no as roomno, r.roomname, r.roomtypeid, rt.no as roomty
        rt.rackrate, rt.rackrate as rate
 from rooms r join roomtypes rt on rt.id = r.roomtypeid left join buildings b on b.id = r.buildingid;
 
+-- 即时房态：每房一行。没有住客的房间（空房、换走的、修好的）日期取此刻，钟点、保密为否，客人名与房价类为空串，
+-- 主账号为空 Guid（查不到账户）：房态图的各房态分支与悬停提示不判空就读它们
 create or replace view v_roominventory as
 select r.id as roomid, r.no as roomno, r.roomtypeid, rt.no as roomtypeno, rt.roomtypename,
        b.no as buildingno, b.buildingname, r.onfloor, r.status, ufnRoomStatusName(r.status) as roomstatus,
        rt.bedscount, r.bedstyle, r.description, rt.rackrate, r.outsidephone, r.interphone,
        cf.id as registrationformid, pg.id as registrationguestid, cf.registrationgroupid, g.groupname,
-       pg.guestname, cf.folioid, cf.folioid as masterfolioid, pg.guestname as masterfolioname,
+       coalesce(pg.guestname, '')::varchar(200) as guestname, cf.folioid,
+       coalesce(cf.folioid, '00000000-0000-0000-0000-000000000000') as masterfolioid, pg.guestname as masterfolioname,
        (select count(*) from registrationforms f where f.folioid = cf.folioid)::integer as folioscount,
-       cf.arrivaldate, cf.departuredate, cf.roomrate, rrt.roomratetypename, cf.reserveno,
-       null::uuid as reservecentertypeid, cf.ishourroom, cf.islongstay, cf.isconfidential, cf.isspellroom,
+       coalesce(cf.arrivaldate, localtimestamp) as arrivaldate, coalesce(cf.departuredate, localtimestamp) as departuredate,
+       cf.roomrate, coalesce(rrt.roomratetypename, '') as roomratetypename, cf.reserveno,
+       null::uuid as reservecentertypeid, coalesce(cf.ishourroom, false) as ishourroom, cf.islongstay,
+       coalesce(cf.isconfidential, false) as isconfidential, cf.isspellroom,
        cf.isvipguest, (cf.departuredate::date = current_date) as isremind,
        (select max(w.wakeupstatus) from wakeupbills w where w.roomno = r.no and not coalesce(w.cancelstatus, false)) as wakeupbillstatus,
        (select max(c.status) from checkbaggagebill c where c.registrationformid = cf.id) as checkbaggagebillstatus,

@@ -18,5 +18,21 @@ namespace Obneza.Generic
             get { return m_PlanColor; }
             set { m_PlanColor = value; }
         }
+
+        /// <summary>
+        /// 选中页的序号；选一个还没有的页时不选，与 Windows 的页签控件相同（Mono 的会记下该序号，
+        /// 窗体显示、进入控件时按它取页，报 ArgumentOutOfRangeException）
+        /// </summary>
+        public new int SelectedIndex
+        {
+            get { return base.SelectedIndex; }
+            set
+            {
+                if (value < TabCount)
+                {
+                    base.SelectedIndex = value;
+                }
+            }
+        }
     }
 }
