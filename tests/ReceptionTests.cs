@@ -17,7 +17,7 @@ namespace Hotel.Tests
         /// <summary>
         /// 测试所用房间（基础数据中 101、104 为空净房，105 维修，103 走客房）
         /// </summary>
-        private static readonly string[] Rooms = { "101", "104", "103", "105" };
+        private static readonly string[] Rooms = { "101", "104", "103", "105", "102" };
         private readonly IList<Guid> mGuests = new List<Guid>();
 
         public ReceptionTests()
@@ -42,7 +42,7 @@ namespace Hotel.Tests
             {
                 DbHelper.Execute("delete from guests where id = @p0", id);
             }
-            DbHelper.Execute("update rooms set status = 1 where no in ('101', '104')");
+            DbHelper.Execute("update rooms set status = 1 where no in ('101', '104', '102')");
             DbHelper.Execute("update rooms set status = 4 where no = '103'");
             DbHelper.Execute("update rooms set status = 32 where no = '105'");
         }
@@ -90,6 +90,58 @@ namespace Hotel.Tests
             Assert.Equal(2, Convert.ToInt32(DbHelper.Scalar("select status from folios where id = @p0", inRoom[0].FolioId)));
             Assert.Equal(inRoom[0].FolioId, (Guid)DbHelper.Scalar("select masterfolioid from folios where id = @p0", inRoom[0].FolioId));
             Assert.Equal(1, new Guest().GetGuestByIDNo("11010519491231002X").Count);
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+        }
+
+        private static void Click(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// 散客入住加房：主客行不在同住客人表格所绑的表里（表格为空时增加客人先加主客）；排房窗体列出
+        /// 同房类的空房，选一间后两间房一同入住，各有自己的账号
+        /// </summary>
+        [Fact]
+        public void WalkInWithASecondRoomPickedInTheRoomPickerChecksInBoth()
+        {
+            Assert.True(new Operator().Login("admin", "admin"));
+            CheckInDataSet.V_RegistrationGuestsDataTable table = new CheckInDataSet.V_RegistrationGuestsDataTable();
+            CheckInDataSet.V_RegistrationGuestsRow main = WalkIn(table, "101", "李雷");
+            main.RoomRateTypeId = new Guid("c0000000-0000-0000-0000-000000000001");
+            main.RoomRateTypeName = "门市价";
+            Assert.Equal(0, table.Count);
+            IList<CheckInDataSet.V_RegistrationGuestsRow> rows = new List<CheckInDataSet.V_RegistrationGuestsRow>();
+
+            using (FrmArrangeRoom picker = new FrmArrangeRoom { VRegistrationFormsRow = main, IListV_RegistrationGuestsRow = rows })
+            {
+                picker.Show();
+                Assert.Equal(main.ACano, Field<System.Windows.Forms.Control>(picker, "lbSerialNo").Text);
+                System.Windows.Forms.DataGridView free = Field<System.Windows.Forms.DataGridView>(picker, "dgvSelectRooms");
+                int room102 = -1;
+                foreach (System.Windows.Forms.DataGridViewRow r in free.Rows)
+                {
+                    CommonInfo4HotelDataSet.V_RoomInventoryRow room = (CommonInfo4HotelDataSet.V_RoomInventoryRow)((System.Data.DataRowView)r.DataBoundItem).Row;
+                    Assert.True(room.Status == 1 && room.RoomTypeId == main.RoomTypeId && room.RoomNo != "101");
+                    room102 = room.RoomNo == "102" ? r.Index : room102;
+                }
+                free.CurrentCell = free.Rows[room102].Cells[0];
+                Click(picker, "btnCombineRoom_Click");
+                Click(picker, "btnOk_Click");
+            }
+            Assert.Equal(2, rows.Count);
+            mGuests.Add(rows[1].GuestId);
+            new RegistrationForm { RegisterForms = rows }.Checkin();
+
+            CheckInDataSet.V_RegistrationGuestsDataTable second = new RegistrationForm().GetRegistrationGuestsByRoomNo("102");
+            Assert.Equal(1, second.Count);
+            Assert.Equal(2, RoomStatus("102"));
+            Assert.Equal(main.ACano, new RegistrationForm().GetRegistrationGuestsByRoomNo("101")[0].ACano);
+            Assert.NotEqual(main.ACano, second[0].ACano);
         }
 
         [Fact]
