@@ -62,7 +62,7 @@ namespace Hotel.Tests
             DbHelper.Execute("update rooms set status = 4 where id = @p0", Room102);
             row = DbHelper.Fill(new CommonInfo4HotelDataSet().V_RoomInventory, "select * from v_roominventory where roomid = @p0", Room102)[0];
             Assert.Equal("走客房", row.RoomStatus);
-            Assert.True(row.IsGuestNameNull());
+            Assert.Equal("", row.GuestName);
             Assert.Equal(formId, row.RegistrationFormId);
             Assert.False(row.IsDepartureDateNull());
         }

@@ -332,5 +332,24 @@ namespace Hotel.Tests
                 Assert.Equal("大床房", grid["RoomTypeName", 1].Value);
             }
         }
+
+        /// <summary>
+        /// 表格的数据源赋以空串（散客入住加客人、加房后先这样清空同住客人表格）时不列任何行，再绑回列表即列出
+        /// </summary>
+        [Fact]
+        public void Grid_GivenAnEmptyStringAsDataSource_ShowsNoRowsUntilBoundAgain()
+        {
+            using (Form form = new Form())
+            {
+                BindingSource bs = new BindingSource { DataSource = RoomTypes() };
+                SDataGridViewEx grid = new SDataGridViewEx { AllowUserToAddRows = false, DataSource = bs };
+                form.Controls.Add(grid);
+                form.Show();
+                grid.DataSource = "";
+                Assert.Equal(0, grid.Rows.Count);
+                grid.DataSource = bs;
+                Assert.Equal(3, grid.Rows.Count);
+            }
+        }
     }
 }

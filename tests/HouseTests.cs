@@ -81,6 +81,51 @@ namespace Hotel.Tests
             }
         }
 
+        /// <summary>
+        /// 寄存：房态图不设打开方式、寄存管理按 FormAdd 打开的寄存单都是新增，带出房客并存下；
+        /// 寄存管理按 FormAlter、FormDelete、FormCheckOut 打开的是修改、取回、补打该单
+        /// </summary>
+        [Fact]
+        public void BaggageBillFromTheRoomViewIsSaved_ListOpensItToChangeTakeBackAndReprint()
+        {
+            Guid formId = Guid.Empty;
+            try
+            {
+                CleanStays();
+                formId = Register("201", 288m, false, 2);
+                DbHelper.Execute("update registrationforms set isspellroom = false where id = @p0", formId);
+                DbHelper.Execute("update rooms set status = 2 where no = '201'");
+                CheckInDataSet.V_RegistrationGuestsRow guest = new Obneza.Hotel.Reception.RegistrationForm().GetRegistrationGuestsByRoomNo("201")[0];
+                Assert.Equal(Obneza.Generic.EnumOpenFormFlag.FormAdd, new FrmCheckBaggageBillDetail().openflg);
+                using (FrmCheckBaggageBillDetail add = new FrmCheckBaggageBillDetail { DrowVRegistrationGuests = guest })
+                {
+                    add.Show();
+                    SetText(add, "txtGoods", "行李箱");
+                    add.GetType().GetMethod("btnOk_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(add, new object[] { add, EventArgs.Empty });
+                }
+                HouseKeepingDataSet.V_CheckBaggageBillRow bill = (HouseKeepingDataSet.V_CheckBaggageBillRow)new CheckBaggage().GetVCheckBaggageBill4Active()
+                    .Select("RegistrationFormId = '" + formId + "'")[0];
+                Assert.Equal("客201", bill.GuestName);
+                Assert.Equal("行李箱", bill.CheckGoods);
+
+                foreach (object[] open in new[] { new object[] { Obneza.Generic.EnumOpenFormFlag.FormAlter, "修改寄存单" },
+                    new object[] { Obneza.Generic.EnumOpenFormFlag.FormDelete, "取回寄存单" }, new object[] { Obneza.Generic.EnumOpenFormFlag.FormCheckOut, "补打寄存单" } })
+                {
+                    using (FrmCheckBaggageBillDetail frm = new FrmCheckBaggageBillDetail { openflg = (Obneza.Generic.EnumOpenFormFlag)open[0], DrowVCheckBaggageBill = bill })
+                    {
+                        frm.Show();
+                        Assert.Equal(open[1], frm.Text);
+                    }
+                }
+            }
+            finally
+            {
+                DbHelper.Execute("delete from checkbaggagebill where registrationformid = @p0", formId);
+                DbHelper.Execute("update rooms set status = 1 where no = '201'");
+                CleanStays();
+            }
+        }
+
         [Fact]
         public void RepairFormPutsRoomOutOfOrder_FinishingMakesItVacantDirty()
         {

@@ -245,6 +245,21 @@ namespace Hotel.Tests
             }
         }
 
+        /// <summary>
+        /// 重新登录关掉旧的房态图：它的时钟随窗体停下，不再在关掉的窗体上走
+        /// </summary>
+        [Fact]
+        public void ClosedRoomStatusViewStopsItsTimers()
+        {
+            Assert.True(new Operator().Login("admin", "admin"));
+            FrmRoomsStatus view = new FrmRoomsStatus { GetRoomStatusPermit = () => new Dictionary<string, string>() };
+            view.Show();
+            System.Windows.Forms.Timer hourRoom = Field<System.Windows.Forms.Timer>(view, "timerHourRoom");
+            Assert.True(hourRoom.Enabled);
+            view.Close();
+            Assert.False(hourRoom.Enabled);
+        }
+
         [Fact]
         public void ChangeRoomRefusesATargetThatIsNotVacantClean()
         {
