@@ -89,7 +89,7 @@ namespace Obneza.Hotel.Reception
 
         /// <summary>
         /// 按表的结构新建一行登记（新客人、新登记单、新账户及账号，无预订单号），为主登记单和房间主客，状态在住；
-        /// 行不加入表中（入住窗体的同行客人表格绑定该表，表格为空时才新建主客行）
+        /// 行不加入表中：散客入住窗体的同行客人表格绑定该表，表格为空时增加客人先把主客行放进列表
         /// </summary>
         public static CheckInDataSet.V_RegistrationGuestsRow CreateNewRegistrationGuest(CheckInDataSet.V_RegistrationGuestsDataTable table)
         {
