@@ -30,7 +30,6 @@ namespace Obneza.Generic
         FormAlter,
         FormCheckOut,
         FormDelete,
-        FormGroup,
         GuestEditing,
         IUView,
         InPut,
@@ -39,7 +38,6 @@ namespace Obneza.Generic
         /// 修改：与 Modify 同值（打开窗体的一方与窗体各用其一，如操作员留言）
         /// </summary>
         Update = Modify,
-        ModifyCustomer,
         ModifySpecialFolio,
         Modifying,
         NEW,
@@ -47,21 +45,16 @@ namespace Obneza.Generic
         NewAddGuest,
         Normal,
         OpenWithM_BlockedRoomInfo,
-        OpenWithRow,
         ReadOnly,
         Refresh,
         Reserve,
         ScanningCheckOutGuest,
         SelectForm,
         View,
-        alter,
-        modify,
         query,
-        修改,
         删除,
         新增,
         签入,
-        自在修改,
         进入,
         /// <summary>
         /// 寄存单的打开方式：寄存管理按 Form* 各名打开，寄存单按另一组名判断；
@@ -71,6 +64,17 @@ namespace Obneza.Generic
         NewFlag = Add,
         MofefyFlag = FormAlter,
         GetBackFlag = FormDelete,
-        ResetFlag = FormCheckOut
+        ResetFlag = FormCheckOut,
+        /// <summary>
+        /// 修改：住客信息（FrmResidence）只按 自在修改 载入、写回所给的住客，各调用方按其余各名打开它；
+        /// 商品（FrmCommodityHk_iu）按 Modify 判断，商品列表按 修改 打开
+        /// </summary>
+        自在修改 = Modify,
+        modify = Modify,
+        修改 = Modify,
+        alter = Modify,
+        ModifyCustomer = Modify,
+        OpenWithRow = Modify,
+        FormGroup = Modify
     }
 }
