@@ -26,10 +26,10 @@ create or replace view v_roominventory as
 select r.id as roomid, r.no as roomno, r.roomtypeid, rt.no as roomtypeno, rt.roomtypename,
        b.no as buildingno, b.buildingname, r.onfloor, r.status, ufnRoomStatusName(r.status) as roomstatus,
        rt.bedscount, r.bedstyle, r.description, rt.rackrate, r.outsidephone, r.interphone,
-       cf.id as registrationformid, pg.id as registrationguestid, cf.registrationgroupid, g.groupname,
+       cf.id as registrationformid, coalesce(pg.id, br.id) as registrationguestid, coalesce(cf.registrationgroupid, br.registrationgroupid) as registrationgroupid, g.groupname,
        pg.guestname, cf.folioid, cf.folioid as masterfolioid, pg.guestname as masterfolioname,
        (select count(*) from registrationforms f where f.folioid = cf.folioid)::integer as folioscount,
-       cf.arrivaldate, cf.departuredate, cf.roomrate, rrt.roomratetypename, cf.reserveno,
+       cf.arrivaldate, cf.departuredate, cf.roomrate, rrt.roomratetypename, coalesce(cf.reserveno, br.reserveno) as reserveno,
        null::uuid as reservecentertypeid, cf.ishourroom, cf.islongstay, cf.isconfidential, cf.isspellroom,
        cf.isvipguest, (cf.departuredate::date = current_date) as isremind,
        (select max(w.wakeupstatus) from wakeupbills w where w.roomno = r.no and not coalesce(w.cancelstatus, false)) as wakeupbillstatus,
@@ -43,7 +43,10 @@ left join v_roomcurrentform cf on cf.roomid = r.id
 left join registrationgroups g on g.id = cf.registrationgroupid
 left join roomratetypes rrt on rrt.id = cf.roomratetypeid
 left join lateral (select rg.id, gu.guestname from registrationguests rg join guests gu on gu.id = rg.guestid
-                   where rg.registrationformid = cf.id and rg.status = 2 order by rg.ishost desc nulls last, gu.guestname limit 1) pg on true;
+                   where rg.registrationformid = cf.id and rg.status = 2 order by rg.ishost desc nulls last, gu.guestname limit 1) pg on true
+-- 没有住客的房间：今天已抵的预留房间（预订中）给出预订单号、团体，其Id代替住客Id
+left join lateral (select b.id, b.reserveno, b.registrationgroupid from blockedrooms b
+                   where b.roomno = r.no and b.status = 1 and b.arrivaldate::date <= current_date order by b.arrivaldate limit 1) br on cf.roomid is null;
 
 create or replace view v_roomrate as
 select rr.roomratetypeid, r.roomtypeid, rt.roomtypename, r.no as roomno, rr.rate
@@ -69,12 +72,14 @@ from rooms r join roomtypes rt on rt.id = r.roomtypeid join v_roomdayuse u on u.
 where r.status <> 32
 group by r.id, r.no, r.roomtypeid, rt.roomtypename;
 
--- 今天起七天，各房型每天的可用房数（Count：未维修的房减去在住的与预留的）与预留房数（Block）
+-- 今天起七天，各房型每天的可用房数（Count：未维修的房减去非预订入住的在住房与预留房类的房数）与预留房数（Block）
 create or replace view v_roomtypedayuse as
 select rt.id as roomtypeid, d.i,
        (select count(*) from rooms r where r.roomtypeid = rt.id and r.status <> 32)
-       - (select count(*) from rooms r join v_roomdayuse u on u.roomid = r.id
-           where r.roomtypeid = rt.id and u.i = d.i and u.used <> '' and r.status <> 32)
+       - (select count(*) from v_roomcurrentform f join rooms r on r.id = f.roomid
+           where r.roomtypeid = rt.id and r.status <> 32 and f.blockedroomid is null
+             and f.arrivaldate::date <= current_date + d.i and f.departuredate::date > current_date + d.i
+             and exists (select 1 from registrationguests g where g.registrationformid = f.id and g.status = 2))
        - coalesce((select sum(b.numberofrooms) from blockedroomtypes b
                     where b.roomtypeid = rt.id and b.arrivaldate::date <= current_date + d.i and b.departuredate::date > current_date + d.i), 0) as cnt,
        coalesce((select sum(b.numberofrooms) from blockedroomtypes b

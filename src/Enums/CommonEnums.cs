@@ -487,8 +487,8 @@ namespace Obneza.Common
     /// </summary>
     public enum EnumBlockRoomStatus
     {
-        /// <summary>已入住</summary>
-        Registration = 2,
+        /// <summary>已登记预订（房态图直接预订的房间，同EnumBlockedRooms.IsBooking）</summary>
+        Registration = 1,
     }
 
     /// <summary>

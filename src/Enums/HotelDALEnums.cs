@@ -114,8 +114,8 @@ namespace Obneza.HsHotelDAL.HotelDAL
         WaitingArrival = BLO,
         /// <summary>暂定预订</summary>
         TentativeBooking = BLO,
-        /// <summary>散客预留</summary>
-        BlockedSingle = BLO,
+        /// <summary>预订成员（团体窗体以它比较成员的宾客状态：预订为1，同EnumGuestSatus.HasReserve）</summary>
+        BlockedSingle = 1,
         /// <summary>预期抵店</summary>
         Expectant = BLO,
         /// <summary>挂账预订</summary>

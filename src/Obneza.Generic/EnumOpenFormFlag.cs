@@ -10,6 +10,10 @@ namespace Obneza.Generic
         /// </summary>
         Add,
         /// <summary>
+        /// 新增：与Add同值（新团体、散客预订、入住等窗体以New测试，其调用方设Add，反之亦然）
+        /// </summary>
+        New = Add,
+        /// <summary>
         /// 未设定
         /// </summary>
         Empty,
@@ -42,7 +46,6 @@ namespace Obneza.Generic
         Modifying,
         MofefyFlag,
         NEW,
-        New,
         NewAddGuest,
         NewFlag,
         Normal,

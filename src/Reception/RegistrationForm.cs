@@ -4,6 +4,7 @@ using System.Text;
 using Obneza.Common;
 using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.HotelDAL;
+using Obneza.Hotel.Reservation;
 
 namespace Obneza.Hotel.Reception
 {
@@ -207,6 +208,13 @@ namespace Obneza.Hotel.Reception
                 }
                 SaveGuest(row);
                 SaveRegistrationGuest(row, now);
+                if (!row.IsBlockedRoomIdNull())
+                {
+                    // 预留房间已入住；预订单再没有预订中的预留房间时，预订单转为已入住
+                    DbHelper.Execute("update BlockedRooms set Status = 2 where Id = @p0;" +
+                        " update ReservationForms f set Status = 2 where f.Id = (select ReservationFormId from BlockedRooms where Id = @p0)" +
+                        " and not exists (select 1 from BlockedRooms b where b.ReservationFormId = f.Id and b.Status = 1)", row.BlockedRoomId);
+                }
             }
             if (IsReserveCheckIn && DrowReservation != null)
             {
@@ -508,11 +516,21 @@ namespace Obneza.Hotel.Reception
         }
 
         /// <summary>
-        /// 预订单下尚未入住（预订状态）的登记客人
+        /// 预订单下尚未入住（预订状态）的登记客人：已登记的，加上尚在预订中的预留房间生成的成员（各自的账户，非主登记单）
         /// </summary>
         public CheckInDataSet.V_RegistrationGuestsDataTable GetVRegistrationGuest4ReservationByReservationId(Guid reservationFormId)
         {
-            return FillGuests("where Status = 1 and ReserveNo = (select No from ReservationForms where Id = @p0) order by RoomNo", reservationFormId);
+            CheckInDataSet.V_RegistrationGuestsDataTable dt = FillGuests("where Status = 1 and ReserveNo = (select No from ReservationForms where Id = @p0) order by RoomNo", reservationFormId);
+            Reserve reserve = new Reserve();
+            foreach (ReserveDataSet.BlockedRoomsRow b in reserve.GetBlockedRoomsStatus1ById(reservationFormId))
+            {
+                CheckInDataSet.V_RegistrationGuestsRow member = reserve.GenerateMember(b);
+                member.FolioId = Guid.NewGuid();
+                member.IsPrimaryForm = false;
+                dt.ImportRow(member);
+            }
+            dt.AcceptChanges();
+            return dt;
         }
 
         /// <summary>

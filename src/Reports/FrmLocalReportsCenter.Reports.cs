@@ -17,9 +17,14 @@ namespace Obneza.Common
             { "ReservationCancelQuery", new ReportDefinition("预订取消查询",
                 "select * from v_reservationforms where status = 8 and arrivaldate::date between @p0::date and @p1::date order by arrivaldate, no") },
             { "AllReserveRoomRate", new ReportDefinition("预订房类房价查询",
-                "select roomtypename, roomratetypeid, min(rate) as minrate, max(rate) as maxrate, count(*) as roomcount from v_roomrate group by roomtypename, roomratetypeid order by roomtypename") },
+                "select v.roomtypename, t.roomratetypename, min(v.rate) as minrate, max(v.rate) as maxrate, count(*) as roomcount from v_roomrate v" +
+                " join roomratetypes t on t.id = v.roomratetypeid group by v.roomtypename, t.roomratetypename order by v.roomtypename, t.roomratetypename") },
+            // 所选日期范围内每天各房类的房数、可订数（同预订时的可订数）与预订房数
             { "DailyReport4RoomTypeBill", new ReportDefinition("房源数量分析",
-                "select * from v_roomtypeavailablebydate order by roomtypename") },
+                "select d.d::date as businessdate, rt.roomtypename, (select count(*) from rooms r where r.roomtypeid = rt.id and r.status <> 32)::integer as roomcount, (" +
+                string.Format(Obneza.Hotel.Reservation.Reserve.FreeRoomsOfTypeOnDay, "d.d::date", "true") + ")::integer as availablecount," +
+                " coalesce((select sum(b.numberofrooms) from blockedroomtypes b where b.roomtypeid = rt.id and b.arrivaldate::date <= d.d::date and b.departuredate::date > d.d::date), 0)::integer as blockcount" +
+                " from roomtypes rt cross join generate_series(@p0::date, @p1::date, interval '1 day') d(d) order by d.d, rt.roomtypename") },
             // 接待
             { "TodayArrivate", new ReportDefinition("今日已抵",
                 "select * from v_registrationguests where arrivaldate::date between @p0::date and @p1::date order by roomno") },

@@ -285,7 +285,7 @@ namespace Obneza.Hotel.Reservation {
             
 
             FrmReserve frm = new FrmReserve();
-            frm.openFlag = EnumOpenFormFlag.Modifying;
+            frm.openFlag = EnumOpenFormFlag.Edit;
             // The lookup by No can return several forms. The one whose FolioId matches the
             // selected view row is the one edited. If none match, ReservationFormsRow1 stays
             // unset.

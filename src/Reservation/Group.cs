@@ -341,7 +341,7 @@ namespace Obneza.Hotel
             g.IsHost = true;
             g.IsSpellRoom = true;
             g.IsPrimaryForm = true;
-            g.Status = (int)EnumRoomStatus.BlockedSingle;
+            g.Status = (int)EnumGuestSatus.HasReserve;
             dt.AddV_RegistrationGuestsRow(g);
             return g;
         }

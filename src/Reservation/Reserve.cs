@@ -71,9 +71,22 @@ namespace Obneza.Hotel.Reservation
         #region 预订单保存、修改、取消
 
         /// <summary>
-        /// 新增预订：保存预订单、其账户和预留房类，返回保存后的预订单
+        /// 新增预订：保存预订单、其账户和预留房类，返回保存后的预订单；保存失败时已写入的都删去
         /// </summary>
         public ReserveDataSet.ReservationFormsRow EnterReservation()
+        {
+            try
+            {
+                return SaveNewReservation();
+            }
+            catch
+            {
+                RemoveNewReservation();
+                throw;
+            }
+        }
+
+        private ReserveDataSet.ReservationFormsRow SaveNewReservation()
         {
             ReserveDataSet.ReservationFormsRow row = mReservationForm;
             DateTime now = HsHotelEnvironment.GetServerDatetime();
@@ -92,11 +105,35 @@ namespace Obneza.Hotel.Reservation
         }
 
         /// <summary>
-        /// 按房间新增预订：保存预订单、预留房类，并把所选房间保存为预留房间
+        /// 删去新增预订（当前预订单）已写入的账户、预订单、预留房类与预留房间
+        /// </summary>
+        private void RemoveNewReservation()
+        {
+            if (mReservationForm.IsNull("Id")) return;
+            DbHelper.Execute("delete from blockedrooms where reservationformid = @p0; delete from blockedroomtypes where reservationformid = @p0;" +
+                " delete from reservationforms where id = @p0; delete from folios where id = @p1",
+                mReservationForm.Id, mReservationForm.IsNull("FolioId") ? (object)Guid.Empty : mReservationForm.FolioId);
+        }
+
+        /// <summary>
+        /// 按房间新增预订：保存预订单、预留房类，并把所选房间保存为预留房间；保存失败时已写入的都删去
         /// </summary>
         public ReserveDataSet.ReservationFormsRow EnterReservation4Room()
         {
-            ReserveDataSet.ReservationFormsRow row = EnterReservation();
+            try
+            {
+                return SaveNewReservation4Room();
+            }
+            catch
+            {
+                RemoveNewReservation();
+                throw;
+            }
+        }
+
+        private ReserveDataSet.ReservationFormsRow SaveNewReservation4Room()
+        {
+            ReserveDataSet.ReservationFormsRow row = SaveNewReservation();
             foreach (ReserveDataSet.BlockedRoomsRow b in mBlockedRooms)
             {
                 if (b.RowState == DataRowState.Deleted) continue;
@@ -322,22 +359,26 @@ namespace Obneza.Hotel.Reservation
             "   and b.arrivaldate::date <= {0} and b.departuredate::date > {0} and {1}), 0)";
 
         /// <summary>
-        /// 各房类在抵离期间内每天都可预订的最少房数：object[n,2]，列0为房类Id，列1为可订数。
-        /// excludeSelf为true时不计本单（预订单或团体Id）已预留的房类。
+        /// 各房类在抵离期间内每天都可预订的最少房数：object[n,3]，列0为房类Id，列1为可订数，
+        /// 列2为本单（预订单或团体Id）该房类已排的房间数（未释放的预留房间）。
+        /// excludeSelf为true时不计本单已预留的房类。
         /// </summary>
         public object[,] GetAvailableRoomTypes4DateTime(Guid id, bool isGroup, DateTime arrivalDate, DateTime departureDate, bool excludeSelf)
         {
             DataTable dt = DbHelper.Fill(new DataTable(),
                 "select rt.id, min(" + string.Format(FreeRoomsOfTypeOnDay, "d.d::date",
-                "not (@p3 and (b.reservationformid is not distinct from @p0 or b.registrationgroupid is not distinct from @p0))") + ")::integer as cnt" +
+                "not (@p3 and (b.reservationformid is not distinct from @p0 or b.registrationgroupid is not distinct from @p0))") + ")::integer as cnt," +
+                " (select count(*) from blockedrooms b join rooms r on r.no = b.roomno where r.roomtypeid = rt.id" +
+                "   and (b.reservationformid = @p0 or b.registrationgroupid = @p0) and coalesce(b.status, 1) <> @p4)::integer as arranged" +
                 " from roomtypes rt cross join generate_series(@p1::date, greatest(@p2::date - 1, @p1::date), interval '1 day') d(d)" +
                 " group by rt.id",
-                id, arrivalDate, departureDate, excludeSelf);
-            object[,] result = new object[dt.Rows.Count, 2];
+                id, arrivalDate, departureDate, excludeSelf, BlockedReleased);
+            object[,] result = new object[dt.Rows.Count, 3];
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 result[i, 0] = dt.Rows[i]["id"];
                 result[i, 1] = dt.Rows[i]["cnt"];
+                result[i, 2] = dt.Rows[i]["arranged"];
             }
             return result;
         }
@@ -649,7 +690,7 @@ namespace Obneza.Hotel.Reservation
             g.IsHost = !blockedRoomsRow.IsNull("IsHost") && blockedRoomsRow.IsHost;
             g.NumberOfAdults = blockedRoomsRow.IsNull("NumberOfAdults") ? 1 : blockedRoomsRow.NumberOfAdults;
             g.NumberOfChildren = blockedRoomsRow.IsNull("NumberOfChildren") ? 0 : blockedRoomsRow.NumberOfChildren;
-            g.Status = (int)EnumRoomStatus.BlockedSingle;
+            g.Status = (int)EnumGuestSatus.HasReserve;
             g.IsPrimaryForm = true;
             g.IsSpellRoom = false;
             g.IsHourRoom = false;
@@ -847,15 +888,14 @@ namespace Obneza.Hotel.Reservation
         }
 
         /// <summary>
-        /// 写回一行：以表中的行替换库中同Id的行
+        /// 写回一行（也可是未加入表的新行）：以这一行替换库中同Id的行
         /// </summary>
         internal static void SaveRow(DataRow row, string tableName)
         {
             DataTable dt = row.Table.Clone();
-            dt.ImportRow(row);
-            DataRow copy = dt.Rows[0];
-            copy.AcceptChanges();
-            copy.SetAdded();
+            DataRow copy = dt.NewRow();
+            copy.ItemArray = row.ItemArray;
+            dt.Rows.Add(copy);
             DbHelper.Execute("delete from " + tableName + " where id = @p0", row["Id"]);
             DbHelper.Update(dt, tableName);
         }
