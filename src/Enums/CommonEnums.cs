@@ -234,8 +234,8 @@ namespace Obneza.Common
     /// </summary>
     public enum EnumReservation
     {
-        /// <summary>有效预订</summary>
-        Enabled = 1,
+        /// <summary>已结账（自动排房以它拒绝已结账的订单，同Enum_ReserveStatus.Complete）</summary>
+        Enabled = 4,
         /// <summary>有效预订</summary>
         Actived = 1,
         /// <summary>已预订</summary>

@@ -14,6 +14,10 @@ namespace Obneza.Generic
         /// </summary>
         New = Add,
         /// <summary>
+        /// 新增：与Add同值（批量入住以Create打开散客入住办预订入住，散客入住按Add装载）
+        /// </summary>
+        Create = Add,
+        /// <summary>
         /// 未设定
         /// </summary>
         Empty,
@@ -25,7 +29,6 @@ namespace Obneza.Generic
         CheckIn4Selected,
         CheckinWindow,
         CompleteFlag,
-        Create,
         Delete,
         DeleteFlag,
         Edit,

@@ -51,6 +51,37 @@ namespace Obneza.Generic
         }
 
         /// <summary>
+        /// 下拉列的格显示数据源中与其值对应的显示文字（如房类Id显示为房类名称）：Mono 的下拉格不作这一对应，只显示值
+        /// </summary>
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            base.OnCellFormatting(e);
+            DataGridViewComboBoxColumn column = e.ColumnIndex >= 0 ? Columns[e.ColumnIndex] as DataGridViewComboBoxColumn : null;
+            if (e.FormattingApplied || column == null || e.Value == null || column.DataSource == null
+                || string.IsNullOrEmpty(column.ValueMember) || string.IsNullOrEmpty(column.DisplayMember))
+            {
+                return;
+            }
+            System.Collections.IList items = ListBindingHelper.GetList(column.DataSource) as System.Collections.IList;
+            PropertyDescriptorCollection properties = ListBindingHelper.GetListItemProperties(column.DataSource);
+            PropertyDescriptor valueProperty = properties.Find(column.ValueMember, true);
+            PropertyDescriptor displayProperty = properties.Find(column.DisplayMember, true);
+            if (items == null || valueProperty == null || displayProperty == null)
+            {
+                return;
+            }
+            foreach (object item in items)
+            {
+                if (e.Value.Equals(valueProperty.GetValue(item)))
+                {
+                    e.Value = displayProperty.GetValue(item);
+                    e.FormattingApplied = true;
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
         /// 表头层数（1 为普通表头）
         /// </summary>
         public int ColumnDeep

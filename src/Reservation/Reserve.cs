@@ -704,11 +704,12 @@ namespace Obneza.Hotel.Reservation
             }
             if (!blockedRoomsRow.IsNull("ReservationFormId"))
             {
-                ReserveDataSet.ReservationFormsRow f = GetReservationFormsByResId(blockedRoomsRow.ReservationFormId);
+                ReserveDataSet.V_ReservationFormsRow f = GetV_ReservationFormById(blockedRoomsRow.ReservationFormId);
                 if (f != null)
                 {
                     if (!f.IsNull("FolioId")) g.FolioId = f.FolioId;
                     if (!f.IsNull("RoomRateTypeId")) g.RoomRateTypeId = f.RoomRateTypeId;
+                    if (!f.IsNull("RoomRateTypeName")) g.RoomRateTypeName = f.RoomRateTypeName;
                     if (!f.IsNull("CompanyId")) g.CompanyId = f.CompanyId;
                     if (!f.IsNull("AgencyId")) g.AgencyId = f.AgencyId;
                     if (!f.IsNull("ReserveCenterTypeId")) g.ReserveCenterTypeId = f.ReserveCenterTypeId;
