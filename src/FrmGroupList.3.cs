@@ -76,9 +76,9 @@ namespace Obneza.Hotel
                             vRegistrationFormsRow.IsHost = true;
                             ilistVRegistrationGuestsRow.Add(vRegistrationFormsRow);
                             m_roomsRow = m_Room.GetRooms(vRegistrationFormsRow.RoomNo)[0];
-                            // Both CheckOut and Reserve room statuses are reported as "has
+                            // Both CheckOut and Occupied room statuses are reported as "has
                             // guests", and either one blocks check-in.
-                            if (m_roomsRow.Status == System.Convert.ToInt32(EnumRoomStatus.CheckOut) || m_roomsRow.Status == System.Convert.ToInt32(EnumRoomStatus.Reserve))
+                            if (m_roomsRow.Status == System.Convert.ToInt32(EnumRoomStatus.CheckOut) || m_roomsRow.Status == System.Convert.ToInt32(EnumRoomStatus.Occupied))
                                 anotherStatus += m_roomsRow.No + " ";
                             if (m_roomsRow.Status == System.Convert.ToInt32(EnumRoomStatus.Overauled))
                                 overauled += m_roomsRow.No + " ";
@@ -411,7 +411,7 @@ namespace Obneza.Hotel
                             vRegistrationFormsRow.IsHost = true;
                             ilistVRegistrationGuestsRow.Add(vRegistrationFormsRow);
                             m_roomsRow = m_Room.GetRooms(vRegistrationFormsRow.RoomNo)[0];
-                            if (m_roomsRow.Status == System.Convert.ToInt32(EnumRoomStatus.CheckOut) || m_roomsRow.Status == System.Convert.ToInt32(EnumRoomStatus.Reserve))
+                            if (m_roomsRow.Status == System.Convert.ToInt32(EnumRoomStatus.CheckOut) || m_roomsRow.Status == System.Convert.ToInt32(EnumRoomStatus.Occupied))
                                 anotherStatus += m_roomsRow.No + " ";
                             if (m_roomsRow.Status == System.Convert.ToInt32(EnumRoomStatus.Overauled))
                                 overauled += m_roomsRow.No + " ";

@@ -116,8 +116,8 @@ namespace Obneza.HsHotelDAL.HotelDAL
         TentativeBooking = BLO,
         /// <summary>预订成员（团体窗体以它比较成员的宾客状态：预订为1，同EnumGuestSatus.HasReserve）</summary>
         BlockedSingle = 1,
-        /// <summary>预期抵店</summary>
-        Expectant = BLO,
+        /// <summary>有客人（团体成员入住时与EnterSingle一起作有客人：住脏房）</summary>
+        Expectant = OD,
         /// <summary>挂账预订</summary>
         挂账预订 = BLO,
         /// <summary>暂定入住（预留）</summary>

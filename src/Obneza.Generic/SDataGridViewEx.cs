@@ -17,6 +17,7 @@ namespace Obneza.Generic
         private bool m_DisplayRowNumber;
         private Color m_SelectBackColor = Color.Empty;
         private BindingSource m_BindingSource;
+        private bool m_Rebinding;
 
         public SDataGridViewEx()
         {
@@ -46,8 +47,29 @@ namespace Obneza.Generic
         private void BindingSource_Changed(object sender, EventArgs e)
         {
             BindingSource bs = m_BindingSource;
-            DataSource = null;
+            m_Rebinding = true;
+            try
+            {
+                DataSource = null;
+            }
+            finally
+            {
+                m_Rebinding = false;
+            }
             DataSource = bs;
+        }
+
+        /// <summary>
+        /// 重新绑定时先解除绑定：其间表格清掉选中与当前格所发的事件不交给窗体（那时的行没有数据）
+        /// </summary>
+        protected override void OnSelectionChanged(EventArgs e)
+        {
+            if (!m_Rebinding) base.OnSelectionChanged(e);
+        }
+
+        protected override void OnCurrentCellChanged(EventArgs e)
+        {
+            if (!m_Rebinding) base.OnCurrentCellChanged(e);
         }
 
         /// <summary>

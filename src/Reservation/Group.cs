@@ -89,7 +89,6 @@ namespace Obneza.Hotel
             Reserve reserve = new Reserve();
             reserve.BlockedRoomTypesDT = mRoomTypes;
             reserve.SaveBlockedRoomTypes(null, v.Id);
-            mRoomTypes = reserve.GetBlockRoomsType(v.Id);
             if (mBlockedRooms != null && mBlockedRooms.Count > 0)
             {
                 foreach (ReserveDataSet.BlockedRoomsRow b in mBlockedRooms)
@@ -130,7 +129,6 @@ namespace Obneza.Hotel
             Reserve reserve = new Reserve();
             reserve.BlockedRoomTypesDT = roomTypes;
             reserve.SaveBlockedRoomTypes(null, row.Id);
-            mRoomTypes = reserve.GetBlockRoomsType(row.Id);
         }
 
         /// <summary>
@@ -310,6 +308,7 @@ namespace Obneza.Hotel
                 if (!v.IsNull("GroupName")) g.GroupName = v.GroupName;
                 if (!v.IsNull("ReserveNo")) g.ReserveNo = v.ReserveNo;
                 if (!v.IsNull("RoomRateTypeId")) g.RoomRateTypeId = v.RoomRateTypeId;
+                if (!v.IsNull("RoomRateTypeName")) g.RoomRateTypeName = v.RoomRateTypeName;
                 if (!v.IsNull("CompanyId")) g.CompanyId = v.CompanyId;
                 if (!v.IsNull("AgencyId")) g.AgencyId = v.AgencyId;
                 if (!v.IsNull("ReserveCenterTypeId")) g.ReserveCenterTypeId = v.ReserveCenterTypeId;

@@ -669,7 +669,8 @@ namespace Obneza.Hotel.Reservation
         #region 预订入住
 
         /// <summary>
-        /// 由预留房间生成一位待入住的成员（登记客人行）：房间、日期、房价、预订单与账户取自预留房间和预订单
+        /// 由预留房间生成一位待入住的成员（登记客人行，宾客状态预订）：房间、日期、房价、预订单与账户取自预留房间和预订单；
+        /// 预留房间未填性别时同房态图直接预订的占位客人作“男”
         /// </summary>
         public CheckInDataSet.V_RegistrationGuestsRow GenerateMember(ReserveDataSet.BlockedRoomsRow blockedRoomsRow)
         {
@@ -681,7 +682,7 @@ namespace Obneza.Hotel.Reservation
             g.BlockedRoomId = blockedRoomsRow.Id;
             g.RoomNo = blockedRoomsRow.RoomNo;
             g.GuestName = blockedRoomsRow.IsNull("GuestName") ? "" : blockedRoomsRow.GuestName;
-            if (!blockedRoomsRow.IsNull("Sex")) g.Sex = blockedRoomsRow.Sex;
+            g.Sex = blockedRoomsRow.IsNull("Sex") ? "男" : blockedRoomsRow.Sex;
             if (!blockedRoomsRow.IsNull("ArrivalDate")) g.ArrivalDate = blockedRoomsRow.ArrivalDate;
             if (!blockedRoomsRow.IsNull("DepartureDate")) g.DepartureDate = blockedRoomsRow.DepartureDate;
             g.RoomRate = blockedRoomsRow.IsNull("RoomRate") ? 0m : blockedRoomsRow.RoomRate;
@@ -867,7 +868,7 @@ namespace Obneza.Hotel.Reservation
         #region 公用
 
         /// <summary>
-        /// 保存预留房类：以表中的行替换预订单（或团体）原有的预留房类
+        /// 保存预留房类：以表中的行替换预订单（或团体）原有的预留房类，表随后换成保存后的行
         /// </summary>
         internal void SaveBlockedRoomTypes(Guid? reservationFormId, Guid? groupId)
         {
@@ -886,6 +887,9 @@ namespace Obneza.Hotel.Reservation
                 dt.AddBlockedRoomTypesRow(r);
             }
             DbHelper.Update(dt, "blockedroomtypes");
+            // 表中的行换成库中保存后的行，调用方（如排房）再改这张表时按已保存的行写回
+            mBlockedRoomTypesDT.Clear();
+            mBlockedRoomTypesDT.Merge(GetBlockRoomsType(id));
         }
 
         /// <summary>
