@@ -189,9 +189,9 @@ namespace Obneza.Hotel
                             {
                                 // Only the first member's room is checked, which is enough because
                                 // the single path allows exactly one selected row. The block must
-                                // be in ReleaseRoom status, and the matching row is kept so the
-                                // upload can later mark it as checked in.
-                                if (item.RoomNo == ilistVRegistrationGuestsRow[0].RoomNo && item.Status == System.Convert.ToInt32(EnumBlockedRoomsStatus.ReleaseRoom))
+                                // still be booked (PreReservation), and the matching row is kept so
+                                // the upload can later mark it as checked in.
+                                if (item.RoomNo == ilistVRegistrationGuestsRow[0].RoomNo && item.Status == System.Convert.ToInt32(EnumBlockedRoomsStatus.PreReservation))
                                 {
                                     blnlock =  true;
                                     iListRoomNo4up.Add(item);
