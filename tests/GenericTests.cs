@@ -332,5 +332,32 @@ namespace Hotel.Tests
                 Assert.Equal("大床房", grid["RoomTypeName", 1].Value);
             }
         }
+
+        [Fact]
+        public void Grid_LookupColumnShowsTheNameAndRebindingRaisesNoSelectionOnUnboundRows()
+        {
+            using (Form form = new Form())
+            {
+                BindingSource rows = new BindingSource();
+                rows.DataSource = typeof(DataTable);
+                SDataGridViewEx grid = new SDataGridViewEx();
+                grid.AutoGenerateColumns = false;
+                grid.AllowUserToAddRows = false;
+                grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+                // 排房的房类列：值为房类Id，显示房类名称
+                grid.Columns.Add(new DataGridViewComboBoxColumn { Name = "Type", DataPropertyName = "Id", DataSource = RoomTypes(), ValueMember = "Id", DisplayMember = "RoomTypeName" });
+                grid.DataSource = rows;
+                int unbound = 0;
+                // 当前团体的选中行处理：读当前行所绑的数据
+                grid.SelectionChanged += delegate { if (grid.CurrentRow == null || grid.CurrentRow.DataBoundItem == null) unbound++; };
+                form.Controls.Add(grid);
+                form.Show();
+                rows.DataSource = RoomTypes();
+                grid.CurrentCell = grid[0, 1];
+                rows.DataSource = RoomTypes();
+                Assert.Equal(0, unbound);
+                Assert.Equal("大床房", grid["Type", 1].FormattedValue);
+            }
+        }
     }
 }

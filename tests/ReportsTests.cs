@@ -77,6 +77,39 @@ namespace Hotel.Tests
         }
 
         [Fact]
+        public void RoomTypeReportsCountAnArrangedReservationOnceForTheChosenDaysAndNameTheRatePlan()
+        {
+            Guid typeId = Guid.NewGuid(), formId = Guid.NewGuid();
+            string name = "R" + typeId.ToString("N").Substring(0, 6);
+            DbHelper.Execute("insert into roomtypes (id, no, roomtypename, rackrate) values (@p0, @p1, @p1, 200)", typeId, name);
+            for (int i = 0; i < 3; i++)
+            {
+                DbHelper.Execute("insert into rooms (id, no, roomtypeid, status) values (@p0, @p1, @p2, 1)", Guid.NewGuid(), name + i, typeId);
+            }
+            DbHelper.Execute("insert into roomrates (id, roomratetypeid, roomtypeid, rate) values (@p0, 'c0000000-0000-0000-0000-000000000001', @p1, 200)", Guid.NewGuid(), typeId);
+            // 后天抵店住一晚的预订：两间，已排到房间
+            DateTime arrival = DateTime.Today.AddDays(2);
+            DbHelper.Execute("insert into blockedroomtypes (id, roomtypeid, numberofrooms, numberofpending, arrivaldate, departuredate, reservationformid) values (@p0, @p1, 2, 0, @p2, @p3, @p4)",
+                Guid.NewGuid(), typeId, arrival, arrival.AddDays(1).AddHours(12), formId);
+            for (int i = 0; i < 2; i++)
+            {
+                DbHelper.Execute("insert into blockedrooms (id, roomno, reservationformid, status, arrivaldate, departuredate) values (@p0, @p1, @p2, 1, @p3, @p4)",
+                    Guid.NewGuid(), name + i, formId, arrival, arrival.AddDays(1).AddHours(12));
+            }
+            using (FrmLocalReportsCenter center = new FrmLocalReportsCenter())
+            {
+                DataRow[] days = center.GetReportData("DailyReport4RoomTypeBill", arrival, arrival.AddDays(1)).Select("roomtypename = '" + name + "'", "businessdate");
+                Assert.Equal(2, days.Length);
+                Assert.Equal(arrival, Convert.ToDateTime(days[0]["businessdate"]));
+                Assert.Equal(new object[] { 3, 1, 2 }, new[] { days[0]["roomcount"], days[0]["availablecount"], days[0]["blockcount"] });
+                Assert.Equal(new object[] { 3, 3, 0 }, new[] { days[1]["roomcount"], days[1]["availablecount"], days[1]["blockcount"] });
+
+                DataRow[] rates = center.GetReportData("AllReserveRoomRate", DateTime.Today, DateTime.Today).Select("roomtypename = '" + name + "'");
+                Assert.Equal("门市价", rates[0]["roomratetypename"]);
+            }
+        }
+
+        [Fact]
         public void CommonReportsCenterServesOnlyTheClubCardReports()
         {
             using (FrmCommonReportsCenter center = new FrmCommonReportsCenter())

@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using Obneza.Generic;
 using Obneza.Hotel;
+using Obneza.Hotel.Reception;
 using Obneza.Hotel.Reservation;
 using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.HotelDAL;
@@ -138,6 +140,124 @@ namespace Hotel.Tests
             }
             group.Registration = group.GetCurrentGroup(group.Registration.Id)[0];
             return err;
+        }
+
+        private static ReserveDataSet.BlockedRoomsDataTable Rooms(params string[] roomNos)
+        {
+            ReserveDataSet.BlockedRoomsDataTable rooms = new ReserveDataSet.BlockedRoomsDataTable();
+            foreach (string no in roomNos)
+            {
+                ReserveDataSet.BlockedRoomsRow b = rooms.NewBlockedRoomsRow();
+                b.Id = Guid.NewGuid();
+                b.RoomNo = no;
+                rooms.AddBlockedRoomsRow(b);
+            }
+            return rooms;
+        }
+
+        /// <summary>
+        /// 房态图上选房预订：预订单行没有加入它的表（FrmReserve 的按房间预订）
+        /// </summary>
+        private static ReserveDataSet.ReservationFormsRow DetachedForm(string guest)
+        {
+            ReserveDataSet.ReservationFormsRow f = new ReserveDataSet.ReservationFormsDataTable().NewReservationFormsRow();
+            f.GuestName = guest;
+            f.ArrivalDate = DateTime.Today.AddHours(14);
+            f.DepartureDate = DateTime.Today.AddDays(1).AddHours(12);
+            f.RoomRateTypeId = RateType;
+            f.NumberOfRooms = 2;
+            return f;
+        }
+
+        [Fact]
+        public void RoomsPickedOnTheRoomViewSaveAndAFailedSaveLeavesNothing()
+        {
+            string r1 = RoomNo(), r2 = RoomNo();
+            Guid typeId = NewRoomType(r1, r2);
+            ReserveDataSet.BlockedRoomsDataTable rooms = Rooms(r1, r2);
+            Reserve reserve = new Reserve { ReservationForm = DetachedForm("冯房态"), BlockedRooms = rooms,
+                BlockedRoomTypesDT = Types(typeId, 2, DateTime.Today.AddHours(14), DateTime.Today.AddDays(1).AddHours(12)) };
+
+            ReserveDataSet.ReservationFormsRow saved = reserve.EnterReservation4Room();
+
+            Assert.Equal("冯房态", saved.GuestName);
+            Assert.Equal(2, reserve.GetBlockRooms((Guid?)saved.Id).Count);
+            Assert.Equal((int)EnumRoomStatus.BLO, RoomStatus(r2));
+
+            // 预留房间与已存的同Id：保存失败，账户、预订单、预留房类都不留下
+            ReserveDataSet.BlockedRoomsDataTable clash = Rooms(r1);
+            clash[0].Id = rooms[0].Id;
+            Reserve failing = new Reserve { ReservationForm = DetachedForm("冯失败"), BlockedRooms = clash,
+                BlockedRoomTypesDT = Types(typeId, 1, DateTime.Today.AddHours(14), DateTime.Today.AddDays(1).AddHours(12)) };
+            Assert.ThrowsAny<Exception>(() => failing.EnterReservation4Room());
+            Assert.Null(DbHelper.Scalar("select 1 from reservationforms where id = @p0", failing.ReservationForm.Id));
+            Assert.Null(DbHelper.Scalar("select 1 from folios where id = @p0", failing.ReservationForm.FolioId));
+            Assert.Null(DbHelper.Scalar("select 1 from blockedroomtypes where reservationformid = @p0", failing.ReservationForm.Id));
+            Assert.Equal(2, reserve.GetBlockRooms((Guid?)saved.Id).Count);
+        }
+
+        [Fact]
+        public void ArrangedReservationChecksInFromTheBatchListAndTheRoomView()
+        {
+            string r1 = RoomNo();
+            Guid typeId = NewRoomType(r1);
+            Reserve reserve = BookRoom(typeId, r1, "郑入住");
+            ReserveDataSet.V_ReservationFormsRow form = reserve.GetV_ReservationFormById(reserve.ReservationForm.Id);
+            // 房态图的预订转入住：预留房给出预订单号，并有代替住客的Id
+            CommonInfo4HotelDataSet.V_RoomInventoryRow room = new Room().GetRoomInventory().Single(v => v.RoomNo == r1);
+            Assert.Equal(form.No, room.ReserveNo);
+            Assert.False(room.IsRegistrationGuestIdNull());
+
+            RegistrationForm registration = new RegistrationForm();
+            CheckInDataSet.V_RegistrationGuestsRow member = registration.GetVRegistrationGuest4ReservationByReservationId(form.Id).Single();
+            Assert.Equal(1L, member.Status);
+            Assert.Equal(r1, member.RoomNo);
+            Assert.False(member.IsPrimaryForm);
+            Assert.NotEqual(form.FolioId, member.FolioId);
+
+            // 批量入住：第一间为主登记单，用预订单的账户
+            member.IsPrimaryForm = true;
+            member.FolioId = form.FolioId;
+            member.Status = 2;
+            registration.PrimaryFolioId = form.FolioId;
+            registration.RegisterForms = new List<CheckInDataSet.V_RegistrationGuestsRow> { member };
+            registration.IsReserveCheckIn = true;
+            registration.Checkin();
+
+            Assert.Empty(registration.GetVRegistrationGuest4ReservationByReservationId(form.Id));
+            Assert.Equal(r1, registration.GetRegistrationGuestsByReservationFormId(form.Id).Single().RoomNo);
+            Assert.Equal((int)EnumRoomStatus.OC, RoomStatus(r1));
+            Assert.Equal(Reserve.StatusRegistered, reserve.GetReservationFormsByResId(form.Id).Status);
+        }
+
+        [Fact]
+        public void RoomsArrangedForANewGroupUpdateTheRoomTypesItSaved()
+        {
+            string r1 = RoomNo();
+            Guid typeId = NewRoomType(r1);
+            // FrmGroup 保存后仍用它交给 Group 的预留房类表去排房
+            Group group = NewGroup(typeId, 1);
+            ReserveDataSet.BlockedRoomTypesDataTable types = group.RoomTypes;
+            ReserveDataSet.BlockedRoomsDataTable rooms = group.GetBlockedRooms(group.Registration.Id);
+            List<CommonInfo4HotelDataSet.V_RoomAvailableByDateRow> chosen = new Room().GetAvailableRooms4Week(DateTime.Today).Where(r => r.RoomNo == r1).ToList();
+
+            new Reserve().HandArrangeRooms(ref rooms, chosen, ref types, 2, group.Registration.GroupName, "G", RateType, false, true);
+            new Room().UpdateBlockedRooms(rooms, chosen, types, group.Registration.Id);
+
+            Assert.Equal(0, group.GetBlockRoomsType(group.Registration.Id)[0].NumberOfPending);
+            Assert.Equal(r1, group.GetMember().Single().RoomNo);
+        }
+
+        [Fact]
+        public void FlagsAndStatusesTheFormsTestMeetTheOnesTheirCallersSet()
+        {
+            // 新团体、散客预订（电话）以 New 测试，菜单设 Add；批量入住以 Create 打开散客入住，它按 Add 装载
+            Assert.Equal(EnumOpenFormFlag.Add, EnumOpenFormFlag.New);
+            Assert.Equal(EnumOpenFormFlag.Add, EnumOpenFormFlag.Create);
+            // 团体窗体以 BlockedSingle 比较预订成员；房态图直接预订的房间为预订中；自动排房只拒已结账的订单
+            Assert.Equal((int)EnumGuestSatus.HasReserve, (int)EnumRoomStatus.BlockedSingle);
+            Assert.Equal(Reserve.BlockedIsBooking, (int)Obneza.Common.EnumBlockRoomStatus.Registration);
+            Assert.NotEqual(Reserve.StatusReserved, (int)Obneza.Common.EnumReservation.Enabled);
         }
 
         [Fact]
@@ -285,9 +405,11 @@ namespace Hotel.Tests
             object[,] own = reserve.GetAvailableRoomTypes4DateTime(f.Id, false, f.ArrivalDate, f.DepartureDate, true);
             object[,] other = reserve.GetAvailableRoomTypes4DateTime(f.Id, false, f.ArrivalDate, f.DepartureDate, false);
 
-            Func<object[,], int> count = a => Enumerable.Range(0, a.GetLength(0)).Where(i => a[i, 0].ToString() == typeId.ToString()).Select(i => Convert.ToInt32(a[i, 1])).Single();
-            Assert.Equal(1, count(own));
-            Assert.Equal(0, count(other));
+            Func<object[,], int, int> count = (a, column) => Enumerable.Range(0, a.GetLength(0)).Where(i => a[i, 0].ToString() == typeId.ToString()).Select(i => Convert.ToInt32(a[i, column])).Single();
+            Assert.Equal(1, count(own, 1));
+            Assert.Equal(0, count(other, 1));
+            // 订房窗口（FrmBlockRooms）读的第三列：本单该房类已排的房间数
+            Assert.Equal(1, count(other, 2));
         }
 
         [Fact]
@@ -301,7 +423,7 @@ namespace Hotel.Tests
 
             var members = group.GetMember().Cast<CheckInDataSet.V_RegistrationGuestsRow>().ToList();
             Assert.Equal(new[] { r1, r2 }.OrderBy(x => x), members.Select(m => m.RoomNo).OrderBy(x => x));
-            Assert.All(members, m => Assert.Equal((int)EnumRoomStatus.BlockedSingle, m.Status));
+            Assert.All(members, m => Assert.Equal((int)EnumGuestSatus.HasReserve, m.Status));
 
             CheckInDataSet.V_RegistrationGuestsRow member = members.First(m => m.RoomNo == r1);
             member.GuestName = "成员甲";
@@ -310,7 +432,7 @@ namespace Hotel.Tests
             members = group.GetMember().Cast<CheckInDataSet.V_RegistrationGuestsRow>().ToList();
             Assert.Equal(2, members.Count);
             Assert.Equal(2L, members.First(m => m.RoomNo == r1).Status);
-            Assert.Equal((int)EnumRoomStatus.BlockedSingle, members.First(m => m.RoomNo == r2).Status);
+            Assert.Equal((int)EnumGuestSatus.HasReserve, members.First(m => m.RoomNo == r2).Status);
             Assert.Equal(Group.StatusCheckedIn, group.GetCurrentGroup(group.Registration.Id)[0].Status);
             Assert.Equal((int)EnumRoomStatus.OC, RoomStatus(r1));
             Assert.Throws<InvalidOperationException>(() => group.CancelReservation4Group(group.Registration.Id, "取消", group.Registration.GroupName));
