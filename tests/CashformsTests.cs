@@ -53,7 +53,7 @@ namespace Hotel.Tests
         {
             Guid folioId = NewFolio(2);
             Obneza.Hotel.FrmDeposit form = OpenDeposit(folioId, "300");
-            ((UserTextBoxListBoxEx)Field(form, "txtlistPayment")).ReturnstringId = "2";
+            ((UserTextBoxListBoxEx)Field(form, "txtlistPayment")).ReturnstringId = "12";
 
             Call(form, "btnOK_Click", form, EventArgs.Empty);
 
@@ -66,10 +66,40 @@ namespace Hotel.Tests
             Assert.Equal(1, rows.Rows.Count);
             Assert.Equal(folioId, rows.Rows[0]["folioid"]);
             Assert.Equal("01", rows.Rows[0]["balanceaccounttypeno"]);
-            Assert.Equal(2, rows.Rows[0]["itemid"]);
+            Assert.Equal(12, rows.Rows[0]["itemid"]);
             Assert.Equal(false, rows.Rows[0]["isdebit"]);
             Assert.Equal(300m, rows.Rows[0]["credit"]);
             Assert.Equal(300m, Convert.ToDecimal(DbHelper.Scalar("select balance from v_guestfolios where folioid = @p0", folioId)));
+        }
+
+        [Fact]
+        public void CheckOutWayButtonsReturnTheWaysTheCheckoutActsOn()
+        {
+            Obneza.Hotel.FrmSelectCheckOutWay form = new Obneza.Hotel.FrmSelectCheckOutWay();
+            Call(form, "btnOther_Click", form, EventArgs.Empty);
+            Assert.Equal(Obneza.Hotel.EnumCheckOutWay.收款, form.EnumCheckOutWay);
+            Call(form, "btnSignBill_Click", form, EventArgs.Empty);
+            Assert.Equal(Obneza.Hotel.EnumCheckOutWay.签单, form.EnumCheckOutWay);
+            Call(form, "btnMemberOnLine_Click", form, EventArgs.Empty);
+            Assert.Equal(Obneza.Hotel.EnumCheckOutWay.好会员, form.EnumCheckOutWay);
+        }
+
+        [Fact]
+        public void SignBillShowsTheCreditLineOfTheChosenContactsContract()
+        {
+            Guid contract = Guid.NewGuid(), company = Guid.NewGuid(), contact = Guid.NewGuid();
+            DbHelper.Execute("insert into contracts (id, enabletick, lineofcredit, enableoverdraft) values (@p0, true, 800, false)", contract);
+            DbHelper.Execute("insert into companies (id, companyname, contractid) values (@p1, '签单单位', @p0)", contract, company);
+            DbHelper.Execute("insert into customers (id, enabletick, companyid, contractid, customerno, customername) values (@p0, true, @p1, @p2, 'QD1', '签单人')",
+                contact, company, contract);
+            Obneza.Hotel.Cashier.FrmOnTicket form = new Obneza.Hotel.Cashier.FrmOnTicket { ReturnMoney = -300m };
+            Call(form, "FrmOnTicket_Load", form, EventArgs.Empty);
+
+            ((UserTextBoxListBoxEx)Field(form, "txtListcustomer")).ReturnstringId = contact.ToString();
+
+            Assert.Equal("800.00", ((TextBox)Field(form, "txtlimitmoney")).Text);
+            object[] args = { null };
+            Assert.True((bool)form.GetType().GetMethod("CheckData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args));
         }
 
         [Fact]
@@ -322,7 +352,7 @@ namespace Hotel.Tests
             var form = new Obneza.Hotel.FrmDeposit { IsReservation = true, DrowReservationForms = reservation };
             Call(form, "FrmDeposit_Load", form, EventArgs.Empty);
             ((TextBox)Field(form, "txtMoney")).Text = "200";
-            ((UserTextBoxListBoxEx)Field(form, "txtlistPayment")).ReturnstringId = "1";
+            ((UserTextBoxListBoxEx)Field(form, "txtlistPayment")).ReturnstringId = "11";
 
             Call(form, "btnOK_Click", form, EventArgs.Empty);
 
