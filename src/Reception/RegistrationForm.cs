@@ -519,7 +519,7 @@ namespace Obneza.Hotel.Reception
         }
 
         /// <summary>
-        /// 预订单下尚未入住（预订状态）的登记客人：已登记的，加上尚在预订中的预留房间生成的成员（各自的账户，非主登记单）
+        /// 预订单下尚未入住（预订状态）的登记客人：已登记的，加上尚在预订中的预留房间生成的成员（各自的账户及账号，非主登记单）
         /// </summary>
         public CheckInDataSet.V_RegistrationGuestsDataTable GetVRegistrationGuest4ReservationByReservationId(Guid reservationFormId)
         {
@@ -529,6 +529,7 @@ namespace Obneza.Hotel.Reception
             {
                 CheckInDataSet.V_RegistrationGuestsRow member = reserve.GenerateMember(b);
                 member.FolioId = Guid.NewGuid();
+                member.ACano = Cashier.GuestFolio.NewNo();
                 member.IsPrimaryForm = false;
                 dt.ImportRow(member);
             }
