@@ -76,9 +76,9 @@ namespace Obneza.Hotel
                             vRegistrationFormsRow.IsHost = true;
                             ilistVRegistrationGuestsRow.Add(vRegistrationFormsRow);
                             m_roomsRow = m_Room.GetRooms(vRegistrationFormsRow.RoomNo)[0];
-                            // Both CheckOut and Reserve room statuses are reported as "has
+                            // Both CheckOut and Occupied room statuses are reported as "has
                             // guests", and either one blocks check-in.
-                            if (m_roomsRow.Status == System.Convert.ToInt32(EnumRoomStatus.CheckOut) || m_roomsRow.Status == System.Convert.ToInt32(EnumRoomStatus.Reserve))
+                            if (m_roomsRow.Status == System.Convert.ToInt32(EnumRoomStatus.CheckOut) || m_roomsRow.Status == System.Convert.ToInt32(EnumRoomStatus.Occupied))
                                 anotherStatus += m_roomsRow.No + " ";
                             if (m_roomsRow.Status == System.Convert.ToInt32(EnumRoomStatus.Overauled))
                                 overauled += m_roomsRow.No + " ";
@@ -189,9 +189,9 @@ namespace Obneza.Hotel
                             {
                                 // Only the first member's room is checked, which is enough because
                                 // the single path allows exactly one selected row. The block must
-                                // be in ReleaseRoom status, and the matching row is kept so the
-                                // upload can later mark it as checked in.
-                                if (item.RoomNo == ilistVRegistrationGuestsRow[0].RoomNo && item.Status == System.Convert.ToInt32(EnumBlockedRoomsStatus.ReleaseRoom))
+                                // still be booked (PreReservation), and the matching row is kept so
+                                // the upload can later mark it as checked in.
+                                if (item.RoomNo == ilistVRegistrationGuestsRow[0].RoomNo && item.Status == System.Convert.ToInt32(EnumBlockedRoomsStatus.PreReservation))
                                 {
                                     blnlock =  true;
                                     iListRoomNo4up.Add(item);
@@ -411,7 +411,7 @@ namespace Obneza.Hotel
                             vRegistrationFormsRow.IsHost = true;
                             ilistVRegistrationGuestsRow.Add(vRegistrationFormsRow);
                             m_roomsRow = m_Room.GetRooms(vRegistrationFormsRow.RoomNo)[0];
-                            if (m_roomsRow.Status == System.Convert.ToInt32(EnumRoomStatus.CheckOut) || m_roomsRow.Status == System.Convert.ToInt32(EnumRoomStatus.Reserve))
+                            if (m_roomsRow.Status == System.Convert.ToInt32(EnumRoomStatus.CheckOut) || m_roomsRow.Status == System.Convert.ToInt32(EnumRoomStatus.Occupied))
                                 anotherStatus += m_roomsRow.No + " ";
                             if (m_roomsRow.Status == System.Convert.ToInt32(EnumRoomStatus.Overauled))
                                 overauled += m_roomsRow.No + " ";

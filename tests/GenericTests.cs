@@ -333,6 +333,33 @@ namespace Hotel.Tests
             }
         }
 
+        [Fact]
+        public void Grid_LookupColumnShowsTheNameAndRebindingRaisesNoSelectionOnUnboundRows()
+        {
+            using (Form form = new Form())
+            {
+                BindingSource rows = new BindingSource();
+                rows.DataSource = typeof(DataTable);
+                SDataGridViewEx grid = new SDataGridViewEx();
+                grid.AutoGenerateColumns = false;
+                grid.AllowUserToAddRows = false;
+                grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+                // 排房的房类列：值为房类Id，显示房类名称
+                grid.Columns.Add(new DataGridViewComboBoxColumn { Name = "Type", DataPropertyName = "Id", DataSource = RoomTypes(), ValueMember = "Id", DisplayMember = "RoomTypeName" });
+                grid.DataSource = rows;
+                int unbound = 0;
+                // 当前团体的选中行处理：读当前行所绑的数据
+                grid.SelectionChanged += delegate { if (grid.CurrentRow == null || grid.CurrentRow.DataBoundItem == null) unbound++; };
+                form.Controls.Add(grid);
+                form.Show();
+                rows.DataSource = RoomTypes();
+                grid.CurrentCell = grid[0, 1];
+                rows.DataSource = RoomTypes();
+                Assert.Equal(0, unbound);
+                Assert.Equal("大床房", grid["Type", 1].FormattedValue);
+            }
+        }
+
         /// <summary>
         /// 表格的数据源赋以空串（散客入住加客人、加房后先这样清空同住客人表格）时不列任何行，再绑回列表即列出
         /// </summary>

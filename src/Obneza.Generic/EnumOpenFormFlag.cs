@@ -10,6 +10,14 @@ namespace Obneza.Generic
         /// </summary>
         Add,
         /// <summary>
+        /// 新增：与Add同值（新团体、散客预订、入住等窗体以New测试，其调用方设Add，反之亦然）
+        /// </summary>
+        New = Add,
+        /// <summary>
+        /// 新增：与Add同值（批量入住以Create打开散客入住办预订入住，散客入住按Add装载）
+        /// </summary>
+        Create = Add,
+        /// <summary>
         /// 未设定
         /// </summary>
         Empty,
@@ -21,7 +29,6 @@ namespace Obneza.Generic
         CheckIn4Selected,
         CheckinWindow,
         CompleteFlag,
-        Create,
         Delete,
         DeleteFlag,
         Edit,
@@ -41,7 +48,6 @@ namespace Obneza.Generic
         ModifySpecialFolio,
         Modifying,
         NEW,
-        New,
         NewAddGuest,
         Normal,
         OpenWithM_BlockedRoomInfo,

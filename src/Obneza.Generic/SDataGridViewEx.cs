@@ -17,6 +17,7 @@ namespace Obneza.Generic
         private bool m_DisplayRowNumber;
         private Color m_SelectBackColor = Color.Empty;
         private BindingSource m_BindingSource;
+        private bool m_Rebinding;
 
         public SDataGridViewEx()
         {
@@ -55,8 +56,60 @@ namespace Obneza.Generic
         private void BindingSource_Changed(object sender, EventArgs e)
         {
             BindingSource bs = m_BindingSource;
-            DataSource = null;
+            m_Rebinding = true;
+            try
+            {
+                DataSource = null;
+            }
+            finally
+            {
+                m_Rebinding = false;
+            }
             DataSource = bs;
+        }
+
+        /// <summary>
+        /// 重新绑定时先解除绑定：其间表格清掉选中与当前格所发的事件不交给窗体（那时的行没有数据）
+        /// </summary>
+        protected override void OnSelectionChanged(EventArgs e)
+        {
+            if (!m_Rebinding) base.OnSelectionChanged(e);
+        }
+
+        protected override void OnCurrentCellChanged(EventArgs e)
+        {
+            if (!m_Rebinding) base.OnCurrentCellChanged(e);
+        }
+
+        /// <summary>
+        /// 下拉列的格显示数据源中与其值对应的显示文字（如房类Id显示为房类名称）：Mono 的下拉格不作这一对应，只显示值
+        /// </summary>
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            base.OnCellFormatting(e);
+            DataGridViewComboBoxColumn column = e.ColumnIndex >= 0 ? Columns[e.ColumnIndex] as DataGridViewComboBoxColumn : null;
+            if (e.FormattingApplied || column == null || e.Value == null || column.DataSource == null
+                || string.IsNullOrEmpty(column.ValueMember) || string.IsNullOrEmpty(column.DisplayMember))
+            {
+                return;
+            }
+            System.Collections.IList items = ListBindingHelper.GetList(column.DataSource) as System.Collections.IList;
+            PropertyDescriptorCollection properties = ListBindingHelper.GetListItemProperties(column.DataSource);
+            PropertyDescriptor valueProperty = properties.Find(column.ValueMember, true);
+            PropertyDescriptor displayProperty = properties.Find(column.DisplayMember, true);
+            if (items == null || valueProperty == null || displayProperty == null)
+            {
+                return;
+            }
+            foreach (object item in items)
+            {
+                if (e.Value.Equals(valueProperty.GetValue(item)))
+                {
+                    e.Value = displayProperty.GetValue(item);
+                    e.FormattingApplied = true;
+                    return;
+                }
+            }
         }
 
         /// <summary>
