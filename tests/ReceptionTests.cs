@@ -12,7 +12,7 @@ namespace Hotel.Tests
     /// <summary>
     /// 散客接待：入住、换房、续住、调价、重新入住、搜索与身份证解析，经首个提交的窗体所调用的类
     /// </summary>
-    public class ReceptionTests : IDisposable
+    public class ReceptionTests : IClassFixture<FreshDatabase>, IDisposable
     {
         /// <summary>
         /// 测试所用房间（基础数据中 101、104 为空净房，105 维修，103 走客房）
