@@ -647,9 +647,23 @@ namespace Obneza.Hotel
                 {
                     Program.iTimeLen = 0;
                 }
+                // Mono 给对话框（消息框也是）当时的活动窗体作所有者，关闭后不释放：对话框被回收时，终结器线程
+                // 解除所有者并布局其窗体而崩溃。故在对话框的句柄于 ShowDialog 末尾销毁时，在界面线程解除其所有者
+                Control control = Control.FromHandle(m.HWnd);
+                Form form = control == null ? null : control.FindForm();
+                if (form != null && form.Modal)
+                {
+                    form.HandleDestroyed -= ClearOwner;
+                    form.HandleDestroyed += ClearOwner;
+                }
                 return false;
             }
             #endregion
+
+            private static void ClearOwner(object sender, EventArgs e)
+            {
+                ((Form)sender).Owner = null;
+            }
         }
     }
 

@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Obneza.Generic;
 using Xunit;
@@ -331,6 +333,47 @@ namespace Hotel.Tests
                 Assert.Equal(3, grid.Rows.Count);
                 Assert.Equal("大床房", grid["RoomTypeName", 1].Value);
             }
+        }
+
+        [Fact]
+        public void ClosedDialogThatShowedAMessage_IsCollectedAndTheProgramRuns()
+        {
+            IMessageFilter filter = (IMessageFilter)Activator.CreateInstance(typeof(Obneza.Hotel.FrmLockProg).Assembly.GetType("Obneza.Hotel.Program+LockMessager"), true);
+            Application.AddMessageFilter(filter);
+            try
+            {
+                using (Form owner = new Form())
+                {
+                    owner.Show();
+                    WeakReference dialog = ShowDialogWithMessage(owner);
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                    Assert.False(dialog.IsAlive);
+                }
+            }
+            finally
+            {
+                Application.RemoveMessageFilter(filter);
+            }
+        }
+
+        /// <summary>
+        /// 以 ShowDialog 打开一个对话框，它提示一条消息后关闭；返回对它的弱引用
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static WeakReference ShowDialogWithMessage(Form owner)
+        {
+            Form dialog = new Form();
+            dialog.Controls.Add(new Label { Text = "房价折扣单", AutoSize = true, Dock = DockStyle.Top, Font = new Font("宋体", 12F) });
+            dialog.Shown += delegate
+            {
+                bool result;
+                PressDefaultButton(() => { HshotelMessage.CheckInformationMessage("请选择房间"); return true; }, out result);
+                dialog.DialogResult = DialogResult.OK;
+            };
+            dialog.ShowDialog(owner);
+            Assert.Empty(dialog.OwnedForms);
+            return new WeakReference(dialog);
         }
     }
 }
