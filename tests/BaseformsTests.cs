@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Windows.Forms;
 using Obneza.BaseInfo;
 using Obneza.Common;
 using Obneza.Generic;
@@ -16,7 +17,6 @@ namespace Hotel.Tests
     public class BaseformsTests : IClassFixture<FreshDatabase>
     {
         private static readonly Guid RoomTypeBZ = new Guid("a0000000-0000-0000-0000-000000000001");
-        private static readonly Guid Building1 = new Guid("b0000000-0000-0000-0000-000000000001");
 
         [Fact]
         public void BaseListSavesAddedChangedAndDeletedRows()
@@ -67,6 +67,18 @@ namespace Hotel.Tests
             }
         }
 
+        /// <summary>
+        /// 像用户那样在当前行的下拉选择列里选一项：进入编辑，在下拉框里选名称
+        /// </summary>
+        private static void Pick(SDataGridViewEx grid, string column, string name)
+        {
+            grid.CurrentCell = grid[column, grid.CurrentCell.RowIndex];
+            grid.BeginEdit(true);
+            ComboBox box = (ComboBox)grid.EditingControl;
+            box.SelectedIndex = box.FindStringExact(name);
+            grid.EndEdit();
+        }
+
         [Fact]
         public void NewRoomIsSavedAsVacantClean()
         {
@@ -75,12 +87,14 @@ namespace Hotel.Tests
                 frm.Show();
                 DataRow row = frm.AddRow();
                 row["No"] = "909";
-                row["RoomTypeId"] = RoomTypeBZ;
-                row["BuildingId"] = Building1;
+                SDataGridViewEx grid = (SDataGridViewEx)frm.Controls.Find("dgvRows", true)[0];
+                Pick(grid, "colRoomTypeId", "标准间");
+                Pick(grid, "colBuildingId", "主楼");
                 try
                 {
                     Assert.Null(frm.SaveRows());
                     Assert.Equal(1, Convert.ToInt32(DbHelper.Scalar("select status from rooms where no = '909'")));
+                    Assert.Equal(RoomTypeBZ, DbHelper.Scalar("select roomtypeid from rooms where no = '909'"));
                 }
                 finally
                 {

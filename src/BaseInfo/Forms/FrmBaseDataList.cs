@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
 using System.Windows.Forms;
@@ -89,6 +90,7 @@ namespace Obneza.BaseInfo
         protected void AddLookupColumn(string name, string caption, DataTable source, string valueMember, string displayMember, bool required = false)
         {
             DataGridViewComboBoxColumn column = new DataGridViewComboBoxColumn();
+            column.CellTemplate = new LookupCell();
             column.DataPropertyName = name;
             column.Name = "col" + name;
             column.HeaderText = caption;
@@ -263,6 +265,22 @@ namespace Obneza.BaseInfo
                     e.FormattingApplied = true;
                     return;
                 }
+            }
+        }
+
+        /// <summary>
+        /// 下拉选择格：选中的名称解析回来源表中对应的值（Id），与 dgvRows_CellFormatting 相反。
+        /// Mono 的下拉格不做这一步，也不引发 CellParsing，名称写不进 Id 列
+        /// </summary>
+        private class LookupCell : DataGridViewComboBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                foreach (DataRow row in ((DataTable)DataSource).Rows)
+                {
+                    if (row[DisplayMember].ToString().Equals(formattedValue)) return row[ValueMember];
+                }
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
             }
         }
 
