@@ -493,7 +493,7 @@ namespace Obneza.Hotel
             // A picked date before arrival is reset to the arrival date.
             if (this.DTStartDate.Value < m_VReservationForm.ArrivalDate.Date)
             {
-                this.DTStartDate.Text = m_VReservationForm.ArrivalDate.ToShortDateString();
+                this.DTStartDate.Value = m_VReservationForm.ArrivalDate.Date;
             }
         }
         private void dgvRoomTypeInventory_CellToolTipTextNeeded(object sender, DataGridViewCellToolTipTextNeededEventArgs e)

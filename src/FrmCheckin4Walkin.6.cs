@@ -100,7 +100,7 @@ namespace Obneza.Hotel
                 // Departure is server time plus the chosen hours, e.g. "3" gives now + 3h. Text
                 // that is not a number throws here.
                 dtDepartureDate.Value = HsHotelEnvironment.GetServerDatetime().AddHours(Convert.ToDouble(strHours.Trim()));
-                dtDepartureTime.Text = dtDepartureDate.Value.ToString("t");
+                dtDepartureTime.Value = dtDepartureDate.Value;
                 lbBegionRoomRate.textBox1.Text = comHours.SelectedValue.ToString();
                 // Members get the club hourly rate for the row whose base duration equals the
                 // chosen hours. If no row matches, the standard rate from the selected value

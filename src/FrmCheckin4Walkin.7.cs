@@ -561,7 +561,7 @@ namespace Obneza.Hotel
             // 3 hours from 14:00 gives 17:00 on the same day. When a club row matched above,
             // strHours holds the club duration instead.
             this.dtDepartureDate.Value = HsHotelEnvironment.GetServerDatetime().AddHours(Convert.ToDouble(strHours.Trim()));
-            this.dtDepartureTime.Text = this.dtDepartureDate.Value.ToString("t");
+            this.dtDepartureTime.Value = this.dtDepartureDate.Value;
 
             if (txtListRoomRateType.textBox.Text.Trim() != "" && txtListRoomType.textBox.Text.Trim() != "")
             {

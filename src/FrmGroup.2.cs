@@ -68,7 +68,7 @@ namespace Obneza.Hotel
             if (dt.Date < HsHotelEnvironment.GetServerDatetime().Date)
             {
                 HshotelMessage.CheckInformationMessage("预抵时间不能小于今天，请重新选择！");
-                dtComeDate.Text = HsHotelEnvironment.GetServerDatetime().ToShortTimeString();
+                dtComeDate.Value = HsHotelEnvironment.GetServerDatetime();
             }
         }
 

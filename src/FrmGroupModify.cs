@@ -136,7 +136,7 @@ namespace Obneza.Hotel
                 {
                     txtRemark.Text = m_VRegistrationGroupsRow.Comment;
                 }
-                dtComeDate.Text = m_VRegistrationGroupsRow.ArrivalDate.ToShortDateString();
+                dtComeDate.Value = m_VRegistrationGroupsRow.ArrivalDate.Date;
                 dtGoDate.Value = m_VRegistrationGroupsRow.DepartureDate;
                 // The departure picker cannot go earlier than the stored arrival date.
                 dtGoDate.MinDate = mVRegistrationGroupsRow.ArrivalDate;//预离日期
@@ -347,7 +347,7 @@ namespace Obneza.Hotel
         {
             if (Convert.ToDateTime(dtGoDate.Text) <= Convert.ToDateTime(dtComeDate.Text))
             {
-                dtGoDate.Text = Convert.ToDateTime(dtComeDate.Text).AddDays(1).ToString();
+                dtGoDate.Value = Convert.ToDateTime(dtComeDate.Text).AddDays(1);
             }
         }
 

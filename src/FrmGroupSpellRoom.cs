@@ -596,7 +596,7 @@ namespace Obneza.Hotel
 
                 if (!row.IsBirthDateNull())
                 {
-                    this.dtBirthDay.Text = row.BirthDate.ToString("yyyy-MM-dd");
+                    this.dtBirthDay.Value = row.BirthDate.Date;
                 }
 
                 if (!row.IsIDTypeIdNull())
@@ -1002,7 +1002,7 @@ namespace Obneza.Hotel
             }
             if (!row.IsBirthDateNull())
             {
-                this.dtBirthDay.Text = row.BirthDate.ToString("yyyy-MM-dd");
+                this.dtBirthDay.Value = row.BirthDate.Date;
             }
             if (!row.IsIDTypeIdNull())
             {

@@ -268,7 +268,7 @@ namespace Obneza.Hotel
                     }
                     if (!m_V_RegistrationGuestsRow.IsBirthDateNull())
                     {
-                        dtBirthDay.Text = m_V_RegistrationGuestsRow.BirthDate.ToString("yyyy-MM-dd");
+                        dtBirthDay.Value = m_V_RegistrationGuestsRow.BirthDate.Date;
                     }
                     if (!m_V_RegistrationGuestsRow.IsTelephoneNull())
                     {
@@ -488,7 +488,7 @@ namespace Obneza.Hotel
                 }
                 if (!m_GuestsRow.IsBirthDateNull())
                 {
-                    dtBirthDay.Text = m_GuestsRow.BirthDate.ToString("yyyy-MM-dd");
+                    dtBirthDay.Value = m_GuestsRow.BirthDate.Date;
                 }
                 if (!m_GuestsRow.IsIDTypeIdNull())
                 {
@@ -621,7 +621,7 @@ namespace Obneza.Hotel
                     }
                     if (!m_GuestsRow.IsBirthDateNull())
                     {
-                        dtBirthDay.Text = m_GuestsRow.BirthDate.ToString("yyyy-MM-dd");
+                        dtBirthDay.Value = m_GuestsRow.BirthDate.Date;
                     }
                     if (!m_GuestsRow.IsIDTypeIdNull())
                     {
@@ -1115,7 +1115,7 @@ namespace Obneza.Hotel
                         }
                         if (!m_GuestsRow.IsBirthDateNull())
                         {
-                            this.dtBirthDay.Text = m_GuestsRow.BirthDate.ToString("yyyy-MM-dd");
+                            this.dtBirthDay.Value = m_GuestsRow.BirthDate.Date;
                         }
                         if (!m_GuestsRow.IsIDTypeIdNull())
                         {

@@ -77,8 +77,8 @@ namespace Obneza.Hotel.Cashier
         {
             // The default range is the hotel business date, not the machine date.
             DateTime now = HsHotelEnvironment.BusinessDate;
-            dTPBegin.Text = now.ToString("yyyy-MM-dd");
-            dTPEnd.Text = now.ToString("yyyy-MM-dd");
+            dTPBegin.Value = now.Date;
+            dTPEnd.Value = now.Date;
             
             DateTime dtEnd = Convert.ToDateTime(now.ToString("yyyy-MM-dd") + " 23:59:59");
             refershData(now, dtEnd, "%");
