@@ -585,7 +585,6 @@ namespace Obneza.Hotel
                     column0.DataPropertyName = dc.ColumnName;
                     column0.HeaderText = "会议室Id";
                     column0.Visible = false;
-                    column0.Selected = false;
                     column0.Name = "MeetingId";
                     dgvReserveGroup.Columns.Add(column0);
                 }
@@ -595,7 +594,6 @@ namespace Obneza.Hotel
                     column00.DataPropertyName = dc.ColumnName;
                     column00.HeaderText = "会议室No";
                     column00.Visible = false;
-                    column00.Selected = false;
                     column00.Name = "MeetingNo";
                     dgvReserveGroup.Columns.Add(column00);
                 }
@@ -605,7 +603,6 @@ namespace Obneza.Hotel
                     column2.DataPropertyName = dc.ColumnName;
                     column2.HeaderText = "会议室";
                     column2.Width = 80;
-                    column2.Selected = false;
                     column2.ReadOnly = false;
                     column2.Name = "MeetingName";
                     dgvReserveGroup.Columns.Add(column2);
@@ -617,7 +614,6 @@ namespace Obneza.Hotel
                     column3.HeaderText = "价格";
                     column3.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                     column3.Width = 80;
-                    column3.Selected = false;
                     column3.Name = "Rate";
                     dgvReserveGroup.Columns.Add(column3);
                 }
@@ -631,7 +627,6 @@ namespace Obneza.Hotel
                     namecolumn.DataPropertyName = dc.ColumnName;
                     namecolumn.HeaderText = dc.ColumnName;
                     namecolumn.Width = IMeetingHoursMaxLength*16;
-                    namecolumn.Selected = false;
                     namecolumn.ReadOnly = false;
                     namecolumn.Name = dc.ColumnName;
                     namecolumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;

@@ -302,7 +302,6 @@ namespace Obneza.Hotel
                     column.DataPropertyName = col.ColumnName;
                     column.HeaderText = "会议室Id";
                     column.Visible = false;
-                    column.Selected = false;
                     column.Name = "MeetingId";
                     this.dgvReserveGroup.Columns.Add(column);
                 }
@@ -313,7 +312,6 @@ namespace Obneza.Hotel
                     column.DataPropertyName = col.ColumnName;
                     column.HeaderText = "会议室No";
                     column.Visible = false;
-                    column.Selected = false;
                     column.Name = "MeetingNo";
                     this.dgvReserveGroup.Columns.Add(column);
                 }
@@ -324,7 +322,6 @@ namespace Obneza.Hotel
                     column.DataPropertyName = col.ColumnName;
                     column.HeaderText = "会议室";
                     column.Width = 80;
-                    column.Selected = false;
                     column.ReadOnly = false;
                     column.Name = "MeetingName";
                     this.dgvReserveGroup.Columns.Add(column);
@@ -337,7 +334,6 @@ namespace Obneza.Hotel
                     column.HeaderText = "价格";
                     column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                     column.Width = 80;
-                    column.Selected = false;
                     column.Name = "Rate";
                     this.dgvReserveGroup.Columns.Add(column);
                 }
@@ -353,7 +349,6 @@ namespace Obneza.Hotel
                     // Width is 16 pixels per character of the longest session name. A longest name
                     // of 3 characters gives 48 pixels; the floor of 2 gives at least 32.
                     column.Width = IMeetingHoursMaxLength * 16;//每个汉字为一个宽度
-                    column.Selected = false;
                     column.ReadOnly = false;
                     column.Name = col.ColumnName;
                     column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
