@@ -126,7 +126,7 @@ namespace Obneza.Hotel
         /// <param name="port"></param>
         /// <returns></returns>
         [DllImport("PRoomLock.dll")]
-        public static extern bool ConnectNewDB(string lockname, Form FrmDll, string connevtstr, string port);
+        public static extern bool ConnectNewDB(string lockname, IntPtr FrmDll, string connevtstr, string port);
 
         /// <summary>
         /// 初始化门锁，返回门锁型号名称，以“;”分割成数组，如“8A;ABBA;Lock2005"
@@ -440,7 +440,7 @@ namespace Obneza.Hotel
 
                 try
                 {
-                    ConnectNewDB(cmbRoomLockType.Text, this, str, mSetting.RoomLockPort);
+                    ConnectNewDB(cmbRoomLockType.Text, Handle, str, mSetting.RoomLockPort);
                 }
                 catch
                 {

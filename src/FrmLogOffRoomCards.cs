@@ -71,7 +71,7 @@ namespace Obneza.Hotel
         [DllImport("PRoomLock.dll")]
         public static extern void RegeditDB(string lockname);
         [DllImport("PRoomLock.dll")]
-        public static extern bool ConnectNewDB(string lockname, System.Windows.Forms.Form FrmDll, string connevtstr, string port);
+        public static extern bool ConnectNewDB(string lockname, IntPtr FrmDll, string connevtstr, string port);
         [DllImport("PRoomLock.dll")]
         public static extern Int32 getNewcontent([MarshalAs(UnmanagedType.LPStr)] StringBuilder str);
         [DllImport("PRoomLock.dll")]
@@ -390,7 +390,7 @@ namespace Obneza.Hotel
                         connevtstr = constr.ConnectionString;
                     }
                     try
-                    { ConnectNewDB(cmbRoomLockType.Text, this, connevtstr, m_RoomLockPort); }//读卡写卡
+                    { ConnectNewDB(cmbRoomLockType.Text, Handle, connevtstr, m_RoomLockPort); }//读卡写卡
                     catch
                     {
                         Obneza.Generic.HshotelMessage.DeleteFaltMessage("数据库连接失败");

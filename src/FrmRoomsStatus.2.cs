@@ -716,7 +716,7 @@ namespace Obneza.Hotel
 
         //初始化连接门锁
         [System.Runtime.InteropServices.DllImport("PRoomLock.dll")]
-        public static extern bool ConnectNewDB(string lockname, System.Windows.Forms.Form FrmDll, string connevtstr, string port);
+        public static extern bool ConnectNewDB(string lockname, IntPtr FrmDll, string connevtstr, string port);
 
         //取状态
         [System.Runtime.InteropServices.DllImport("PRoomLock.dll")]

@@ -191,7 +191,7 @@ namespace Obneza.Hotel
             }
             try
             {
-                ConnectNewDB(mSetting.RoomLockType, this, connstr, mSetting.RoomLockPort);
+                ConnectNewDB(mSetting.RoomLockType, Handle, connstr, mSetting.RoomLockPort);
             }
             catch
             {

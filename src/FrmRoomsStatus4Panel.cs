@@ -39,7 +39,7 @@ namespace Obneza.Hotel
 
         //初始化 netdvr连接一连锁
         [DllImport("PRoomLock.dll")]
-        public static extern bool ConnectNewDB(string lockname, System.Windows.Forms.Form FrmDll, string connevtstr, string port);
+        public static extern bool ConnectNewDB(string lockname, IntPtr FrmDll, string connevtstr, string port);
 
         //取状态
         [DllImport("PRoomLock.dll")]

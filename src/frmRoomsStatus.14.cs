@@ -601,7 +601,7 @@ namespace Obneza.Hotel
             }
             try
             {
-                ConnectNewDB(mSetting.RoomLockType, this, conStr, mSetting.RoomLockPort);
+                ConnectNewDB(mSetting.RoomLockType, Handle, conStr, mSetting.RoomLockPort);
             }
             catch
             {

@@ -19,7 +19,7 @@ namespace Obneza.Hotel
         [DllImport("PRoomLock.dll")]
         private static extern void RegeditDB(string lockname);
         [DllImport("PRoomLock.dll")]
-        private static extern bool ConnectNewDB(string lockname, Form FrmDll, string connevtstr, string port);
+        private static extern bool ConnectNewDB(string lockname, IntPtr FrmDll, string connevtstr, string port);
         [DllImport("PRoomLock.dll")]
         private static extern int getNewcontent([MarshalAs(UnmanagedType.LPStr)] StringBuilder str);
         [DllImport("PRoomLock.dll")]
@@ -156,7 +156,7 @@ namespace Obneza.Hotel
                 {
                     ConnectionStringSettings setting = XmlConfigurationFileRW.HsHotelDALConnectionString;
                     RegeditDB(RoomLockType);
-                    mConnected = ConnectNewDB(RoomLockType, this, setting == null ? "" : setting.ConnectionString, RoomLockPort);
+                    mConnected = ConnectNewDB(RoomLockType, Handle, setting == null ? "" : setting.ConnectionString, RoomLockPort);
                     if (!mConnected)
                     {
                         HshotelMessage.DeleteFaltMessage("连接制卡器失败！");
