@@ -55,6 +55,7 @@ namespace Obneza.Hotel
         {
             this.CancelButton = btnExit;
             TabPage page = Model == "Restore" ? tpRestore : Model == "Reset" ? tpReset : tpBackup;
+            tabData.SelectedTab = page;
             if (IsSingleTab)
             {
                 foreach (TabPage other in new[] { tpBackup, tpRestore, tpReset })
@@ -66,7 +67,6 @@ namespace Obneza.Hotel
                 }
                 this.Text = page.Text;
             }
-            tabData.SelectedTab = page;
             txtBackupFile.Text = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal),
                 "hotel_" + DateTime.Now.ToString("yyyyMMddHHmm") + ".sql");
         }
