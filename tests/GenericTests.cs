@@ -338,7 +338,7 @@ namespace Hotel.Tests
         [Fact]
         public void ClosedDialogThatShowedAMessage_IsCollectedAndTheProgramRuns()
         {
-            IMessageFilter filter = (IMessageFilter)Activator.CreateInstance(typeof(Obneza.Hotel.FrmLockProg).Assembly.GetType("Obneza.Hotel.Program+LockMessager"), true);
+            IMessageFilter filter = new Obneza.Hotel.Program.LockMessager();
             Application.AddMessageFilter(filter);
             try
             {
