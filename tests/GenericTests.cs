@@ -326,9 +326,12 @@ namespace Hotel.Tests
                 grid.AutoGenerateColumns = false;
                 grid.AllowUserToAddRows = false;
                 grid.Columns.Add(new DataGridViewTextBoxColumn { Name = "RoomTypeName", DataPropertyName = "RoomTypeName" });
+                grid.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+                grid.SelectionChanged += delegate { Assert.NotNull(grid.CurrentRow.DataBoundItem); };
                 grid.DataSource = bs;
                 form.Controls.Add(grid);
                 form.Show();
+                bs.DataSource = RoomTypes();
                 bs.DataSource = RoomTypes();
                 Assert.Equal(3, grid.Rows.Count);
                 Assert.Equal("大床房", grid["RoomTypeName", 1].Value);

@@ -17,6 +17,7 @@ namespace Obneza.Generic
         private bool m_DisplayRowNumber;
         private Color m_SelectBackColor = Color.Empty;
         private BindingSource m_BindingSource;
+        private bool m_Unbinding;
 
         public SDataGridViewEx()
         {
@@ -46,8 +47,18 @@ namespace Obneza.Generic
         private void BindingSource_Changed(object sender, EventArgs e)
         {
             BindingSource bs = m_BindingSource;
+            m_Unbinding = true;
             DataSource = null;
+            m_Unbinding = false;
             DataSource = bs;
+        }
+
+        /// <summary>
+        /// 重新绑定的中途（已解除绑定、行还没重建）不引发 SelectionChanged：此时没有当前行，处理程序读当前行会出错
+        /// </summary>
+        protected override void OnSelectionChanged(EventArgs e)
+        {
+            if (!m_Unbinding) base.OnSelectionChanged(e);
         }
 
         /// <summary>
