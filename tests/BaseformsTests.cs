@@ -90,6 +90,7 @@ namespace Hotel.Tests
                 SDataGridViewEx grid = (SDataGridViewEx)frm.Controls.Find("dgvRows", true)[0];
                 Pick(grid, "colRoomTypeId", "标准间");
                 Pick(grid, "colBuildingId", "主楼");
+                Assert.Equal("标准间", grid["colRoomTypeId", grid.CurrentCell.RowIndex].FormattedValue);
                 try
                 {
                     Assert.Null(frm.SaveRows());

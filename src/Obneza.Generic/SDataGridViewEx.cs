@@ -62,6 +62,26 @@ namespace Obneza.Generic
         }
 
         /// <summary>
+        /// 下拉列显示值（ValueMember）在来源中对应的名称（DisplayMember）：Mono 的下拉格不做这一步，显示的是 Id
+        /// </summary>
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            base.OnCellFormatting(e);
+            DataGridViewComboBoxColumn column = e.ColumnIndex < 0 ? null : Columns[e.ColumnIndex] as DataGridViewComboBoxColumn;
+            if (e.FormattingApplied || e.Value == null || column == null || column.DataSource == null || column.ValueMember == "" || column.DisplayMember == "") return;
+            PropertyDescriptorCollection properties = ListBindingHelper.GetListItemProperties(column.DataSource);
+            foreach (object item in (System.Collections.IEnumerable)ListBindingHelper.GetList(column.DataSource))
+            {
+                if (e.Value.Equals(properties[column.ValueMember].GetValue(item)))
+                {
+                    e.Value = properties[column.DisplayMember].GetValue(item);
+                    e.FormattingApplied = true;
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
         /// 表头层数（1 为普通表头）
         /// </summary>
         public int ColumnDeep

@@ -44,7 +44,6 @@ namespace Obneza.BaseInfo
             this.dgvRows.Name = "dgvRows";
             this.dgvRows.RowHeadersWidth = 30;
             this.dgvRows.TabIndex = 0;
-            this.dgvRows.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvRows_CellFormatting);
             // 
             // pnlButtons
             // 

@@ -21,11 +21,6 @@ namespace Obneza.BaseInfo
         protected DataTable mTable;
         private readonly List<string> mRequiredColumns = new List<string>();
         private string mUniqueColumn;
-        /// <summary>
-        /// 下拉选择列：列名 → 来源表、值列、显示列
-        /// </summary>
-        private readonly Dictionary<string, string[]> mLookupMembers = new Dictionary<string, string[]>();
-        private readonly Dictionary<string, DataTable> mLookupSources = new Dictionary<string, DataTable>();
 
         public FrmBaseDataList()
         {
@@ -99,8 +94,6 @@ namespace Obneza.BaseInfo
             column.DisplayMember = displayMember;
             column.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
             dgvRows.Columns.Add(column);
-            mLookupSources[column.Name] = source;
-            mLookupMembers[column.Name] = new string[] { valueMember, displayMember };
             if (required) mRequiredColumns.Add(name);
         }
 
@@ -249,27 +242,7 @@ namespace Obneza.BaseInfo
         }
 
         /// <summary>
-        /// 下拉选择列显示来源表中对应的名称（不显示 Id）
-        /// </summary>
-        private void dgvRows_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
-        {
-            if (e.ColumnIndex < 0 || e.Value == null || e.Value == DBNull.Value) return;
-            string name = dgvRows.Columns[e.ColumnIndex].Name;
-            if (!mLookupSources.ContainsKey(name)) return;
-            string[] members = mLookupMembers[name];
-            foreach (DataRow row in mLookupSources[name].Rows)
-            {
-                if (row[members[0]].Equals(e.Value))
-                {
-                    e.Value = row[members[1]].ToString();
-                    e.FormattingApplied = true;
-                    return;
-                }
-            }
-        }
-
-        /// <summary>
-        /// 下拉选择格：选中的名称解析回来源表中对应的值（Id），与 dgvRows_CellFormatting 相反。
+        /// 下拉选择格：选中的名称解析回来源表中对应的值（Id），与表格显示名称相反。
         /// Mono 的下拉格不做这一步，也不引发 CellParsing，名称写不进 Id 列
         /// </summary>
         private class LookupCell : DataGridViewComboBoxCell
