@@ -339,6 +339,21 @@ namespace Hotel.Tests
         }
 
         [Fact]
+        public void CheckCellSetToOne_ReadsAsChecked()
+        {
+            using (Form form = new Form())
+            {
+                SDataGridViewEx grid = new SDataGridViewEx();
+                grid.Columns.Add(new DataGridViewCheckBoxColumn { Name = "isCheck" });
+                grid.Rows.Add();
+                form.Controls.Add(grid);
+                form.Show();
+                grid.Rows[0].Cells["isCheck"].Value = 1;
+                Assert.True((bool)grid.Rows[0].Cells["isCheck"].EditedFormattedValue);
+            }
+        }
+
+        [Fact]
         public void ClosedDialogThatShowedAMessage_IsCollectedAndTheProgramRuns()
         {
             IMessageFilter filter = new Obneza.Hotel.Program.LockMessager();

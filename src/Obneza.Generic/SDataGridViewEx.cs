@@ -62,6 +62,20 @@ namespace Obneza.Generic
         }
 
         /// <summary>
+        /// 勾选格赋了 1/0 这样的数值时存为 true/false：Mono 的勾选格把所赋的值原样当作显示值，
+        /// 读 (bool)EditedFormattedValue 会出错
+        /// </summary>
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            base.OnCellValueChanged(e);
+            DataGridViewCheckBoxCell cell = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : this[e.ColumnIndex, e.RowIndex] as DataGridViewCheckBoxCell;
+            if (cell != null && !cell.ThreeState && cell.Value != null && cell.Value.GetType().IsPrimitive && !(cell.Value is bool))
+            {
+                cell.Value = Convert.ToBoolean(cell.Value);
+            }
+        }
+
+        /// <summary>
         /// 下拉列显示值（ValueMember）在来源中对应的名称（DisplayMember）：Mono 的下拉格不做这一步，显示的是 Id
         /// </summary>
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
