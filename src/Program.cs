@@ -660,6 +660,9 @@ namespace Obneza.Hotel
             }
             #endregion
 
+            /// <summary>
+            /// 对话框关闭（句柄已销毁）后解除其所有者
+            /// </summary>
             private static void ClearOwner(object sender, EventArgs e)
             {
                 ((Form)sender).Owner = null;
