@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Obneza.Generic;
 using Xunit;
@@ -360,6 +362,43 @@ namespace Hotel.Tests
             }
         }
 
+        [Fact]
+        public void CheckCellSetToOne_ReadsAsChecked()
+        {
+            using (Form form = new Form())
+            {
+                SDataGridViewEx grid = new SDataGridViewEx();
+                grid.Columns.Add(new DataGridViewCheckBoxColumn { Name = "isCheck" });
+                grid.Rows.Add();
+                form.Controls.Add(grid);
+                form.Show();
+                grid.Rows[0].Cells["isCheck"].Value = 1;
+                Assert.True((bool)grid.Rows[0].Cells["isCheck"].EditedFormattedValue);
+            }
+        }
+
+        [Fact]
+        public void ClosedDialogThatShowedAMessage_IsCollectedAndTheProgramRuns()
+        {
+            IMessageFilter filter = new Obneza.Hotel.Program.LockMessager();
+            Application.AddMessageFilter(filter);
+            try
+            {
+                using (Form owner = new Form())
+                {
+                    owner.Show();
+                    WeakReference dialog = ShowDialogWithMessage(owner);
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                    Assert.False(dialog.IsAlive);
+                }
+            }
+            finally
+            {
+                Application.RemoveMessageFilter(filter);
+            }
+        }
+
         /// <summary>
         /// 表格的数据源赋以空串（散客入住加客人、加房后先这样清空同住客人表格）时不列任何行，再绑回列表即列出
         /// </summary>
@@ -377,6 +416,25 @@ namespace Hotel.Tests
                 grid.DataSource = bs;
                 Assert.Equal(3, grid.Rows.Count);
             }
+        }
+
+        /// <summary>
+        /// 以 ShowDialog 打开一个对话框，它提示一条消息后关闭；返回对它的弱引用
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static WeakReference ShowDialogWithMessage(Form owner)
+        {
+            Form dialog = new Form();
+            dialog.Controls.Add(new Label { Text = "房价折扣单", AutoSize = true, Dock = DockStyle.Top, Font = new Font("宋体", 12F) });
+            dialog.Shown += delegate
+            {
+                bool result;
+                PressDefaultButton(() => { HshotelMessage.CheckInformationMessage("请选择房间"); return true; }, out result);
+                dialog.DialogResult = DialogResult.OK;
+            };
+            dialog.ShowDialog(owner);
+            Assert.Empty(dialog.OwnedForms);
+            return new WeakReference(dialog);
         }
     }
 }

@@ -82,6 +82,20 @@ namespace Obneza.Generic
         }
 
         /// <summary>
+        /// 勾选格赋了 1/0 这样的数值时存为 true/false：Mono 的勾选格把所赋的值原样当作显示值，
+        /// 读 (bool)EditedFormattedValue 会出错
+        /// </summary>
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            base.OnCellValueChanged(e);
+            DataGridViewCheckBoxCell cell = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : this[e.ColumnIndex, e.RowIndex] as DataGridViewCheckBoxCell;
+            if (cell != null && !cell.ThreeState && cell.Value != null && cell.Value.GetType().IsPrimitive && !(cell.Value is bool))
+            {
+                cell.Value = Convert.ToBoolean(cell.Value);
+            }
+        }
+
+        /// <summary>
         /// 下拉列的格显示数据源中与其值对应的显示文字（如房类Id显示为房类名称）：Mono 的下拉格不作这一对应，只显示值
         /// </summary>
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)

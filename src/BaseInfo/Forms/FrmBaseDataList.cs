@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Data.Common;
 using System.Windows.Forms;
@@ -20,11 +21,6 @@ namespace Obneza.BaseInfo
         protected DataTable mTable;
         private readonly List<string> mRequiredColumns = new List<string>();
         private string mUniqueColumn;
-        /// <summary>
-        /// 下拉选择列：列名 → 来源表、值列、显示列
-        /// </summary>
-        private readonly Dictionary<string, string[]> mLookupMembers = new Dictionary<string, string[]>();
-        private readonly Dictionary<string, DataTable> mLookupSources = new Dictionary<string, DataTable>();
 
         public FrmBaseDataList()
         {
@@ -89,6 +85,7 @@ namespace Obneza.BaseInfo
         protected void AddLookupColumn(string name, string caption, DataTable source, string valueMember, string displayMember, bool required = false)
         {
             DataGridViewComboBoxColumn column = new DataGridViewComboBoxColumn();
+            column.CellTemplate = new LookupCell();
             column.DataPropertyName = name;
             column.Name = "col" + name;
             column.HeaderText = caption;
@@ -97,8 +94,6 @@ namespace Obneza.BaseInfo
             column.DisplayMember = displayMember;
             column.DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing;
             dgvRows.Columns.Add(column);
-            mLookupSources[column.Name] = source;
-            mLookupMembers[column.Name] = new string[] { valueMember, displayMember };
             if (required) mRequiredColumns.Add(name);
         }
 
@@ -247,22 +242,18 @@ namespace Obneza.BaseInfo
         }
 
         /// <summary>
-        /// 下拉选择列显示来源表中对应的名称（不显示 Id）
+        /// 下拉选择格：选中的名称解析回来源表中对应的值（Id），与表格显示名称相反。
+        /// Mono 的下拉格不做这一步，也不引发 CellParsing，名称写不进 Id 列
         /// </summary>
-        private void dgvRows_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        private class LookupCell : DataGridViewComboBoxCell
         {
-            if (e.ColumnIndex < 0 || e.Value == null || e.Value == DBNull.Value) return;
-            string name = dgvRows.Columns[e.ColumnIndex].Name;
-            if (!mLookupSources.ContainsKey(name)) return;
-            string[] members = mLookupMembers[name];
-            foreach (DataRow row in mLookupSources[name].Rows)
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
             {
-                if (row[members[0]].Equals(e.Value))
+                foreach (DataRow row in ((DataTable)DataSource).Rows)
                 {
-                    e.Value = row[members[1]].ToString();
-                    e.FormattingApplied = true;
-                    return;
+                    if (row[DisplayMember].ToString().Equals(formattedValue)) return row[ValueMember];
                 }
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
             }
         }
 
