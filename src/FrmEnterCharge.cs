@@ -244,6 +244,8 @@ namespace Obneza.Hotel
         /// </summary>
         private void FrmEnterCharges_Load(object sender, EventArgs e)
         {
+            // 单据补打、双击账目以查看方式打开：同修改方式，只显示这笔消费并可打印
+            if (openFlag == EnumOpenFormFlag.Browse || openFlag == EnumOpenFormFlag.ForQueryEnterCharge) openFlag = EnumOpenFormFlag.Modify;
             // Needed so FrmEnterCharge_KeyDown receives Ctrl+Enter before the focused control
             // does.
             KeyPreview = true;

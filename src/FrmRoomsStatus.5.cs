@@ -837,6 +837,8 @@ namespace Obneza.Hotel
             }
             //将Group 加到现实列表中去			
 
+            // 组与各项的组都换好后再排列（Mono 的 ListView 在加组时即排列，各项还在旧组里会除以零）
+            this.lvRoomStatus.BeginUpdate();
             this.lvRoomStatus.Groups.Clear();
             foreach (ListViewGroup g in m_ListViewCurrentUse)
             {
@@ -850,6 +852,7 @@ namespace Obneza.Hotel
                 // outside type-status mode, gives a new group not in the list.
                 listViewItem.Group = GetGroup(listViewItem.SubItems[m_Condition].Text, this.lvRoomStatus.Groups);
             }
+            this.lvRoomStatus.EndUpdate();
             cbByFloor.Enabled = ((RadioButton)rbOnFloor).Checked;
             cbRoomStatus.Enabled = ((RadioButton)rbRoomTypeRoomStatus).Checked;
             cbRoomType.Enabled = ((RadioButton)rbRoomTypeRoomStatus).Checked;

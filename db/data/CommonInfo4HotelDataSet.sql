@@ -72,7 +72,7 @@ insert into environmentsettings (paramcode, paramname, paramdatatype, paramvalue
     ('IsGivebackGoods', '结账检查借物归还', 'System.Boolean', 'False', '结账检查借物归还'),
     ('IsAutoRJAfterTransfer', '过房费后自动日结', 'System.Boolean', 'False', '过房费后自动日结'),
     ('IsAutoAudit', '自动夜审', 'System.Boolean', 'False', '自动夜审'),
-    ('Derate4Charge', '减免费用项目', 'System.Int32', '0', '减免费用项目'),
+    ('Derate4Charge', '减免费用项目', 'System.Int32', '1', '减免费用项目'),
     ('WakeUpPolling', '叫醒轮询间隔(秒)', 'System.Int32', '60', '叫醒轮询间隔'),
     ('WakeUpBefore', '叫醒提前(分钟)', 'System.Int32', '5', '叫醒提前'),
     ('IsCheckOutPrint', '结账打印', 'System.Boolean', 'False', '结账打印'),

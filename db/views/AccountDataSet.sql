@@ -3,12 +3,14 @@
 -- 02 消费 (ItemId = Charges.Id).  Balance = Credit - Debit.  Void rows (IsVoid) count in no sum.
 
 -- One row per folio: the primary stay on it and its host guest, the group, and the sums of its charges and payments.
+-- Status is the host guest's, but a folio left unsettled (8 退房挂账, also after 错账重结) keeps its own.
 create or replace view v_guestfolios as
 select f.id as folioid, f.acano, f.foliotype,
        case f.foliotype when 'GuestFolio' then '散客' when 'GroupFolio' then '团体' else f.foliotype end as foliotypename,
        (f.id = f.masterfolioid) as ismasterfolio,
-       coalesce(h.status, f.status) as status,
-       case coalesce(h.status, f.status) when 1 then '预订' when 2 then '在住' when 4 then '结账' end as gueststatus,
+       case when f.status = 8 then 8 else coalesce(h.status, f.status) end as status,
+       case case when f.status = 8 then 8 else coalesce(h.status, f.status) end
+            when 1 then '预订' when 2 then '在住' when 4 then '结账' when 8 then '挂账' end as gueststatus,
        h.id as registrationguestid, h.guestid, g.guestname, g.mobile, g.telephone,
        rf.roomno,
        (select string_agg(rf2.roomno, ',' order by rf2.roomno)
@@ -109,13 +111,15 @@ select c.id, c.no, c.commodityname, c.spell, c.chargeid, ch.chargename, c.price,
        c.ischangprice, c.isstock, c.stockcount, c.comment
   from commodities c left join charges ch on ch.id = c.chargeid;
 
--- A folio's charges and payments (with those of the folios it is master of) summed by item.
+-- A folio's open charges and payments (with those of the folios it is master of, less the lines a 部分结账 settled)
+-- summed by item: a charge item gives its debit, a payment method its credit, the other side null.
 create or replace function ufnledgersummarybycharge(p_folioid uuid)
 returns table (id integer, no varchar, chargename varchar, balanceaccounttypeno varchar, debit numeric, credit numeric)
 language sql stable as $$
-    select itemid, itemno, itemname, balanceaccounttypeno, sum(debit), sum(credit)
+    select itemid, itemno, itemname, balanceaccounttypeno,
+           case when balanceaccounttypeno <> '01' then sum(debit) end, case when balanceaccounttypeno = '01' then sum(credit) end
       from v_chargepayments
-     where (folioid = p_folioid or masterfolioid = p_folioid) and not coalesce(isvoid, false)
+     where (folioid = p_folioid or masterfolioid = p_folioid) and not coalesce(isvoid, false) and balanceticketid is null
        and chargepaymentid in (select id from chargepayments where returncommissionid is null)
      group by itemid, itemno, itemname, balanceaccounttypeno
      order by balanceaccounttypeno desc, itemno

@@ -46,13 +46,14 @@ namespace Obneza.Hotel
         }
 
         /// <summary>
-        /// 把房间转为走客房（脏房）
+        /// 把房间转为脏房：在住房为住脏房，其余为走客房
         /// </summary>
         public void ChangeRoomStatus2VD(IList<string> roomNos)
         {
             foreach (string roomNo in roomNos)
             {
-                DbHelper.Execute("update rooms set status = @p0 where no = @p1", (int)EnumRoomStatus.VD, roomNo);
+                DbHelper.Execute("update rooms set status = case when status = @p2 then @p3 else @p0 end where no = @p1",
+                    (int)EnumRoomStatus.VD, roomNo, (int)EnumRoomStatus.OC, (int)EnumRoomStatus.OD);
             }
         }
 

@@ -29,7 +29,7 @@ namespace Obneza.Hotel.Cashier
             decimal invoiceValue, bool isGoodsBack, Guid memberOnLineId)
         {
             List<Guid> folios = OpenFoliosUnder("masterfolioid = @p0 or id = @p0", folio.FolioId);
-            return Settle(folio.FolioId, folios, invoiceFlag, invoiceNo, invoiceValue, memberOnLineId);
+            return Settle(folio.FolioId, folios, invoiceFlag, invoiceNo, invoiceValue, memberOnLineId, isGoodsBack);
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace Obneza.Hotel.Cashier
             if (groupFolio.IsRegistrationGroupIdNull())
                 return Checkout4Resident_MemberOnLine(groupFolio, credit, invoiceFlag, invoiceNo, invoiceValue, isGoodsBack, Guid.Empty);
             List<Guid> folios = OpenFoliosUnder("registrationgroupid = @p0 or id = @p1 or masterfolioid = @p1", groupFolio.RegistrationGroupId, groupFolio.FolioId);
-            decimal pay = Settle(groupFolio.FolioId, folios, invoiceFlag, invoiceNo, invoiceValue, Guid.Empty);
+            decimal pay = Settle(groupFolio.FolioId, folios, invoiceFlag, invoiceNo, invoiceValue, Guid.Empty, isGoodsBack);
             DbHelper.Execute("update registrationgroups set status = @p1 where id = @p0", groupFolio.RegistrationGroupId, GuestCheckedOut);
             return pay;
         }
@@ -56,7 +56,7 @@ namespace Obneza.Hotel.Cashier
             foreach (AccountDataSet.V_GuestFoliosRow folio in groupFolios)
             {
                 if (!selGuestsList.ContainsKey(folio.FolioId)) continue;
-                Settle(folio.FolioId, OpenFoliosUnder("id = @p0", folio.FolioId), invoiceFlag, invoiceNo, invoiceValue, Guid.Empty);
+                Settle(folio.FolioId, OpenFoliosUnder("id = @p0", folio.FolioId), invoiceFlag, invoiceNo, invoiceValue, Guid.Empty, isGoodsBack);
             }
         }
 
@@ -99,7 +99,7 @@ namespace Obneza.Hotel.Cashier
                 DbHelper.Execute("update chargepayments set masterfolioid = @p1 where folioid = @p0 and balanceticketid is null", registrationGuest.FolioId, master);
                 DbHelper.Execute("update folios set status = @p1 where id = @p0", registrationGuest.FolioId, (int)GuestFolioStatus.Closed);
             }
-            Leave("rf.id = @p0", registrationGuest.RegistrationFormId);
+            Leave("rf.id = @p0", registrationGuest.RegistrationFormId, isGoodsBack);
         }
 
         /// <summary>
@@ -120,7 +120,7 @@ namespace Obneza.Hotel.Cashier
             foreach (Guid id in folios)
             {
                 DbHelper.Execute("update folios set status = @p1 where id = @p0", id, (int)GuestFolioStatus.Unbalanced);
-                Leave("rf.folioid = @p0", id);
+                Leave("rf.folioid = @p0", id, isGoodsBack);
             }
             DbHelper.Execute("insert into suspendfolios (id, folioid, suspendtime, operatorid) values (@p0, @p1, @p2, @p3)",
                 Guid.NewGuid(), folioId, DateTime.Now, CurrentOperatorId());
@@ -221,7 +221,7 @@ namespace Obneza.Hotel.Cashier
         /// <summary>
         /// 结账：账户的未结账目须平，开结账单，账户已结，宾客离店，房间转走客房
         /// </summary>
-        private decimal Settle(Guid folioId, List<Guid> folios, bool invoiceFlag, string invoiceNo, decimal invoiceValue, Guid memberOnLineId)
+        private decimal Settle(Guid folioId, List<Guid> folios, bool invoiceFlag, string invoiceNo, decimal invoiceValue, Guid memberOnLineId, bool isGoodsBack)
         {
             Guid[] ids = folios.ToArray();
             System.Data.DataTable dt = DbHelper.Fill(new System.Data.DataTable(),
@@ -233,15 +233,16 @@ namespace Obneza.Hotel.Cashier
             Guid ticketId = NewBalanceTicket(folioId, pay, invoiceFlag, invoiceNo, invoiceValue, memberOnLineId);
             DbHelper.Execute("update chargepayments set balanceticketid = @p1 where folioid = any(@p0) and balanceticketid is null and returncommissionid is null", ids, ticketId);
             DbHelper.Execute("update folios set status = @p1 where id = any(@p0)", ids, (int)GuestFolioStatus.Closed);
-            foreach (Guid id in ids) Leave("rf.folioid = @p0", id);
+            foreach (Guid id in ids) Leave("rf.folioid = @p0", id, isGoodsBack);
             return pay;
         }
 
         /// <summary>
-        /// 登记单的在住宾客离店，房间（没有别的在住客人时）转走客房
+        /// 登记单的在住宾客离店，房间（没有别的在住客人时）转走客房；isGoodsBack 为真时其未还的借物全部归还
         /// </summary>
-        private void Leave(string where, Guid id)
+        private void Leave(string where, Guid id, bool isGoodsBack)
         {
+            if (isGoodsBack) ReturnGoods(where, id);
             System.Data.DataTable rooms = DbHelper.Fill(new System.Data.DataTable(),
                 "select distinct rf.roomno from registrationforms rf where " + where + " and rf.roomno is not null", id);
             DbHelper.Execute("update registrationguests set status = @p1, checkouttime = @p2 where status = @p3 and registrationformid in (select rf.id from registrationforms rf where " +
@@ -252,6 +253,30 @@ namespace Obneza.Hotel.Cashier
                 if (DbHelper.Scalar("select 1 from registrationguests where roomno = @p0 and status = @p1 limit 1", roomNo, GuestInHouse) == null)
                     DbHelper.Execute("update rooms set status = @p1 where no = @p0", roomNo, RoomVacantDirty);
             }
+        }
+
+        /// <summary>
+        /// 登记单尚未归还的借物全部归还：开一张还物单（同“还物”）
+        /// </summary>
+        private void ReturnGoods(string where, Guid id)
+        {
+            CommonInfo4HotelDataSet.V_GoodsBillsDataTable bill = DbHelper.Fill(new CommonInfo4HotelDataSet.V_GoodsBillsDataTable(),
+                "select * from v_goodsbills where not coalesce(isreturnbill, false) and coalesce(canreturn, 0) > 0 and registrationformid in " +
+                "(select rf.id from registrationforms rf where " + where + ") order by occurdate", id);
+            if (bill.Count == 0) return;
+            VGoods goods = new VGoods();
+            string no = "";
+            goods.GetGoodsBillNo("H", bill[0].RoomNo, ref no);
+            Guid billId = Guid.NewGuid();
+            foreach (CommonInfo4HotelDataSet.V_GoodsBillsRow row in bill)
+            {
+                row.BillId = billId;
+                row.BillNo = no;
+                row.operatorId = CurrentOperatorId();
+                row.Occurdate = HsHotelEnvironment.GetServerDatetime();
+                row.Comment = "结账归还";
+            }
+            goods.ReturnGoodsBill(bill);
         }
 
         internal Guid NewBalanceTicket(Guid folioId, decimal payAmount, bool invoiceFlag, string invoiceNo, decimal invoiceValue, Guid memberOnLineId)

@@ -255,7 +255,7 @@ namespace Obneza.Hotel.Cashier
         }
 
         /// <summary>
-        /// 账户的收支合计：debit 消费，credit 付款，balance 余额（付款 − 消费）
+        /// 账户的收支合计：itemCount 笔数，debit 消费，Credit 付款，balance 余额（付款 − 消费）
         /// </summary>
         public Dictionary<string, string> GetChargePaymentsSummary(Guid masterFolioId)
         {
@@ -268,8 +268,9 @@ namespace Obneza.Hotel.Cashier
                 credit += row.IsCreditNull() ? 0 : row.Credit;
             }
             Dictionary<string, string> sum = new Dictionary<string, string>();
+            sum.Add("itemCount", dt.Count.ToString());
             sum.Add("debit", debit.ToString("0.00"));
-            sum.Add("credit", credit.ToString("0.00"));
+            sum.Add("Credit", credit.ToString("0.00"));
             sum.Add("balance", (credit - debit).ToString("0.00"));
             return sum;
         }

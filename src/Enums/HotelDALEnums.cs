@@ -74,8 +74,8 @@ namespace Obneza.HsHotelDAL.HotelDAL
         PayLoad = OC,
         /// <summary>住客房打扫后为在住</summary>
         UseClear = OC,
-        /// <summary>在住且非清洁/勿扰</summary>
-        OCCandNOThandCleanDND = OC,
+        /// <summary>走客房（联房时与空净房、维修房一起排除）</summary>
+        OCCandNOThandCleanDND = VD,
 
         /// <summary>走客房</summary>
         离开 = VD,

@@ -370,11 +370,11 @@ namespace Obneza.Hotel.Reception
         }
 
         /// <summary>
-        /// 账户下各房的在住主客
+        /// 账户（及联到它的各账户）下各房的在住主客
         /// </summary>
         public CheckInDataSet.V_RegistrationGuestsDataTable GetRoomsHostByFolio(Guid folioId)
         {
-            return FillGuests("where FolioId = @p0 and IsHost and Status = 2", folioId);
+            return FillGuests("where FolioId in (select id from folios where id = @p0 or masterfolioid = @p0) and IsHost and Status = 2", folioId);
         }
 
         /// <summary>

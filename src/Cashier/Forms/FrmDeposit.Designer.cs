@@ -44,6 +44,7 @@ namespace Obneza.Hotel
             this.txtComment = new Obneza.Generic.STextBoxEx();
             this.btnOK = new Obneza.Generic.SButtonEx();
             this.btnExit = new Obneza.Generic.SButtonEx();
+            this.btnPrint = new Obneza.Generic.SButtonEx();
             ((System.ComponentModel.ISupportInitialize)(this.PaymentBindingSource)).BeginInit();
             this.SuspendLayout();
             // 
@@ -243,6 +244,19 @@ namespace Obneza.Hotel
             this.btnExit.UseVisualStyleBackColor = false;
             this.btnExit.Click += new System.EventHandler(this.btnExit_Click);
             // 
+            // btnPrint
+            // 
+            this.btnPrint.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
+            this.btnPrint.Font = new System.Drawing.Font("宋体", 14F);
+            this.btnPrint.Location = new System.Drawing.Point(80, 335);
+            this.btnPrint.Name = "btnPrint";
+            this.btnPrint.Size = new System.Drawing.Size(120, 45);
+            this.btnPrint.TabIndex = 6;
+            this.btnPrint.Text = "打印(&P)";
+            this.btnPrint.UseVisualStyleBackColor = false;
+            this.btnPrint.Visible = false;
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
+            // 
             // FrmDeposit
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -268,6 +282,7 @@ namespace Obneza.Hotel
             this.Controls.Add(this.txtComment);
             this.Controls.Add(this.btnOK);
             this.Controls.Add(this.btnExit);
+            this.Controls.Add(this.btnPrint);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
@@ -305,5 +320,6 @@ namespace Obneza.Hotel
         private Obneza.Generic.STextBoxEx txtComment;
         private Obneza.Generic.SButtonEx btnOK;
         private Obneza.Generic.SButtonEx btnExit;
+        private Obneza.Generic.SButtonEx btnPrint;
     }
 }

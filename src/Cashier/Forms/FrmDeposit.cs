@@ -39,7 +39,7 @@ namespace Obneza.Hotel
         private AccountDataSet.V_ChargePaymentsRow m_MChargeRow;
 
         /// <summary>
-        /// 打开方式：Browse / ForQueryEnterCharge 为查看已入账的押金
+        /// 打开方式：Browse / ForQueryEnterCharge 为查看已入账的押金（可补打押金单）
         /// </summary>
         public EnumOpenFormFlag openFlag = EnumOpenFormFlag.Add;
 
@@ -211,6 +211,7 @@ namespace Obneza.Hotel
                     if (!m_MChargeRow.IsCommentNull()) this.txtComment.Text = m_MChargeRow.Comment;
                 }
                 this.btnOK.Visible = false;
+                this.btnPrint.Visible = true;
             }
             else if (m_PaymentMethodsDT.Rows.Count > 0)
             {
@@ -238,6 +239,16 @@ namespace Obneza.Hotel
 
             this.DialogResult = DialogResult.OK;
             this.Close();
+        }
+
+        /// <summary>
+        /// 补打所查看的押金单（不入账）
+        /// </summary>
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            AxgrproLib.AxGRPrintViewer viewer = new AxgrproLib.AxGRPrintViewer();
+            viewer.Report = new HotelBusinessLocalRL().GetEnterChargeReceipt("押金单.grf", m_ReturnChargePaymentId);
+            viewer.Print(false);
         }
 
         private void txtRoomNo_Validated(object sender, EventArgs e)
