@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Obneza.Common;
 using Obneza.Hotel;
 using Room = Obneza.Hotel.Room;
@@ -191,6 +192,31 @@ namespace Hotel.Tests
                 DbHelper.Execute("delete from blockedrooms where reservationformid = @p0", form);
                 Restore(kept);
             }
+        }
+
+        [Fact]
+        public void TurningRoomsDirtyMakesAnInHouseRoomOccupiedDirtyAndAVacantOneVacantDirty()
+        {
+            Dictionary<string, int> kept = VacateRooms("203", "204");
+            SetStatus("203", EnumRoomStatus.OC);
+            try
+            {
+                new Room().ChangeRoomStatus2VD(new List<string> { "203", "204" });
+                Assert.Equal((int)EnumRoomStatus.OD, StatusOf("203"));
+                Assert.Equal((int)EnumRoomStatus.VD, StatusOf("204"));
+            }
+            finally
+            {
+                Restore(kept);
+            }
+        }
+
+        [Fact]
+        public void CombiningRoomsFromTheViewRefusesOnlyVacantVacatedAndRepairRooms()
+        {
+            // 房态图“联房”排除的三个房态（FrmRoomsStatus.3.cs）：非空闲、非维修、非走客
+            int[] refused = { (int)EnumRoomStatus.OCCandNOThandCleanDND, (int)EnumRoomStatus.NOBandCleanDND, (int)EnumRoomStatus.Maint };
+            Assert.Equal(new[] { (int)EnumRoomStatus.VC, (int)EnumRoomStatus.VD, (int)EnumRoomStatus.OO }, refused.OrderBy(x => x).ToArray());
         }
 
         [Fact]

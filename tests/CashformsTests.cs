@@ -330,5 +330,51 @@ namespace Hotel.Tests
             Assert.Equal("预订押金", DbHelper.Scalar("select description from chargepayments where id = @p0", form.ReturnChargePaymentId));
             Assert.Equal(200m, Balance(folioId));
         }
+
+        /// <summary>
+        /// 自 since 以来写出的、含有 text 的打印文件数
+        /// </summary>
+        private static int PrintsSince(DateTime since, string text)
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "HotelPrints", "default");
+            int n = 0;
+            foreach (string file in System.IO.Directory.GetFiles(folder))
+            {
+                if (System.IO.File.GetLastWriteTime(file) >= since && System.IO.File.ReadAllText(file).Contains(text)) n++;
+            }
+            return n;
+        }
+
+        [Fact]
+        public void ReprintShowsTheChosenChargeAndDepositAndPrintsThemWithoutPosting()
+        {
+            Assert.True(new Obneza.Common.Operator().Login("admin", "admin"));
+            Guid folioId = NewFolio(2);
+            var guestFolio = new Obneza.Hotel.Cashier.GuestFolio();
+            var charge = guestFolio.EnterCharge("101", Guid.Empty, folioId, "", 5, 45m, "迷你吧", "", "")[0];
+            var deposit = guestFolio.EnterPayment("101", Guid.Empty, folioId, 1, 100m, "押金", 0, null)[0];
+            DateTime since = DateTime.Now.AddSeconds(-1);
+
+            // 账务窗口“单据补打”以 Browse 打开消费单与押金单
+            using (var slip = new Obneza.Hotel.FrmEnterCharge { openFlag = EnumOpenFormFlag.Browse, RoomNo = "101", Acano = "T", VChargePaymentsRow = charge,
+                FolioId = folioId, MGuestName = "张三", ItemName = charge.ItemName })
+            {
+                slip.Show();
+                Assert.False(((Control)Field(slip, "btnOK")).Visible);
+                Assert.Equal("45.00", ((UserlabeltextboxEx)Field(slip, "txtMoney")).textBox1.Text);
+                Call(slip, "btnPrint_Click", slip, EventArgs.Empty);
+            }
+            using (var slip = new Obneza.Hotel.FrmDeposit { openFlag = EnumOpenFormFlag.Browse, FolioId = folioId, RoomNo = "101", Amount = deposit.Credit,
+                ItemName = deposit.ItemName, MChargeRow = deposit, ReturnChargePaymentId = deposit.ChargePaymentId })
+            {
+                slip.Show();
+                Assert.False(((Control)Field(slip, "btnOK")).Visible);
+                Call(slip, "btnPrint_Click", slip, EventArgs.Empty);
+            }
+
+            Assert.Equal(1, PrintsSince(since, charge.ChargePaymentId.ToString()));
+            Assert.Equal(1, PrintsSince(since, deposit.ChargePaymentId.ToString()));
+            Assert.Equal(2L, DbHelper.Scalar("select count(*) from chargepayments where folioid = @p0", folioId));
+        }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Obneza.Common;
+using Obneza.Hotel;
 using Obneza.Hotel.Cashier;
 using Obneza.Hotel.HouseKeeping;
 using Obneza.HsHotelDAL;
@@ -29,6 +30,7 @@ namespace Hotel.Tests
             DbHelper.Execute("delete from balancetickets where folioid = any(@p0)", folios);
             DbHelper.Execute("delete from suspendfolios where folioid = any(@p0)", folios);
             DbHelper.Execute("delete from guests where id in (select rg.guestid from registrationguests rg join registrationforms rf on rf.id = rg.registrationformid where rf.folioid = any(@p0))", folios);
+            DbHelper.Execute("delete from goodsbills where registrationformid in (select id from registrationforms where folioid = any(@p0))", folios);
             DbHelper.Execute("delete from registrationguests where registrationformid in (select id from registrationforms where folioid = any(@p0))", folios);
             DbHelper.Execute("delete from registrationforms where folioid = any(@p0)", folios);
             DbHelper.Execute("delete from chargespaidbygroup where groupid in (select registrationgroupid from folios where id = any(@p0))", folios);
@@ -133,6 +135,120 @@ namespace Hotel.Tests
             Assert.True(mGuestFolio.GetBalanceTicketsById(ticket)[0].IsVoid);
             Assert.Equal(0, mGuestFolio.GetV_ChargePaymentByBalanceTickeId(ticket).Count);
             Assert.Contains(mGuestFolio.GetDNCOFolios("204", "%").Rows.Cast<AccountDataSet.V_GuestFoliosRow>(), r => r.FolioId == folioId);
+        }
+
+        [Fact]
+        public void SuspendedOrReversedFolioKeepsItsOwnStatusAndIsSettledLater()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("202", out rg);
+            mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 120m, "日租房费", "", "");
+            mGuestFolio.SuspendAccount(folioId, false);
+            // 宾客已离店，账户仍是退房挂账（8）：账务窗口据此不当作已结
+            Assert.Equal((int)GuestFolio.GuestFolioStatus.Unbalanced, Folio(folioId).Status);
+
+            mGuestFolio.EnterPayment(null, rg, folioId, 1, 120m, "付款", 0, null);
+            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 120m, false, "", 0, false, Guid.Empty);
+            Assert.Equal((int)GuestFolio.GuestFolioStatus.Closed, Folio(folioId).Status);
+
+            mGuestFolio.ReverseFolio(mGuestFolio.GetBalanceTicketsByFolioid(folioId)[0].Id, "错账");
+            Assert.Equal((int)GuestFolio.GuestFolioStatus.Unbalanced, Folio(folioId).Status);
+            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 120m, false, "", 0, false, Guid.Empty);
+            Assert.Equal((int)GuestFolio.GuestFolioStatus.Closed, Folio(folioId).Status);
+        }
+
+        [Fact]
+        public void FolioSumsCountThePostingsAndThePaymentsUnderTheKeysTheFolioWindowReads()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("203", out rg);
+            mGuestFolio.EnterPayment("203", rg, folioId, 1, 300m, "押金", 0, null);
+            mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 45m, "迷你吧", "", "");
+
+            Dictionary<string, string> sum = mGuestFolio.GetChargePaymentsSummary(folioId);
+            Assert.Equal("2", sum["itemCount"]);
+            Assert.Equal("300.00", sum["Credit"]);
+            Assert.Equal("45.00", sum["debit"]);
+            Assert.Equal("255.00", sum["balance"]);
+        }
+
+        [Fact]
+        public void ItemLedgerGivesOnlyTheSideOfEachItemAndLeavesOutPartlySettledLines()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("101", out rg);
+            AccountDataSet.V_ChargePaymentsRow pay = mGuestFolio.EnterPayment("101", rg, folioId, 1, 80m, "押金", 0, null)[0];
+            AccountDataSet.V_ChargePaymentsRow charge = mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 80m, "迷你吧", "", "")[0];
+            mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 30m, "迷你吧", "", "");
+            mGuestFolio.EnterPayment("101", rg, folioId, 1, 50m, "押金", 0, null);
+
+            AccountDataSet.ufnLedgerSummaryByChargeDataTable ledger = mGuestFolio.GetLedgerSummaryByCharge(folioId);
+            AccountDataSet.ufnLedgerSummaryByChargeRow miniBar = ledger.Single(r => r.BalanceAccountTypeNo == "02");
+            AccountDataSet.ufnLedgerSummaryByChargeRow cash = ledger.Single(r => r.BalanceAccountTypeNo == "01");
+            // 按项目冲账取有数的一边：消费项目只有借方，付款方式只有贷方
+            Assert.Equal(110m, miniBar.Debit);
+            Assert.True(miniBar.IsCreditNull());
+            Assert.Equal(130m, cash.Credit);
+            Assert.True(cash.IsDebitNull());
+
+            mGuestFolio.PayTheBills(new List<AccountDataSet.V_ChargePaymentsRow> { pay, charge }, false, "", 0, folioId);
+            ledger = mGuestFolio.GetLedgerSummaryByCharge(folioId);
+            Assert.Equal(30m, ledger.Single(r => r.BalanceAccountTypeNo == "02").Debit);
+            Assert.Equal(50m, ledger.Single(r => r.BalanceAccountTypeNo == "01").Credit);
+        }
+
+        [Fact]
+        public void CombinedRoomsAreListedUnderTheMasterAndCheckedOutTogether()
+        {
+            Guid rgA, rgB;
+            Guid master = CheckIn("102", out rgA);
+            Guid other = CheckIn("104", out rgB);
+            mGuestFolio.CombineRooms(master, new List<Guid> { other });
+
+            CheckInDataSet.V_RegistrationGuestsDataTable rooms = new Obneza.Hotel.Reception.RegistrationForm().GetRoomsHostByFolio(master);
+            Assert.Equal(new[] { "102", "104" }, rooms.Select(r => r.RoomNo).OrderBy(n => n).ToArray());
+
+            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(master), 0m, false, "", 0, false, Guid.Empty);
+            Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from registrationguests where id = @p0", rgB)));
+            Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from rooms where no = '104'")));
+        }
+
+        [Fact]
+        public void CheckoutReturnsTheBorrowedGoodsWhenTheOperatorSaysSo()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("105", out rg);
+            Guid formId = (Guid)DbHelper.Scalar("select id from registrationforms where folioid = @p0", folioId);
+            VGoods goods = new VGoods();
+            CommonInfo4HotelDataSet.V_GoodsBillsDataTable bill = new CommonInfo4HotelDataSet.V_GoodsBillsDataTable();
+            CommonInfo4HotelDataSet.V_GoodsBillsRow umbrella = bill.NewV_GoodsBillsRow();
+            umbrella.BillNo = "J105"; umbrella.goodid = new Guid("f0000000-0000-0000-0000-000000000001"); umbrella.canreturn = 2;
+            umbrella.RegistrationFormId = formId; umbrella.RoomNo = "105"; umbrella.operatorId = Guid.Empty;
+            bill.AddV_GoodsBillsRow(umbrella);
+            goods.BorrowGoodsBill(bill);
+
+            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 0m, false, "", 0, true, Guid.Empty);
+
+            Assert.Empty(goods.GetGoodsRequireReturnByMasterFolioId(folioId));
+            Assert.Equal(2, Convert.ToInt32(DbHelper.Scalar("select canreturn from goodsbills where registrationformid = @p0 and isreturnbill", formId)));
+        }
+
+        [Fact]
+        public void DerateIsPostedAgainstTheChargeItemTheSettingNames()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("204", out rg);
+            int chargeId = 0;
+            foreach (CommonInfo4HotelDataSet.EnvironmentSettingsRow row in new HotelEnvironmentSetting().GetHotelEnvironmentSettings())
+            {
+                if (row.ParamCode == "Derate4Charge") chargeId = Convert.ToInt32(row.ParamValue);
+            }
+
+            AccountDataSet.V_ChargePaymentsDataTable derate = mGuestFolio.EnterDerate(rg, folioId, chargeId, 20m, "减免 服务不周", Guid.Empty, 0);
+
+            Assert.Equal("02", derate[0].BalanceAccountTypeNo);
+            Assert.False(derate[0].IsItemNameNull());
+            Assert.Equal(-20m, derate[0].Debit);
         }
 
         [Fact]

@@ -24,7 +24,7 @@ namespace Hotel.Tests
             Guid guestId = Guid.NewGuid();
             registrationGuestId = Guid.NewGuid();
             DbHelper.Execute("insert into roomtypes (id, no, roomtypename) values (@p0, @p1, @p2)", roomTypeId, "T" + roomNo, "标准间" + roomNo);
-            DbHelper.Execute("insert into folios (id, acano, foliotype, masterfolioid, status) values (@p0, @p1, 'GuestFolio', @p0, 1)", folioId, "A" + roomNo);
+            DbHelper.Execute("insert into folios (id, acano, foliotype, masterfolioid, status) values (@p0, @p1, 'GuestFolio', @p0, 2)", folioId, "A" + roomNo);
             DbHelper.Execute("insert into registrationforms (id, no, folioid, roomno, roomtypeid, arrivaldate, departuredate, roomrate, numberofadults, isprimaryform, ishourroom)"
                 + " values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, 2, true, false)",
                 formId, "R" + roomNo, folioId, roomNo, roomTypeId, new DateTime(2026, 12, 1, 14, 0, 0), new DateTime(2026, 12, 3, 12, 0, 0), roomRate);

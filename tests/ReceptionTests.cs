@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Obneza.Common;
 using Obneza.Hotel;
 using Obneza.Hotel.Reception;
@@ -267,6 +268,78 @@ namespace Hotel.Tests
             finally
             {
                 DbHelper.Execute("delete from clubcards where id = @p0", id);
+            }
+        }
+
+        /// <summary>
+        /// 显示窗体，按掉其间弹出的消息框，返回这些消息框的标题
+        /// </summary>
+        private static List<string> ShowPressingMessages(System.Windows.Forms.Form form)
+        {
+            List<string> messages = new List<string>();
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (System.Windows.Forms.Form open in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                {
+                    System.Windows.Forms.Button ok = (open.AcceptButton as System.Windows.Forms.Button) ?? (open.ActiveControl as System.Windows.Forms.Button);
+                    if (open != form && open.Modal && ok != null)
+                    {
+                        messages.Add(open.Text);
+                        ok.PerformClick();
+                    }
+                }
+            };
+            timer.Start();
+            form.Show();
+            timer.Dispose();
+            return messages;
+        }
+
+        [Fact]
+        public void CheckinSlipReprintFindsItsTemplate()
+        {
+            CheckIn("101", "李雷");
+            CheckInDataSet.V_RegistrationGuestsDataTable guests = new RegistrationForm().GetRegistrationGuestsByRoomNo("101");
+            using (FrmCheckin4PrintRL print = new FrmCheckin4PrintRL { IListV_RegistrationGuests = new List<CheckInDataSet.V_RegistrationGuestsRow> { guests[0] } })
+            {
+                Assert.Empty(ShowPressingMessages(print));
+                Assert.NotNull(((AxgrproLib.AxGRPrintViewer)Field(print, "axGRPrintViewer")).Report);
+            }
+        }
+
+        private static object Field(object form, string name)
+        {
+            return form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+        }
+
+        [Fact]
+        public void RoomStatusViewRegroupsItsRoomsByTheChosenRadio()
+        {
+            Assert.True(new Operator().Login("admin", "admin"));
+            System.Windows.Forms.Application.EnableVisualStyles();   // 如 Program.Main：分组只在视觉样式下显示
+            // 103 在本类中为没有住过客人的走客房，程序不会有这样的房间（Dispose 时还原）
+            DbHelper.Execute("update rooms set status = 1 where no = '103'");
+            using (FrmHotelBusinessMain main = new FrmHotelBusinessMain())
+            using (FrmRoomsStatus view = new FrmRoomsStatus { GetRoomStatusPermit = main.GetHotelRoomStatusPermit })
+            {
+                try
+                {
+                    view.Show();
+                    System.Windows.Forms.ListView list = (System.Windows.Forms.ListView)Field(view, "lvRoomStatus");
+                    foreach (string radio in new[] { "rbRoomType", "rbRoomStatus", "rbOnFloor" })
+                    {
+                        ((System.Windows.Forms.RadioButton)Field(view, radio)).Checked = true;
+                        Assert.NotEmpty(list.Groups);
+                        foreach (System.Windows.Forms.ListViewItem item in list.Items) Assert.Contains(item.Group, list.Groups.Cast<System.Windows.Forms.ListViewGroup>());
+                    }
+                    Assert.Contains(list.Groups.Cast<System.Windows.Forms.ListViewGroup>(), g => g.Header.StartsWith("(第1层)"));
+                }
+                finally
+                {
+                    // 房态图的计时器在其 components 里，窗体释放时不释放它们
+                    ((System.ComponentModel.IContainer)Field(view, "components")).Dispose();
+                }
             }
         }
     }

@@ -65,7 +65,7 @@ namespace Obneza.Hotel
 
         private void FrmCheckin4PrintRL_Load(object sender, EventArgs e)
         {
-            string template = Path.Combine(Path.Combine(Application.StartupPath, HsHotelEnvironment.ReportsPath), "入住登记单.grf");
+            string template = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, HsHotelEnvironment.ReportsPath, "入住登记单.grf");
             if (!mReport.LoadFromFile(template))
             {
                 HshotelMessage.DeleteFaltMessage("找不到入住登记单模板：" + template);
