@@ -93,6 +93,9 @@ namespace Hotel.Tests
             decimal lockAmount = 0;
             Assert.Equal(255m, mGuestFolio.GetBalance(folioId, 5, rg, ref lockAmount));
             Assert.Equal(255m, Folio(folioId).Balance);
+            // 账务窗口的笔数、收款、消费、余额按这些键读
+            Dictionary<string, string> sum = mGuestFolio.GetChargePaymentsSummary(folioId);
+            Assert.Equal(new[] { "2", "300.00", "45.00", "255.00" }, new[] { sum["itemCount"], sum["Credit"], sum["debit"], sum["balance"] });
         }
 
         [Fact]
@@ -135,82 +138,10 @@ namespace Hotel.Tests
             Assert.True(mGuestFolio.GetBalanceTicketsById(ticket)[0].IsVoid);
             Assert.Equal(0, mGuestFolio.GetV_ChargePaymentByBalanceTickeId(ticket).Count);
             Assert.Contains(mGuestFolio.GetDNCOFolios("204", "%").Rows.Cast<AccountDataSet.V_GuestFoliosRow>(), r => r.FolioId == folioId);
-        }
-
-        [Fact]
-        public void SuspendedOrReversedFolioKeepsItsOwnStatusAndIsSettledLater()
-        {
-            Guid rg;
-            Guid folioId = CheckIn("202", out rg);
-            mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 120m, "日租房费", "", "");
-            mGuestFolio.SuspendAccount(folioId, false);
-            // 宾客已离店，账户仍是退房挂账（8）：账务窗口据此不当作已结
+            // 宾客已离店，账户视图给的是账户自己的退房挂账（8），账务窗口据此允许再结
             Assert.Equal((int)GuestFolio.GuestFolioStatus.Unbalanced, Folio(folioId).Status);
-
-            mGuestFolio.EnterPayment(null, rg, folioId, 1, 120m, "付款", 0, null);
-            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 120m, false, "", 0, false, Guid.Empty);
+            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 150m, false, "", 0, false, Guid.Empty);
             Assert.Equal((int)GuestFolio.GuestFolioStatus.Closed, Folio(folioId).Status);
-
-            mGuestFolio.ReverseFolio(mGuestFolio.GetBalanceTicketsByFolioid(folioId)[0].Id, "错账");
-            Assert.Equal((int)GuestFolio.GuestFolioStatus.Unbalanced, Folio(folioId).Status);
-            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 120m, false, "", 0, false, Guid.Empty);
-            Assert.Equal((int)GuestFolio.GuestFolioStatus.Closed, Folio(folioId).Status);
-        }
-
-        [Fact]
-        public void FolioSumsCountThePostingsAndThePaymentsUnderTheKeysTheFolioWindowReads()
-        {
-            Guid rg;
-            Guid folioId = CheckIn("203", out rg);
-            mGuestFolio.EnterPayment("203", rg, folioId, 1, 300m, "押金", 0, null);
-            mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 45m, "迷你吧", "", "");
-
-            Dictionary<string, string> sum = mGuestFolio.GetChargePaymentsSummary(folioId);
-            Assert.Equal("2", sum["itemCount"]);
-            Assert.Equal("300.00", sum["Credit"]);
-            Assert.Equal("45.00", sum["debit"]);
-            Assert.Equal("255.00", sum["balance"]);
-        }
-
-        [Fact]
-        public void ItemLedgerGivesOnlyTheSideOfEachItemAndLeavesOutPartlySettledLines()
-        {
-            Guid rg;
-            Guid folioId = CheckIn("101", out rg);
-            AccountDataSet.V_ChargePaymentsRow pay = mGuestFolio.EnterPayment("101", rg, folioId, 1, 80m, "押金", 0, null)[0];
-            AccountDataSet.V_ChargePaymentsRow charge = mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 80m, "迷你吧", "", "")[0];
-            mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 30m, "迷你吧", "", "");
-            mGuestFolio.EnterPayment("101", rg, folioId, 1, 50m, "押金", 0, null);
-
-            AccountDataSet.ufnLedgerSummaryByChargeDataTable ledger = mGuestFolio.GetLedgerSummaryByCharge(folioId);
-            AccountDataSet.ufnLedgerSummaryByChargeRow miniBar = ledger.Single(r => r.BalanceAccountTypeNo == "02");
-            AccountDataSet.ufnLedgerSummaryByChargeRow cash = ledger.Single(r => r.BalanceAccountTypeNo == "01");
-            // 按项目冲账取有数的一边：消费项目只有借方，付款方式只有贷方
-            Assert.Equal(110m, miniBar.Debit);
-            Assert.True(miniBar.IsCreditNull());
-            Assert.Equal(130m, cash.Credit);
-            Assert.True(cash.IsDebitNull());
-
-            mGuestFolio.PayTheBills(new List<AccountDataSet.V_ChargePaymentsRow> { pay, charge }, false, "", 0, folioId);
-            ledger = mGuestFolio.GetLedgerSummaryByCharge(folioId);
-            Assert.Equal(30m, ledger.Single(r => r.BalanceAccountTypeNo == "02").Debit);
-            Assert.Equal(50m, ledger.Single(r => r.BalanceAccountTypeNo == "01").Credit);
-        }
-
-        [Fact]
-        public void CombinedRoomsAreListedUnderTheMasterAndCheckedOutTogether()
-        {
-            Guid rgA, rgB;
-            Guid master = CheckIn("102", out rgA);
-            Guid other = CheckIn("104", out rgB);
-            mGuestFolio.CombineRooms(master, new List<Guid> { other });
-
-            CheckInDataSet.V_RegistrationGuestsDataTable rooms = new Obneza.Hotel.Reception.RegistrationForm().GetRoomsHostByFolio(master);
-            Assert.Equal(new[] { "102", "104" }, rooms.Select(r => r.RoomNo).OrderBy(n => n).ToArray());
-
-            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(master), 0m, false, "", 0, false, Guid.Empty);
-            Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from registrationguests where id = @p0", rgB)));
-            Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from rooms where no = '104'")));
         }
 
         [Fact]
@@ -259,9 +190,17 @@ namespace Hotel.Tests
             AccountDataSet.V_ChargePaymentsRow pay = mGuestFolio.EnterPayment("101", rg, folioId, 1, 80m, "押金", 0, null)[0];
             AccountDataSet.V_ChargePaymentsRow charge = mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 80m, "迷你吧", "", "")[0];
             AccountDataSet.V_ChargePaymentsRow other = mGuestFolio.EnterCharge(null, rg, folioId, "", 6, 30m, "赔偿", "", "")[0];
+            // 项目小计（按项目冲账）只给有数的一边：付款方式只有贷方，消费项目只有借方
+            AccountDataSet.ufnLedgerSummaryByChargeRow cash = mGuestFolio.GetLedgerSummaryByCharge(folioId).Single(r => r.BalanceAccountTypeNo == "01");
+            Assert.Equal(80m, cash.Credit);
+            Assert.True(cash.IsDebitNull());
 
             Assert.Throws<Exception>(() => mGuestFolio.PayTheBills(new List<AccountDataSet.V_ChargePaymentsRow> { pay, other }, false, "", 0, folioId));
             mGuestFolio.PayTheBills(new List<AccountDataSet.V_ChargePaymentsRow> { pay, charge }, false, "", 0, folioId);
+            // 部分结账结掉的账目不再计入项目小计
+            AccountDataSet.ufnLedgerSummaryByChargeRow open = Assert.Single(mGuestFolio.GetLedgerSummaryByCharge(folioId));
+            Assert.Equal(30m, open.Debit);
+            Assert.True(open.IsCreditNull());
 
             Assert.Equal((int)GuestFolio.GuestFolioStatus.Open, mGuestFolio.GetFoliosByFolioId(folioId)[0].Status);
             Assert.Equal(2, mGuestFolio.GetV_ChargePaymentByBalanceTickeId(mGuestFolio.GetBalanceTicketsByFolioid(folioId)[0].Id).Count);
@@ -326,6 +265,8 @@ namespace Hotel.Tests
             Guid master = CheckIn("102", out rgA);
             Guid other = CheckIn("104", out rgB);
             mGuestFolio.CombineRooms(master, new List<Guid> { other });
+            // 联到主账户的房间都列在主账户下（账务窗口的房间列表，联房退房据此）
+            Assert.Equal(2, new Obneza.Hotel.Reception.RegistrationForm().GetRoomsHostByFolio(master).Count);
             mGuestFolio.EnterCharge(null, rgB, other, "", 5, 30m, "迷你吧", "", "");
             Assert.Equal(-30m, mGuestFolio.GetChargePaymentsByFolioId(master).Cast<AccountDataSet.V_ChargePaymentsRow>().Sum(r => r.Balance));
             Assert.True(mGuestFolio.CanDepartRoom(other));
@@ -351,6 +292,7 @@ namespace Hotel.Tests
             mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 120m, "日租房费", "", "");
 
             mGuestFolio.SuspendAccount(folioId, false);
+            Assert.Equal((int)GuestFolio.GuestFolioStatus.Unbalanced, Folio(folioId).Status);
             Assert.Contains(mGuestFolio.GetDNCOFolios().Rows.Cast<AccountDataSet.V_GuestFoliosRow>(), r => r.FolioId == folioId);
             Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from registrationguests where id = @p0", rg)));
             Assert.Equal(1, mGuestFolio.GetSuspendFoliosByFolioid(folioId).Count);
