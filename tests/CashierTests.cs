@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Obneza.Generic;
 using Obneza.Hotel;
 using Obneza.Common;
+using Obneza.Hotel;
 using Obneza.Hotel.Cashier;
 using Obneza.Hotel.HouseKeeping;
 using Obneza.HsHotelDAL;
@@ -33,6 +34,7 @@ namespace Hotel.Tests
             DbHelper.Execute("delete from balancetickets where folioid = any(@p0)", folios);
             DbHelper.Execute("delete from suspendfolios where folioid = any(@p0)", folios);
             DbHelper.Execute("delete from guests where id in (select rg.guestid from registrationguests rg join registrationforms rf on rf.id = rg.registrationformid where rf.folioid = any(@p0))", folios);
+            DbHelper.Execute("delete from goodsbills where registrationformid in (select id from registrationforms where folioid = any(@p0))", folios);
             DbHelper.Execute("delete from registrationguests where registrationformid in (select id from registrationforms where folioid = any(@p0))", folios);
             DbHelper.Execute("delete from registrationforms where folioid = any(@p0)", folios);
             DbHelper.Execute("delete from chargespaidbygroup where groupid in (select registrationgroupid from folios where id = any(@p0))", folios);
@@ -95,6 +97,9 @@ namespace Hotel.Tests
             decimal lockAmount = 0;
             Assert.Equal(255m, mGuestFolio.GetBalance(folioId, 8, rg, ref lockAmount));
             Assert.Equal(255m, Folio(folioId).Balance);
+            // 账务窗口的笔数、收款、消费、余额按这些键读
+            Dictionary<string, string> sum = mGuestFolio.GetChargePaymentsSummary(folioId);
+            Assert.Equal(new[] { "2", "300.00", "45.00", "255.00" }, new[] { sum["itemCount"], sum["Credit"], sum["debit"], sum["balance"] });
         }
 
         [Fact]
@@ -153,6 +158,48 @@ namespace Hotel.Tests
             Assert.True(mGuestFolio.GetBalanceTicketsById(ticket)[0].IsVoid);
             Assert.Equal(0, mGuestFolio.GetV_ChargePaymentByBalanceTickeId(ticket).Count);
             Assert.Contains(mGuestFolio.GetDNCOFolios("204", "%").Rows.Cast<AccountDataSet.V_GuestFoliosRow>(), r => r.FolioId == folioId);
+            // 宾客已离店，账户视图给的是账户自己的退房挂账（8），账务窗口据此允许再结
+            Assert.Equal((int)GuestFolio.GuestFolioStatus.Unbalanced, Folio(folioId).Status);
+            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 150m, false, "", 0, false, Guid.Empty);
+            Assert.Equal((int)GuestFolio.GuestFolioStatus.Closed, Folio(folioId).Status);
+        }
+
+        [Fact]
+        public void CheckoutReturnsTheBorrowedGoodsWhenTheOperatorSaysSo()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("105", out rg);
+            Guid formId = (Guid)DbHelper.Scalar("select id from registrationforms where folioid = @p0", folioId);
+            VGoods goods = new VGoods();
+            CommonInfo4HotelDataSet.V_GoodsBillsDataTable bill = new CommonInfo4HotelDataSet.V_GoodsBillsDataTable();
+            CommonInfo4HotelDataSet.V_GoodsBillsRow umbrella = bill.NewV_GoodsBillsRow();
+            umbrella.BillNo = "J105"; umbrella.goodid = new Guid("f0000000-0000-0000-0000-000000000001"); umbrella.canreturn = 2;
+            umbrella.RegistrationFormId = formId; umbrella.RoomNo = "105"; umbrella.operatorId = Guid.Empty;
+            bill.AddV_GoodsBillsRow(umbrella);
+            goods.BorrowGoodsBill(bill);
+
+            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 0m, false, "", 0, true, Guid.Empty);
+
+            Assert.Empty(goods.GetGoodsRequireReturnByMasterFolioId(folioId));
+            Assert.Equal(2, Convert.ToInt32(DbHelper.Scalar("select canreturn from goodsbills where registrationformid = @p0 and isreturnbill", formId)));
+        }
+
+        [Fact]
+        public void DerateIsPostedAgainstTheChargeItemTheSettingNames()
+        {
+            Guid rg;
+            Guid folioId = CheckIn("204", out rg);
+            int chargeId = 0;
+            foreach (CommonInfo4HotelDataSet.EnvironmentSettingsRow row in new HotelEnvironmentSetting().GetHotelEnvironmentSettings())
+            {
+                if (row.ParamCode == "Derate4Charge") chargeId = Convert.ToInt32(row.ParamValue);
+            }
+
+            AccountDataSet.V_ChargePaymentsDataTable derate = mGuestFolio.EnterDerate(rg, folioId, chargeId, 20m, "减免 服务不周", Guid.Empty, 0);
+
+            Assert.Equal("02", derate[0].BalanceAccountTypeNo);
+            Assert.False(derate[0].IsItemNameNull());
+            Assert.Equal(-20m, derate[0].Debit);
         }
 
         [Fact]
@@ -163,9 +210,17 @@ namespace Hotel.Tests
             AccountDataSet.V_ChargePaymentsRow pay = mGuestFolio.EnterPayment("101", rg, folioId, 11, 80m, "押金", 0, null)[0];
             AccountDataSet.V_ChargePaymentsRow charge = mGuestFolio.EnterCharge(null, rg, folioId, "", 8, 80m, "迷你吧", "", "")[0];
             AccountDataSet.V_ChargePaymentsRow other = mGuestFolio.EnterCharge(null, rg, folioId, "", 6, 30m, "赔偿", "", "")[0];
+            // 项目小计（按项目冲账）只给有数的一边：付款方式只有贷方，消费项目只有借方
+            AccountDataSet.ufnLedgerSummaryByChargeRow cash = mGuestFolio.GetLedgerSummaryByCharge(folioId).Single(r => r.BalanceAccountTypeNo == "01");
+            Assert.Equal(80m, cash.Credit);
+            Assert.True(cash.IsDebitNull());
 
             Assert.Throws<Exception>(() => mGuestFolio.PayTheBills(new List<AccountDataSet.V_ChargePaymentsRow> { pay, other }, false, "", 0, folioId));
             mGuestFolio.PayTheBills(new List<AccountDataSet.V_ChargePaymentsRow> { pay, charge }, false, "", 0, folioId);
+            // 部分结账结掉的账目不再计入项目小计
+            AccountDataSet.ufnLedgerSummaryByChargeRow open = Assert.Single(mGuestFolio.GetLedgerSummaryByCharge(folioId));
+            Assert.Equal(30m, open.Debit);
+            Assert.True(open.IsCreditNull());
 
             Assert.Equal((int)GuestFolio.GuestFolioStatus.Open, mGuestFolio.GetFoliosByFolioId(folioId)[0].Status);
             Assert.Equal(2, mGuestFolio.GetV_ChargePaymentByBalanceTickeId(mGuestFolio.GetBalanceTicketsByFolioid(folioId)[0].Id).Count);
@@ -218,7 +273,7 @@ namespace Hotel.Tests
             DbHelper.Execute("insert into chargespaidbygroup (groupid, chargeid, ispaidbygroup) values (@p0, 2, true)", groupId);
 
             mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 180m, "日租房费", "", "");
-            mGuestFolio.EnterCharge(null, rg, folioId, "", 5, 20m, "迷你吧", "", "");
+            mGuestFolio.EnterCharge(null, rg, folioId, "", 8, 20m, "迷你吧", "", "");
 
             Assert.Equal(-180m, Folio(groupFolio).Balance);
             Assert.Equal(-20m, Folio(folioId).Balance);
@@ -230,7 +285,9 @@ namespace Hotel.Tests
             Guid master = CheckIn("102", out rgA);
             Guid other = CheckIn("104", out rgB);
             mGuestFolio.CombineRooms(master, new List<Guid> { other });
-            mGuestFolio.EnterCharge(null, rgB, other, "", 5, 30m, "迷你吧", "", "");
+            // 联到主账户的房间都列在主账户下（账务窗口的房间列表，联房退房据此）
+            Assert.Equal(2, new Obneza.Hotel.Reception.RegistrationForm().GetRoomsHostByFolio(master).Count);
+            mGuestFolio.EnterCharge(null, rgB, other, "", 8, 30m, "迷你吧", "", "");
             Assert.Equal(-30m, mGuestFolio.GetChargePaymentsByFolioId(master).Cast<AccountDataSet.V_ChargePaymentsRow>().Sum(r => r.Balance));
             Assert.True(mGuestFolio.CanDepartRoom(other));
 
@@ -255,6 +312,7 @@ namespace Hotel.Tests
             mGuestFolio.EnterCharge(null, rg, folioId, "", 2, 120m, "日租房费", "", "");
 
             mGuestFolio.SuspendAccount(folioId, false);
+            Assert.Equal((int)GuestFolio.GuestFolioStatus.Unbalanced, Folio(folioId).Status);
             Assert.Contains(mGuestFolio.GetDNCOFolios().Rows.Cast<AccountDataSet.V_GuestFoliosRow>(), r => r.FolioId == folioId);
             Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from registrationguests where id = @p0", rg)));
             Assert.Equal(1, mGuestFolio.GetSuspendFoliosByFolioid(folioId).Count);
