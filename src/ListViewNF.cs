@@ -1,3 +1,4 @@
+using System.Drawing;
 using System.Windows.Forms;
 namespace Obneza.Hotel
 {
@@ -30,6 +31,40 @@ namespace Obneza.Hotel
                 // handler; all others are.
                 base.OnNotifyMessage(m);
             }
+        }
+
+        private bool m_RightButtonDown;
+        private bool m_ContextMenuPending;
+
+        /// <summary>
+        /// 右键抬起时 Mono 先弹出右键菜单、后引发 MouseClick，Windows 则先引发 MouseClick（房态图在其中按所点房间换上菜单）：
+        /// 右键按着时来的菜单消息留到 MouseUp 再弹出
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == 0x7B && m_RightButtonDown)
+            {
+                m_ContextMenuPending = true;
+                return;
+            }
+            base.WndProc(ref m);
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            m_RightButtonDown = e.Button == MouseButtons.Right;
+            base.OnMouseDown(e);
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            m_RightButtonDown = false;
+            base.OnMouseUp(e);
+            if (m_ContextMenuPending && ContextMenuStrip != null)
+            {
+                ContextMenuStrip.Show(this, e.Location);
+            }
+            m_ContextMenuPending = false;
         }
     }
 }

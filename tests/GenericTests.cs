@@ -436,5 +436,30 @@ namespace Hotel.Tests
             Assert.Empty(dialog.OwnedForms);
             return new WeakReference(dialog);
         }
+    
+        /// <summary>
+        /// 房态图的房间列表：右键抬起时按 Mono 的次序（先菜单消息、后 MouseClick）也弹出 MouseClick 中按所点房间换上的菜单
+        /// </summary>
+        [Fact]
+        public void RoomList_RightClickShowsTheMenuItsClickHandlerChose()
+        {
+            using (Form form = new Form())
+            using (ContextMenuStrip menu = new ContextMenuStrip())
+            {
+                menu.Items.Add("入住");
+                ListView rooms = (ListView)Activator.CreateInstance(typeof(Obneza.Hotel.FrmRoomsStatus).Assembly.GetType("Obneza.Hotel.ListViewNF"), true);
+                rooms.MouseClick += delegate { rooms.ContextMenuStrip = menu; };
+                form.Controls.Add(rooms);
+                form.Show();
+                MouseEventArgs right = new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0);
+                Raise(rooms, "OnMouseDown", right);
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(rooms, new object[] { Message.Create(rooms.Handle, 0x7B, rooms.Handle, IntPtr.Zero) });
+                Raise(rooms, "OnMouseClick", right);
+                Raise(rooms, "OnMouseUp", right);
+                Assert.True(menu.Visible);
+                menu.Close();
+            }
+        }
     }
 }
