@@ -734,6 +734,7 @@ namespace Obneza.Hotel
                 // whatever the flag loaded at start-up.
                 roomCardDT = roomCard.GetRoomCardsByFolioidAndStatus0(m_vRoomInventoryRow.FolioId);
                 RoomCardBindingSource.DataSource = roomCardDT;
+                SetStatusAndReasonShow();
             }
 
 

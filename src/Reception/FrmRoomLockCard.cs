@@ -186,7 +186,7 @@ namespace Obneza.Hotel
         }
 
         /// <summary>
-        /// 记一条房卡记录（未注销）
+        /// 记一条房卡记录（未注销：注销原因记 -1，房卡管理只把 0、1 显示为退房、换房）
         /// </summary>
         public static void SaveRoomCard(string roomNo, Guid? folioId, DateTime departureTime, DateTime openTime)
         {
@@ -199,6 +199,7 @@ namespace Obneza.Hotel
                 card.FolioId = folioId.Value;
             }
             card.Status = 0;
+            card.Reason = -1;
             card.DepartureTime = departureTime;
             card.OpenCardTime = openTime;
             card.OpenCardEmployeeName = HsHotelEnvironment.CurrentOperator == null ? "" : HsHotelEnvironment.CurrentOperator.EmployeeName;
