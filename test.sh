@@ -14,5 +14,5 @@ export MONO_IOMAP=all
 runner=$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')/xunit.runner.console/2.9.3/tools/net452/xunit.console.exe
 status=0; mono "$runner" tests/bin/Release/net48/Hotel.Tests.dll -parallel none -noshadow -xml tests/bin/results.xml "$@" || status=$?
 grep -o '<assembly [^>]*' tests/bin/results.xml | sed -nE 's/.* passed="([0-9]+)" failed="([0-9]+)".*/\1 passed, \2 failed/p' || true
-[ -n "${xvfb:-}" ] && kill "$xvfb" 2>/dev/null
+[ -n "${xvfb:-}" ] && kill "$xvfb" 2>/dev/null || true
 exit $status
