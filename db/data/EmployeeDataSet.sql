@@ -4,9 +4,6 @@ insert into departments (id, departmentno, departmentname, spell, iskitchen, mod
 values ('00000000-0000-0000-0000-000000000101', '01', '前厅部', 'qtb', false, '1', false, false),
        ('00000000-0000-0000-0000-000000000102', '02', '客房商品部', 'kfspb', false, '1', false, true)
 on conflict do nothing;
-insert into departments (id, departmentno, departmentname, spell, iskitchen, modulecode, isbar, issell)
-values ('00000000-0000-0000-0000-000000000102', '02', '客房商品部', 'kfspb', false, '1', false, true)
-on conflict do nothing;
 
 insert into employees (id, employeeno, employeename, password, departmentid, spell, sex, nationid, isoperator, enableloginpda, enablederate, isdimission, comment)
 values ('00000000-0000-0000-0000-000000000001', 'admin', '系统管理员', 'om6CFhNuPGU=', '00000000-0000-0000-0000-000000000101', 'xtgly', '男', 0, true, false, true, false, '')
