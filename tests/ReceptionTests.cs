@@ -416,14 +416,17 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void CheckinSlipReprintFindsItsTemplate()
+        public void CheckinSlipFindsItsTemplateAndListsNewWalkInRowsToo()
         {
             CheckIn("101", "李雷");
             CheckInDataSet.V_RegistrationGuestsDataTable guests = new RegistrationForm().GetRegistrationGuestsByRoomNo("101");
-            using (FrmCheckin4PrintRL print = new FrmCheckin4PrintRL { IListV_RegistrationGuests = new List<CheckInDataSet.V_RegistrationGuestsRow> { guests[0] } })
+            // 散客入住新建的登记行不在任何表中
+            CheckInDataSet.V_RegistrationGuestsRow walkIn = RegistrationForm.CreateNewRegistrationGuest(guests);
+            using (FrmCheckin4PrintRL print = new FrmCheckin4PrintRL { IListV_RegistrationGuests = new List<CheckInDataSet.V_RegistrationGuestsRow> { guests[0], walkIn } })
             {
                 Assert.Empty(ShowPressingMessages(print));
-                Assert.NotNull(((AxgrproLib.AxGRPrintViewer)Field(print, "axGRPrintViewer")).Report);
+                grproLib.GridppReport report = ((AxgrproLib.AxGRPrintViewer)Field(print, "axGRPrintViewer")).Report;
+                Assert.Equal(2, report.Data.Tables["V_RegistrationGuests"].Rows.Count);
             }
         }
 

@@ -89,7 +89,13 @@ namespace Obneza.Hotel
             CheckInDataSet.V_RegistrationGuestsDataTable table = new CheckInDataSet.V_RegistrationGuestsDataTable();
             foreach (CheckInDataSet.V_RegistrationGuestsRow row in IListV_RegistrationGuests)
             {
-                table.ImportRow(row);
+                // 散客入住新建的登记行不在表中（ImportRow 不收这样的行），按列取值
+                DataRow added = table.NewRow();
+                foreach (DataColumn column in table.Columns)
+                {
+                    added[column] = row[column.ColumnName];
+                }
+                table.Rows.Add(added);
             }
             table.Columns.Remove("Photo");
             DataSet data = new DataSet("Checkin");
