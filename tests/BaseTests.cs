@@ -22,6 +22,7 @@ namespace Hotel.Tests
         private static readonly Guid Suite = new Guid("a0000000-0000-0000-0000-000000000003");
         private static readonly Guid RackRateType = new Guid("c0000000-0000-0000-0000-000000000001");
         private static readonly Guid BreakfastRateType = new Guid("c0000000-0000-0000-0000-000000000002");
+        private static readonly Guid HourRateType = new Guid("c0000000-0000-0000-0000-000000000003");
 
         private static int StatusOf(string roomNo)
         {
@@ -60,6 +61,8 @@ namespace Hotel.Tests
         {
             RoomRateType rateType = new RoomRateType();
             Assert.Equal(318.00m, rateType.GetRoomRate(BreakfastRateType, StandardRoom));
+            // 钟点房房价（勾钟点时入住所选）为房型的钟点房起步价，入住所显示的即所存的
+            Assert.Equal(Convert.ToDecimal(DbHelper.Scalar("select baserate4hourroom from roomtypes where id = @p0", StandardRoom)), rateType.GetRoomRate(HourRateType, StandardRoom));
             Guid noRates = Guid.NewGuid();
             DbHelper.Execute("insert into roomratetypes (id, no, roomratetypename) values (@p0, 'T9', '无房价的房价类')", noRates);
             try
