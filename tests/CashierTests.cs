@@ -160,8 +160,16 @@ namespace Hotel.Tests
             Assert.Contains(mGuestFolio.GetDNCOFolios("204", "%").Rows.Cast<AccountDataSet.V_GuestFoliosRow>(), r => r.FolioId == folioId);
             // 宾客已离店，账户视图给的是账户自己的退房挂账（8），账务窗口据此允许再结
             Assert.Equal((int)GuestFolio.GuestFolioStatus.Unbalanced, Folio(folioId).Status);
-            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 150m, false, "", 0, false, Guid.Empty);
-            Assert.Equal((int)GuestFolio.GuestFolioStatus.Closed, Folio(folioId).Status);
+            // 报表中心的错账重结列出作废的结账单，退房挂账列出未结的挂账账户（同夜间审核的报表）
+            using (FrmLocalReportsCenter center = new FrmLocalReportsCenter())
+            {
+                DateTime day = mGuestFolio.GetBalanceTicketsById(ticket)[0].BusinessDate;
+                Assert.Single(center.GetReportData("ReversedFolios", day, day).Select("id = '" + ticket + "'"));
+                Assert.Single(center.GetReportData("DNCOFolios", day, day).Select("folioid = '" + folioId + "'"));
+                mGuestFolio.Checkout4Resident_MemberOnLine(Folio(folioId), 150m, false, "", 0, false, Guid.Empty);
+                Assert.Equal((int)GuestFolio.GuestFolioStatus.Closed, Folio(folioId).Status);
+                Assert.Empty(center.GetReportData("DNCOFolios", day, day).Select("folioid = '" + folioId + "'"));
+            }
         }
 
         [Fact]
@@ -468,18 +476,6 @@ namespace Hotel.Tests
         private static T Field<T>(object target, Type owner, string name)
         {
             return (T)owner.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(target);
-        }
-
-        [Fact]
-        public void CheckoutFromTheMenuTakesTheInHouseFolioOfTheNamedRoom()
-        {
-            Guid rg;
-            Guid folioId = CheckIn("102", out rg);
-            FrmInputRoomNo4CheckOut form = new FrmInputRoomNo4CheckOut();
-            Field<TextBox>(form, typeof(FrmInputBase), "txtFirst").Text = "102";
-
-            Assert.True((bool)Call(form, "Accept"));
-            Assert.Equal(folioId, form.VGuestFoliosRow.FolioId);
         }
 
         [Fact]

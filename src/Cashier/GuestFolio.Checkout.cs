@@ -141,6 +141,12 @@ namespace Obneza.Hotel.Cashier
                 "where (f.id = @p0 or f.masterfolioid = @p0) and rg.status = @p1 limit 1", folioId, GuestInHouse) != null;
             DbHelper.Execute("update folios set status = @p2 where (id = @p0 or masterfolioid = @p0) and status = @p1",
                 folioId, (int)GuestFolioStatus.Closed, inHouse ? (int)GuestFolioStatus.Open : (int)GuestFolioStatus.Unbalanced);
+            if (!inHouse)
+            {
+                // 转退房挂账的账户同退房挂账一样记下挂账时间（恢复入住、挂账报表据此）
+                DbHelper.Execute("insert into suspendfolios (id, folioid, suspendtime, operatorid) values (@p0, @p1, @p2, @p3)",
+                    Guid.NewGuid(), folioId, DateTime.Now, CurrentOperatorId());
+            }
         }
 
         /// <summary>
