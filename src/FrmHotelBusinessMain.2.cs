@@ -822,24 +822,7 @@ namespace Obneza.Hotel
 
         private void mnuCheckout_Click(object sender, EventArgs e)
         {
-            FrmInputRoomNo4CheckOut frmRoomNo = new FrmInputRoomNo4CheckOut();
-            if (frmRoomNo.ShowDialog() != DialogResult.OK)
-            {
-                return;
-            }
-            // 结账要求收款时先交押金（金额为余额的相反数），交了再结
-            AccountDataSet.V_GuestFoliosRow folio = frmRoomNo.VGuestFoliosRow;
-            FrmCheckOutRL frmCheckOut;
-            do
-            {
-                frmCheckOut = new FrmCheckOutRL { VGuestFoliosRow = folio };
-                frmCheckOut.ShowDialog();
-                folio = new GuestFolio().GetFolio(folio.FolioId)[0];
-            }
-            while (frmCheckOut.DialogResult != DialogResult.OK && frmCheckOut.openDeposit
-                && new FrmDeposit { FolioId = folio.FolioId, Acano = folio.ACano, RoomNo = folio.IsRoomNoNull() ? "" : folio.RoomNo,
-                    GuestName = folio.IsGuestNameNull() ? "" : folio.GuestName, Amount = 0 - folio.Balance, IsOpenWithCheckOut = true }.ShowDialog() == DialogResult.OK);
-            refush();//更新房态
+            new FrmCheckOutRL().ShowDialog();
         }
         #endregion
         #region mnuBalanceArr

@@ -68,7 +68,7 @@ namespace Hotel.Tests
         }
 
         /// <summary>
-        /// 房态图按操作员的权限开放：主窗口交给房态图的权限含操作员的角色权限和主菜单权限，
+        /// 主菜单与房态图按操作员的权限开放：主窗口交给房态图的权限含操作员的角色权限和主菜单权限，
         /// 有该权限的项可用，没有的不可用；没有修改宾客权限时修改宾客什么也不做
         /// </summary>
         [Fact]
@@ -80,23 +80,30 @@ namespace Hotel.Tests
             DbHelper.Execute("insert into employeepermits (employeeid, permitcode, permitname) values (@p0, 'HotelBusiness', ''), (@p0, 'CashierRole', '')", id);
             try
             {
-                foreach (string op in new[] { "admin", "cr" })
+                using (FrmHotelBusinessMain main = new FrmHotelBusinessMain())
                 {
-                    Assert.True(new Operator().Login(op, op));
-                    using (FrmHotelBusinessMain main = new FrmHotelBusinessMain())
-                    using (FrmRoomsStatus view = new FrmRoomsStatus())
+                    Func<string, bool> shown = name => ((ToolStripItem)typeof(FrmHotelBusinessMain).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main)).Available;
+                    // 换操作员后主菜单按新操作员的权限重设：没有的权限隐藏，有的显示，窗体设计时隐藏的仍隐藏（移动支付账单查询由代码显示）
+                    foreach (string op in new[] { "cr", "admin" })
                     {
-                        main.SetMenuVisibleByEmpowerment();
-                        view.GetRoomStatusPermit = main.GetHotelRoomStatusPermit;
-                        view.Show();
-                        Func<string, bool> enabled = name => ((ToolStripItem)typeof(FrmRoomsStatus).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).Enabled;
-                        Assert.True(enabled("mnuDeposit"));                         // CashierRole
-                        Assert.Equal(op == "admin", enabled("mnuCheckout"));         // CheckoutRole
-                        Assert.Equal(op == "admin", enabled("RepairRoomMenuItem"));  // RepairRoom，主菜单 Tag
-                        if (op == "cr")
+                        Assert.True(new Operator().Login(op, op));
+                        using (FrmRoomsStatus view = new FrmRoomsStatus())
                         {
-                            typeof(FrmRoomsStatus).GetMethod("修改宾客ToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic)
-                                .Invoke(view, new object[] { null, EventArgs.Empty });
+                            main.SetMenuVisibleByEmpowerment();
+                            Assert.Equal(op == "admin", shown("mnuRepairForm"));
+                            Assert.False(shown("mnuCheckout") || shown("mnuCombineRooms") || shown("mnuChangeRoom2ODVD"));
+                            Assert.Equal(op == "admin", shown("mnuAiliPayReport"));
+                            view.GetRoomStatusPermit = main.GetHotelRoomStatusPermit;
+                            view.Show();
+                            Func<string, bool> enabled = name => ((ToolStripItem)typeof(FrmRoomsStatus).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(view)).Enabled;
+                            Assert.True(enabled("mnuDeposit"));                         // CashierRole
+                            Assert.Equal(op == "admin", enabled("mnuCheckout"));         // CheckoutRole
+                            Assert.Equal(op == "admin", enabled("RepairRoomMenuItem"));  // RepairRoom，主菜单 Tag
+                            if (op == "cr")
+                            {
+                                typeof(FrmRoomsStatus).GetMethod("修改宾客ToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic)
+                                    .Invoke(view, new object[] { null, EventArgs.Empty });
+                            }
                         }
                     }
                 }

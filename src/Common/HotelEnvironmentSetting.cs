@@ -53,7 +53,13 @@ namespace Obneza.Hotel
         }
 
         /// <summary>
-        /// 按权限设置菜单：Tag 为权限编码的菜单项，操作员有该权限时显示并可用，否则隐藏并不可用（逐级处理下拉菜单）
+        /// 因操作员没有权限而隐藏的菜单项（换成有权限的操作员时重新显示）
+        /// </summary>
+        private static readonly HashSet<ToolStripItem> mHiddenByPermit = new HashSet<ToolStripItem>();
+
+        /// <summary>
+        /// 按权限设置菜单：Tag 为权限编码的菜单项，操作员有该权限时可用，否则隐藏并不可用；
+        /// 窗体设计时隐藏的项有权限也不显示（逐级处理下拉菜单）
         /// </summary>
         public static void SetPermit(ToolStripItemCollection items, IDictionary<string, string> permit, string employeeNo)
         {
@@ -62,7 +68,16 @@ namespace Obneza.Hotel
                 string tag = item.Tag as string;
                 if (!string.IsNullOrEmpty(tag))
                 {
-                    item.Enabled = item.Visible = permit.ContainsKey(tag);
+                    bool held = permit.ContainsKey(tag);
+                    if (!held && item.Available)
+                    {
+                        mHiddenByPermit.Add(item);
+                    }
+                    item.Enabled = held;
+                    if (!held || mHiddenByPermit.Remove(item))
+                    {
+                        item.Visible = held;
+                    }
                 }
                 ToolStripDropDownItem dropDown = item as ToolStripDropDownItem;
                 if (dropDown != null)
