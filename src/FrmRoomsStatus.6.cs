@@ -117,7 +117,7 @@ namespace Obneza.Hotel
             EnumRoomStatus roomStatus = (EnumRoomStatus)row.Status;
             switch (roomStatus)
             {
-                case EnumRoomStatus.OCCUPIED://在住
+                case EnumRoomStatus.OCCUPIED://预订
                     if (!row.IsGuestNameNull())
                     {
                         // A setting value of "1" hides the guest name on the tile. In the

@@ -33,6 +33,60 @@ namespace Obneza.Hotel
             }
         }
 
+        /// <summary>
+        /// 各项。房态图边遍历边移除（Refurbish 去掉筛选之外的房间）：Windows 遍历的是各项的副本，
+        /// Mono 遍历原列表，移除一项便跳过其后一项；这里按副本遍历，其余交给 ListView 的各项
+        /// </summary>
+        public new ItemCollection Items
+        {
+            get { return new ItemCollection(base.Items); }
+        }
+
+        /// <summary>
+        /// ListView 的各项（房态图所用的成员），遍历时取其副本
+        /// </summary>
+        public class ItemCollection : System.Collections.IEnumerable
+        {
+            private readonly ListViewItemCollection m_Items;
+
+            public ItemCollection(ListViewItemCollection items)
+            {
+                m_Items = items;
+            }
+
+            public int Count
+            {
+                get { return m_Items.Count; }
+            }
+
+            public ListViewItem this[int index]
+            {
+                get { return m_Items[index]; }
+            }
+
+            public ListViewItem Add(ListViewItem item)
+            {
+                return m_Items.Add(item);
+            }
+
+            public void Remove(ListViewItem item)
+            {
+                m_Items.Remove(item);
+            }
+
+            public void Clear()
+            {
+                m_Items.Clear();
+            }
+
+            public System.Collections.IEnumerator GetEnumerator()
+            {
+                ListViewItem[] items = new ListViewItem[m_Items.Count];
+                m_Items.CopyTo(items, 0);
+                return items.GetEnumerator();
+            }
+        }
+
         private bool m_RightButtonDown;
         private bool m_ContextMenuPending;
 

@@ -246,6 +246,8 @@ namespace Hotel.Tests
                 new Room().ChangeRoomStatus2VD(new List<string> { "203", "204" });
                 Assert.Equal((int)EnumRoomStatus.OD, StatusOf("203"));
                 Assert.Equal((int)EnumRoomStatus.VD, StatusOf("204"));
+                // 房态图的还物、拼房以“在住”“逃账在住”认出两种在住房
+                Assert.Equal(new[] { (int)EnumRoomStatus.OC, (int)EnumRoomStatus.OD }, new[] { (int)EnumGuestSatus.在住, (int)EnumGuestSatus.逃账在住 });
             }
             finally
             {

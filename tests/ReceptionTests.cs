@@ -39,6 +39,7 @@ namespace Hotel.Tests
             DbHelper.Execute("delete from folios where id in (select folioid from registrationforms where roomno = any(@p0))", (object)Rooms);
             DbHelper.Execute("delete from registrationguests where registrationformid in (select id from registrationforms where roomno = any(@p0))", (object)Rooms);
             DbHelper.Execute("delete from registrationforms where roomno = any(@p0)", (object)Rooms);
+            DbHelper.Execute("delete from blockedrooms where roomno = any(@p0)", (object)Rooms);
             foreach (Guid id in mGuests)
             {
                 DbHelper.Execute("delete from guests where id = @p0", id);
@@ -58,7 +59,9 @@ namespace Hotel.Tests
             row.RoomTypeId = (Guid)DbHelper.Scalar("select roomtypeid from rooms where no = @p0", roomNo);
             row.GuestName = guestName;
             row.IDNo = "11010519491231002X";
+            row.Sex = "女";
             row.RoomRate = 288m;
+            row.ReserveCenterTypeId = new Guid("e0000000-0000-0000-0000-000000000001");   // 入住窗体默认的客源渠道：散客
             mGuests.Add(row.GuestId);
             return row;
         }
@@ -160,10 +163,10 @@ namespace Hotel.Tests
         public void AddedRoomsHangUnderThePrimaryFolio()
         {
             CheckInDataSet.V_RegistrationGuestsDataTable table = new CheckInDataSet.V_RegistrationGuestsDataTable();
-            CheckInDataSet.V_RegistrationGuestsRow first = WalkIn(table, "101", "李雷");
+            CheckInDataSet.V_RegistrationGuestsRow first = WalkIn(table, "104", "李雷");
             RegistrationForm form = new RegistrationForm();
             CheckInDataSet.V_RegistrationGuestsRow second = form.CreateNewRegistrationGuest(first);
-            second.RoomNo = "104";
+            second.RoomNo = "101";
             second.GuestName = "韩梅梅";
             mGuests.Add(second.GuestId);
             form.RegisterForms = new List<CheckInDataSet.V_RegistrationGuestsRow> { first, second };
@@ -171,9 +174,10 @@ namespace Hotel.Tests
 
             CheckInDataSet.RegistrationFormsDataTable forms = form.GetRegistrationFormsByPrimaryFolioId(first.FolioId);
             Assert.Equal(2, forms.Count);
-            Assert.Equal(2, RoomStatus("104"));
-            Assert.Equal(1, form.GetIndividualRegistrationGuestsNotIncludeMasterFolioId(Guid.NewGuid()).Select("RoomNo = '104'").Length);
-            Assert.Empty(form.GetIndividualRegistrationGuestsNotIncludeMasterFolioId(first.FolioId).Select("RoomNo = '104'"));
+            Assert.Equal("104", forms[0].RoomNo);   // 主房间在前：补刷会员卡把卡记在第一张登记单上
+            Assert.Equal(2, RoomStatus("101"));
+            Assert.Equal(1, form.GetIndividualRegistrationGuestsNotIncludeMasterFolioId(Guid.NewGuid()).Select("RoomNo = '101'").Length);
+            Assert.Empty(form.GetIndividualRegistrationGuestsNotIncludeMasterFolioId(first.FolioId).Select("RoomNo = '101'"));
         }
 
         [Fact]
@@ -208,7 +212,8 @@ namespace Hotel.Tests
         }
 
         /// <summary>
-        /// 房态图（方案 A 与方案 B）：换房换走的房间与维修完成的房间没有住客，打开、刷新后仍列出每个房间
+        /// 房态图（方案 A 与方案 B）：换房换走的房间与维修完成的房间没有住客，打开、刷新后仍列出每个房间；
+        /// 散客在住的房间与房态图上预订的房间给出提示
         /// </summary>
         [Fact]
         public void RoomStatusViewsListEveryRoomAfterAChangeOfRoomAndAnEndedRepair()
@@ -220,6 +225,21 @@ namespace Hotel.Tests
             Obneza.Hotel.HouseKeeping.HouseKeeping houseKeeping = new Obneza.Hotel.HouseKeeping.HouseKeeping();
             houseKeeping.RepairRoom(houseKeeping.GetRepairFormByRoomNo("105"));
             DbHelper.Execute("delete from repairforms where roomno = '105'");
+            // 房态图上选房预订 102，今天抵店
+            ReserveDataSet.ReservationFormsRow booking = new ReserveDataSet.ReservationFormsDataTable().NewReservationFormsRow();
+            booking.GuestName = "韩梅梅";
+            booking.ArrivalDate = HsHotelEnvironment.GetServerDatetime();
+            booking.DepartureDate = booking.ArrivalDate.AddDays(1);
+            booking.RoomRateTypeId = new Guid("c0000000-0000-0000-0000-000000000001");
+            booking.NumberOfRooms = 1;
+            booking.IsVIPGuest = booking.IsConfidential = false;
+            ReserveDataSet.BlockedRoomsDataTable blocked = new ReserveDataSet.BlockedRoomsDataTable();
+            ReserveDataSet.BlockedRoomsRow room102 = blocked.NewBlockedRoomsRow();
+            room102.RoomNo = "102";
+            room102.RoomRate = 288m;
+            room102.IsConfidential = false;
+            blocked.AddBlockedRoomsRow(room102);
+            new Obneza.Hotel.Reservation.Reserve { ReservationForm = booking, BlockedRooms = blocked, BlockedRoomTypesDT = new ReserveDataSet.BlockedRoomTypesDataTable() }.EnterReservation4Room();
             int rooms = Convert.ToInt32(DbHelper.Scalar("select count(*) from rooms"));
 
             using (FrmRoomsStatus planA = new FrmRoomsStatus { GetRoomStatusPermit = () => new Dictionary<string, string>() })
@@ -229,12 +249,17 @@ namespace Hotel.Tests
                 System.Windows.Forms.ListView tiles = (System.Windows.Forms.ListView)planA.GetType()
                     .GetField("lvRoomStatus", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(planA);
                 Assert.Equal(rooms, tiles.Items.Count);
-                // 悬停在没有住客的房间（空房、换走的、修好的）上给出提示
+                // 悬停在每个房间（空房、换走的、修好的、散客在住的）上给出提示；在住房的提示带客源渠道
                 foreach (System.Windows.Forms.ListViewItem tile in tiles.Items)
                 {
-                    if (((CommonInfo4HotelDataSet.V_RoomInventoryRow)tile.Tag).Status != 2) planA.GetType().GetMethod("ItemMouseHover", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    planA.GetType().GetMethod("ItemMouseHover", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                         .Invoke(planA, new object[] { tiles, new System.Windows.Forms.ListViewItemMouseHoverEventArgs(tile) });
                 }
+                Func<string, System.Windows.Forms.ListViewItem> tileOf = no => tiles.Items.Cast<System.Windows.Forms.ListViewItem>().Single(t => ((CommonInfo4HotelDataSet.V_RoomInventoryRow)t.Tag).RoomNo == no);
+                Assert.Contains("客源渠道:散客", tileOf("104").ToolTipText);
+                // 干净的预订房显示为预订（预留，预订图标），不是预订脏房
+                Assert.Equal(new object[] { "102\r\n韩梅梅", "预留", 0 }, new object[] { tileOf("102").Text, tileOf("102").SubItems[2].Text, tileOf("102").ImageIndex });
+                Assert.StartsWith("房号:102", tileOf("102").ToolTipText);
             }
             using (System.Windows.Forms.Form main = new System.Windows.Forms.Form { IsMdiContainer = true })
             using (FrmRoomsStatus4Panel planB = new FrmRoomsStatus4Panel { GetRoomStatusPermit = () => new Dictionary<string, string>(), MdiParent = main, WindowState = System.Windows.Forms.FormWindowState.Maximized })
@@ -453,6 +478,10 @@ namespace Hotel.Tests
                         foreach (System.Windows.Forms.ListViewItem item in list.Items) Assert.Contains(item.Group, list.Groups.Cast<System.Windows.Forms.ListViewGroup>());
                     }
                     Assert.Contains(list.Groups.Cast<System.Windows.Forms.ListViewGroup>(), g => g.Header.StartsWith("(第1层)"));
+                    // 按房类房态筛出维修房：筛掉的房间连在一起也都去掉
+                    ((System.Windows.Forms.RadioButton)Field(view, "rbRoomTypeRoomStatus")).Checked = true;
+                    ((System.Windows.Forms.ComboBox)Field(view, "cbRoomStatus")).Text = "维修房";
+                    Assert.Equal(new[] { "105" }, list.Items.Cast<System.Windows.Forms.ListViewItem>().Select(i => ((CommonInfo4HotelDataSet.V_RoomInventoryRow)i.Tag).RoomNo).ToArray());
                 }
                 finally
                 {

@@ -207,11 +207,16 @@ namespace Hotel.Tests
             CommonInfo4HotelDataSet.V_RoomInventoryRow room = new Room().GetRoomInventory().Single(v => v.RoomNo == r1);
             Assert.Equal(form.No, room.ReserveNo);
             Assert.False(room.IsRegistrationGuestIdNull());
+            // 客人名与账户同预留房间与预订单所记（取消预订房间按客人名找预留房间）；取消预订单以“预约”“Reserve”认出预留房
+            Assert.Equal("郑入住", room.GuestName);
+            Assert.Equal(form.FolioId, room.FolioId);
+            Assert.Equal(new[] { (int)room.Status, room.Status }, new[] { (int)EnumGuestSatus.预约, (int)EnumGuestSatus.Reserve });
 
             RegistrationForm registration = new RegistrationForm();
             CheckInDataSet.V_RegistrationGuestsRow member = registration.GetVRegistrationGuest4ReservationByReservationId(form.Id).Single();
             Assert.Equal(1L, member.Status);
             Assert.Equal(r1, member.RoomNo);
+            Assert.True(member.IsHost);
             Assert.False(member.IsPrimaryForm);
             Assert.NotEqual(form.FolioId, member.FolioId);
 
@@ -226,6 +231,7 @@ namespace Hotel.Tests
 
             Assert.Empty(registration.GetVRegistrationGuest4ReservationByReservationId(form.Id));
             Assert.Equal(r1, registration.GetRegistrationGuestsByReservationFormId(form.Id).Single().RoomNo);
+            Assert.Contains(registration.GetRegistrationGuests4IsHostTrue(), g => g.RoomNo == r1);   // 借物列出的主客
             Assert.Equal((int)EnumRoomStatus.OC, RoomStatus(r1));
             Assert.Equal(Reserve.StatusRegistered, reserve.GetReservationFormsByResId(form.Id).Status);
         }

@@ -54,8 +54,8 @@ namespace Obneza.HsHotelDAL.HotelDAL
         occupied = OC,
         /// <summary>在住</summary>
         Occuied = OC,
-        /// <summary>在住</summary>
-        OCCUPIED = OC,
+        /// <summary>预留（房态列表以它显示预订房：房号下为视图给出的预订客人名）</summary>
+        OCCUPIED = BLO,
         /// <summary>在住</summary>
         Occupancy = OC,
         /// <summary>在住</summary>
@@ -91,8 +91,8 @@ namespace Obneza.HsHotelDAL.HotelDAL
         VD3 = VD,
         /// <summary>结账离店</summary>
         CheckOut = VD,
-        /// <summary>结账离店</summary>
-        CHECK_OUT = VD,
+        /// <summary>住脏房（房态列表以它显示住脏房，今天离店的为预离住脏房）</summary>
+        CHECK_OUT = OD,
         /// <summary>散客退房</summary>
         QuitSingle = VD,
         /// <summary>待清洁</summary>
@@ -122,8 +122,8 @@ namespace Obneza.HsHotelDAL.HotelDAL
         挂账预订 = BLO,
         /// <summary>暂定入住（预留）</summary>
         TentativeCheckin = BLO,
-        /// <summary>应离店</summary>
-        NEED_TO_CHECK_OUT = BLO,
+        /// <summary>走客房（房态列表以它显示预订脏房：走客房有今天及以后的预订）</summary>
+        NEED_TO_CHECK_OUT = VD,
 
         /// <summary>住脏房</summary>
         OccupiedDirty = OD,
@@ -135,8 +135,8 @@ namespace Obneza.HsHotelDAL.HotelDAL
         DND = OD,
         /// <summary>挂账在住</summary>
         挂账在住 = OD,
-        /// <summary>预离（在住）</summary>
-        DUE_OUT = OD,
+        /// <summary>在住（房态列表以它显示住净房，今天离店的为预离住净房）</summary>
+        DUE_OUT = OC,
 
         /// <summary>维修</summary>
         维修 = OO,
@@ -177,14 +177,14 @@ namespace Obneza.HsHotelDAL.HotelDAL
     {
         /// <summary>无</summary>
         None = 0,
-        /// <summary>预订</summary>
-        Reserve = 1,
+        /// <summary>预订（房态图 B 以它比较房间状态：预留）</summary>
+        Reserve = 8,
         /// <summary>预订</summary>
         Reserved = 1,
         /// <summary>预订</summary>
         HasReserve = 1,
-        /// <summary>预约</summary>
-        预约 = 1,
+        /// <summary>预约（房态图以它比较房间状态：预留）</summary>
+        预约 = 8,
         /// <summary>预计</summary>
         预计 = 1,
         /// <summary>预订</summary>
@@ -215,8 +215,8 @@ namespace Obneza.HsHotelDAL.HotelDAL
         Account = 8,
         /// <summary>转账</summary>
         Transfer = 16,
-        /// <summary>逃账在住</summary>
-        逃账在住 = 32,
+        /// <summary>逃账在住（房态图以它与“在住”比较房间状态：住脏房）</summary>
+        逃账在住 = 16,
     }
 
     /// <summary>

@@ -614,11 +614,11 @@ namespace Obneza.Hotel.Reception
         }
 
         /// <summary>
-        /// 主账号下各账户的登记单
+        /// 主账号下各账户的登记单，主房间（主账号自己的登记单）在前
         /// </summary>
         public CheckInDataSet.RegistrationFormsDataTable GetRegistrationFormsByPrimaryFolioId(Guid primaryFolioId)
         {
-            return FillForms("where FolioId = @p0 or FolioId in (select Id from Folios where MasterFolioId = @p0) order by RoomNo", primaryFolioId);
+            return FillForms("where FolioId = @p0 or FolioId in (select Id from Folios where MasterFolioId = @p0) order by FolioId <> @p0, RoomNo", primaryFolioId);
         }
 
         /// <summary>

@@ -688,7 +688,7 @@ namespace Obneza.Hotel.Reservation
             g.RoomRate = blockedRoomsRow.IsNull("RoomRate") ? 0m : blockedRoomsRow.RoomRate;
             g.ReserveNo = blockedRoomsRow.IsNull("ReserveNo") ? "" : blockedRoomsRow.ReserveNo;
             g.IsConfidential = !blockedRoomsRow.IsNull("IsConfidential") && blockedRoomsRow.IsConfidential;
-            g.IsHost = !blockedRoomsRow.IsNull("IsHost") && blockedRoomsRow.IsHost;
+            g.IsHost = true;   // 每间预订房生成的第一位成员是该房的主客
             g.NumberOfAdults = blockedRoomsRow.IsNull("NumberOfAdults") ? 1 : blockedRoomsRow.NumberOfAdults;
             g.NumberOfChildren = blockedRoomsRow.IsNull("NumberOfChildren") ? 0 : blockedRoomsRow.NumberOfChildren;
             g.Status = (int)EnumGuestSatus.HasReserve;
