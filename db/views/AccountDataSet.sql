@@ -4,14 +4,15 @@
 
 -- One row per folio: the primary stay on it and its host guest, the group, and the sums of its charges and payments.
 -- Status is the folio's own (1 预订, 2 在住/未结, 4 已结, 8 退房挂账, also after 错账重结), not its host guest's: a guest
--- who has left may leave the folio open (the master room of linked rooms) or unsettled.
+-- who has left may leave the folio open (the master room of linked rooms) or unsettled. A group folio's RegistrationGuestId
+-- is its group's id, the id the forms look the group up by, and its GuestName the group's name.
 create or replace view v_guestfolios as
 select f.id as folioid, f.acano, f.foliotype,
        case f.foliotype when 'GuestFolio' then '散客' when 'GroupFolio' then '团体' else f.foliotype end as foliotypename,
        (f.id = f.masterfolioid) as ismasterfolio,
        coalesce(f.status, h.status) as status,
        case coalesce(f.status, h.status) when 1 then '预订' when 2 then '在住' when 4 then '结账' when 8 then '挂账' end as gueststatus,
-       h.id as registrationguestid, h.guestid, g.guestname, g.mobile, g.telephone,
+       case when f.foliotype = 'GroupFolio' then grp.id else h.id end as registrationguestid, h.guestid, coalesce(g.guestname, grp.groupname) as guestname, g.mobile, g.telephone,
        rf.roomno,
        (select string_agg(rf2.roomno, ',' order by rf2.roomno)
           from registrationforms rf2 join folios f2 on f2.id = rf2.folioid

@@ -89,13 +89,31 @@ namespace Obneza.Hotel
 
         /// <summary>
         /// 把预订房类日历（各房型七天的预订房数 Block0..Block6，自 beginDate 起）转成预订单或团体的预订房类行：
-        /// 连续几天房数相同的合为一行，追加到 blockedRoomTypes
+        /// 连续几天房数相同的合为一行。日历所示的房型自 beginDate 起的夜由这些行替换（表中原有该房型的行截到 beginDate，
+        /// 房数相同时接续原行）；待排房数不计本单该房型已排的房间
         /// </summary>
         public void CastBlockCalendar2BlockRoomTypes(ReserveDataSet.ReservationFormsRow reservationForm, Guid? registrationGroupId,
             CommonInfo4HotelDataSet.V_RoomTypeAvailableByDateDataTable calendar, DateTime beginDate, ref ReserveDataSet.BlockedRoomTypesDataTable blockedRoomTypes)
         {
+            DataTable arranged = DbHelper.Fill(new DataTable(), "select r.roomtypeid, count(*)::integer as n from blockedrooms b join rooms r on r.no = b.roomno" +
+                " where (b.reservationformid = @p0 or b.registrationgroupid = @p0) and coalesce(b.status, 1) <> @p1 group by r.roomtypeid",
+                registrationGroupId ?? (reservationForm == null ? Guid.Empty : reservationForm.Id), Reservation.Reserve.BlockedReleased);
             foreach (CommonInfo4HotelDataSet.V_RoomTypeAvailableByDateRow day in calendar)
             {
+                ReserveDataSet.BlockedRoomTypesRow before = null;
+                foreach (ReserveDataSet.BlockedRoomTypesRow old in blockedRoomTypes.Select("RoomTypeId = '" + day.RoomTypeId + "'"))
+                {
+                    if (old.ArrivalDate.Date >= beginDate.Date)
+                    {
+                        blockedRoomTypes.RemoveBlockedRoomTypesRow(old);
+                    }
+                    else if (old.DepartureDate.Date >= beginDate.Date)
+                    {
+                        old.DepartureDate = beginDate.Date;
+                        before = old;
+                    }
+                }
+                DataRow[] done = arranged.Select("roomtypeid = '" + day.RoomTypeId + "'");
                 int start = 0;
                 int count = 0;
                 for (int i = 0; i <= 7; i++)
@@ -109,12 +127,16 @@ namespace Obneza.Hotel
                     {
                         if (count > 0)
                         {
-                            ReserveDataSet.BlockedRoomTypesRow row = blockedRoomTypes.NewBlockedRoomTypesRow();
-                            row.Id = Guid.NewGuid();
+                            bool joined = start == 0 && before != null && before.NumberOfRooms == count;
+                            ReserveDataSet.BlockedRoomTypesRow row = joined ? before : blockedRoomTypes.NewBlockedRoomTypesRow();
+                            if (!joined)
+                            {
+                                row.Id = Guid.NewGuid();
+                                row.ArrivalDate = beginDate.AddDays(start);
+                            }
                             row.RoomTypeId = day.RoomTypeId;
                             row.NumberOfRooms = count;
-                            row.NumberOfPending = count;
-                            row.ArrivalDate = beginDate.AddDays(start);
+                            row.NumberOfPending = Math.Max(count - (done.Length > 0 ? (int)done[0]["n"] : 0), 0);
                             DateTime departure = beginDate.Date.AddDays(i);
                             if (reservationForm != null && i == 7 && reservationForm.DepartureDate > departure)
                             {
@@ -137,7 +159,10 @@ namespace Obneza.Hotel
                             {
                                 row.RegistrationGroupId = registrationGroupId.Value;
                             }
-                            blockedRoomTypes.AddBlockedRoomTypesRow(row);
+                            if (!joined)
+                            {
+                                blockedRoomTypes.AddBlockedRoomTypesRow(row);
+                            }
                         }
                         start = i;
                         count = blocks;

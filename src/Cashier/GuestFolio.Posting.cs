@@ -75,7 +75,7 @@ namespace Obneza.Hotel.Cashier
         }
 
         /// <summary>
-        /// 团体会议费入团体账户（Tag 记会议预订 Id）
+        /// 团体会议费入团体账户（Tag 记会议预订 Id），会议预订改为已入账（状态 2）
         /// </summary>
         public AccountDataSet.V_ChargePaymentsDataTable EnterCharge4GroupMeeting(string roomNo, Guid registrationGroupId, Guid groupFolioId, string no,
             int chargeId, decimal amount, string description, string comment, string reserveMeetingId)
@@ -84,7 +84,9 @@ namespace Obneza.Hotel.Cashier
             AccountDataSet.ChargePaymentsRow row = NewChargePayment(folio, null, roomNo, no, ChargeTypeNo, chargeId, amount, 0, description);
             if (!string.IsNullOrEmpty(comment)) row.Comment = comment;
             row.Tag = reserveMeetingId;
-            return Save(row);
+            AccountDataSet.V_ChargePaymentsDataTable result = Save(row);
+            DbHelper.Execute("update reservemeeting set status = 2 where id::varchar = @p0", reserveMeetingId);
+            return result;
         }
 
         /// <summary>

@@ -18,6 +18,7 @@ namespace Obneza.Generic
         private Color m_SelectBackColor = Color.Empty;
         private BindingSource m_BindingSource;
         private bool m_Rebinding;
+        private DataGridViewCellEventArgs m_EditedCellValidated;
 
         public SDataGridViewEx()
         {
@@ -43,14 +44,16 @@ namespace Obneza.Generic
             {
                 m_BindingSource.DataSourceChanged -= BindingSource_Changed;
                 m_BindingSource.DataMemberChanged -= BindingSource_Changed;
+                m_BindingSource.ListChanged -= BindingSource_ListChanged;
             }
             m_BindingSource = DataSource as BindingSource;
+            base.OnDataSourceChanged(e);
             if (m_BindingSource != null)
             {
                 m_BindingSource.DataSourceChanged += BindingSource_Changed;
                 m_BindingSource.DataMemberChanged += BindingSource_Changed;
+                m_BindingSource.ListChanged += BindingSource_ListChanged;
             }
-            base.OnDataSourceChanged(e);
         }
 
         private void BindingSource_Changed(object sender, EventArgs e)
@@ -66,6 +69,37 @@ namespace Obneza.Generic
                 m_Rebinding = false;
             }
             DataSource = bs;
+            FollowListPosition();
+        }
+
+        /// <summary>
+        /// 绑定的列表加了行或整个换过后表格有当前行：Mono 的表格在空列表加行后没有当前格（CurrentRow 为 null）
+        /// </summary>
+        private void BindingSource_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            FollowListPosition();
+        }
+
+        /// <summary>
+        /// 绑定的表格有数据行而没有当前格时，以列表的当前位置（BindingSource.Position，无则第一行）那一行的第一个可见格为当前格，
+        /// 同 Windows 的表格随 CurrencyManager 的位置
+        /// </summary>
+        private void FollowListPosition()
+        {
+            if (m_Rebinding || CurrentCell != null || DataSource == null || Rows.Count == 0 || Rows[0].IsNewRow)
+            {
+                return;
+            }
+            int position = m_BindingSource == null ? 0 : m_BindingSource.Position;
+            DataGridViewRow row = Rows[position >= 0 && position < Rows.Count ? position : 0];
+            foreach (DataGridViewCell cell in row.Cells)
+            {
+                if (cell.Visible)
+                {
+                    CurrentCell = cell;
+                    return;
+                }
+            }
         }
 
         /// <summary>
@@ -82,8 +116,42 @@ namespace Obneza.Generic
         }
 
         /// <summary>
+        /// 选中或取消选中一行，同 Windows：行已是这一状态时什么也不做（Mono 仍重画该行，在 CellPainting 中选中当前行的窗体
+        /// 便不停地重画，别的控件画不出来）；不能多选时选中一行即取消别的行
+        /// </summary>
+        protected override void SetSelectedRowCore(int rowIndex, bool selected)
+        {
+            if (Rows[rowIndex].Selected == selected)
+            {
+                return;
+            }
+            if (selected && !MultiSelect)
+            {
+                foreach (DataGridViewRow row in new System.Collections.ArrayList(SelectedRows))
+                {
+                    base.SetSelectedRowCore(row.Index, false);
+                }
+            }
+            base.SetSelectedRowCore(rowIndex, selected);
+        }
+
+        /// <summary>
+        /// 编辑完的格在写入所编辑的值之后才发 CellValidated（同 Windows）：Mono 的表格先发 CellValidated 后写值，
+        /// 这时格里还是旧值，故留到写值（CellValueChanged）时再发
+        /// </summary>
+        protected override void OnCellValidated(DataGridViewCellEventArgs e)
+        {
+            if (IsCurrentCellInEditMode && CurrentCellAddress == new Point(e.ColumnIndex, e.RowIndex))
+            {
+                m_EditedCellValidated = e;
+                return;
+            }
+            base.OnCellValidated(e);
+        }
+
+        /// <summary>
         /// 勾选格赋了 1/0 这样的数值时存为 true/false：Mono 的勾选格把所赋的值原样当作显示值，
-        /// 读 (bool)EditedFormattedValue 会出错
+        /// 读 (bool)EditedFormattedValue 会出错；写入编辑的值后发留下的 CellValidated
         /// </summary>
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
@@ -92,6 +160,12 @@ namespace Obneza.Generic
             if (cell != null && !cell.ThreeState && cell.Value != null && cell.Value.GetType().IsPrimitive && !(cell.Value is bool))
             {
                 cell.Value = Convert.ToBoolean(cell.Value);
+            }
+            DataGridViewCellEventArgs validated = m_EditedCellValidated;
+            if (validated != null && validated.ColumnIndex == e.ColumnIndex && validated.RowIndex == e.RowIndex)
+            {
+                m_EditedCellValidated = null;
+                base.OnCellValidated(validated);
             }
         }
 

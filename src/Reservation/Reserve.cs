@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Obneza.Common;
+using Obneza.Generic;
 using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.HotelDAL;
 
@@ -361,18 +362,19 @@ namespace Obneza.Hotel.Reservation
         /// <summary>
         /// 各房类在抵离期间内每天都可预订的最少房数：object[n,3]，列0为房类Id，列1为可订数，
         /// 列2为本单（预订单或团体Id）该房类已排的房间数（未释放的预留房间）。
-        /// excludeSelf为true时不计本单已预留的房类。
+        /// 本单已预留的房类不计为占用，调用方核对的正是本单的房数：isModify为true是修改已存的单（修改预订、修改团体），
+        /// false是订房（新订、修改房数），可订数的算法相同。
         /// </summary>
-        public object[,] GetAvailableRoomTypes4DateTime(Guid id, bool isGroup, DateTime arrivalDate, DateTime departureDate, bool excludeSelf)
+        public object[,] GetAvailableRoomTypes4DateTime(Guid id, bool isGroup, DateTime arrivalDate, DateTime departureDate, bool isModify)
         {
             DataTable dt = DbHelper.Fill(new DataTable(),
                 "select rt.id, min(" + string.Format(FreeRoomsOfTypeOnDay, "d.d::date",
-                "not (@p3 and (b.reservationformid is not distinct from @p0 or b.registrationgroupid is not distinct from @p0))") + ")::integer as cnt," +
+                "b.reservationformid is distinct from @p0 and b.registrationgroupid is distinct from @p0") + ")::integer as cnt," +
                 " (select count(*) from blockedrooms b join rooms r on r.no = b.roomno where r.roomtypeid = rt.id" +
-                "   and (b.reservationformid = @p0 or b.registrationgroupid = @p0) and coalesce(b.status, 1) <> @p4)::integer as arranged" +
+                "   and (b.reservationformid = @p0 or b.registrationgroupid = @p0) and coalesce(b.status, 1) <> @p3)::integer as arranged" +
                 " from roomtypes rt cross join generate_series(@p1::date, greatest(@p2::date - 1, @p1::date), interval '1 day') d(d)" +
                 " group by rt.id",
-                id, arrivalDate, departureDate, excludeSelf, BlockedReleased);
+                id, arrivalDate, departureDate, BlockedReleased);
             object[,] result = new object[dt.Rows.Count, 3];
             for (int i = 0; i < dt.Rows.Count; i++)
             {
@@ -576,7 +578,8 @@ namespace Obneza.Hotel.Reservation
         #region 排房
 
         /// <summary>
-        /// 手工排房：把所选的可用房间加为预留房间（已在表中的房间跳过），所在房类的待排房数减一
+        /// 手工排房：把所选的可用房间加为预留房间（已在表中的房间跳过），所在房类的待排房数减一；
+        /// 房类没有待排房数或抵离期间不空闲（同自动排房）的房间不排，提示操作员
         /// </summary>
         public void HandArrangeRooms(ref ReserveDataSet.BlockedRoomsDataTable blockedRoomsDT, IList<CommonInfo4HotelDataSet.V_RoomAvailableByDateRow> rooms,
             ref ReserveDataSet.BlockedRoomTypesDataTable blockedRoomTypesDT, int nights, string guestName, string reserveNo, Guid roomRateTypeId, bool isConfidential, bool isGroup)
@@ -590,7 +593,16 @@ namespace Obneza.Hotel.Reservation
                 }
                 if (exists) continue;
                 ReserveDataSet.BlockedRoomTypesRow type = FindPendingType(blockedRoomTypesDT, room.RoomTypeId);
-                if (type == null) throw new InvalidOperationException("房间" + room.RoomNo + "的房类没有待排的预留房数");
+                if (type == null)
+                {
+                    HshotelMessage.CheckInformationMessage("房间" + room.RoomNo + "的房类没有待排的预留房数，不能排房！");
+                    continue;
+                }
+                if (FreeRooms(type.RoomTypeId, type.ArrivalDate, type.IsNull("DepartureDate") ? type.ArrivalDate.AddDays(nights) : type.DepartureDate, room.RoomNo).Rows.Count == 0)
+                {
+                    HshotelMessage.CheckInformationMessage("房间" + room.RoomNo + "在预订期间不空闲（在住、已预留或维修），不能排房！");
+                    continue;
+                }
                 AddBlockedRoom(blockedRoomsDT, type, room.RoomNo, nights, guestName, reserveNo, isConfidential, isGroup);
             }
         }
@@ -607,12 +619,7 @@ namespace Obneza.Hotel.Reservation
                 if (type.RowState == DataRowState.Deleted) continue;
                 int pending = type.IsNull("NumberOfPending") ? type.NumberOfRooms : type.NumberOfPending;
                 if (pending <= 0) continue;
-                DataTable free = DbHelper.Fill(new DataTable(),
-                    "select r.no from rooms r where r.roomtypeid = @p0 and r.status in (1, 4)" +
-                    " and not exists (select 1 from blockedrooms b where b.roomno = r.no and b.status = 1 and b.arrivaldate::date < @p2::date and b.departuredate::date > @p1::date)" +
-                    " and not exists (select 1 from registrationforms f join registrationguests g on g.registrationformid = f.id where f.roomno = r.no and g.status = 2)" +
-                    " order by r.no", type.RoomTypeId, arrivalDate, departure);
-                foreach (DataRow r in free.Rows)
+                foreach (DataRow r in FreeRooms(type.RoomTypeId, arrivalDate, departure, "").Rows)
                 {
                     if (pending <= 0) break;
                     string roomNo = r["no"].ToString();
@@ -631,6 +638,18 @@ namespace Obneza.Hotel.Reservation
                     errMessage += "房类可排房间不足，尚有" + pending + "间未排；";
                 }
             }
+        }
+
+        /// <summary>
+        /// 抵离期间可排的某房类房间（roomNo 为空串时是该房类全部）：空净房或走客房，期间没有别的预留，也没有在住客人
+        /// </summary>
+        private static DataTable FreeRooms(Guid roomTypeId, DateTime arrivalDate, DateTime departureDate, string roomNo)
+        {
+            return DbHelper.Fill(new DataTable(),
+                "select r.no from rooms r where r.roomtypeid = @p0 and r.status in (1, 4) and (@p3 = '' or r.no = @p3)" +
+                " and not exists (select 1 from blockedrooms b where b.roomno = r.no and b.status = 1 and b.arrivaldate::date < @p2::date and b.departuredate::date > @p1::date)" +
+                " and not exists (select 1 from registrationforms f join registrationguests g on g.registrationformid = f.id where f.roomno = r.no and g.status = 2)" +
+                " order by r.no", roomTypeId, arrivalDate, departureDate, roomNo);
         }
 
         private static ReserveDataSet.BlockedRoomTypesRow FindPendingType(ReserveDataSet.BlockedRoomTypesDataTable types, Guid roomTypeId)
