@@ -277,7 +277,7 @@ namespace Hotel.Tests
         /// <summary>
         /// 显示消息框，并在它出现后按下它的默认按钮（相当于回车）；返回消息框的标题
         /// </summary>
-        private static string PressDefaultButton(Func<bool> show, out bool result)
+        internal static string PressDefaultButton(Func<bool> show, out bool result)
         {
             string caption = null;
             Timer timer = new Timer();
@@ -359,6 +359,70 @@ namespace Hotel.Tests
                 rows.DataSource = RoomTypes();
                 Assert.Equal(0, unbound);
                 Assert.Equal("大床房", grid["Type", 1].FormattedValue);
+            }
+        }
+
+        /// <summary>
+        /// 订房表格：编辑的格发 CellValidated 时已是新值（处理程序把它抄到后几天），处理程序改回的值留下（佣金超长清零）
+        /// </summary>
+        [Fact]
+        public void Grid_EditedCellHoldsItsNewValueWhenValidated()
+        {
+            using (Form form = new Form())
+            {
+                DataTable days = new DataTable();
+                days.Columns.Add("Block0", typeof(int));
+                days.Columns.Add("Block1", typeof(int));
+                days.Rows.Add(0, 0);
+                SDataGridViewEx grid = new SDataGridViewEx { AllowUserToAddRows = false, DataSource = new BindingSource { DataSource = days } };
+                grid.CellValidated += delegate(object sender, DataGridViewCellEventArgs e)
+                {
+                    if (e.ColumnIndex != 0) return;
+                    grid[1, e.RowIndex].Value = grid[0, e.RowIndex].Value;
+                    if ((int)grid[0, e.RowIndex].Value > 999) grid[0, e.RowIndex].Value = 0;
+                };
+                form.Controls.Add(grid);
+                form.Show();
+                foreach (string typed in new[] { "2", "1000" })
+                {
+                    grid.CurrentCell = grid[0, 0];
+                    grid.BeginEdit(true);
+                    grid.EditingControl.Text = typed;
+                    grid.CurrentCell = grid[1, 0];
+                }
+                Assert.Equal(0, days.Rows[0]["Block0"]);
+                Assert.Equal(1000, days.Rows[0]["Block1"]);
+            }
+        }
+
+        /// <summary>
+        /// 房务入账的入账商品表格：空表加了商品、重新绑定后有当前行；CellPainting 中再选中已选中的当前行不重画，选中一行即取消别的行
+        /// </summary>
+        [Fact]
+        public void Grid_BoundRowsGetACurrentRow_AndSelectingTheSelectedRowRepaintsNothing()
+        {
+            using (Form form = new Form())
+            {
+                DataTable goods = RoomTypes().Clone();
+                BindingSource bs = new BindingSource { DataSource = typeof(DataTable) };
+                SDataGridViewEx grid = new SDataGridViewEx { AllowUserToAddRows = false, DataSource = bs,
+                    SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false };
+                form.Controls.Add(grid);
+                form.Show();
+                bs.DataSource = goods;
+                goods.Rows.Add(m_Id1, "01", "矿泉水", "KQS");
+                goods.Rows.Add(m_Id2, "02", "方便面", "FBM");
+                Assert.Equal(0, grid.CurrentRow.Index);
+                bs.DataSource = RoomTypes();
+                Assert.Equal(0, grid.CurrentRow.Index);
+
+                grid.Rows[1].Selected = true;
+                Assert.False(grid.Rows[0].Selected);
+                Application.DoEvents();
+                int repaints = 0;
+                grid.Invalidated += delegate { repaints++; };
+                grid.Rows[1].Selected = true;
+                Assert.Equal(0, repaints);
             }
         }
 

@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using Obneza.Generic;
 using Obneza.Hotel;
+using Obneza.Hotel.Cashier;
 using Obneza.Hotel.Reception;
 using Obneza.Hotel.Reservation;
 using Obneza.HsHotelDAL;
@@ -233,13 +234,28 @@ namespace Hotel.Tests
         [Fact]
         public void RoomsArrangedForANewGroupUpdateTheRoomTypesItSaved()
         {
-            string r1 = RoomNo();
-            Guid typeId = NewRoomType(r1);
+            string r1 = RoomNo(), taken = RoomNo(), unbooked = RoomNo();
+            Guid typeId = NewRoomType(r1, taken);
+            NewRoomType(unbooked);
+            BookRoom(typeId, taken, "同期预订");
             // FrmGroup 保存后仍用它交给 Group 的预留房类表去排房
             Group group = NewGroup(typeId, 1);
             ReserveDataSet.BlockedRoomTypesDataTable types = group.RoomTypes;
             ReserveDataSet.BlockedRoomsDataTable rooms = group.GetBlockedRooms(group.Registration.Id);
-            List<CommonInfo4HotelDataSet.V_RoomAvailableByDateRow> chosen = new Room().GetAvailableRooms4Week(DateTime.Today).Where(r => r.RoomNo == r1).ToList();
+            CommonInfo4HotelDataSet.V_RoomAvailableByDateDataTable week = new Room().GetAvailableRooms4Week(DateTime.Today);
+            // 同期已被预订的房间、本单没订的房类的房间：提示后不排
+            foreach (string refused in new[] { taken, unbooked })
+            {
+                List<CommonInfo4HotelDataSet.V_RoomAvailableByDateRow> pick = week.Where(r => r.RoomNo == refused).ToList();
+                bool shown;
+                Assert.Equal("提示", GenericTests.PressDefaultButton(() =>
+                {
+                    new Reserve().HandArrangeRooms(ref rooms, pick, ref types, 2, group.Registration.GroupName, "G", RateType, false, true);
+                    return true;
+                }, out shown));
+            }
+            Assert.Empty(rooms);
+            List<CommonInfo4HotelDataSet.V_RoomAvailableByDateRow> chosen = week.Where(r => r.RoomNo == r1).ToList();
 
             new Reserve().HandArrangeRooms(ref rooms, chosen, ref types, 2, group.Registration.GroupName, "G", RateType, false, true);
             new Room().UpdateBlockedRooms(rooms, chosen, types, group.Registration.Id);
@@ -402,14 +418,43 @@ namespace Hotel.Tests
             Reserve reserve = BookRoom(typeId, r1, "钱修改");
             ReserveDataSet.ReservationFormsRow f = reserve.ReservationForm;
 
+            // 修改预订（true）与修改房数的订房窗口（false）都不把本单已订的房算作占用
             object[,] own = reserve.GetAvailableRoomTypes4DateTime(f.Id, false, f.ArrivalDate, f.DepartureDate, true);
-            object[,] other = reserve.GetAvailableRoomTypes4DateTime(f.Id, false, f.ArrivalDate, f.DepartureDate, false);
+            object[,] blockRooms = reserve.GetAvailableRoomTypes4DateTime(f.Id, false, f.ArrivalDate, f.DepartureDate, false);
+            object[,] other = reserve.GetAvailableRoomTypes4DateTime(Guid.NewGuid(), false, f.ArrivalDate, f.DepartureDate, false);
 
             Func<object[,], int, int> count = (a, column) => Enumerable.Range(0, a.GetLength(0)).Where(i => a[i, 0].ToString() == typeId.ToString()).Select(i => Convert.ToInt32(a[i, column])).Single();
             Assert.Equal(1, count(own, 1));
+            Assert.Equal(1, count(blockRooms, 1));
             Assert.Equal(0, count(other, 1));
             // 订房窗口（FrmBlockRooms）读的第三列：本单该房类已排的房间数
-            Assert.Equal(1, count(other, 2));
+            Assert.Equal(1, count(blockRooms, 2));
+        }
+
+        /// <summary>
+        /// 当前团体的修改房数：订房窗口以已存的预留房类显示日历，确定时把日历合入这张表，Group.UpdateDestineRoom 保存
+        /// </summary>
+        [Fact]
+        public void ChangedRoomCountReplacesTheGroupsRoomTypesAndKeepsArrangedRoomsOutOfPending()
+        {
+            Guid typeId = NewRoomType(RoomNo(), RoomNo());
+            Group group = NewGroup(typeId, 1);
+            ArrangeGroup(group);
+            ReserveDataSet.ReservationFormsRow form = new Reserve().CastReservationForm(group.Registration);
+            ReserveDataSet.BlockedRoomTypesDataTable types = group.GetBlockRoomsType(form.Id);
+            CommonInfo4HotelDataSet.V_RoomTypeAvailableByDateDataTable calendar = group.GetBlockedRoomTypes(form.Id, form.ArrivalDate.Date);
+            CommonInfo4HotelDataSet.V_RoomTypeAvailableByDateRow day = calendar.Single(d => d.RoomTypeId == typeId);
+            Assert.Equal(1, day["Block1"]);
+            day["Block0"] = 2;
+            day["Block1"] = 2;
+
+            new RoomType().CastBlockCalendar2BlockRoomTypes(form, group.Registration.Id, calendar, form.ArrivalDate.Date, ref types);
+            group.UpdateDestineRoom(types, group.Registration);
+
+            ReserveDataSet.BlockedRoomTypesRow saved = group.GetBlockRoomsType(form.Id).Single();
+            Assert.Equal(2, saved.NumberOfRooms);
+            Assert.Equal(1, saved.NumberOfPending);
+            Assert.Equal(2, group.GetCurrentGroup(form.Id)[0].NumberOfRooms);
         }
 
         [Fact]
@@ -472,6 +517,11 @@ namespace Hotel.Tests
 
             DbHelper.Execute("insert into chargepayments (id, folioid, debit, credit) values (@p0, @p1, 0, 300)", Guid.NewGuid(), member.FolioId);
             Assert.True(group.IsMembersFolioBalanced(group.Registration.Id, ref message));
+            // 当前团体的结账取团体账户；押金窗体按它的 RegistrationGuestId 找团体，结账日志写它的 GuestName
+            AccountDataSet.V_GuestFoliosRow folio = new GuestFolio().GetMasterFolios(group.Registration.Id).Single();
+            Assert.Equal(group.Registration.FolioId, folio.FolioId);
+            Assert.Equal(group.Registration.Id, folio.RegistrationGuestId);
+            Assert.Equal(group.Registration.GroupName, folio.GuestName);
         }
 
         [Fact]
@@ -515,6 +565,13 @@ namespace Hotel.Tests
             c.StartTime = day.AddHours(10);
             clash.AddReserveMeetingRow(c);
             Assert.Throws<InvalidOperationException>(() => meeting.UpdateReserveMeeting4Group(clash));
+
+            // 入账（预订会议室窗体）：记到会议室的消费项目，会议预订改为已入账，窗体据此不再入账
+            Group group = NewGroup(NewRoomType(RoomNo()), 1);
+            int chargeId = meeting.GetMeeting().Single(m => m.MeetingName == "一号会议室").ChargeId;
+            new GuestFolio().EnterCharge4GroupMeeting(null, group.Registration.Id, group.Registration.FolioId, "", chargeId, 500m, "会议费", "", r.Id.ToString());
+            Assert.Equal(MeetingBll.StatusPosted, meeting.GetReserveMeetingById(r.Id)[0].Status);
+            Assert.Equal("其他", DbHelper.Scalar("select c.chargename from chargepayments p join charges c on c.id = p.itemid where p.tag = @p0", r.Id.ToString()));
         }
     }
 }

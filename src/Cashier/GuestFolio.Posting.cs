@@ -75,7 +75,7 @@ namespace Obneza.Hotel.Cashier
         }
 
         /// <summary>
-        /// 团体会议费入团体账户（Tag 记会议预订 Id），会议预订改为已入账（状态 2）
+        /// 团体会议费入团体账户（Tag 记会议预订 Id），会议预订改为已入账
         /// </summary>
         public AccountDataSet.V_ChargePaymentsDataTable EnterCharge4GroupMeeting(string roomNo, Guid registrationGroupId, Guid groupFolioId, string no,
             int chargeId, decimal amount, string description, string comment, string reserveMeetingId)
@@ -85,7 +85,7 @@ namespace Obneza.Hotel.Cashier
             if (!string.IsNullOrEmpty(comment)) row.Comment = comment;
             row.Tag = reserveMeetingId;
             AccountDataSet.V_ChargePaymentsDataTable result = Save(row);
-            DbHelper.Execute("update reservemeeting set status = 2 where id::varchar = @p0", reserveMeetingId);
+            DbHelper.Execute("update reservemeeting set status = @p1 where id::varchar = @p0", reserveMeetingId, Meeting.Meeting.StatusPosted);
             return result;
         }
 
