@@ -352,7 +352,8 @@ namespace Hotel.Tests
             var form = new Obneza.Hotel.FrmDeposit { IsReservation = true, DrowReservationForms = reservation };
             Call(form, "FrmDeposit_Load", form, EventArgs.Empty);
             ((TextBox)Field(form, "txtMoney")).Text = "200";
-            ((UserTextBoxListBoxEx)Field(form, "txtlistPayment")).ReturnstringId = "11";
+            // 付款方式按编号取第一个：现金
+            Assert.Equal("现金", ((UserTextBoxListBoxEx)Field(form, "txtlistPayment")).textBox.Text);
 
             Call(form, "btnOK_Click", form, EventArgs.Empty);
 

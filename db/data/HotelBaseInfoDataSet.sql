@@ -19,9 +19,10 @@ insert into visatypes (id, no, visatypename, spell) values
     ('d0000000-0000-0000-0000-000000000002', '02', '商务签证', 'SWQZ');
 -- Payment-method ids keep clear of the charge ids, which a folio's ledger summary lists beside them (FrmReturnDeposit
 -- matches by id); a method's number is its id in two digits, as FrmCheckOutRL compares OnTicket / MembershipCard;
--- 会员储值 is 5, the id FrmTakeOutSales takes the club-card path by.
+-- 会员储值 is 5, the id FrmTakeOutSales takes the club-card path by. 现金 is numbered '01': the payment lists (押金, 收款,
+-- 商品外卖) open on the first method by number.
 insert into paymentmethods (id, paymentmethodno, paymentmethodname, spell, isinactive) values
-    (11, '11', '现金', 'XJ', false),
+    (11, '01', '现金', 'XJ', false),
     (12, '12', '银行卡', 'YHK', false),
     (13, '13', '签单', 'QD', false),
     (5, '05', '会员储值', 'HYCZ', false),
