@@ -57,7 +57,9 @@ namespace Hotel.Tests
                 CRMBLLDataSet.V_ClubCardsRow card = new ClubCard().GetAClubCard("TC9001");
                 Assert.Equal("发卡客人", card.CustomerName);
                 Assert.Equal(500m, card.Balance);
-                Assert.Equal("1", card.Status);
+                Assert.Equal("2", card.Status);
+                string error;
+                Assert.NotNull(FrmWhyWalkIn.FindCard("TC9001", DateTime.Today, out error));
                 Assert.Single(new ClubCard().GetClubCardsByOwnerId(owner).Rows);
 
                 using (FrmClubCard_Release frm = new FrmClubCard_Release())

@@ -11,8 +11,8 @@ namespace Obneza.CRM
     /// </summary>
     internal class ClubCardLedger
     {
-        /// <summary>有效（在网）的卡</summary>
-        internal const string StatusActive = "1";
+        /// <summary>有效（在网、使用中）的卡</summary>
+        internal const string StatusActive = "2";
         /// <summary>已退的卡</summary>
         internal const string StatusCleared = "0";
 

@@ -654,8 +654,8 @@ namespace Obneza.Common
     /// </summary>
     public enum EnumClubCardStatus
     {
-        /// <summary>在网</summary>
-        在网 = 1,
+        /// <summary>在网（使用中）</summary>
+        在网 = 2,
     }
 
     /// <summary>
@@ -663,8 +663,8 @@ namespace Obneza.Common
     /// </summary>
     public enum EnumClubCardsStatus
     {
-        /// <summary>有效</summary>
-        Active = 1,
+        /// <summary>有效（使用中）</summary>
+        Active = 2,
     }
 
     /// <summary>
