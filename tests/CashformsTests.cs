@@ -73,6 +73,29 @@ namespace Hotel.Tests
         }
 
         [Fact]
+        public void DepositByClubCardTakesItOffTheCardAndACardShortOfItIsRefused()
+        {
+            Guid folioId = NewFolio(2);
+            DbHelper.Execute("insert into clubcards (id, clubcardno, status, issaving, balance, score) values (@p0, 'TD-CARD-1', '2', true, 300, 0)", Guid.NewGuid());
+            Obneza.Hotel.FrmDeposit form = OpenDeposit(folioId, "120");
+            ((UserTextBoxListBoxEx)Field(form, "txtlistPayment")).ReturnstringId = "5";
+            ((TextBox)Field(form, "txtCardNo")).Text = "TD-CARD-1";
+
+            Call(form, "btnOK_Click", form, EventArgs.Empty);
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal(180m, DbHelper.Scalar("select balance from clubcards where clubcardno = 'TD-CARD-1'"));
+            Assert.Equal(-120m, DbHelper.Scalar("select amount from clubcardsavinglogs where clubcardno = 'TD-CARD-1' and action = '消费'"));
+
+            // 余额不够：卡不能付，账目与卡都不动
+            Exception refused = Assert.ThrowsAny<Exception>(() => new Obneza.Hotel.Cashier.GuestFolio().EnterPayment("101", Guid.Empty, folioId, 5, 200m, "押金", 0, "TD-CARD-1"));
+            Assert.Contains("余额不足", refused.Message);
+            Assert.Equal(180m, DbHelper.Scalar("select balance from clubcards where clubcardno = 'TD-CARD-1'"));
+            Assert.Equal(1L, DbHelper.Scalar("select count(*) from clubcardsavinglogs where clubcardno = 'TD-CARD-1'"));
+            Assert.Equal(120m, Balance(folioId));
+        }
+
+        [Fact]
         public void CheckOutWayButtonsReturnTheWaysTheCheckoutActsOn()
         {
             Obneza.Hotel.FrmSelectCheckOutWay form = new Obneza.Hotel.FrmSelectCheckOutWay();

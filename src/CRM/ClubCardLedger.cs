@@ -6,7 +6,7 @@ using Obneza.HsHotelDAL.CRMDAL;
 namespace Obneza.CRM
 {
     /// <summary>
-    /// 会员卡菜单各窗体的账务：发卡、续存、退卡、调整金额、调整积分、升级、冲账。
+    /// 会员卡菜单各窗体的账务：发卡、续存、退卡、调整金额、调整积分、升级、冲账，及账户以会员储值付款。
     /// 每项成功时改会员卡并记一行储值流水（clubcardsavinglogs），返回 null；不能办理时返回原因。
     /// </summary>
     internal class ClubCardLedger
@@ -123,6 +123,21 @@ namespace Obneza.CRM
             DbHelper.Execute("update clubcards set clubcardtypeid = @p1, score = coalesce(score, 0) - @p2 where id = @p0",
                 card.Id, newClubCardTypeId, useScore ? value : 0m);
             Log(card.ClubCardNo, "升级", useScore ? 0 : value, useScore ? -value : 0, null);
+            return null;
+        }
+
+        /// <summary>
+        /// 储值付款：有效的储值卡付 amount（余额须够；负数为退回卡上），余额减去金额；comment 记账目单号
+        /// </summary>
+        internal string Pay(string cardNo, decimal amount, string comment)
+        {
+            CustomersRelationsDataSet.ClubCardsRow card;
+            string error = CheckActive(cardNo, out card);
+            if (error != null) return error;
+            if (!IsSaving(card)) return "不是储值卡，不能用储值付款";
+            if (amount > (card.IsBalanceNull() ? 0 : card.Balance)) return "会员卡" + card.ClubCardNo + "余额不足";
+            DbHelper.Execute("update clubcards set balance = coalesce(balance, 0) - @p1 where id = @p0", card.Id, amount);
+            Log(card.ClubCardNo, "消费", -amount, 0, comment);
             return null;
         }
 

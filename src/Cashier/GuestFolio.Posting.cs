@@ -52,7 +52,16 @@ namespace Obneza.Hotel.Cashier
             if (!string.IsNullOrEmpty(cardNo)) row.CardNo = cardNo;
             if (!string.IsNullOrEmpty(clubCardNo)) row.Comment1 = clubCardNo;
             if (!string.IsNullOrEmpty(comment)) row.Comment = comment;
-            return Save(row);
+            if (paymentMethodId != (int)Obneza.HsHotelDAL.HotelDAL.EnumPaymentMethods.MembershipCard) return Save(row);
+            // 会员储值：同一事务中从卡上扣款并记储值流水，卡不能付时不入账
+            AccountDataSet.V_ChargePaymentsDataTable result = null;
+            DbHelper.InTransaction(delegate
+            {
+                string error = new Obneza.CRM.ClubCardLedger().Pay(string.IsNullOrEmpty(clubCardNo) ? cardNo : clubCardNo, amount, row.No);
+                if (error != null) throw new Exception(error);
+                result = Save(row);
+            });
+            return result;
         }
 
         /// <summary>

@@ -35,6 +35,48 @@ namespace Obneza.HsHotelDAL
             return conn;
         }
 
+        [ThreadStatic]
+        private static NpgsqlTransaction mTransaction;
+
+        /// <summary>
+        /// 在一个事务中执行 work：其间本线程经 DbHelper 执行的语句都在该事务中，work 抛出异常时全部回滚
+        /// </summary>
+        public static void InTransaction(Action work)
+        {
+            if (mTransaction != null)
+            {
+                work();
+                return;
+            }
+            using (NpgsqlConnection conn = Open())
+            using (NpgsqlTransaction tran = conn.BeginTransaction())
+            {
+                mTransaction = tran;
+                try
+                {
+                    work();
+                    tran.Commit();
+                }
+                finally
+                {
+                    mTransaction = null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 语句所用的连接：事务中为事务的连接，否则为新开的连接（用后由 Release 关闭）
+        /// </summary>
+        private static NpgsqlConnection Connection()
+        {
+            return mTransaction != null ? mTransaction.Connection : Open();
+        }
+
+        private static void Release(NpgsqlConnection conn)
+        {
+            if (mTransaction == null) conn.Dispose();
+        }
+
         private static NpgsqlCommand Command(NpgsqlConnection conn, string sql, object[] args)
         {
             NpgsqlCommand cmd = new NpgsqlCommand(sql, conn);
@@ -50,10 +92,17 @@ namespace Obneza.HsHotelDAL
         /// </summary>
         public static T Fill<T>(T table, string sql, params object[] args) where T : DataTable
         {
-            using (NpgsqlConnection conn = Open())
-            using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter(Command(conn, sql, args)))
+            NpgsqlConnection conn = Connection();
+            try
             {
-                adapter.Fill(table);
+                using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter(Command(conn, sql, args)))
+                {
+                    adapter.Fill(table);
+                }
+            }
+            finally
+            {
+                Release(conn);
             }
             return table;
         }
@@ -63,10 +112,17 @@ namespace Obneza.HsHotelDAL
         /// </summary>
         public static int Execute(string sql, params object[] args)
         {
-            using (NpgsqlConnection conn = Open())
-            using (NpgsqlCommand cmd = Command(conn, sql, args))
+            NpgsqlConnection conn = Connection();
+            try
             {
-                return cmd.ExecuteNonQuery();
+                using (NpgsqlCommand cmd = Command(conn, sql, args))
+                {
+                    return cmd.ExecuteNonQuery();
+                }
+            }
+            finally
+            {
+                Release(conn);
             }
         }
 
@@ -75,11 +131,18 @@ namespace Obneza.HsHotelDAL
         /// </summary>
         public static object Scalar(string sql, params object[] args)
         {
-            using (NpgsqlConnection conn = Open())
-            using (NpgsqlCommand cmd = Command(conn, sql, args))
+            NpgsqlConnection conn = Connection();
+            try
             {
-                object value = cmd.ExecuteScalar();
-                return value == DBNull.Value ? null : value;
+                using (NpgsqlCommand cmd = Command(conn, sql, args))
+                {
+                    object value = cmd.ExecuteScalar();
+                    return value == DBNull.Value ? null : value;
+                }
+            }
+            finally
+            {
+                Release(conn);
             }
         }
 
@@ -88,11 +151,18 @@ namespace Obneza.HsHotelDAL
         /// </summary>
         public static int Update(DataTable table, string tableName = null)
         {
-            using (NpgsqlConnection conn = Open())
-            using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter("select * from " + (tableName ?? table.TableName), conn))
-            using (NpgsqlCommandBuilder builder = new NpgsqlCommandBuilder(adapter))
+            NpgsqlConnection conn = Connection();
+            try
             {
-                return adapter.Update(table);
+                using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter("select * from " + (tableName ?? table.TableName), conn))
+                using (NpgsqlCommandBuilder builder = new NpgsqlCommandBuilder(adapter))
+                {
+                    return adapter.Update(table);
+                }
+            }
+            finally
+            {
+                Release(conn);
             }
         }
     }

@@ -236,7 +236,16 @@ namespace Obneza.Hotel
             PaymentMethodsRow paymentMethodsRow = (PaymentMethodsRow)this.txtlistPayment.SelectedRow;
             decimal money = Convert.ToDecimal(this.txtMoney.Text.Trim());
 
-            m_ReturnChargePaymentId = PostDeposit(paymentMethodsRow.Id, money, this.txtCardNo.Text.Trim(), this.txtComment.Text.Trim());
+            try
+            {
+                m_ReturnChargePaymentId = PostDeposit(paymentMethodsRow.Id, money, this.txtCardNo.Text.Trim(), this.txtComment.Text.Trim());
+            }
+            catch (Exception ex)
+            {
+                // 不能入账（如会员卡不能付）时说明原因，留在本窗体
+                HshotelMessage.CheckInformationMessage(ex.Message);
+                return;
+            }
 
             m_Money = money.ToString("0.00");
             m_UpperMoney = GetUpperMoney.ChMoney(Convert.ToDouble(money));
