@@ -245,6 +245,7 @@ namespace Hotel.Tests
                 DbHelper.Execute("update clubcards set score = 500 where clubcardno = @p0", "TC9051");
                 using (FrmClubCardUpGradeIMS frm = new FrmClubCardUpGradeIMS())
                 {
+                    frm.OperaterModule = (int)Obneza.Common.EnumCMModuleCode.Front;
                     frm.IsUseScore4UpGrade = true;
                     frm.Show();
                     frm.SelectClubCardType(gold);
@@ -256,6 +257,7 @@ namespace Hotel.Tests
                 CRMBLLDataSet.V_ClubCardsRow card = new ClubCard().GetAClubCard("TC9051");
                 Assert.Equal("金卡", card.ClubCardTypeName);
                 Assert.Equal(100m, card.Score);
+                Assert.Equal("客房管理", DbHelper.Scalar("select operatermodule from clubcardsavinglogs where clubcardno = @p0 and action = '升级'", "TC9051"));
             }
             finally
             {

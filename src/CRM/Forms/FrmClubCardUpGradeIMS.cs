@@ -14,13 +14,19 @@ namespace Obneza.CRM
             InitializeComponent();
         }
 
+        private int mOperaterModule = (int)Obneza.Common.EnumCMModuleCode.Front;
+
         /// <summary>
-        /// 打开本窗体的模块（EnumCMModuleCode）
+        /// 打开本窗体的模块（EnumCMModuleCode）；储值流水记其名称，前台即客房管理，与其他会员卡窗体相同
         /// </summary>
         public new int OperaterModule
         {
-            get { return base.OperaterModule == null ? 0 : Convert.ToInt32(base.OperaterModule); }
-            set { base.OperaterModule = value.ToString(); }
+            get { return mOperaterModule; }
+            set
+            {
+                mOperaterModule = value;
+                base.OperaterModule = value == (int)Obneza.Common.EnumCMModuleCode.Front ? "客房管理" : value.ToString();
+            }
         }
 
         /// <summary>
