@@ -281,15 +281,25 @@ namespace Hotel.Tests
         [Fact]
         public void DepartingOneOfCombinedRoomsLeavesTheBillOnTheMasterFolio()
         {
-            Guid rgA, rgB;
+            Guid rgA, rgB, rgC;
             Guid master = CheckIn("102", out rgA);
             Guid other = CheckIn("104", out rgB);
-            mGuestFolio.CombineRooms(master, new List<Guid> { other });
+            Guid third = CheckIn("103", out rgC);
+            mGuestFolio.EnterPayment(null, rgB, other, 11, 50m, "押金", 0, null);
+            mGuestFolio.CombineRooms(master, new List<Guid> { other, third });
             // 联到主账户的房间都列在主账户下（账务窗口的房间列表，联房退房据此）
-            Assert.Equal(2, new Obneza.Hotel.Reception.RegistrationForm().GetRoomsHostByFolio(master).Count);
+            Assert.Equal(3, new Obneza.Hotel.Reception.RegistrationForm().GetRoomsHostByFolio(master).Count);
             mGuestFolio.EnterCharge(null, rgB, other, "", 8, 30m, "迷你吧", "", "");
-            Assert.Equal(-30m, mGuestFolio.GetChargePaymentsByFolioId(master).Cast<AccountDataSet.V_ChargePaymentsRow>().Sum(r => r.Balance));
+            mGuestFolio.EnterPayment(null, rgC, third, 11, 20m, "押金", 0, null);
+            Assert.Equal(40m, mGuestFolio.GetChargePaymentsByFolioId(master).Cast<AccountDataSet.V_ChargePaymentsRow>().Sum(r => r.Balance));
             Assert.True(mGuestFolio.CanDepartRoom(other));
+            Guid formB = (Guid)DbHelper.Scalar("select id from registrationforms where folioid = @p0", other);
+            CommonInfo4HotelDataSet.V_GoodsBillsDataTable bill = new CommonInfo4HotelDataSet.V_GoodsBillsDataTable();
+            CommonInfo4HotelDataSet.V_GoodsBillsRow umbrella = bill.NewV_GoodsBillsRow();
+            umbrella.BillNo = "J104"; umbrella.goodid = new Guid("f0000000-0000-0000-0000-000000000001"); umbrella.canreturn = 1;
+            umbrella.RegistrationFormId = formB; umbrella.RoomNo = "104"; umbrella.operatorId = Guid.Empty;
+            bill.AddV_GoodsBillsRow(umbrella);
+            new VGoods().BorrowGoodsBill(bill);
 
             CheckInDataSet.V_RegistrationGuestsDataTable guests = DbHelper.Fill(new CheckInDataSet.V_RegistrationGuestsDataTable(),
                 "select * from v_registrationguests where id = @p0", rgB);
@@ -297,11 +307,15 @@ namespace Hotel.Tests
 
             Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from registrationguests where id = @p0", rgB)));
             Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from rooms where no = '104'")));
-            Assert.False(mGuestFolio.CanDepartRoom(master));
-            // 主账户结账时一并结清离店房间的账
-            mGuestFolio.EnterPayment(null, rgA, master, 11, 30m, "付款", 0, null);
-            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(master), 30m, false, "", 0, false, Guid.Empty);
-            Assert.Equal(0, Convert.ToInt32(DbHelper.Scalar("select count(*) from chargepayments where folioid in (@p0, @p1) and balanceticketid is null", master, other)));
+            // 主账户的余额是整个联房账户的：先退房间的押金、联房的押金与消费都在内
+            Assert.Equal(40m, Folio(master).Balance);
+            // 主账户结账时一并结清离店房间与联房的账，借物归还
+            mGuestFolio.EnterPayment(null, rgA, master, 11, -40m, "退押金", 0, null);
+            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(master), 0m, false, "", 0, true, Guid.Empty);
+            Assert.Equal(0L, DbHelper.Scalar("select count(*) from chargepayments where folioid = any(@p0) and balanceticketid is null", new[] { master, other, third }));
+            Assert.Equal(1L, DbHelper.Scalar("select count(distinct balanceticketid) from chargepayments where folioid = any(@p0)", new[] { master, other, third }));
+            Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from registrationguests where id = @p0", rgC)));
+            Assert.Empty(new VGoods().GetGoodsRequireReturnByMasterFolioId(master));
         }
 
         [Fact]

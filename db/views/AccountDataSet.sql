@@ -2,7 +2,8 @@
 -- Folio types: GuestFolio (one per room), GroupFolio.  BalanceAccountTypeNo: 01 付款 (ItemId = PaymentMethods.Id),
 -- 02 消费 (ItemId = Charges.Id).  Balance = Credit - Debit.  Void rows (IsVoid) count in no sum.
 
--- One row per folio: the primary stay on it and its host guest, the group, and the sums of its charges and payments.
+-- One row per folio: the primary stay on it and its host guest, the group, and the sums of its charges and payments
+-- (a master folio's sums take in the lines of the folios linked to it, as the checkout settles them together).
 -- Status is the folio's own (1 预订, 2 在住/未结, 4 已结, 8 退房挂账, also after 错账重结), not its host guest's: a guest
 -- who has left may leave the folio open (the master room of linked rooms) or unsettled.
 create or replace view v_guestfolios as
@@ -30,7 +31,7 @@ select f.id as folioid, f.acano, f.foliotype,
   left join clubcardtypes cct on cct.id = rf.clubcardtypeid
   left join registrationgroups grp on grp.id = coalesce(rf.registrationgroupid, f.registrationgroupid)
   left join lateral (select sum(cp.debit) as debit, sum(cp.credit) as credit from chargepayments cp
-                      where cp.folioid = f.id and not coalesce(cp.isvoid, false) and cp.returncommissionid is null) s on true;
+                      where (cp.folioid = f.id or cp.masterfolioid = f.id) and not coalesce(cp.isvoid, false) and cp.returncommissionid is null) s on true;
 
 -- In-house guest folios whose balance is below one day's room rate, and what is to be paid in.
 create or replace view v_depositreminder as

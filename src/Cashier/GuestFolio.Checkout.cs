@@ -219,21 +219,24 @@ namespace Obneza.Hotel.Cashier
         }
 
         /// <summary>
-        /// 结账：账户的未结账目须平，开结账单，账户已结，宾客离店，房间转走客房
+        /// 结账：账户的未结账目（所结账户的，及联到其下、先退房的房间的）须平，开结账单，账户已结，宾客离店，
+        /// 房间转走客房；isGoodsBack 时这些房间未还的借物全部归还
         /// </summary>
         private decimal Settle(Guid folioId, List<Guid> folios, bool invoiceFlag, string invoiceNo, decimal invoiceValue, Guid memberOnLineId, bool isGoodsBack)
         {
             Guid[] ids = folios.ToArray();
+            const string openLines = "(folioid = any(@p0) or masterfolioid = any(@p0)) and balanceticketid is null and returncommissionid is null";
             System.Data.DataTable dt = DbHelper.Fill(new System.Data.DataTable(),
                 "select coalesce(sum(coalesce(credit, 0) - coalesce(debit, 0)), 0) as balance, coalesce(sum(debit), 0) as debit " +
-                "from chargepayments where folioid = any(@p0) and balanceticketid is null and not coalesce(isvoid, false) and returncommissionid is null", ids);
+                "from chargepayments where " + openLines + " and not coalesce(isvoid, false)", ids);
             decimal balance = Convert.ToDecimal(dt.Rows[0]["balance"]);
             if (balance != 0) throw new Exception("账务余额为" + balance.ToString("0.00") + "，账务不平不能结账！");
             decimal pay = Convert.ToDecimal(dt.Rows[0]["debit"]);
             Guid ticketId = NewBalanceTicket(folioId, pay, invoiceFlag, invoiceNo, invoiceValue, memberOnLineId);
-            DbHelper.Execute("update chargepayments set balanceticketid = @p1 where folioid = any(@p0) and balanceticketid is null and returncommissionid is null", ids, ticketId);
+            DbHelper.Execute("update chargepayments set balanceticketid = @p1 where " + openLines, ids, ticketId);
             DbHelper.Execute("update folios set status = @p1 where id = any(@p0)", ids, (int)GuestFolioStatus.Closed);
             foreach (Guid id in ids) Leave("rf.folioid = @p0", id, isGoodsBack);
+            if (isGoodsBack) ReturnGoods("rf.folioid in (select id from folios where masterfolioid = any(@p0) and not id = any(@p0))", ids);
             return pay;
         }
 
@@ -258,7 +261,7 @@ namespace Obneza.Hotel.Cashier
         /// <summary>
         /// 登记单尚未归还的借物全部归还：开一张还物单（同“还物”）
         /// </summary>
-        private void ReturnGoods(string where, Guid id)
+        private void ReturnGoods(string where, object id)
         {
             CommonInfo4HotelDataSet.V_GoodsBillsDataTable bill = DbHelper.Fill(new CommonInfo4HotelDataSet.V_GoodsBillsDataTable(),
                 "select * from v_goodsbills where not coalesce(isreturnbill, false) and coalesce(canreturn, 0) > 0 and registrationformid in " +
