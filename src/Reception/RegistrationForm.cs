@@ -638,12 +638,12 @@ namespace Obneza.Hotel.Reception
         }
 
         /// <summary>
-        /// 退房：账户同一主账号下仍有客人在住的登记单
+        /// 取消退房：账户同一主账号下客人已退房（离店）的登记单
         /// </summary>
         public CheckInDataSet.RegistrationFormsDataTable GetReturnRoom(Guid folioId)
         {
             return FillForms("where (FolioId = @p0 or FolioId in (select Id from Folios where MasterFolioId = (select MasterFolioId from Folios where Id = @p0))) " +
-                "and exists (select 1 from RegistrationGuests rg where rg.RegistrationFormId = RegistrationForms.Id and rg.Status = 2) order by RoomNo", folioId);
+                "and exists (select 1 from RegistrationGuests rg where rg.RegistrationFormId = RegistrationForms.Id and rg.Status = 4) order by RoomNo", folioId);
         }
 
         /// <summary>
