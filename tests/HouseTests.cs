@@ -301,12 +301,24 @@ namespace Hotel.Tests
                 sales.AddCommoditiesSaleRow(sale);
 
                 HouseKeeping hk = new HouseKeeping();
-                AccountDataSet.V_ChargePaymentsRow posted = hk.EnterCommodities(sales, "202", folioId, 5, "M1", 10m, "", rgId);
+                AccountDataSet.V_ChargePaymentsRow posted = hk.EnterCommodities(sales, "202", folioId, 8, "M1", 10m, "", rgId);
                 Assert.Equal(10m, posted.Debit);
                 Assert.Equal(2, hk.GetCommoditiesSales(posted.ChargePaymentId)[0].Quantity);
 
+                // 账务窗口“修改房务入账”以 Edit 打开：载入所选的入账（房号、商品与合计）
+                Assert.True(new Operator().Login("admin", "admin"));
+                using (FrmMiniPosting edit = new FrmMiniPosting { MChargeRow = posted, FolioId = folioId, RoomNo = "202",
+                    RowCommoditiesSales = hk.GetCommoditiesSales(posted.ChargePaymentId)[0], openFlag = Obneza.Generic.EnumOpenFormFlag.Edit })
+                {
+                    edit.Show();
+                    Func<string, System.Windows.Forms.Control> field = name =>
+                        (System.Windows.Forms.Control)typeof(FrmMiniPosting).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(edit);
+                    Assert.Equal("202", ((Obneza.Generic.UserTextBoxListBoxEx)field("txtlistRoomNo")).textBox.Text);
+                    Assert.Equal("10.00", field("lbAmount").Text);
+                }
+
                 sales[0].Quantity = 3; sales[0].Amount = 15m;
-                AccountDataSet.V_ChargePaymentsRow changed = hk.ModifyCommodities(posted.ChargePaymentId, sales, "202", folioId, 5, "M1", 15m, "", rgId);
+                AccountDataSet.V_ChargePaymentsRow changed = hk.ModifyCommodities(posted.ChargePaymentId, sales, "202", folioId, 8, "M1", 15m, "", rgId);
                 Assert.Equal(15m, changed.Debit);
                 Assert.True((bool)DbHelper.Scalar("select isvoid from chargepayments where id = @p0", posted.ChargePaymentId));
                 Assert.Empty(hk.GetCommoditiesSalesByChargepaymentId(posted.ChargePaymentId));

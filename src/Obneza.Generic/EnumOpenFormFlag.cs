@@ -31,7 +31,6 @@ namespace Obneza.Generic
         CompleteFlag,
         Delete,
         DeleteFlag,
-        Edit,
         EditFlag,
         ForQueryEnterCharge,
         FormAlter,
@@ -45,6 +44,10 @@ namespace Obneza.Generic
         /// 修改：与 Modify 同值（打开窗体的一方与窗体各用其一，如操作员留言）
         /// </summary>
         Update = Modify,
+        /// <summary>
+        /// 修改：与 Modify 同值（账务窗口以 Edit 打开房务入账修改，房务入账按 Modify 载入所选入账；修改预订两边都用 Edit）
+        /// </summary>
+        Edit = Modify,
         ModifySpecialFolio,
         Modifying,
         NEW,
