@@ -368,6 +368,13 @@ namespace Hotel.Tests
                 MovePayParamClass mppc = new MovePayParamClass { MobilePaymentId = Guid.NewGuid().ToString("N"), PayAmount = 88m, PayType = "微信支付" };
                 Assert.Equal("成功", payments.CreateAliPayBill(mppc));
                 Assert.NotNull(payments.AlipayCode);
+                // 商品外卖记的支付日志不填手机码：读回为空串，支付状态检测照样取用
+                MobilePaymentDataSet.MobilePaymentLogsDataTable logs = new MobilePaymentDataSet.MobilePaymentLogsDataTable();
+                MobilePaymentDataSet.MobilePaymentLogsRow log = logs.NewMobilePaymentLogsRow();
+                log.BillId = Guid.NewGuid(); log.BillNo = mppc.MobilePaymentId; log.BusinessType = 1; log.PayAmount = 88m; log.Status = -2;
+                logs.AddMobilePaymentLogsRow(log);
+                payments.UpdataMobilePayments(logs);
+                mppc.TelCreateNo = payments.GetMobilePaymentsLogsByBillNo(mppc.MobilePaymentId)[0].TelCreateNo;
                 Assert.Equal(0, payments.CheckAliPayStatus(ref mppc));
 
                 CommonPay.PayHelper.PayForTest(mppc.MobilePaymentId);
