@@ -414,6 +414,8 @@ namespace Hotel.Tests
             Assert.Equal((int)GuestFolio.GuestFolioStatus.Closed, mGuestFolio.GetFoliosByFolioId(sale.FolioId)[0].Status);
             Assert.Equal(0m, Folio(sale.FolioId).Balance);
             Assert.Equal(stock - 3, Convert.ToDecimal(DbHelper.Scalar("select stockcount from commodities where id = @p0", water.CommodityId)));
+            // 售出行记下商品的编号与名称（商品明细单据此打印）
+            Assert.Equal("001 矿泉水", DbHelper.Scalar("select s.no || ' ' || s.commodityname from commoditiessale s join chargepayments c on c.id = s.chargepaymentid where c.folioid = @p0", sale.FolioId));
             Exception dup = Assert.Throws<Exception>(() => sales.SaveTakeOutSales(no, Guid.NewGuid(), 5, cash, goods, 15m, "", Guid.Empty, 1, DateTime.Today, null));
             Assert.Contains("UK_TakeOutSale_No", dup.Message);
 

@@ -107,10 +107,12 @@ namespace Obneza.Hotel.HouseKeeping
             foreach (HouseKeepingDataSet.CommoditiesSaleRow row in commodities)
             {
                 if (row.RowState == System.Data.DataRowState.Deleted) continue;
+                // 外卖窗体的售出行只带商品 Id：编号与名称取自该商品
                 DbHelper.Execute("insert into commoditiessale (id, commodityid, chargepaymentid, price, costprice, quantity, amount, no, commodityname) " +
-                    "values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8)", Guid.NewGuid(), row.IsCommodityIdNull() ? (object)null : row.CommodityId, charge.Id,
+                    "values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, coalesce(@p7, (select no from commodities where id = @p1), ''), " +
+                    "coalesce(@p8, (select commodityname from commodities where id = @p1), ''))", Guid.NewGuid(), row.IsCommodityIdNull() ? (object)null : row.CommodityId, charge.Id,
                     row.IsPriceNull() ? 0 : row.Price, row.IsCostPriceNull() ? 0 : row.CostPrice, row.IsQuantityNull() ? 0 : row.Quantity,
-                    row.IsAmountNull() ? 0 : row.Amount, row.IsNoNull() ? "" : row.No, row.IsCommodityNameNull() ? "" : row.CommodityName);
+                    row.IsAmountNull() ? 0 : row.Amount, row.IsNoNull() ? null : row.No, row.IsCommodityNameNull() ? null : row.CommodityName);
                 if (!row.IsCommodityIdNull() && !row.IsQuantityNull())
                     DbHelper.Execute("update commodities set stockcount = stockcount - @p1 where id = @p0 and coalesce(isstock, false)", row.CommodityId, row.Quantity);
             }
