@@ -510,13 +510,27 @@ namespace Hotel.Tests
         [Fact]
         public void FullCheckoutReceiptListsTheLinesOfItsBalanceTicket()
         {
-            Guid folioId;
-            Guid ticket = CheckInAndOut("103", 12, 200m, out folioId);
+            Guid rg;
+            Guid folioId = CheckInWithDeposit("103", 12, 200m, 200m, out rg);
+            AccountDataSet.V_GuestFoliosRow before = Folio(folioId);
+            mGuestFolio.Checkout4Resident_MemberOnLine(before, 200m, false, "", 0, false, Guid.Empty);
+            Guid ticket = mGuestFolio.GetBalanceTicketsByFolioid(folioId)[0].Id;
 
-            grproLib.GridppReport report = new HotelBusinessLocalRL().GetCheckOutReceiptCurrent("结账单（项目）.grf", "Items", Folio(folioId), ticket, "",
+            // 结账窗体交来的是结账前读的账户：结账单上为结账后的状态
+            grproLib.GridppReport report = new HotelBusinessLocalRL().GetCheckOutReceiptCurrent("结账单（项目）.grf", "Items", before, ticket, "",
                 false, false, new List<AccountDataSet.V_ChargePaymentsRow>(), DateTime.Now, "", false, false, Guid.Empty);
 
             Assert.Equal(2, report.Data.Tables["ChargePayments"].Rows.Count);
+            Assert.Equal("结账", report.Data.Tables["GuestFolios"].Rows[0]["GuestStatus"]);
+
+            // 退房挂账没有结账单：账单列账户未结的账目
+            Guid suspended = CheckInWithDeposit("104", 12, 100m, 60m, out rg);
+            before = Folio(suspended);
+            mGuestFolio.SuspendAccount(suspended, false);
+            report = new HotelBusinessLocalRL().GetCheckOutReceiptCurrent("结账单（项目）.grf", "Items", before, Guid.NewGuid(), "",
+                false, true, new List<AccountDataSet.V_ChargePaymentsRow>(), DateTime.Now, "", false, true, Guid.Empty);
+            Assert.Equal(2, report.Data.Tables["ChargePayments"].Rows.Count);
+            Assert.Equal("挂账", report.Data.Tables["GuestFolios"].Rows[0]["GuestStatus"]);
         }
 
         [Fact]

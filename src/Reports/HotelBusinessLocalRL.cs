@@ -115,9 +115,14 @@ namespace Obneza.Hotel
             IList<AccountDataSet.V_ChargePaymentsRow> chargeList, DateTime suspendTime, string billsNo, bool isShow,
             bool isSuspendAccount, Guid whyCardPaymentsId)
         {
-            // 部分结账时为所结明细，否则为该结账单所结的账务
+            // 部分结账时为所结明细；退房挂账（没有结账单）时为账户未结的账务；否则为该结账单所结的账务
             AccountDataSet.V_ChargePaymentsDataTable charges = chargeList.Count > 0 ? new AccountDataSet.V_ChargePaymentsDataTable()
+                : isSuspendAccount ? DbHelper.Fill(new AccountDataSet.V_ChargePaymentsDataTable(),
+                    "select * from v_chargepayments where (folioid = @p0 or masterfolioid = @p0) and balanceticketid is null order by occurdate", folioRow.FolioId)
                 : DbHelper.Fill(new AccountDataSet.V_ChargePaymentsDataTable(), "select * from v_chargepayments where balanceticketid = @p0 order by occurdate", balanceTicketId);
+            // 账户按打印时读：结账、挂账之后为其后的状态
+            AccountDataSet.V_GuestFoliosDataTable folio = DbHelper.Fill(new AccountDataSet.V_GuestFoliosDataTable(),
+                "select * from v_guestfolios where folioid = @p0", folioRow.FolioId);
             charges.TableName = "ChargePayments";
             foreach (AccountDataSet.V_ChargePaymentsRow row in chargeList)
             {
@@ -125,7 +130,7 @@ namespace Obneza.Hotel
             }
             GridppReport report = MakeReport(reportPath, flagString,
                 Query("BalanceTickets", "select * from v_balancetickets where id = @p0", balanceTicketId),
-                RowTable(folioRow, "GuestFolios"),
+                RowTable(folio.Count > 0 ? folio[0] : folioRow, "GuestFolios"),
                 charges,
                 Query("WhyCardPayments", "select * from hotel_whycardpayments where id = @p0", whyCardPaymentsId));
             report.ParameterByName("参数").AsString = paramString;
