@@ -467,7 +467,8 @@ namespace Hotel.Tests
             Assert.Throws<Exception>(() => commission.SaveReturnCommission(row, ds.CommissionChargePayments));
             detail.Debit = 50m;
             commission.SaveReturnCommission(row, ds.CommissionChargePayments);
-            Assert.Contains(commission.CurrentReturnCommissionQuery("%", "%", "%", "%", "%", "%", "203").Rows.Cast<CommissionDataSet.V_ReturnCommissionRow>(), r => r.Id == row.Id);
+            Assert.Equal("203", commission.CurrentReturnCommissionQuery("%", "%", "%", "%", "%", "%", "203").Rows.Cast<CommissionDataSet.V_ReturnCommissionRow>()
+                .Single(r => r.Id == row.Id).RelevanceRoomNo);
             decimal lockAmount = 0;
             Assert.Equal(0m, mGuestFolio.GetBalance(folioId, 5, rg, ref lockAmount));
 

@@ -41,22 +41,26 @@ namespace Obneza.Hotel.Cashier
         }
 
         /// <summary>
-        /// 存佣金单与其明细（单号不能重复，金额须为明细之和）
+        /// 存佣金单与其明细（单号不能重复，金额须为明细之和），佣金单记下明细的房号
         /// </summary>
         public void SaveReturnCommission(CommissionDataSet.ReturnCommissionRow row, CommissionDataSet.CommissionChargePaymentsDataTable details)
         {
             if (row.IsNoNull() || row.No.Trim() == "") throw new Exception("请输入单据号！");
             if (DbHelper.Scalar("select 1 from returncommission where no = @p0", row.No) != null) throw new Exception("单据号重复！");
             decimal sum = 0;
+            System.Collections.Generic.List<string> rooms = new System.Collections.Generic.List<string>();
             foreach (CommissionDataSet.CommissionChargePaymentsRow d in details)
             {
                 if (d.RowState == System.Data.DataRowState.Deleted) continue;
                 sum += d.IsDebitNull() ? 0 : d.Debit;
+                if (!d.IsRoomNoNull() && !rooms.Contains(d.RoomNo)) rooms.Add(d.RoomNo);
                 d.ReturnCommissionId = row.Id;
                 if (d.IsNoNull()) d.No = GuestFolio.NewNo();
                 if (d.IsDescriptionNull()) d.Description = "佣金 " + row.No;
             }
             if (sum != (row.IsAmountNull() ? 0 : row.Amount)) throw new Exception("佣金金额与明细合计不符！");
+            // 关联房号：明细所记的房间（当日佣金、佣金查询的房号）
+            if (row.IsRelevanceRoomNoNull()) row.RelevanceRoomNo = string.Join(",", rooms);
             if (row.RowState == System.Data.DataRowState.Detached) ((CommissionDataSet.ReturnCommissionDataTable)row.Table).AddReturnCommissionRow(row);
             DbHelper.Update(row.Table, "returncommission");
             DbHelper.Update(details, "chargepayments");
