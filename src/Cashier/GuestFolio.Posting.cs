@@ -52,12 +52,13 @@ namespace Obneza.Hotel.Cashier
             if (!string.IsNullOrEmpty(cardNo)) row.CardNo = cardNo;
             if (!string.IsNullOrEmpty(clubCardNo)) row.Comment1 = clubCardNo;
             if (!string.IsNullOrEmpty(comment)) row.Comment = comment;
-            if (paymentMethodId != (int)Obneza.HsHotelDAL.HotelDAL.EnumPaymentMethods.MembershipCard) return Save(row);
-            // 会员储值：同一事务中从卡上扣款并记储值流水，卡不能付时不入账
+            string card = string.IsNullOrEmpty(clubCardNo) ? cardNo : clubCardNo;
+            // 会员储值：同一事务中从卡上扣款（负数退回卡上）并记储值流水，卡不能付时不入账；不知卡号的退款（如按项目冲账）只入账
+            if (paymentMethodId != (int)Obneza.HsHotelDAL.HotelDAL.EnumPaymentMethods.MembershipCard || (amount < 0 && string.IsNullOrEmpty(card))) return Save(row);
             AccountDataSet.V_ChargePaymentsDataTable result = null;
             DbHelper.InTransaction(delegate
             {
-                string error = new Obneza.CRM.ClubCardLedger().Pay(string.IsNullOrEmpty(clubCardNo) ? cardNo : clubCardNo, amount, row.No);
+                string error = new Obneza.CRM.ClubCardLedger().Pay(card, amount, row.No);
                 if (error != null) throw new Exception(error);
                 result = Save(row);
             });
