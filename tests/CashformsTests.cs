@@ -186,6 +186,20 @@ namespace Hotel.Tests
             // 已冲 150，余 50：再冲 60 不行，冲 50 可以
             Assert.False(Check(OpenStrike(folioId, chargeId, "60")));
             Assert.True(Check(OpenStrike(folioId, chargeId, "50")));
+
+            // 按项目冲账：同按单据，记在账户的宾客名下，摘要带冲账原因
+            Guid guestId = Guid.NewGuid(), formId = Guid.NewGuid();
+            DbHelper.Execute("insert into guests (id, guestname) values (@p0, '王五')", guestId);
+            DbHelper.Execute("insert into registrationforms (id, roomno, folioid, isprimaryform) values (@p0, 'T01', @p1, true)", formId, folioId);
+            DbHelper.Execute("insert into registrationguests (id, registrationformid, guestid, roomno, ishost, status) values (@p0, @p1, @p2, 'T01', true, 2)",
+                Guid.NewGuid(), formId, guestId);
+            var byItem = new Obneza.Hotel.Cashier.FrmStrikeABalance { VGuestFoliosRow = FolioRow(folioId), FolioId = folioId, IsCharge = true, Amount = 50m,
+                ItemName = "房费", ItemId = Convert.ToInt32(DbHelper.Scalar("select itemid from chargepayments where id = @p0", chargeId)), BalanceAccountTypeNo = "02" };
+            Call(byItem, "FrmStrikeABalance_Load", byItem, EventArgs.Empty);
+            ((TextBox)Field(byItem, "txtAmount")).Text = "20";
+            ((TextBox)Field(byItem, "txtReason")).Text = "多收";
+            Call(byItem, "btnOK_Click", byItem, EventArgs.Empty);
+            Assert.Equal("王五 冲账：多收", DbHelper.Scalar("select guestname || ' ' || description from v_chargepayments where folioid = @p0 and debit = -20", folioId));
         }
 
         private static Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_GuestFoliosRow FolioRow(Guid folioId)
