@@ -307,8 +307,9 @@ namespace Hotel.Tests
 
             Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from registrationguests where id = @p0", rgB)));
             Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from rooms where no = '104'")));
-            // 取消退房列出该账户已退房的房间
+            // 取消退房列出该账户已退房的房间，及仍在住的联房房间
             Assert.Equal(new[] { "104" }, new Obneza.Hotel.Reception.RegistrationForm().GetReturnRoom(master).Select(r => r.RoomNo));
+            Assert.Equal(new[] { "102", "103" }, new Room().GetVRoomsByMasterFolioid(master).Select(r => r.RoomNo));
             // 主账户的余额是整个联房账户的：先退房间的押金、联房的押金与消费都在内
             Assert.Equal(40m, Folio(master).Balance);
             // 主账户结账时一并结清离店房间与联房的账，借物归还

@@ -124,13 +124,13 @@ namespace Obneza.Hotel
         }
 
         /// <summary>
-        /// 主账户下（同一账户的登记单）在住的房间
+        /// 主账户下（同一账户及联到它的账户的登记单）在住的房间
         /// </summary>
         public CommonInfo4HotelDataSet.V_RoomsDataTable GetVRoomsByMasterFolioid(Guid masterFolioId)
         {
             return DbHelper.Fill(new CommonInfo4HotelDataSet.V_RoomsDataTable(),
                 "select v.* from v_rooms v where v.roomno in (select rf.roomno from registrationforms rf " +
-                "where rf.folioid = @p0 and exists (select 1 from registrationguests rg where rg.registrationformid = rf.id and rg.status = 2)) order by v.roomno",
+                "where rf.folioid in (select id from folios where id = @p0 or masterfolioid = @p0) and exists (select 1 from registrationguests rg where rg.registrationformid = rf.id and rg.status = 2)) order by v.roomno",
                 masterFolioId);
         }
 
