@@ -65,16 +65,15 @@ namespace Obneza.HsHotelDAL
         }
 
         /// <summary>
-        /// 语句所用的连接：事务中为事务的连接，否则为新开的连接（用后由 Release 关闭）
+        /// 在连接上执行 work：事务中为事务的连接，否则为新开的连接（用后关闭）
         /// </summary>
-        private static NpgsqlConnection Connection()
+        private static T Run<T>(Func<NpgsqlConnection, T> work)
         {
-            return mTransaction != null ? mTransaction.Connection : Open();
-        }
-
-        private static void Release(NpgsqlConnection conn)
-        {
-            if (mTransaction == null) conn.Dispose();
+            if (mTransaction != null) return work(mTransaction.Connection);
+            using (NpgsqlConnection conn = Open())
+            {
+                return work(conn);
+            }
         }
 
         private static NpgsqlCommand Command(NpgsqlConnection conn, string sql, object[] args)
@@ -92,19 +91,14 @@ namespace Obneza.HsHotelDAL
         /// </summary>
         public static T Fill<T>(T table, string sql, params object[] args) where T : DataTable
         {
-            NpgsqlConnection conn = Connection();
-            try
+            return Run(conn =>
             {
                 using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter(Command(conn, sql, args)))
                 {
                     adapter.Fill(table);
                 }
-            }
-            finally
-            {
-                Release(conn);
-            }
-            return table;
+                return table;
+            });
         }
 
         /// <summary>
@@ -112,18 +106,13 @@ namespace Obneza.HsHotelDAL
         /// </summary>
         public static int Execute(string sql, params object[] args)
         {
-            NpgsqlConnection conn = Connection();
-            try
+            return Run(conn =>
             {
                 using (NpgsqlCommand cmd = Command(conn, sql, args))
                 {
                     return cmd.ExecuteNonQuery();
                 }
-            }
-            finally
-            {
-                Release(conn);
-            }
+            });
         }
 
         /// <summary>
@@ -131,19 +120,14 @@ namespace Obneza.HsHotelDAL
         /// </summary>
         public static object Scalar(string sql, params object[] args)
         {
-            NpgsqlConnection conn = Connection();
-            try
+            return Run(conn =>
             {
                 using (NpgsqlCommand cmd = Command(conn, sql, args))
                 {
                     object value = cmd.ExecuteScalar();
                     return value == DBNull.Value ? null : value;
                 }
-            }
-            finally
-            {
-                Release(conn);
-            }
+            });
         }
 
         /// <summary>
@@ -151,19 +135,14 @@ namespace Obneza.HsHotelDAL
         /// </summary>
         public static int Update(DataTable table, string tableName = null)
         {
-            NpgsqlConnection conn = Connection();
-            try
+            return Run(conn =>
             {
                 using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter("select * from " + (tableName ?? table.TableName), conn))
                 using (NpgsqlCommandBuilder builder = new NpgsqlCommandBuilder(adapter))
                 {
                     return adapter.Update(table);
                 }
-            }
-            finally
-            {
-                Release(conn);
-            }
+            });
         }
     }
 }
