@@ -171,6 +171,7 @@ namespace Hotel.Tests
             CheckInDataSet.V_RegistrationGuestsRow stay = CheckIn("202", AgreementChannel, 1, 0);
             DateTime businessDate = HotelEnvironmentSetting.HotelBusinessDate;
             HotelEnvironmentSetting.HotelBusinessDate = new DateTime(2004, 5, 5);
+            DbHelper.Execute("insert into clubcards (id, clubcardno, status, issaving, balance, score) values (@p0, 'TC9101', '2', true, 100, 0)", Guid.NewGuid());
             try
             {
                 GuestFolio folio = new GuestFolio();
@@ -187,6 +188,8 @@ namespace Hotel.Tests
             {
                 HotelEnvironmentSetting.HotelBusinessDate = businessDate;
                 RemoveStay(stay);
+                DbHelper.Execute("delete from clubcardsavinglogs where clubcardno = 'TC9101'");
+                DbHelper.Execute("delete from clubcards where clubcardno = 'TC9101'");
             }
         }
 
