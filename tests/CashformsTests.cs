@@ -73,6 +73,29 @@ namespace Hotel.Tests
         }
 
         [Fact]
+        public void DepositByClubCardTakesItOffTheCardAndACardShortOfItIsRefused()
+        {
+            Guid folioId = NewFolio(2);
+            DbHelper.Execute("insert into clubcards (id, clubcardno, status, issaving, balance, score) values (@p0, 'TD-CARD-1', '2', true, 300, 0)", Guid.NewGuid());
+            Obneza.Hotel.FrmDeposit form = OpenDeposit(folioId, "120");
+            ((UserTextBoxListBoxEx)Field(form, "txtlistPayment")).ReturnstringId = "5";
+            ((TextBox)Field(form, "txtCardNo")).Text = "TD-CARD-1";
+
+            Call(form, "btnOK_Click", form, EventArgs.Empty);
+
+            Assert.Equal(DialogResult.OK, form.DialogResult);
+            Assert.Equal(180m, DbHelper.Scalar("select balance from clubcards where clubcardno = 'TD-CARD-1'"));
+            Assert.Equal(-120m, DbHelper.Scalar("select amount from clubcardsavinglogs where clubcardno = 'TD-CARD-1' and action = '消费'"));
+
+            // 余额不够：卡不能付，账目与卡都不动
+            Exception refused = Assert.ThrowsAny<Exception>(() => new Obneza.Hotel.Cashier.GuestFolio().EnterPayment("101", Guid.Empty, folioId, 5, 200m, "押金", 0, "TD-CARD-1"));
+            Assert.Contains("余额不足", refused.Message);
+            Assert.Equal(180m, DbHelper.Scalar("select balance from clubcards where clubcardno = 'TD-CARD-1'"));
+            Assert.Equal(1L, DbHelper.Scalar("select count(*) from clubcardsavinglogs where clubcardno = 'TD-CARD-1'"));
+            Assert.Equal(120m, Balance(folioId));
+        }
+
+        [Fact]
         public void CheckOutWayButtonsReturnTheWaysTheCheckoutActsOn()
         {
             Obneza.Hotel.FrmSelectCheckOutWay form = new Obneza.Hotel.FrmSelectCheckOutWay();
@@ -163,6 +186,20 @@ namespace Hotel.Tests
             // 已冲 150，余 50：再冲 60 不行，冲 50 可以
             Assert.False(Check(OpenStrike(folioId, chargeId, "60")));
             Assert.True(Check(OpenStrike(folioId, chargeId, "50")));
+
+            // 按项目冲账：同按单据，记在账户的宾客名下，摘要带冲账原因
+            Guid guestId = Guid.NewGuid(), formId = Guid.NewGuid();
+            DbHelper.Execute("insert into guests (id, guestname) values (@p0, '王五')", guestId);
+            DbHelper.Execute("insert into registrationforms (id, roomno, folioid, isprimaryform) values (@p0, 'T01', @p1, true)", formId, folioId);
+            DbHelper.Execute("insert into registrationguests (id, registrationformid, guestid, roomno, ishost, status) values (@p0, @p1, @p2, 'T01', true, 2)",
+                Guid.NewGuid(), formId, guestId);
+            var byItem = new Obneza.Hotel.Cashier.FrmStrikeABalance { VGuestFoliosRow = FolioRow(folioId), FolioId = folioId, IsCharge = true, Amount = 50m,
+                ItemName = "房费", ItemId = Convert.ToInt32(DbHelper.Scalar("select itemid from chargepayments where id = @p0", chargeId)), BalanceAccountTypeNo = "02" };
+            Call(byItem, "FrmStrikeABalance_Load", byItem, EventArgs.Empty);
+            ((TextBox)Field(byItem, "txtAmount")).Text = "20";
+            ((TextBox)Field(byItem, "txtReason")).Text = "多收";
+            Call(byItem, "btnOK_Click", byItem, EventArgs.Empty);
+            Assert.Equal("王五 冲账：多收", DbHelper.Scalar("select guestname || ' ' || description from v_chargepayments where folioid = @p0 and debit = -20", folioId));
         }
 
         private static Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_GuestFoliosRow FolioRow(Guid folioId)
@@ -352,7 +389,8 @@ namespace Hotel.Tests
             var form = new Obneza.Hotel.FrmDeposit { IsReservation = true, DrowReservationForms = reservation };
             Call(form, "FrmDeposit_Load", form, EventArgs.Empty);
             ((TextBox)Field(form, "txtMoney")).Text = "200";
-            ((UserTextBoxListBoxEx)Field(form, "txtlistPayment")).ReturnstringId = "11";
+            // 付款方式按编号取第一个：现金
+            Assert.Equal("现金", ((UserTextBoxListBoxEx)Field(form, "txtlistPayment")).textBox.Text);
 
             Call(form, "btnOK_Click", form, EventArgs.Empty);
 

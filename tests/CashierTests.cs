@@ -289,15 +289,25 @@ namespace Hotel.Tests
         [Fact]
         public void DepartingOneOfCombinedRoomsLeavesTheBillOnTheMasterFolio()
         {
-            Guid rgA, rgB;
+            Guid rgA, rgB, rgC;
             Guid master = CheckIn("102", out rgA);
             Guid other = CheckIn("104", out rgB);
-            mGuestFolio.CombineRooms(master, new List<Guid> { other });
+            Guid third = CheckIn("103", out rgC);
+            mGuestFolio.EnterPayment(null, rgB, other, 11, 50m, "押金", 0, null);
+            mGuestFolio.CombineRooms(master, new List<Guid> { other, third });
             // 联到主账户的房间都列在主账户下（账务窗口的房间列表，联房退房据此）
-            Assert.Equal(2, new Obneza.Hotel.Reception.RegistrationForm().GetRoomsHostByFolio(master).Count);
+            Assert.Equal(3, new Obneza.Hotel.Reception.RegistrationForm().GetRoomsHostByFolio(master).Count);
             mGuestFolio.EnterCharge(null, rgB, other, "", 8, 30m, "迷你吧", "", "");
-            Assert.Equal(-30m, mGuestFolio.GetChargePaymentsByFolioId(master).Cast<AccountDataSet.V_ChargePaymentsRow>().Sum(r => r.Balance));
+            mGuestFolio.EnterPayment(null, rgC, third, 11, 20m, "押金", 0, null);
+            Assert.Equal(40m, mGuestFolio.GetChargePaymentsByFolioId(master).Cast<AccountDataSet.V_ChargePaymentsRow>().Sum(r => r.Balance));
             Assert.True(mGuestFolio.CanDepartRoom(other));
+            Guid formB = (Guid)DbHelper.Scalar("select id from registrationforms where folioid = @p0", other);
+            CommonInfo4HotelDataSet.V_GoodsBillsDataTable bill = new CommonInfo4HotelDataSet.V_GoodsBillsDataTable();
+            CommonInfo4HotelDataSet.V_GoodsBillsRow umbrella = bill.NewV_GoodsBillsRow();
+            umbrella.BillNo = "J104"; umbrella.goodid = new Guid("f0000000-0000-0000-0000-000000000001"); umbrella.canreturn = 1;
+            umbrella.RegistrationFormId = formB; umbrella.RoomNo = "104"; umbrella.operatorId = Guid.Empty;
+            bill.AddV_GoodsBillsRow(umbrella);
+            new VGoods().BorrowGoodsBill(bill);
 
             CheckInDataSet.V_RegistrationGuestsDataTable guests = DbHelper.Fill(new CheckInDataSet.V_RegistrationGuestsDataTable(),
                 "select * from v_registrationguests where id = @p0", rgB);
@@ -305,11 +315,18 @@ namespace Hotel.Tests
 
             Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from registrationguests where id = @p0", rgB)));
             Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from rooms where no = '104'")));
-            Assert.False(mGuestFolio.CanDepartRoom(master));
-            // 主账户结账时一并结清离店房间的账
-            mGuestFolio.EnterPayment(null, rgA, master, 11, 30m, "付款", 0, null);
-            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(master), 30m, false, "", 0, false, Guid.Empty);
-            Assert.Equal(0, Convert.ToInt32(DbHelper.Scalar("select count(*) from chargepayments where folioid in (@p0, @p1) and balanceticketid is null", master, other)));
+            // 取消退房列出该账户已退房的房间，及仍在住的联房房间
+            Assert.Equal(new[] { "104" }, new Obneza.Hotel.Reception.RegistrationForm().GetReturnRoom(master).Select(r => r.RoomNo));
+            Assert.Equal(new[] { "102", "103" }, new Room().GetVRoomsByMasterFolioid(master).Select(r => r.RoomNo));
+            // 主账户的余额是整个联房账户的：先退房间的押金、联房的押金与消费都在内
+            Assert.Equal(40m, Folio(master).Balance);
+            // 主账户结账时一并结清离店房间与联房的账，借物归还
+            mGuestFolio.EnterPayment(null, rgA, master, 11, -40m, "退押金", 0, null);
+            mGuestFolio.Checkout4Resident_MemberOnLine(Folio(master), 0m, false, "", 0, true, Guid.Empty);
+            Assert.Equal(0L, DbHelper.Scalar("select count(*) from chargepayments where folioid = any(@p0) and balanceticketid is null", new[] { master, other, third }));
+            Assert.Equal(1L, DbHelper.Scalar("select count(distinct balanceticketid) from chargepayments where folioid = any(@p0)", new[] { master, other, third }));
+            Assert.Equal(4, Convert.ToInt32(DbHelper.Scalar("select status from registrationguests where id = @p0", rgC)));
+            Assert.Empty(new VGoods().GetGoodsRequireReturnByMasterFolioId(master));
         }
 
         [Fact]
@@ -360,6 +377,13 @@ namespace Hotel.Tests
                 MovePayParamClass mppc = new MovePayParamClass { MobilePaymentId = Guid.NewGuid().ToString("N"), PayAmount = 88m, PayType = "微信支付" };
                 Assert.Equal("成功", payments.CreateAliPayBill(mppc));
                 Assert.NotNull(payments.AlipayCode);
+                // 商品外卖记的支付日志不填手机码：读回为空串，支付状态检测照样取用
+                MobilePaymentDataSet.MobilePaymentLogsDataTable logs = new MobilePaymentDataSet.MobilePaymentLogsDataTable();
+                MobilePaymentDataSet.MobilePaymentLogsRow log = logs.NewMobilePaymentLogsRow();
+                log.BillId = Guid.NewGuid(); log.BillNo = mppc.MobilePaymentId; log.BusinessType = 1; log.PayAmount = 88m; log.Status = -2;
+                logs.AddMobilePaymentLogsRow(log);
+                payments.UpdataMobilePayments(logs);
+                mppc.TelCreateNo = payments.GetMobilePaymentsLogsByBillNo(mppc.MobilePaymentId)[0].TelCreateNo;
                 Assert.Equal(0, payments.CheckAliPayStatus(ref mppc));
 
                 CommonPay.PayHelper.PayForTest(mppc.MobilePaymentId);
@@ -399,6 +423,8 @@ namespace Hotel.Tests
             Assert.Equal((int)GuestFolio.GuestFolioStatus.Closed, mGuestFolio.GetFoliosByFolioId(sale.FolioId)[0].Status);
             Assert.Equal(0m, Folio(sale.FolioId).Balance);
             Assert.Equal(stock - 3, Convert.ToDecimal(DbHelper.Scalar("select stockcount from commodities where id = @p0", water.CommodityId)));
+            // 售出行记下商品的编号与名称（商品明细单据此打印）
+            Assert.Equal("001 矿泉水", DbHelper.Scalar("select s.no || ' ' || s.commodityname from commoditiessale s join chargepayments c on c.id = s.chargepaymentid where c.folioid = @p0", sale.FolioId));
             Exception dup = Assert.Throws<Exception>(() => sales.SaveTakeOutSales(no, Guid.NewGuid(), 5, cash, goods, 15m, "", Guid.Empty, 1, DateTime.Today, null));
             Assert.Contains("UK_TakeOutSale_No", dup.Message);
 
@@ -450,7 +476,8 @@ namespace Hotel.Tests
             Assert.Throws<Exception>(() => commission.SaveReturnCommission(row, ds.CommissionChargePayments));
             detail.Debit = 50m;
             commission.SaveReturnCommission(row, ds.CommissionChargePayments);
-            Assert.Contains(commission.CurrentReturnCommissionQuery("%", "%", "%", "%", "%", "%", "203").Rows.Cast<CommissionDataSet.V_ReturnCommissionRow>(), r => r.Id == row.Id);
+            Assert.Equal("203", commission.CurrentReturnCommissionQuery("%", "%", "%", "%", "%", "%", "203").Rows.Cast<CommissionDataSet.V_ReturnCommissionRow>()
+                .Single(r => r.Id == row.Id).RelevanceRoomNo);
             decimal lockAmount = 0;
             Assert.Equal(0m, mGuestFolio.GetBalance(folioId, 5, rg, ref lockAmount));
 
@@ -481,13 +508,27 @@ namespace Hotel.Tests
         [Fact]
         public void FullCheckoutReceiptListsTheLinesOfItsBalanceTicket()
         {
-            Guid folioId;
-            Guid ticket = CheckInAndOut("103", 12, 200m, out folioId);
+            Guid rg;
+            Guid folioId = CheckInWithDeposit("103", 12, 200m, 200m, out rg);
+            AccountDataSet.V_GuestFoliosRow before = Folio(folioId);
+            mGuestFolio.Checkout4Resident_MemberOnLine(before, 200m, false, "", 0, false, Guid.Empty);
+            Guid ticket = mGuestFolio.GetBalanceTicketsByFolioid(folioId)[0].Id;
 
-            grproLib.GridppReport report = new HotelBusinessLocalRL().GetCheckOutReceiptCurrent("结账单（项目）.grf", "Items", Folio(folioId), ticket, "",
+            // 结账窗体交来的是结账前读的账户：结账单上为结账后的状态
+            grproLib.GridppReport report = new HotelBusinessLocalRL().GetCheckOutReceiptCurrent("结账单（项目）.grf", "Items", before, ticket, "",
                 false, false, new List<AccountDataSet.V_ChargePaymentsRow>(), DateTime.Now, "", false, false, Guid.Empty);
 
             Assert.Equal(2, report.Data.Tables["ChargePayments"].Rows.Count);
+            Assert.Equal("结账", report.Data.Tables["GuestFolios"].Rows[0]["GuestStatus"]);
+
+            // 退房挂账没有结账单：账单列账户未结的账目
+            Guid suspended = CheckInWithDeposit("104", 12, 100m, 60m, out rg);
+            before = Folio(suspended);
+            mGuestFolio.SuspendAccount(suspended, false);
+            report = new HotelBusinessLocalRL().GetCheckOutReceiptCurrent("结账单（项目）.grf", "Items", before, Guid.NewGuid(), "",
+                false, true, new List<AccountDataSet.V_ChargePaymentsRow>(), DateTime.Now, "", false, true, Guid.Empty);
+            Assert.Equal(2, report.Data.Tables["ChargePayments"].Rows.Count);
+            Assert.Equal("挂账", report.Data.Tables["GuestFolios"].Rows[0]["GuestStatus"]);
         }
 
         [Fact]

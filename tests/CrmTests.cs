@@ -57,7 +57,9 @@ namespace Hotel.Tests
                 CRMBLLDataSet.V_ClubCardsRow card = new ClubCard().GetAClubCard("TC9001");
                 Assert.Equal("发卡客人", card.CustomerName);
                 Assert.Equal(500m, card.Balance);
-                Assert.Equal("1", card.Status);
+                Assert.Equal("2", card.Status);
+                string error;
+                Assert.NotNull(FrmWhyWalkIn.FindCard("TC9001", DateTime.Today, out error));
                 Assert.Single(new ClubCard().GetClubCardsByOwnerId(owner).Rows);
 
                 using (FrmClubCard_Release frm = new FrmClubCard_Release())
@@ -243,6 +245,7 @@ namespace Hotel.Tests
                 DbHelper.Execute("update clubcards set score = 500 where clubcardno = @p0", "TC9051");
                 using (FrmClubCardUpGradeIMS frm = new FrmClubCardUpGradeIMS())
                 {
+                    frm.OperaterModule = (int)Obneza.Common.EnumCMModuleCode.Front;
                     frm.IsUseScore4UpGrade = true;
                     frm.Show();
                     frm.SelectClubCardType(gold);
@@ -254,6 +257,7 @@ namespace Hotel.Tests
                 CRMBLLDataSet.V_ClubCardsRow card = new ClubCard().GetAClubCard("TC9051");
                 Assert.Equal("金卡", card.ClubCardTypeName);
                 Assert.Equal(100m, card.Score);
+                Assert.Equal("客房管理", DbHelper.Scalar("select operatermodule from clubcardsavinglogs where clubcardno = @p0 and action = '升级'", "TC9051"));
             }
             finally
             {

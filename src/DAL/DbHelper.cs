@@ -35,6 +35,47 @@ namespace Obneza.HsHotelDAL
             return conn;
         }
 
+        [ThreadStatic]
+        private static NpgsqlTransaction mTransaction;
+
+        /// <summary>
+        /// 在一个事务中执行 work：其间本线程经 DbHelper 执行的语句都在该事务中，work 抛出异常时全部回滚
+        /// </summary>
+        public static void InTransaction(Action work)
+        {
+            if (mTransaction != null)
+            {
+                work();
+                return;
+            }
+            using (NpgsqlConnection conn = Open())
+            using (NpgsqlTransaction tran = conn.BeginTransaction())
+            {
+                mTransaction = tran;
+                try
+                {
+                    work();
+                    tran.Commit();
+                }
+                finally
+                {
+                    mTransaction = null;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 在连接上执行 work：事务中为事务的连接，否则为新开的连接（用后关闭）
+        /// </summary>
+        private static T Run<T>(Func<NpgsqlConnection, T> work)
+        {
+            if (mTransaction != null) return work(mTransaction.Connection);
+            using (NpgsqlConnection conn = Open())
+            {
+                return work(conn);
+            }
+        }
+
         private static NpgsqlCommand Command(NpgsqlConnection conn, string sql, object[] args)
         {
             NpgsqlCommand cmd = new NpgsqlCommand(sql, conn);
@@ -50,12 +91,14 @@ namespace Obneza.HsHotelDAL
         /// </summary>
         public static T Fill<T>(T table, string sql, params object[] args) where T : DataTable
         {
-            using (NpgsqlConnection conn = Open())
-            using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter(Command(conn, sql, args)))
+            return Run(conn =>
             {
-                adapter.Fill(table);
-            }
-            return table;
+                using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter(Command(conn, sql, args)))
+                {
+                    adapter.Fill(table);
+                }
+                return table;
+            });
         }
 
         /// <summary>
@@ -63,11 +106,13 @@ namespace Obneza.HsHotelDAL
         /// </summary>
         public static int Execute(string sql, params object[] args)
         {
-            using (NpgsqlConnection conn = Open())
-            using (NpgsqlCommand cmd = Command(conn, sql, args))
+            return Run(conn =>
             {
-                return cmd.ExecuteNonQuery();
-            }
+                using (NpgsqlCommand cmd = Command(conn, sql, args))
+                {
+                    return cmd.ExecuteNonQuery();
+                }
+            });
         }
 
         /// <summary>
@@ -75,12 +120,14 @@ namespace Obneza.HsHotelDAL
         /// </summary>
         public static object Scalar(string sql, params object[] args)
         {
-            using (NpgsqlConnection conn = Open())
-            using (NpgsqlCommand cmd = Command(conn, sql, args))
+            return Run(conn =>
             {
-                object value = cmd.ExecuteScalar();
-                return value == DBNull.Value ? null : value;
-            }
+                using (NpgsqlCommand cmd = Command(conn, sql, args))
+                {
+                    object value = cmd.ExecuteScalar();
+                    return value == DBNull.Value ? null : value;
+                }
+            });
         }
 
         /// <summary>
@@ -88,12 +135,14 @@ namespace Obneza.HsHotelDAL
         /// </summary>
         public static int Update(DataTable table, string tableName = null)
         {
-            using (NpgsqlConnection conn = Open())
-            using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter("select * from " + (tableName ?? table.TableName), conn))
-            using (NpgsqlCommandBuilder builder = new NpgsqlCommandBuilder(adapter))
+            return Run(conn =>
             {
-                return adapter.Update(table);
-            }
+                using (NpgsqlDataAdapter adapter = new NpgsqlDataAdapter("select * from " + (tableName ?? table.TableName), conn))
+                using (NpgsqlCommandBuilder builder = new NpgsqlCommandBuilder(adapter))
+                {
+                    return adapter.Update(table);
+                }
+            });
         }
     }
 }
