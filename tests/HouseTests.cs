@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using Obneza.Common;
 using Obneza.Hotel;
@@ -271,12 +272,14 @@ namespace Hotel.Tests
                 back.AddV_GoodsBillsRow(ret);
                 goods.ReturnGoodsBill(back);
                 Assert.Equal(1, goods.GetRoomNoGoodsRequireReturnByRegistrationFormId(formId)[0].canreturn);
+                Assert.NotEqual(4, new Room().GetRoomInventory().Single(v => v.RoomNo == "201").goodsbillstatus);   // 房态图的“物”：4 为已还清
 
                 back[0].canreturn = 2;   // 只欠 1 件
                 Assert.Throws<InvalidOperationException>(() => goods.ReturnGoodsBill(back));
                 back[0].canreturn = 1;
                 goods.ReturnGoodsBill(back);
                 Assert.Empty(goods.GetRoomNoGoodsRequireReturnByRegistrationFormId(formId));
+                Assert.Equal(4, new Room().GetRoomInventory().Single(v => v.RoomNo == "201").goodsbillstatus);
             }
             finally
             {

@@ -211,6 +211,7 @@ namespace Hotel.Tests
             // 客人名与账户同预留房间与预订单所记（取消预订房间按客人名找预留房间）；取消预订单以“预约”“Reserve”认出预留房
             Assert.Equal("郑入住", room.GuestName);
             Assert.Equal(form.FolioId, room.FolioId);
+            Assert.Equal(new[] { form.ArrivalDate, form.DepartureDate }, new[] { room.ArrivalDate, room.DepartureDate });
             Assert.Equal(new[] { (int)room.Status, room.Status }, new[] { (int)EnumGuestSatus.预约, (int)EnumGuestSatus.Reserve });
 
             RegistrationForm registration = new RegistrationForm();
@@ -235,6 +236,7 @@ namespace Hotel.Tests
             Assert.Contains(registration.GetRegistrationGuests4IsHostTrue(), g => g.RoomNo == r1);   // 借物列出的主客
             Assert.Equal((int)EnumRoomStatus.OC, RoomStatus(r1));
             Assert.Equal(Reserve.StatusRegistered, reserve.GetReservationFormsByResId(form.Id).Status);
+            Assert.DoesNotContain(reserve.BlockedRooms4ArrivalToday().Cast<ReserveDataSet.V_BlockedRooms4ArrivalTodayRow>(), a => a.RoomNo == r1);
         }
 
         [Fact]

@@ -32,14 +32,14 @@ select r.id as roomid, r.no as roomno, r.roomtypeid, rt.no as roomtypeno, rt.roo
        coalesce(pg.guestname, br.guestname, '')::varchar(200) as guestname, coalesce(cf.folioid, br.folioid) as folioid,
        coalesce(cf.folioid, br.folioid, '00000000-0000-0000-0000-000000000000') as masterfolioid, pg.guestname as masterfolioname,
        (select count(*) from registrationforms f where f.folioid = cf.folioid)::integer as folioscount,
-       coalesce(cf.arrivaldate, localtimestamp) as arrivaldate, coalesce(cf.departuredate, localtimestamp) as departuredate,
+       coalesce(cf.arrivaldate, br.arrivaldate, localtimestamp) as arrivaldate, coalesce(cf.departuredate, br.departuredate, localtimestamp) as departuredate,
        cf.roomrate, coalesce(rrt.roomratetypename, '') as roomratetypename, coalesce(cf.reserveno, br.reserveno) as reserveno,
        cf.reservecentertypeid, coalesce(cf.ishourroom, false) as ishourroom, cf.islongstay,
        coalesce(cf.isconfidential, false) as isconfidential, coalesce(cf.isspellroom, false) as isspellroom,
        cf.isvipguest, (cf.departuredate::date = current_date) as isremind,
        (select max(w.wakeupstatus) from wakeupbills w where w.roomno = r.no and not coalesce(w.cancelstatus, false)) as wakeupbillstatus,
        (select max(c.status) from checkbaggagebill c where c.registrationformid = cf.id) as checkbaggagebillstatus,
-       (select max(gb.completestatus) from goodsbills gb where gb.registrationformid = cf.id) as goodsbillstatus,
+       (select min(case gb.completestatus when 0 then 0 else 4 end) from goodsbills gb where gb.registrationformid = cf.id) as goodsbillstatus,
        r.buildingid, cf.numberofadults, cf.numberofchildren
 from rooms r
 join roomtypes rt on rt.id = r.roomtypeid
@@ -49,8 +49,8 @@ left join registrationgroups g on g.id = cf.registrationgroupid
 left join roomratetypes rrt on rrt.id = cf.roomratetypeid
 left join lateral (select rg.id, gu.guestname from registrationguests rg join guests gu on gu.id = rg.guestid
                    where rg.registrationformid = cf.id and rg.status = 2 order by rg.ishost desc nulls last, gu.guestname limit 1) pg on true
--- 没有住客的房间：今天已抵的预留房间（预订中）给出预订单号、团体、预留房间所记的客人名与预订单的账户，其Id代替住客Id
-left join lateral (select b.id, b.reserveno, b.registrationgroupid, b.guestname, rf.folioid from blockedrooms b
+-- 没有住客的房间：今天已抵的预留房间（预订中）给出预订单号、团体、抵离日期、预留房间所记的客人名与预订单的账户，其Id代替住客Id
+left join lateral (select b.id, b.reserveno, b.registrationgroupid, b.guestname, rf.folioid, b.arrivaldate, b.departuredate from blockedrooms b
                    left join reservationforms rf on rf.id = b.reservationformid
                    where b.roomno = r.no and b.status = 1 and b.arrivaldate::date <= current_date order by b.arrivaldate limit 1) br on cf.roomid is null;
 

@@ -38,7 +38,7 @@ left join guests gu on gu.id = b.guestid
 left join customerranks cr on cr.id = gu.customerrankid
 left join employees e on e.id = f.reservationistid
 left join roomratetypes rt on rt.id = f.roomratetypeid
-where b.arrivaldate::date = current_date;
+where b.arrivaldate::date = current_date and b.status = 1;
 
 -- 今日预离：今天应离店、尚未退房的在住客人，带接待员与房价类型
 create or replace view v_registrationguests4departuretoday as
