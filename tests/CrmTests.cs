@@ -336,25 +336,20 @@ namespace Hotel.Tests
         [Fact]
         public void ReservationMessageFollowsTheHotelTemplateAndNeedsAPhone()
         {
-            DbHelper.Execute("delete from environmentsettings where paramcode = 'ConHotelSucMSG'");
-            DbHelper.Execute("insert into environmentsettings (paramcode, paramvalue) values ('ConHotelSucMSG', @p0)", "[客人姓名]您好：预订[预订房类房数房号]预抵[预抵时间]");
-            try
-            {
-                ReserveDataSet.ReservationFormsDataTable dt = new ReserveDataSet.ReservationFormsDataTable();
-                ReserveDataSet.ReservationFormsRow row = dt.NewReservationFormsRow();
-                row.GuestName = "张先生";
-                row.ArrivalDate = new DateTime(2026, 1, 2, 18, 0, 0);
-                GModem modem = new GModem();
-                string message = modem.CreateSMSMsg("标准间：1间，", row, "13900000000", true);
-                Assert.StartsWith("张先生您好：预订标准间：1间，预抵2026-01-02 18:00", message);
-                Assert.Equal("", modem.CreateSMSMsg("标准间：1间，", row, " ", true));
-                // 没有取消短信的模板：不发
-                Assert.Equal("", modem.CreateSMSMsg("标准间：1间，", row, "13900000000", false));
-            }
-            finally
-            {
-                DbHelper.Execute("delete from environmentsettings where paramcode = 'ConHotelSucMSG'");
-            }
+            ReserveDataSet.ReservationFormsDataTable dt = new ReserveDataSet.ReservationFormsDataTable();
+            ReserveDataSet.ReservationFormsRow row = dt.NewReservationFormsRow();
+            row.GuestName = "张先生";
+            row.ArrivalDate = new DateTime(2026, 1, 2, 18, 0, 0);
+            GModem modem = new GModem();
+            // 基础数据带有“本机设置 → 预订短信格式 → 恢复”的两个模板
+            string message = modem.CreateSMSMsg("标准间：1间，", row, "13900000000", true);
+            Assert.StartsWith("张先生您好：您于", message);
+            Assert.Contains("预订的房间为：标准间：1间，预抵时间为：2026-01-02 18:00", message);
+            Assert.Contains("的预订已取消，目前预订的房间为：标准间：1间，我们期待", modem.CreateSMSMsg("标准间：1间，", row, "13900000000", false));
+            Assert.Equal("", modem.CreateSMSMsg("标准间：1间，", row, " ", true));
+            // 模板清空了：不发
+            DbHelper.Execute("update environmentsettings set paramvalue = '' where paramcode = 'ConHotelCanMSG'");
+            Assert.Equal("", modem.CreateSMSMsg("标准间：1间，", row, "13900000000", false));
         }
 
         [Fact]

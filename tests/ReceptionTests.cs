@@ -493,5 +493,46 @@ namespace Hotel.Tests
                 }
             }
         }
+
+        /// <summary>
+        /// 主窗口里的房态图（MDI 子窗体）：主菜单办完入住后 refush() 使它显示在住；有两个楼座时关掉它记下所选的楼座，再开时选中该楼座
+        /// </summary>
+        [Fact]
+        public void RoomStatusViewInTheMainWindowFollowsMenuJobsAndRemembersItsBuilding()
+        {
+            Assert.True(new Operator().Login("admin", "admin"));
+            Func<System.Windows.Forms.Form, FrmRoomsStatus> open = main =>
+            {
+                FrmRoomsStatus view = new FrmRoomsStatus { GetRoomStatusPermit = () => new Dictionary<string, string>(), MdiParent = main };
+                view.Show();
+                return view;
+            };
+            using (FrmHotelBusinessMain main = new FrmHotelBusinessMain())
+            using (FrmRoomsStatus view = open(main))
+            {
+                CheckIn("102", "李雷");
+                main.GetType().GetMethod("refush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(main, null);
+                Assert.Contains(Field<System.Windows.Forms.ListView>(view, "lvRoomStatus").Items.Cast<System.Windows.Forms.ListViewItem>(),
+                    t => ((CommonInfo4HotelDataSet.V_RoomInventoryRow)t.Tag).RoomNo == "102" && t.SubItems[2].Text == "在住");
+            }
+            DbHelper.Execute("insert into buildings (id, no, buildingname) values (@p0, '2', '副楼')", Guid.NewGuid());
+            using (System.Windows.Forms.Form main = new System.Windows.Forms.Form { IsMdiContainer = true })
+            {
+                try
+                {
+                    main.Show();
+                    FrmRoomsStatus view = open(main);
+                    Field<System.Windows.Forms.TabControl>(view, "TabBuildIngRoom").SelectedIndex = 1;
+                    view.Close();
+                    view = open(main);
+                    Assert.Equal("tp2", Field<System.Windows.Forms.TabControl>(view, "TabBuildIngRoom").SelectedTab.Name);
+                    view.Close();
+                }
+                finally
+                {
+                    DbHelper.Execute("delete from buildings where no = '2'");
+                }
+            }
+        }
     }
 }
