@@ -52,8 +52,16 @@ namespace Obneza.Hotel.HouseKeeping
             HouseKeepingDataSet.CommoditiesSaleDataTable commodities, decimal amount, string remarks, Guid operatorId, int workShiftId, DateTime businessDate, string vipNo)
         {
             if (payment == null) throw new Exception("请选择结算方式！");
-            return Save(no, departmentId, chargeId, commodities, amount, remarks, operatorId, workShiftId, businessDate, vipNo,
-                new int[] { payment.Id }, new decimal[] { amount }, Guid.Empty);
+            HouseKeepingDataSet.TakeOutSalesRow sale = null;
+            // 会员储值：同一事务中从卡上扣款并记储值流水（记外卖单号），卡不能付时整单不存
+            DbHelper.InTransaction(delegate
+            {
+                sale = Save(no, departmentId, chargeId, commodities, amount, remarks, operatorId, workShiftId, businessDate, vipNo,
+                    new int[] { payment.Id }, new decimal[] { amount }, Guid.Empty);
+                string error = payment.Id == (int)EnumPaymentMethods.MembershipCard ? new Obneza.CRM.ClubCardLedger().Pay(vipNo, amount, no) : null;
+                if (error != null) throw new Exception(error);
+            });
+            return sale;
         }
 
         /// <summary>
@@ -154,32 +162,43 @@ namespace Obneza.Hotel.HouseKeeping
         public void AdjustATakeOutSaleBalance(Guid folioId, string reason, Guid operatorId, int workShiftId, DateTime businessDate, Guid approverId,
             string wxMessageId, string wxMessageName)
         {
-            HouseKeepingDataSet.TakeOutSalesDataTable sales = DbHelper.Fill(new HouseKeepingDataSet.TakeOutSalesDataTable(),
-                "select * from takeoutsales where folioid = @p0", folioId);
-            if (sales.Count == 0) throw new Exception("外卖单不存在！");
-            if (!sales[0].IsIsVoidNull() && sales[0].IsVoid) throw new Exception("外卖单已冲账！");
-
-            AccountDataSet.FoliosRow folio = mGuestFolio.GetFoliosByFolioId(folioId)[0];
-            AccountDataSet.ChargePaymentsDataTable rows = DbHelper.Fill(new AccountDataSet.ChargePaymentsDataTable(),
-                "select * from chargepayments where folioid = @p0 and not coalesce(isstrikeabalance, false) and not coalesce(isvoid, false)", folioId);
-            foreach (AccountDataSet.ChargePaymentsRow o in rows)
+            DbHelper.InTransaction(delegate
             {
-                AccountDataSet.ChargePaymentsRow back = mGuestFolio.NewChargePayment(folio, null, "外卖", null, o.BalanceAccountTypeNo, o.ItemId,
-                    0 - (o.IsDebitNull() ? 0 : o.Debit), 0 - (o.IsCreditNull() ? 0 : o.Credit), reason);
-                Stamp(back, operatorId, workShiftId, businessDate, null);
-                back.IsStrikeABalance = true;
-                back.IsAdjustmentBalance = true;
-                back.DerateApproverId = approverId;
-                back.Comment6 = o.Id.ToString();
-                if (!string.IsNullOrEmpty(wxMessageId)) back.Comment2 = wxMessageId;
-                if (!string.IsNullOrEmpty(wxMessageName)) back.Comment3 = wxMessageName;
-                mGuestFolio.Save(back);
-                DbHelper.Execute("update chargepayments set isstrikeabalance = true where id = @p0", o.Id);
-            }
-            DbHelper.Execute("update commodities c set stockcount = c.stockcount + s.quantity from commoditiessale s join chargepayments p on p.id = s.chargepaymentid " +
-                "where s.commodityid = c.id and p.folioid = @p0 and coalesce(c.isstock, false)", folioId);
-            DbHelper.Execute("update takeoutsales set isvoid = true, status = @p1, strikedate = @p2, strikereason = @p3 where folioid = @p0",
-                folioId, StatusStruck, DateTime.Now, reason);
+                HouseKeepingDataSet.TakeOutSalesDataTable sales = DbHelper.Fill(new HouseKeepingDataSet.TakeOutSalesDataTable(),
+                    "select * from takeoutsales where folioid = @p0", folioId);
+                if (sales.Count == 0) throw new Exception("外卖单不存在！");
+                if (!sales[0].IsIsVoidNull() && sales[0].IsVoid) throw new Exception("外卖单已冲账！");
+
+                AccountDataSet.FoliosRow folio = mGuestFolio.GetFoliosByFolioId(folioId)[0];
+                AccountDataSet.ChargePaymentsDataTable rows = DbHelper.Fill(new AccountDataSet.ChargePaymentsDataTable(),
+                    "select * from chargepayments where folioid = @p0 and not coalesce(isstrikeabalance, false) and not coalesce(isvoid, false)", folioId);
+                foreach (AccountDataSet.ChargePaymentsRow o in rows)
+                {
+                    AccountDataSet.ChargePaymentsRow back = mGuestFolio.NewChargePayment(folio, null, "外卖", null, o.BalanceAccountTypeNo, o.ItemId,
+                        0 - (o.IsDebitNull() ? 0 : o.Debit), 0 - (o.IsCreditNull() ? 0 : o.Credit), reason);
+                    Stamp(back, operatorId, workShiftId, businessDate, null);
+                    back.IsStrikeABalance = true;
+                    back.IsAdjustmentBalance = true;
+                    back.DerateApproverId = approverId;
+                    back.Comment6 = o.Id.ToString();
+                    if (!string.IsNullOrEmpty(wxMessageId)) back.Comment2 = wxMessageId;
+                    if (!string.IsNullOrEmpty(wxMessageName)) back.Comment3 = wxMessageName;
+                    mGuestFolio.Save(back);
+                    DbHelper.Execute("update chargepayments set isstrikeabalance = true where id = @p0", o.Id);
+                }
+                DbHelper.Execute("update commodities c set stockcount = c.stockcount + s.quantity from commoditiessale s join chargepayments p on p.id = s.chargepaymentid " +
+                    "where s.commodityid = c.id and p.folioid = @p0 and coalesce(c.isstock, false)", folioId);
+                DbHelper.Execute("update takeoutsales set isvoid = true, status = @p1, strikedate = @p2, strikereason = @p3 where folioid = @p0",
+                    folioId, StatusStruck, DateTime.Now, reason);
+                // 从会员卡上付的款退回该卡并记储值流水
+                System.Data.DataTable paid = DbHelper.Fill(new System.Data.DataTable(),
+                    "select clubcardno, amount from clubcardsavinglogs where comment = @p0 and action = '消费'", sales[0].No);
+                foreach (System.Data.DataRow card in paid.Rows)
+                {
+                    string error = new Obneza.CRM.ClubCardLedger().Pay((string)card["clubcardno"], (decimal)card["amount"], sales[0].No);
+                    if (error != null) throw new Exception(error);
+                }
+            });
         }
 
         /// <summary>
