@@ -190,7 +190,7 @@ namespace Obneza.Hotel.Cashier
         public AccountDataSet.V_ChargePaymentsDataTable GetChargePaymentsByFolioId(Guid folioId)
         {
             return DbHelper.Fill(new AccountDataSet.V_ChargePaymentsDataTable(),
-                "select * from v_chargepayments where folioid = @p0 or masterfolioid = @p0 order by occurdate", folioId);
+                "select * from v_chargepayments where (folioid = @p0 or masterfolioid = @p0) and not coalesce(isvoid, false) order by occurdate", folioId);
         }
 
         /// <summary>
@@ -261,7 +261,8 @@ namespace Obneza.Hotel.Cashier
         public Dictionary<string, string> GetChargePaymentsSummary(Guid masterFolioId)
         {
             AccountDataSet.V_ChargePaymentsDataTable dt = DbHelper.Fill(new AccountDataSet.V_ChargePaymentsDataTable(),
-                "select * from v_chargepayments where (folioid = @p0 or masterfolioid = @p0) and not coalesce(isvoid, false)", masterFolioId);
+                "select * from v_chargepayments where (folioid = @p0 or masterfolioid = @p0) and not coalesce(isvoid, false) " +
+                "and chargepaymentid in (select id from chargepayments where returncommissionid is null)", masterFolioId);
             decimal debit = 0, credit = 0;
             foreach (AccountDataSet.V_ChargePaymentsRow row in dt)
             {
