@@ -136,7 +136,8 @@ namespace Obneza.Hotel.HouseKeeping
                     continue;
                 }
                 DbHelper.Execute("insert into commoditiessale (id, commodityid, chargepaymentid, price, costprice, quantity, amount, no, commodityname) " +
-                    "values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8)",
+                    "values (@p0, @p1, @p2, @p3, @p4, @p5, @p6, coalesce(@p7, (select no from commodities where id = @p1), ''), " +
+                    "coalesce(@p8, (select commodityname from commodities where id = @p1), ''))",
                     Guid.NewGuid(), row.IsCommodityIdNull() ? (object)null : row.CommodityId, chargePaymentId,
                     row.IsPriceNull() ? (object)null : row.Price, row.IsCostPriceNull() ? (object)null : row.CostPrice,
                     row.IsQuantityNull() ? (object)null : row.Quantity, row.IsAmountNull() ? (object)null : row.Amount,
