@@ -171,11 +171,8 @@ namespace Obneza.Hotel.Cashier
             string description = m_EnumAdditionalRate == EnumAdditionalRate.HalfDay ? "加收半天房费" : "加收全天房费";
             foreach (DataRow row in mRatesDT.Rows)
             {
+                // 免收（0）也入一笔，退房时该房间算已加收过
                 decimal amount = (decimal)row["加收金额"];
-                if (amount == 0)
-                {
-                    continue;
-                }
                 guestFolio.EnterCharge((string)row["房号"], (Guid)row["registrationguestid"], (Guid)row["folioid"], null,
                     GuestFolio.DayRoomRateChargeId, amount, description, null, null);
             }
