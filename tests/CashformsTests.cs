@@ -257,6 +257,15 @@ namespace Hotel.Tests
 
             Assert.Equal(DialogResult.OK, form.DialogResult);
             Assert.Equal(-159m, Balance(folioId));
+
+            // 免收（改为 0）：房间记为已加收，结账再走时不再列出
+            Guid waived = NewFolio(2);
+            DbHelper.Execute("update registrationforms set folioid = @p0 where id = @p1", waived, formId);
+            form = new Obneza.Hotel.Cashier.FrmDailyRate { EnumAdditionalRate = Obneza.Common.EnumAdditionalRate.FullDay, RoomNoList = form.RoomNoList };
+            Call(form, "FrmDailyRate_Load", form, EventArgs.Empty);
+            ((System.Data.DataTable)Field(form, "mRatesDT")).Rows[0]["加收金额"] = 0m;
+            Call(form, "btnOK_Click", form, EventArgs.Empty);
+            Assert.Single(new Obneza.Hotel.Cashier.GuestFolio().GetDayRoomRateByRoomNo("T901", waived).Select("IsDebit and Comment1 is null"));
         }
 
         [Fact]

@@ -445,6 +445,28 @@ namespace Hotel.Tests
         }
 
         [Fact]
+        public void TakeOutPaidByClubCardComesOffTheCardAndItsStrikePutsItBack()
+        {
+            TakeOutSales sales = new TakeOutSales();
+            HotelBaseInfoDataSet.PaymentMethodsRow card = new Obneza.Hotel.BalanceAccountMethod().GetPaymentMethod4Deposit().Select("Id = 5")[0] as HotelBaseInfoDataSet.PaymentMethodsRow;
+            DbHelper.Execute("insert into clubcards (id, clubcardno, status, issaving, balance, score) values (@p0, 'TO-CARD-1', '2', true, 20, 0)", Guid.NewGuid());
+            string no = "", error = "";
+            Assert.True(sales.GetCurrentNo("02", ref no, ref error));
+            HouseKeepingDataSet.TakeOutSalesRow sale = sales.SaveTakeOutSales(no, Guid.NewGuid(), 5, card, new HouseKeepingDataSet.CommoditiesSaleDataTable(), 13m, "", Guid.Empty, 1, DateTime.Today, "TO-CARD-1");
+            mFolios.Add(sale.FolioId);
+            Assert.Equal(7m, DbHelper.Scalar("select balance from clubcards where clubcardno = 'TO-CARD-1'"));
+            Assert.Equal(-13m, DbHelper.Scalar("select amount from clubcardsavinglogs where clubcardno = 'TO-CARD-1' and comment = @p0", no));
+
+            // 余额不足：外卖单不存
+            Assert.Contains("余额不足", Assert.Throws<Exception>(() => sales.SaveTakeOutSales(no + "X", Guid.NewGuid(), 5, card, new HouseKeepingDataSet.CommoditiesSaleDataTable(), 13m, "", Guid.Empty, 1, DateTime.Today, "TO-CARD-1")).Message);
+            Assert.Null(DbHelper.Scalar("select 1 from takeoutsales where no = @p0", no + "X"));
+
+            sales.AdjustATakeOutSaleBalance(sale.FolioId, "外卖冲账", Guid.Empty, 1, DateTime.Today, Guid.Empty, "", "");
+            Assert.Equal(20m, DbHelper.Scalar("select balance from clubcards where clubcardno = 'TO-CARD-1'"));
+            Assert.Equal(2L, DbHelper.Scalar("select count(*) from clubcardsavinglogs where clubcardno = 'TO-CARD-1'"));
+        }
+
+        [Fact]
         public void CommissionAmountMustMatchItsDetailsAndIsStruckOnce()
         {
             Guid rg;
@@ -480,6 +502,8 @@ namespace Hotel.Tests
                 .Single(r => r.Id == row.Id).RelevanceRoomNo);
             decimal lockAmount = 0;
             Assert.Equal(0m, mGuestFolio.GetBalance(folioId, 5, rg, ref lockAmount));
+            // 账务窗口与结账的合计不计佣金
+            Assert.Equal("0.00", mGuestFolio.GetChargePaymentsSummary(folioId)["debit"]);
 
             FrmLocalReportsCenter center = new FrmLocalReportsCenter();
             object bills = center.GetReportData("CommissionChargePaymentsQuery", row.BusinessDate, row.BusinessDate).Compute("sum(billcount)", "");

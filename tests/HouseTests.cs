@@ -297,7 +297,7 @@ namespace Hotel.Tests
                 Guid rgId = (Guid)DbHelper.Scalar("select id from registrationguests where registrationformid = @p0", formId);
                 var sales = new HouseKeepingDataSet.CommoditiesSaleDataTable();
                 var sale = sales.NewCommoditiesSaleRow();
-                sale.Id = Guid.NewGuid(); sale.CommodityName = "矿泉水"; sale.Price = 5m; sale.Quantity = 2; sale.Amount = 10m; sale.No = "1";
+                sale.Id = Guid.NewGuid(); sale.CommodityId = new Guid("a0000000-0000-0000-0000-000000000101"); sale.Price = 5m; sale.Quantity = 2; sale.Amount = 10m;
                 sales.AddCommoditiesSaleRow(sale);
 
                 HouseKeeping hk = new HouseKeeping();
@@ -323,6 +323,9 @@ namespace Hotel.Tests
                 Assert.True((bool)DbHelper.Scalar("select isvoid from chargepayments where id = @p0", posted.ChargePaymentId));
                 Assert.Empty(hk.GetCommoditiesSalesByChargepaymentId(posted.ChargePaymentId));
                 Assert.Equal(15m, Convert.ToDecimal(DbHelper.Scalar("select sum(debit) from chargepayments where folioid = @p0 and not isvoid", folioId)));
+                // 账务窗口只列新的入账；房务入账单上有商品的编号与名称
+                Assert.Equal(changed.ChargePaymentId, Assert.Single(new Obneza.Hotel.Cashier.GuestFolio().GetChargePaymentsByFolioId(folioId)).ChargePaymentId);
+                Assert.Equal("001 矿泉水", DbHelper.Scalar("select no || ' ' || commodityname from commoditiessale where chargepaymentid = @p0", changed.ChargePaymentId));
             }
             finally
             {
