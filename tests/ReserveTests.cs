@@ -464,6 +464,58 @@ namespace Hotel.Tests
         }
 
         [Fact]
+        public void ArrangingForLaterNightsTakesARoomWhoseGuestLeavesBeforeThem()
+        {
+            string r1 = RoomNo(), r2 = RoomNo(), repair = RoomNo();
+            Guid typeId = NewRoomType(r1, r2, repair);
+            DbHelper.Execute("update rooms set status = 32 where no = @p0", repair);
+            Group group = NewGroup(typeId, 1);   // 今天到后天在住一间
+            ArrangeGroup(group);
+            group.CheckinMember(group.GetMember().Cast<CheckInDataSet.V_RegistrationGuestsRow>().ToList());
+            string inHouse = group.GetMember()[0].RoomNo;
+            Func<DateTime, string> arrange = arrival =>
+            {
+                ReserveDataSet.BlockedRoomsDataTable rooms = new ReserveDataSet.BlockedRoomsDataTable();
+                ReserveDataSet.BlockedRoomTypesDataTable types = Types(typeId, 3, arrival, arrival.AddDays(1));
+                string err = "";
+                new Reserve().AutoArrangeRooms(ref rooms, ref types, arrival, 1, "后到", "R", RateType, false, ref err);
+                return string.Join(",", rooms.Select(b => b.RoomNo).OrderBy(x => x)) + ";" + err;
+            };
+
+            // 后天抵店：在住客人那天离开的房可排，维修房不排；明天抵店：在住的房不空
+            Assert.Equal(string.Join(",", new[] { r1, r2 }.OrderBy(x => x)) + ";房类可排房间不足，尚有1间未排；", arrange(DateTime.Today.AddDays(2).AddHours(14)));
+            Assert.Equal(new[] { r1, r2 }.Single(r => r != inHouse) + ";房类可排房间不足，尚有2间未排；", arrange(DateTime.Today.AddDays(1).AddHours(14)));
+            ReserveDataSet.BlockedRoomsDataTable picked = new ReserveDataSet.BlockedRoomsDataTable();
+            ReserveDataSet.BlockedRoomTypesDataTable later = Types(typeId, 1, DateTime.Today.AddDays(2).AddHours(14), DateTime.Today.AddDays(3).AddHours(12));
+            new Reserve().HandArrangeRooms(ref picked, new Room().GetAvailableRooms4Week(DateTime.Today).Where(r => r.RoomNo == inHouse).ToList(), ref later, 1, "后到", "R", RateType, false, false);
+            Assert.Equal(inHouse, picked.Single().RoomNo);
+        }
+
+        [Fact]
+        public void OrdersCheckedOutEarlyHoldNoRooms()
+        {
+            string r1 = RoomNo(), r2 = RoomNo();
+            Guid typeId = NewRoomType(r1, r2);
+            DateTime today = DateTime.Today.AddHours(14), tomorrow = DateTime.Today.AddDays(1).AddHours(12);
+            Reserve reserve = BookRoom(typeId, r1, "早退");
+            RegistrationForm registration = new RegistrationForm();
+            CheckInDataSet.V_RegistrationGuestsRow member = registration.GetVRegistrationGuest4ReservationByReservationId(reserve.ReservationForm.Id).Single();
+            member.Status = 2;
+            registration.RegisterForms = new List<CheckInDataSet.V_RegistrationGuestsRow> { member };
+            registration.Checkin();
+            Group group = NewGroup(typeId, 1);
+            ArrangeGroup(group);
+            group.CheckinMember(group.GetMember().Cast<CheckInDataSet.V_RegistrationGuestsRow>().ToList());
+            Assert.Equal(0, Available(typeId, today, tomorrow));
+
+            GuestFolio folio = new GuestFolio();
+            folio.Checkout4GroupGoods(folio.GetMasterFolios(group.Registration.Id).Single(), 0m, false, "", 0, false);
+            Assert.Equal(1, Available(typeId, today, tomorrow));
+            folio.Checkout4Resident_MemberOnLine(folio.GetFolio(member.FolioId)[0], 0m, false, "", 0, false, Guid.Empty);
+            Assert.Equal(2, Available(typeId, today, tomorrow));
+        }
+
+        [Fact]
         public void GroupGetsRoomsAndAMemberChecksIn()
         {
             string r1 = RoomNo(), r2 = RoomNo();

@@ -349,7 +349,7 @@ namespace Obneza.Hotel.Reservation
 
         /// <summary>
         /// 房类rt在某天（{0}，日期表达式）可订的房数：未维修的房，减去当天在住（非预订入住）的房，
-        /// 减去当天预留房类的房数（{1}为预留房类b另加的条件）
+        /// 减去当天预留房类的房数（{1}为预留房类b另加的条件；已结账或取消的预订单、团体不占房）
         /// </summary>
         internal const string FreeRoomsOfTypeOnDay =
             "(select count(*) from rooms r where r.roomtypeid = rt.id and r.status <> 32)" +
@@ -357,7 +357,10 @@ namespace Obneza.Hotel.Reservation
             "   and f.arrivaldate::date <= {0} and f.departuredate::date > {0}" +
             "   and exists (select 1 from registrationguests g where g.registrationformid = f.id and g.status = 2))" +
             " - coalesce((select sum(b.numberofrooms) from blockedroomtypes b where b.roomtypeid = rt.id" +
-            "   and b.arrivaldate::date <= {0} and b.departuredate::date > {0} and {1}), 0)";
+            "   and b.arrivaldate::date <= {0} and b.departuredate::date > {0} and {1}" +
+            "   and not exists (select 1 from registrationgroups o where o.id = b.registrationgroupid and o.status in (4, 8))" +
+            "   and not exists (select 1 from reservationforms o where o.id = b.reservationformid and (o.status = 8 or o.status = 2 and not exists (select 1 from blockedrooms x" +
+            "     join registrationforms f on f.blockedroomid = x.id join registrationguests g on g.registrationformid = f.id where x.reservationformid = o.id and g.status = 2)))), 0)";
 
         /// <summary>
         /// 各房类在抵离期间内每天都可预订的最少房数：object[n,3]，列0为房类Id，列1为可订数，
@@ -641,15 +644,16 @@ namespace Obneza.Hotel.Reservation
         }
 
         /// <summary>
-        /// 抵离期间可排的某房类房间（roomNo 为空串时是该房类全部）：空净房或走客房，期间没有别的预留，也没有在住客人
+        /// 抵离期间可排的某房类房间（roomNo 为空串时是该房类全部）：不在维修，今天抵店的须是空净房或走客房，期间没有别的预留，也没有在住客人
         /// </summary>
         private static DataTable FreeRooms(Guid roomTypeId, DateTime arrivalDate, DateTime departureDate, string roomNo)
         {
             return DbHelper.Fill(new DataTable(),
-                "select r.no from rooms r where r.roomtypeid = @p0 and r.status in (1, 4) and (@p3 = '' or r.no = @p3)" +
+                "select r.no from rooms r where r.roomtypeid = @p0 and r.status <> @p5 and (r.status in (1, 4) or @p1::date > @p4::date) and (@p3 = '' or r.no = @p3)" +
                 " and not exists (select 1 from blockedrooms b where b.roomno = r.no and b.status = 1 and b.arrivaldate::date < @p2::date and b.departuredate::date > @p1::date)" +
-                " and not exists (select 1 from registrationforms f join registrationguests g on g.registrationformid = f.id where f.roomno = r.no and g.status = 2)" +
-                " order by r.no", roomTypeId, arrivalDate, departureDate, roomNo);
+                " and not exists (select 1 from registrationforms f join registrationguests g on g.registrationformid = f.id where f.roomno = r.no and g.status = 2" +
+                "   and f.arrivaldate::date < @p2::date and f.departuredate::date > @p1::date)" +
+                " order by r.no", roomTypeId, arrivalDate, departureDate, roomNo, HsHotelEnvironment.GetServerDatetime(), (int)EnumRoomStatus.OO);
         }
 
         private static ReserveDataSet.BlockedRoomTypesRow FindPendingType(ReserveDataSet.BlockedRoomTypesDataTable types, Guid roomTypeId)
