@@ -29,7 +29,7 @@ select r.id as roomid, r.no as roomno, r.roomtypeid, rt.no as roomtypeno, rt.roo
        b.no as buildingno, b.buildingname, r.onfloor, r.status, ufnRoomStatusName(r.status) as roomstatus,
        rt.bedscount, r.bedstyle, r.description, rt.rackrate, r.outsidephone, r.interphone,
        cf.id as registrationformid, coalesce(pg.id, br.id) as registrationguestid, coalesce(cf.registrationgroupid, br.registrationgroupid) as registrationgroupid, g.groupname,
-       coalesce(pg.guestname, br.guestname, '')::varchar(200) as guestname, coalesce(cf.folioid, br.folioid) as folioid,
+       coalesce(pg.guestname, br.guestname, '')::varchar(200) as guestname, coalesce(cf.folioid, br.folioid, '00000000-0000-0000-0000-000000000000') as folioid,
        coalesce(cf.folioid, br.folioid, '00000000-0000-0000-0000-000000000000') as masterfolioid, pg.guestname as masterfolioname,
        (select count(*) from registrationforms f where f.folioid = cf.folioid)::integer as folioscount,
        coalesce(cf.arrivaldate, localtimestamp) as arrivaldate, coalesce(cf.departuredate, localtimestamp) as departuredate,

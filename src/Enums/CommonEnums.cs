@@ -405,8 +405,8 @@ namespace Obneza.Common
     {
         /// <summary>住净房</summary>
         ROOMSTATUS_OCC_C = 2,
-        /// <summary>住脏房</summary>
-        ROOMSTATUS_OCC_D = 16,
+        /// <summary>预订脏房（走客房，列表房态图取消预订时以它补入预订信息）</summary>
+        ROOMSTATUS_OCC_D = 4,
         /// <summary>在住（净或脏）</summary>
         ROOMSTATUS_OCC_DC = 18,
     }

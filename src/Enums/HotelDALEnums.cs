@@ -112,8 +112,8 @@ namespace Obneza.HsHotelDAL.HotelDAL
         BookingRoom = BLO,
         /// <summary>等待抵店</summary>
         WaitingArrival = BLO,
-        /// <summary>暂定预订</summary>
-        TentativeBooking = BLO,
+        /// <summary>暂定预订（列表房态图以它取消预订脏房的预订房间：走客房）</summary>
+        TentativeBooking = VD,
         /// <summary>预订成员（团体窗体以它比较成员的宾客状态：预订为1，同EnumGuestSatus.HasReserve）</summary>
         BlockedSingle = 1,
         /// <summary>有客人（团体成员入住时与EnterSingle一起作有客人：住脏房）</summary>
@@ -177,8 +177,8 @@ namespace Obneza.HsHotelDAL.HotelDAL
     {
         /// <summary>无</summary>
         None = 0,
-        /// <summary>预订（房态图 B 以它比较房间状态：预留）</summary>
-        Reserve = 8,
+        /// <summary>预订（房态图 B 取消预订时以它比较房间状态：预订脏房，即走客房）</summary>
+        Reserve = 4,
         /// <summary>预订</summary>
         Reserved = 1,
         /// <summary>预订</summary>

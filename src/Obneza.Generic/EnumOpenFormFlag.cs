@@ -18,6 +18,10 @@ namespace Obneza.Generic
         /// </summary>
         Create = Add,
         /// <summary>
+        /// 新增：与Add同值（面板房态图以Normal打开预订，预订窗体按Add填入所选房间与日期）
+        /// </summary>
+        Normal = Add,
+        /// <summary>
         /// 未设定
         /// </summary>
         Empty,
@@ -52,7 +56,6 @@ namespace Obneza.Generic
         Modifying,
         NEW,
         NewAddGuest,
-        Normal,
         OpenWithM_BlockedRoomInfo,
         ReadOnly,
         Refresh,

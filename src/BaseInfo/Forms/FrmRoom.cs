@@ -30,7 +30,7 @@ namespace Obneza.BaseInfo
             AddColumn("RoomName", "房间名称");
             AddLookupColumn("RoomTypeId", "房类", DbHelper.Fill(new CommonInfo4HotelDataSet.RoomTypesDataTable(), "select * from roomtypes order by no"), "Id", "RoomTypeName", true);
             AddLookupColumn("BuildingId", "楼座", DbHelper.Fill(new CommonInfo4HotelDataSet.BuildingsDataTable(), "select * from buildings order by no"), "Id", "BuildingName", true);
-            AddColumn("OnFloor", "楼层");
+            AddColumn("OnFloor", "楼层", true);
             AddColumn("BedStyle", "床型");
             AddColumn("OutsidePhone", "外线电话");
             AddColumn("interPhone", "分机");
