@@ -93,6 +93,9 @@ namespace Hotel.Tests
                 Assert.Equal("标准间", grid["colRoomTypeId", grid.CurrentCell.RowIndex].FormattedValue);
                 try
                 {
+                    // 房态图按楼层列出房间：没有楼层的房间不保存
+                    Assert.Equal("楼层不能为空", frm.SaveRows());
+                    row["OnFloor"] = 9;
                     Assert.Null(frm.SaveRows());
                     Assert.Equal(1, Convert.ToInt32(DbHelper.Scalar("select status from rooms where no = '909'")));
                     Assert.Equal(RoomTypeBZ, DbHelper.Scalar("select roomtypeid from rooms where no = '909'"));

@@ -178,6 +178,16 @@ namespace Hotel.Tests
             Assert.Equal(2, RoomStatus("101"));
             Assert.Equal(1, form.GetIndividualRegistrationGuestsNotIncludeMasterFolioId(Guid.NewGuid()).Select("RoomNo = '101'").Length);
             Assert.Empty(form.GetIndividualRegistrationGuestsNotIncludeMasterFolioId(first.FolioId).Select("RoomNo = '101'"));
+
+            // 方案 B 房态图以每个房间的账号比较联房账户：联房在住时没有住客的房间也画出
+            using (System.Windows.Forms.Form main = new System.Windows.Forms.Form { IsMdiContainer = true })
+            using (FrmRoomsStatus4Panel planB = new FrmRoomsStatus4Panel { GetRoomStatusPermit = () => new Dictionary<string, string>(), MdiParent = main })
+            {
+                main.Show();
+                planB.Show();
+                planB.Refurbish();
+                Assert.Equal(Convert.ToInt32(DbHelper.Scalar("select count(*) from rooms")), RoomPanels(planB));
+            }
         }
 
         [Fact]
@@ -268,6 +278,22 @@ namespace Hotel.Tests
                 planB.Show();
                 planB.Refurbish();
                 Assert.Equal(rooms, RoomPanels(planB));
+            }
+        }
+
+        /// <summary>
+        /// 方案 B 房态图的预订以 Normal 打开预订窗体：同方案 A 的 Add，填入所选房间，预离为明天
+        /// </summary>
+        [Fact]
+        public void PlanBsBookingFillsTheChosenRoomAndOneNight()
+        {
+            Assert.True(new Operator().Login("admin", "admin"));
+            List<CommonInfo4HotelDataSet.V_RoomInventoryRow> chosen = new Obneza.Hotel.Room().GetRoomInventory().Where(v => v.RoomNo == "101").ToList();
+            using (Obneza.Hotel.Reservation.FrmReserve reserve = new Obneza.Hotel.Reservation.FrmReserve { listVRoomInventoryRow = chosen, IsReservate4Room = true, openFlag = Obneza.Generic.EnumOpenFormFlag.Normal })
+            {
+                reserve.Show();
+                Assert.Equal("标准间：1(101)", Field<System.Windows.Forms.ListBox>(reserve, "lbRoomType").Items[0]);
+                Assert.Equal(HsHotelEnvironment.GetServerDatetime().Date.AddDays(1), Field<Obneza.Generic.SDateTimerPickerUserEx>(reserve, "dtDepartureDate").Value.Date);
             }
         }
 

@@ -208,10 +208,10 @@ namespace Hotel.Tests
             CommonInfo4HotelDataSet.V_RoomInventoryRow room = new Room().GetRoomInventory().Single(v => v.RoomNo == r1);
             Assert.Equal(form.No, room.ReserveNo);
             Assert.False(room.IsRegistrationGuestIdNull());
-            // 客人名与账户同预留房间与预订单所记（取消预订房间按客人名找预留房间）；取消预订单以“预约”“Reserve”认出预留房
+            // 客人名与账户同预留房间与预订单所记（取消预订房间按客人名找预留房间）；取消预订单以“预约”、方案 B 的取消预订房间以 EnumPSPX.Reserved 认出预留房
             Assert.Equal("郑入住", room.GuestName);
             Assert.Equal(form.FolioId, room.FolioId);
-            Assert.Equal(new[] { (int)room.Status, room.Status }, new[] { (int)EnumGuestSatus.预约, (int)EnumGuestSatus.Reserve });
+            Assert.Equal(new[] { (int)room.Status, room.Status }, new[] { (int)EnumGuestSatus.预约, (int)Obneza.Common.EnumPSPX.Reserved });
 
             RegistrationForm registration = new RegistrationForm();
             CheckInDataSet.V_RegistrationGuestsRow member = registration.GetVRegistrationGuest4ReservationByReservationId(form.Id).Single();
@@ -235,6 +235,21 @@ namespace Hotel.Tests
             Assert.Contains(registration.GetRegistrationGuests4IsHostTrue(), g => g.RoomNo == r1);   // 借物列出的主客
             Assert.Equal((int)EnumRoomStatus.OC, RoomStatus(r1));
             Assert.Equal(Reserve.StatusRegistered, reserve.GetReservationFormsByResId(form.Id).Status);
+        }
+
+        /// <summary>
+        /// 走客房上的预订（预订脏房）仍是走客房：两方案的取消预订单、取消预订房间以此房态认出它
+        /// </summary>
+        [Fact]
+        public void BookedVacatedRoomIsWhatBothPlansCancelItemsCompareWith()
+        {
+            string r1 = RoomNo();
+            Guid typeId = NewRoomType(r1);
+            DbHelper.Execute("update rooms set status = 4 where no = @p0", r1);
+            BookRoom(typeId, r1, "钱脏房");
+            int status = new Room().GetRoomInventory().Single(v => v.RoomNo == r1).Status;
+            Assert.Equal(new[] { status, status, status },
+                new[] { (int)EnumRoomStatus.TentativeBooking, (int)Obneza.Common.EnumStateAndPyQuery.ROOMSTATUS_OCC_D, (int)EnumGuestSatus.Reserve });
         }
 
         [Fact]
