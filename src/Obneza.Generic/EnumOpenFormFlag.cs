@@ -22,6 +22,10 @@ namespace Obneza.Generic
         /// </summary>
         Normal = Add,
         /// <summary>
+        /// 新增：与Add同值（面板房态图以CheckinWindow打开散客入住，散客入住按Add装入所选房间）
+        /// </summary>
+        CheckinWindow = Add,
+        /// <summary>
         /// 未设定
         /// </summary>
         Empty,
@@ -31,7 +35,6 @@ namespace Obneza.Generic
         Browse,
         CheckIn,
         CheckIn4Selected,
-        CheckinWindow,
         CompleteFlag,
         Delete,
         DeleteFlag,
