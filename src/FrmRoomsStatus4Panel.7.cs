@@ -195,11 +195,11 @@ namespace Obneza.Hotel {
                                 // is selected. The multi-selection branch hides it.
                                 mnuTurnRoom2RepairRoom.Visible = true;
                                 break;
-                            case EnumRoomStatus.OD:
+                            case EnumRoomStatus.OC:
                                 FlPanel.Flp.ContextMenuStrip = MenuOCOD;
                                 SetMenuItemVisible(FlPanel, FlPanel.SelectedItems.Count);
-                                // MenuOCOD is shared by OD and OC. OD hides turn-to-OC and shows
-                                // turn-to-VD, and the OC case does the reverse.
+                                // MenuOCOD is shared by OC and OD. OC hides turn-to-OC and shows
+                                // turn-to-VD, and the OD case does the reverse.
                                 turnOC.Visible = false;
                                 mnuTurnVD.Visible = true;
                                 // Group folios are offered only when the room belongs to a
@@ -320,12 +320,12 @@ namespace Obneza.Hotel {
                                 toolStripMenuItem4.Visible = HsHotelEnvironment.IsUseSMS;
                                 tsmiSendMessage.Visible = HsHotelEnvironment.IsUseSMS;
                                 break;
-                            case EnumRoomStatus.OC:
+                            case EnumRoomStatus.OD:
                                 FlPanel.Flp.ContextMenuStrip = MenuOCOD;
                                 SetMenuItemVisible(FlPanel, FlPanel.SelectedItems.Count);
                                 turnOC.Visible = true;
                                 mnuTurnVD.Visible = false;
-                                // OC rooms never offer the hour-room conversion.
+                                // OD rooms never offer the hour-room conversion.
                                 HourRoom2RoomMenuItem.Visible = false;
                                 if (this.dicRoomStatusPerimt["BorrowGoods"] == true) {
                                     m_VRegistrationGuestsDTTemp = m_RegistrationForm.GetRegistrationGuestById(m_vRoomInventoryRow.RegistrationGuestId);
@@ -379,7 +379,7 @@ namespace Obneza.Hotel {
                                     tsmiborrowGoods.Visible = false;
                                     tsmiReturnGoods.Visible = false;
                                 }
-                                // This applies the same group-folio rule as OD.
+                                // This applies the same group-folio rule as OC.
                                 if (m_vRoomInventoryRow.IsRegistrationGroupIdNull()) {//组号为空
                                     GroupFoliosToolStripMenuItem.Visible = false;
                                 } else {//组号有值
@@ -450,13 +450,13 @@ namespace Obneza.Hotel {
                                     FlPanel.Flp.ContextMenuStrip = MenuBLO;
                                     SetMenuItemVisible(FlPanel, FlPanel.SelectedItems.Count);
                                     break;
-                                case EnumRoomStatus.OD:
+                                case EnumRoomStatus.OC:
                                     FlPanel.Flp.ContextMenuStrip = MenuOCOD;
                                     SetMenuItemVisible(FlPanel, FlPanel.SelectedItems.Count);
                                     turnOC.Visible = false;
                                     mnuTurnVD.Visible = true;
                                     break;
-                                case EnumRoomStatus.OC:
+                                case EnumRoomStatus.OD:
                                     FlPanel.Flp.ContextMenuStrip = MenuOCOD;
                                     SetMenuItemVisible(FlPanel, FlPanel.SelectedItems.Count);
                                     turnOC.Visible = true;

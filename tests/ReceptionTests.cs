@@ -312,6 +312,34 @@ namespace Hotel.Tests
             Assert.False(hourRoom.Enabled);
         }
 
+        /// <summary>
+        /// 方案 A 房态图：住脏房（在住房转脏房后）的押金同住净房，打开押金窗体
+        /// </summary>
+        [Fact]
+        public void PlanAsDepositOpensItsFormOnAnOccupiedDirtyRoom()
+        {
+            Assert.True(new Operator().Login("admin", "admin"));
+            CheckIn("101", "李雷");
+            DbHelper.Execute("update rooms set status = 16 where no = '101'");
+            using (FrmRoomsStatus planA = new FrmRoomsStatus { GetRoomStatusPermit = () => new Dictionary<string, string>() })
+            {
+                planA.Show();
+                ((System.Windows.Forms.ListView)Field(planA, "lvRoomStatus")).Items.Cast<System.Windows.Forms.ListViewItem>()
+                    .Single(t => ((CommonInfo4HotelDataSet.V_RoomInventoryRow)t.Tag).RoomNo == "101").Selected = true;
+                string opened = null;
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += delegate
+                {
+                    foreach (System.Windows.Forms.Form open in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                        if (open.Modal) { opened = open.GetType().Name; open.Close(); }
+                };
+                timer.Start();
+                planA.GetType().GetMethod("mnuDeposit_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(planA, new object[] { null, EventArgs.Empty });
+                timer.Dispose();
+                Assert.Equal("FrmDeposit", opened);
+            }
+        }
+
         [Fact]
         public void ChangeRoomRefusesATargetThatIsNotVacantClean()
         {

@@ -152,8 +152,8 @@ namespace Obneza.HsHotelDAL.HotelDAL
         OUT_OF_ORDER = OO,
         /// <summary>大修</summary>
         Overauled = OO,
-        /// <summary>维修在住</summary>
-        MaintenancePayLoad = OO,
+        /// <summary>住脏房（在住：房态列表的在住房菜单与 PayLoad 一起放行）</summary>
+        MaintenancePayLoad = OD,
         /// <summary>控制房</summary>
         ControlRoom = OO,
 
