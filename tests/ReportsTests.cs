@@ -99,11 +99,13 @@ namespace Hotel.Tests
         }
 
         [Fact]
-        public void InHouseRoomsAreGroupedByTheChannelChosenAtCheckIn()
+        public void InHouseRoomsAreGroupedByTheChannelChosenAtCheckInAndACheckedOutRoomIsLeftOut()
         {
-            CheckInDataSet.V_RegistrationGuestsRow stay = CheckIn("203", AgreementChannel, 1, 0);
+            CheckInDataSet.V_RegistrationGuestsRow stay = CheckIn("203", AgreementChannel, 1, 0), left = CheckIn("204", AgreementChannel, 1, 0);
             try
             {
+                GuestFolio folio = new GuestFolio();
+                folio.Checkout4Resident_MemberOnLine(folio.GetFolio(left.FolioId)[0], 0m, false, "", 0, false, Guid.Empty);
                 using (FrmLocalReportsCenter center = new FrmLocalReportsCenter())
                 {
                     DataRow[] rows = center.GetReportData("CenterType4Report", DateTime.Today, DateTime.Today).Select("centertypename = '协议单位'");
@@ -114,6 +116,7 @@ namespace Hotel.Tests
             finally
             {
                 RemoveStay(stay);
+                RemoveStay(left);
             }
         }
 
@@ -251,6 +254,11 @@ namespace Hotel.Tests
                 DbHelper.Execute("insert into blockedrooms (id, roomno, reservationformid, status, arrivaldate, departuredate) values (@p0, @p1, @p2, 1, @p3, @p4)",
                     Guid.NewGuid(), name + i, formId, arrival, arrival.AddDays(1).AddHours(12));
             }
+            // 同日已结账团体的一间不占房，也不算预订
+            Guid groupId = Guid.NewGuid();
+            DbHelper.Execute("insert into registrationgroups (id, groupname, status) values (@p0, @p1, 4)", groupId, name);
+            DbHelper.Execute("insert into blockedroomtypes (id, roomtypeid, numberofrooms, numberofpending, arrivaldate, departuredate, registrationgroupid) values (@p0, @p1, 1, 0, @p2, @p3, @p4)",
+                Guid.NewGuid(), typeId, arrival, arrival.AddDays(1).AddHours(12), groupId);
             using (FrmLocalReportsCenter center = new FrmLocalReportsCenter())
             {
                 DataRow[] days = center.GetReportData("DailyReport4RoomTypeBill", arrival, arrival.AddDays(1)).Select("roomtypename = '" + name + "'", "businessdate");

@@ -19,11 +19,11 @@ namespace Obneza.Common
             { "AllReserveRoomRate", new ReportDefinition("预订房类房价查询",
                 "select v.roomtypename, t.roomratetypename, min(v.rate) as minrate, max(v.rate) as maxrate, count(*) as roomcount from v_roomrate v" +
                 " join roomratetypes t on t.id = v.roomratetypeid group by v.roomtypename, t.roomratetypename order by v.roomtypename, t.roomratetypename") },
-            // 所选日期范围内每天各房类的房数、可订数（同预订时的可订数）与预订房数
+            // 所选日期范围内每天各房类的房数、可订数（同预订时的可订数）与预订房数（可订数所减的预订，已结账或取消的不计：不减预订（条件false）的可订数减可订数）
             { "DailyReport4RoomTypeBill", new ReportDefinition("房源数量分析",
                 "select d.d::date as businessdate, rt.roomtypename, (select count(*) from rooms r where r.roomtypeid = rt.id and r.status <> 32)::integer as roomcount, (" +
-                string.Format(Obneza.Hotel.Reservation.Reserve.FreeRoomsOfTypeOnDay, "d.d::date", "true") + ")::integer as availablecount," +
-                " coalesce((select sum(b.numberofrooms) from blockedroomtypes b where b.roomtypeid = rt.id and b.arrivaldate::date <= d.d::date and b.departuredate::date > d.d::date), 0)::integer as blockcount" +
+                string.Format(Obneza.Hotel.Reservation.Reserve.FreeRoomsOfTypeOnDay, "d.d::date", "true") + ")::integer as availablecount, (" +
+                string.Format(Obneza.Hotel.Reservation.Reserve.FreeRoomsOfTypeOnDay, "d.d::date", "false") + " - (" + string.Format(Obneza.Hotel.Reservation.Reserve.FreeRoomsOfTypeOnDay, "d.d::date", "true") + "))::integer as blockcount" +
                 " from roomtypes rt cross join generate_series(@p0::date, @p1::date, interval '1 day') d(d) order by d.d, rt.roomtypename") },
             // 接待
             { "TodayArrivate", new ReportDefinition("今日已抵",
@@ -47,7 +47,7 @@ namespace Obneza.Common
             { "CheckBaggageReport", new ReportDefinition("寄存单查询",
                 "select * from v_checkbaggagebill where checkbaggagedate::date between @p0::date and @p1::date order by checkbaggagedate") },
             { "CenterType4Report", new ReportDefinition("当前在住客源渠道统计",
-                "select coalesce(c.centertypename, '其他') as centertypename, count(*) as roomcount, sum(i.roomrate) as roomrate from v_roominventory i left join hotel_v_reservecentertype c on c.id = i.reservecentertypeid where i.registrationformid is not null group by coalesce(c.centertypename, '其他') order by 1") },
+                "select coalesce(c.centertypename, '其他') as centertypename, count(*) as roomcount, sum(i.roomrate) as roomrate from v_roominventory i left join hotel_v_reservecentertype c on c.id = i.reservecentertypeid where exists (select 1 from registrationguests g where g.registrationformid = i.registrationformid and g.status = 2) group by coalesce(c.centertypename, '其他') order by 1") },
             // 收银
             { "DepositList", new ReportDefinition("账目明细查询",
                 "select * from v_chargepayments where businessdate::date between @p0::date and @p1::date order by occurdate") },
