@@ -533,6 +533,21 @@ namespace Hotel.Tests
         }
 
         [Fact]
+        public void WeekGridShowsARoomFreeAfterItsGroupLeftAndTheBookingThatHoldsIt()
+        {
+            string r1 = RoomNo();
+            Guid typeId = NewRoomType(r1);
+            Group group = NewGroup(typeId, 1);
+            ArrangeGroup(group);
+            group.CheckinMember(group.GetMember().Cast<CheckInDataSet.V_RegistrationGuestsRow>().ToList());
+            GuestFolio folio = new GuestFolio();
+            folio.Checkout4GroupGoods(folio.GetMasterFolios(group.Registration.Id).Single(), 0m, false, "", 0, false);
+            Reserve reserve = BookRoom(typeId, r1, "新订");
+            CommonInfo4HotelDataSet.V_RoomAvailableByDateRow row = new Room().GetAvailableRooms4Week(DateTime.Today).Single(r => r.RoomNo == r1);
+            Assert.Equal(new[] { reserve.ReservationForm.No, "" }, new[] { row.Date0, row.Date1 });
+        }
+
+        [Fact]
         public void GroupGetsRoomsAndAMemberChecksIn()
         {
             string r1 = RoomNo(), r2 = RoomNo();

@@ -189,8 +189,8 @@ namespace Obneza.Hotel
             // 每房每天（Date0…Date6）占用它的预订单号或登记单号，空串为可用；维修房不列
             return DbHelper.Fill(new CommonInfo4HotelDataSet.V_RoomAvailableByDateDataTable(),
                 "with u as (select r.id as roomid, d.i, coalesce(" +
-                "(select max(b.reserveno) from blockedrooms b where b.roomno = r.no and b.arrivaldate::date <= @p0::date + d.i and b.departuredate::date > @p0::date + d.i), " +
-                "(select max(f.no) from v_roomcurrentform f where f.roomid = r.id and f.arrivaldate::date <= @p0::date + d.i and f.departuredate::date > @p0::date + d.i), '') as used " +
+                "(select max(b.reserveno) from blockedrooms b where b.roomno = r.no and b.status = 1 and b.arrivaldate::date <= @p0::date + d.i and b.departuredate::date > @p0::date + d.i), " +
+                "(select max(f.no) from v_roomcurrentform f where f.roomid = r.id and exists (select 1 from registrationguests g where g.registrationformid = f.id and g.status = 2) and f.arrivaldate::date <= @p0::date + d.i and f.departuredate::date > @p0::date + d.i), '') as used " +
                 "from rooms r cross join generate_series(0, 6) d(i)) " +
                 "select r.id as roomid, r.no as roomno, r.roomtypeid, rt.roomtypename, " +
                 "max(u.used) filter (where u.i = 0) as date0, max(u.used) filter (where u.i = 1) as date1, max(u.used) filter (where u.i = 2) as date2, " +
