@@ -656,6 +656,15 @@ namespace Obneza.Hotel
                     form.HandleDestroyed -= ClearOwner;
                     form.HandleDestroyed += ClearOwner;
                 }
+                // Mono 在 MDI 子窗体的 Closed 事件里就把它移出 MdiClient 并释放，之后才引发 FormClosed（控件已清空）；
+                // Windows 在 FormClosed 之后才释放它。故把 Mono 的这个处理从 Closed 移到 FormClosed 的最后
+                EventHandler closed = form != null && form.IsMdiChild ? MdiChildClosed(form) : null;
+                if (closed != null)
+                {
+                    form.Closed -= closed;
+                    form.FormClosed -= DisposeMdiChild;
+                    form.FormClosed += DisposeMdiChild;
+                }
                 return false;
             }
             #endregion
@@ -666,6 +675,26 @@ namespace Obneza.Hotel
             private static void ClearOwner(object sender, EventArgs e)
             {
                 ((Form)sender).Owner = null;
+            }
+
+            /// <summary>
+            /// Mono 的 MDI 子窗体关闭处理（移出 MdiClient 并释放它）；没有时为 null
+            /// </summary>
+            private static EventHandler MdiChildClosed(Form form)
+            {
+                System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                System.Reflection.PropertyInfo manager = typeof(Form).GetProperty("WindowManager", flags);
+                object value = manager == null ? null : manager.GetValue(form, null);
+                System.Reflection.FieldInfo handler = value == null ? null : value.GetType().GetField("form_closed_handler", flags);
+                return handler == null ? null : (EventHandler)handler.GetValue(value);
+            }
+
+            /// <summary>
+            /// MDI 子窗体的 FormClosed 都处理完后，再由 Mono 移出并释放它
+            /// </summary>
+            private static void DisposeMdiChild(object sender, FormClosedEventArgs e)
+            {
+                MdiChildClosed((Form)sender)(sender, e);
             }
         }
     }

@@ -222,6 +222,23 @@ namespace Hotel.Tests
         }
 
         /// <summary>
+        /// 方案 B 的房间格子：选中（★）且带 V、押、渠、寄、物、联 的房间，每个标志都在格子的标志条内显示
+        /// </summary>
+        [Fact]
+        public void RoomTileShowsEveryFlagItSets()
+        {
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            {
+                RoomStatusPanel tile = new RoomStatusPanel { pbVipIsVisible = true, pbDepositVisible = true, pbCenterVisible = true, pbCheckBaggageVisible = true, pbGoodsVisible = true, pbComVisible = true, pbStarVisible = true };
+                form.Controls.Add(tile);
+                form.Show();
+                System.Windows.Forms.Control flags = Field<System.Windows.Forms.Control>(tile, "flpFlags");
+                Assert.Equal(7, flags.Controls.Count);
+                Assert.All(flags.Controls.Cast<System.Windows.Forms.Control>(), flag => Assert.True(flags.ClientRectangle.Contains(flag.Bounds)));
+            }
+        }
+
+        /// <summary>
         /// 房态图（方案 A 与方案 B）：换房换走的房间与维修完成的房间没有住客，打开、刷新后仍列出每个房间；
         /// 散客在住的房间与房态图上预订的房间给出提示
         /// </summary>
@@ -521,16 +538,19 @@ namespace Hotel.Tests
         }
 
         /// <summary>
-        /// 主窗口里的房态图（MDI 子窗体）：主菜单办完入住后 refush() 使它显示在住；有两个楼座时关掉它记下所选的楼座，再开时选中该楼座
+        /// 主窗口里的房态图（MDI 子窗体）：主菜单办完入住后 refush() 使它显示在住；有两个楼座时关掉它（程序的消息过滤器见过它的消息）
+        /// 记下所选的楼座和分组方式，再开时选中该楼座、按该方式分组
         /// </summary>
         [Fact]
-        public void RoomStatusViewInTheMainWindowFollowsMenuJobsAndRemembersItsBuilding()
+        public void RoomStatusViewInTheMainWindowFollowsMenuJobsAndRemembersItsBuildingAndGrouping()
         {
             Assert.True(new Operator().Login("admin", "admin"));
             Func<System.Windows.Forms.Form, FrmRoomsStatus> open = main =>
             {
                 FrmRoomsStatus view = new FrmRoomsStatus { GetRoomStatusPermit = () => new Dictionary<string, string>(), MdiParent = main };
                 view.Show();
+                System.Windows.Forms.Message m = System.Windows.Forms.Message.Create(view.Handle, 0x0F, IntPtr.Zero, IntPtr.Zero);
+                new Program.LockMessager().PreFilterMessage(ref m);
                 return view;
             };
             using (FrmHotelBusinessMain main = new FrmHotelBusinessMain())
@@ -549,9 +569,12 @@ namespace Hotel.Tests
                     main.Show();
                     FrmRoomsStatus view = open(main);
                     Field<System.Windows.Forms.TabControl>(view, "TabBuildIngRoom").SelectedIndex = 1;
+                    Field<System.Windows.Forms.RadioButton>(view, "rbRoomType").Checked = true;
                     view.Close();
                     view = open(main);
                     Assert.Equal("tp2", Field<System.Windows.Forms.TabControl>(view, "TabBuildIngRoom").SelectedTab.Name);
+                    Assert.True(Field<System.Windows.Forms.RadioButton>(view, "rbRoomType").Checked);
+                    Field<System.Windows.Forms.RadioButton>(view, "rbOnFloor").Checked = true;
                     view.Close();
                 }
                 finally

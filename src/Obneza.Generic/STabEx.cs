@@ -34,23 +34,5 @@ namespace Obneza.Generic
                 }
             }
         }
-
-        private TabPage m_DisposedSelectedTab;
-
-        /// <summary>
-        /// 选中页；随窗体释放后仍是释放前选中的页：Windows 在 MDI 子窗体的 FormClosed 之后才释放它，
-        /// Mono 在 FormClosed 之前就释放了（页签已清空而序号仍在，取选中页报 ArgumentOutOfRangeException）
-        /// </summary>
-        public new TabPage SelectedTab
-        {
-            get { return IsDisposed ? m_DisposedSelectedTab : base.SelectedTab; }
-            set { base.SelectedTab = value; }
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            m_DisposedSelectedTab = base.SelectedTab;
-            base.Dispose(disposing);
-        }
     }
 }

@@ -60,6 +60,7 @@ namespace Obneza.Hotel
             // 
             this.flpFlags.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.flpFlags.Height = 16;
+            this.flpFlags.AutoSize = true;
             this.flpFlags.Name = "flpFlags";
             // 
             // lbGroupName
