@@ -558,6 +558,7 @@ namespace Obneza.Hotel
             // 
             this.rightButton_ReWHYClubcardCheckIn.Name = "rightButton_ReWHYClubcardCheckIn";
             this.rightButton_ReWHYClubcardCheckIn.Size = new System.Drawing.Size(153, 22);
+            this.rightButton_ReWHYClubcardCheckIn.Tag = "S";
             this.rightButton_ReWHYClubcardCheckIn.Text = "补刷好会员卡";
             this.rightButton_ReWHYClubcardCheckIn.Click += new System.EventHandler(this.rightButton_ReWHYClubcardCheckIn_Click);
             // 

@@ -222,19 +222,22 @@ namespace Hotel.Tests
         }
 
         /// <summary>
-        /// 方案 B 的房间格子：选中（★）且带 V、押、渠、寄、物、联 的房间，每个标志都在格子的标志条内显示
+        /// 方案 B 的房间格子：选中（★）且带 V、押、渠、寄、物、联 的房间，每个标志都在格子的标志条内显示；
+        /// 房态图的字体（宋体 9）下客人姓名的文字放得下，且在格子内、不被标志条盖住
         /// </summary>
         [Fact]
         public void RoomTileShowsEveryFlagItSets()
         {
-            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form())
+            using (System.Windows.Forms.Form form = new System.Windows.Forms.Form { Font = new System.Drawing.Font("宋体", 9F) })
             {
-                RoomStatusPanel tile = new RoomStatusPanel { pbVipIsVisible = true, pbDepositVisible = true, pbCenterVisible = true, pbCheckBaggageVisible = true, pbGoodsVisible = true, pbComVisible = true, pbStarVisible = true };
+                RoomStatusPanel tile = new RoomStatusPanel { RoomMessage = "王芳", pbVipIsVisible = true, pbDepositVisible = true, pbCenterVisible = true, pbCheckBaggageVisible = true, pbGoodsVisible = true, pbComVisible = true, pbStarVisible = true };
                 form.Controls.Add(tile);
                 form.Show();
                 System.Windows.Forms.Control flags = Field<System.Windows.Forms.Control>(tile, "flpFlags");
                 Assert.Equal(7, flags.Controls.Count);
                 Assert.All(flags.Controls.Cast<System.Windows.Forms.Control>(), flag => Assert.True(flags.ClientRectangle.Contains(flag.Bounds)));
+                System.Windows.Forms.Control message = Field<System.Windows.Forms.Control>(tile, "lbRoomMessage");
+                Assert.True(message.Height >= message.PreferredSize.Height && message.Parent.ClientRectangle.Contains(message.Bounds) && !message.Bounds.IntersectsWith(flags.Bounds));
             }
         }
 

@@ -52,7 +52,7 @@ namespace Obneza.Hotel
             // lbRoomMessage
             // 
             this.lbRoomMessage.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.lbRoomMessage.Height = 16;
+            this.lbRoomMessage.Height = 20;
             this.lbRoomMessage.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lbRoomMessage.Name = "lbRoomMessage";
             // 
