@@ -48,7 +48,7 @@ namespace Hotel.Tests
             Assert.Equal("标准间", row.RoomTypeName);
             Assert.Equal("主楼", row.BuildingName);
             Assert.Equal(2, row.Status);
-            Assert.Equal("在住", row.RoomStatus);
+            Assert.Equal("住净房", row.RoomStatus);
             Assert.Equal(288.00m, row.RackRate);
             Assert.Equal(formId, row.RegistrationFormId);
             Assert.Equal("张三", row.GuestName);
@@ -79,7 +79,7 @@ namespace Hotel.Tests
             Assert.Empty(available.Select("RoomNo = '105'"));   // 维修房
 
             var rooms = DbHelper.Fill(new CommonInfo4HotelDataSet().V_Rooms, "select * from v_rooms where roomno = '105'");
-            Assert.Equal("维修", rooms[0].RoomStatus);
+            Assert.Equal("维修房", rooms[0].RoomStatus);
             Assert.Equal("DR", rooms[0].RoomTypeNo);
 
             // 套房只有一间：预留一间后今天可用数为零，明天起不受影响

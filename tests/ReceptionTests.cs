@@ -242,7 +242,7 @@ namespace Hotel.Tests
         }
 
         /// <summary>
-        /// 房态图（方案 A 与方案 B）：换房换走的房间与维修完成的房间没有住客，打开、刷新后仍列出每个房间；
+        /// 房态图（方案 A 与方案 B）：换房换走的房间与维修完成的房间没有住客，打开、刷新后仍列出每个房间（方案 B 按房态、按房类房态分组时也是）；
         /// 散客在住的房间与房态图上预订的房间给出提示
         /// </summary>
         [Fact]
@@ -287,8 +287,8 @@ namespace Hotel.Tests
                 }
                 Func<string, System.Windows.Forms.ListViewItem> tileOf = no => tiles.Items.Cast<System.Windows.Forms.ListViewItem>().Single(t => ((CommonInfo4HotelDataSet.V_RoomInventoryRow)t.Tag).RoomNo == no);
                 Assert.Contains("客源渠道:散客", tileOf("104").ToolTipText);
-                // 干净的预订房显示为预订（预留，预订图标），不是预订脏房
-                Assert.Equal(new object[] { "102\r\n韩梅梅", "预留", 0 }, new object[] { tileOf("102").Text, tileOf("102").SubItems[2].Text, tileOf("102").ImageIndex });
+                // 干净的预订房显示为预订（预订图标），不是预订脏房
+                Assert.Equal(new object[] { "102\r\n韩梅梅", "预订", 0 }, new object[] { tileOf("102").Text, tileOf("102").SubItems[2].Text, tileOf("102").ImageIndex });
                 Assert.StartsWith("房号:102", tileOf("102").ToolTipText);
             }
             using (System.Windows.Forms.Form main = new System.Windows.Forms.Form { IsMdiContainer = true })
@@ -298,6 +298,12 @@ namespace Hotel.Tests
                 planB.Show();
                 planB.Refurbish();
                 Assert.Equal(rooms, RoomPanels(planB));
+                // 按房态、按房类房态：每个房间都落在房态框所列名称的分组里
+                foreach (string radio in new[] { "rbRoomStatus", "rbRoomTypeRoomStatus" })
+                {
+                    Field<System.Windows.Forms.RadioButton>(planB, radio).Checked = true;
+                    Assert.Equal(rooms, RoomPanels(planB));
+                }
             }
         }
 
@@ -590,7 +596,7 @@ namespace Hotel.Tests
                 CheckIn("102", "李雷");
                 main.GetType().GetMethod("refush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(main, null);
                 Assert.Contains(Field<System.Windows.Forms.ListView>(view, "lvRoomStatus").Items.Cast<System.Windows.Forms.ListViewItem>(),
-                    t => ((CommonInfo4HotelDataSet.V_RoomInventoryRow)t.Tag).RoomNo == "102" && t.SubItems[2].Text == "在住");
+                    t => ((CommonInfo4HotelDataSet.V_RoomInventoryRow)t.Tag).RoomNo == "102" && t.SubItems[2].Text == "住净房");
             }
             DbHelper.Execute("insert into buildings (id, no, buildingname) values (@p0, '2', '副楼')", Guid.NewGuid());
             using (System.Windows.Forms.Form main = new System.Windows.Forms.Form { IsMdiContainer = true })

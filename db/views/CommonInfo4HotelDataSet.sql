@@ -2,8 +2,8 @@
 
 -- 房态名称：房间状态码对应的名称
 create or replace function ufnRoomStatusName(status smallint) returns varchar language sql immutable as $$
-    select case status when 1 then '空净房' when 2 then '在住' when 4 then '走客房' when 8 then '预留'
-                       when 16 then '住脏房' when 32 then '维修' else '' end::varchar
+    select case status when 1 then '空闲' when 2 then '住净房' when 4 then '走客房' when 8 then '预订'
+                       when 16 then '住脏房' when 32 then '维修房' else '' end::varchar
 $$;
 
 -- 房间当前在住的登记单（有客人在住，即 RegistrationGuests.Status = 2，的登记单中最近抵店的一张）；
