@@ -933,9 +933,9 @@ namespace Obneza.Hotel
             #endregion
 
             #region 保存楼名
-            // The building tab is remembered only when there is more than one building. With a
-            // single building, the tab control may have no named selected tab.
-            if (m_BuildingsDT.Rows.Count > 1)
+            // The building tab is remembered only when the building tabs were made at load (more
+            // than one building then); a building added later has no tab until the view reopens.
+            if (TabBuildIngRoom.TabCount > 1)
             {
                 mSetting["BuildingNo"] = TabBuildIngRoom.SelectedTab.Name;
             }

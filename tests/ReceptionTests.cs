@@ -47,6 +47,7 @@ namespace Hotel.Tests
             DbHelper.Execute("update rooms set status = 1 where no in ('101', '104', '102')");
             DbHelper.Execute("update rooms set status = 4 where no = '103'");
             DbHelper.Execute("update rooms set status = 32 where no = '105'");
+            DbHelper.Execute("delete from buildings where no = '2'");
         }
 
         /// <summary>
@@ -569,7 +570,7 @@ namespace Hotel.Tests
         }
 
         /// <summary>
-        /// 主窗口里的房态图（MDI 子窗体）：主菜单办完入住后 refush() 使它显示在住；有两个楼座时关掉它（程序的消息过滤器见过它的消息）
+        /// 主窗口里的房态图（MDI 子窗体）：主菜单办完入住后 refush() 使它显示在住；开着时加了楼座，刷新后关掉它不出错、它也释放了；有两个楼座时关掉它（程序的消息过滤器见过它的消息）
         /// 记下所选的楼座和分组方式，再开时选中该楼座、按该方式分组
         /// </summary>
         [Fact]
@@ -588,30 +589,26 @@ namespace Hotel.Tests
             using (FrmRoomsStatus view = open(main))
             {
                 CheckIn("102", "李雷");
+                // 第二个楼座在 Dispose 时删去
+                DbHelper.Execute("insert into buildings (id, no, buildingname) values (@p0, '2', '副楼')", Guid.NewGuid());
                 main.GetType().GetMethod("refush", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(main, null);
                 Assert.Contains(Field<System.Windows.Forms.ListView>(view, "lvRoomStatus").Items.Cast<System.Windows.Forms.ListViewItem>(),
                     t => ((CommonInfo4HotelDataSet.V_RoomInventoryRow)t.Tag).RoomNo == "102" && t.SubItems[2].Text == "在住");
+                view.Close();
+                Assert.True(view.IsDisposed);
             }
-            DbHelper.Execute("insert into buildings (id, no, buildingname) values (@p0, '2', '副楼')", Guid.NewGuid());
             using (System.Windows.Forms.Form main = new System.Windows.Forms.Form { IsMdiContainer = true })
             {
-                try
-                {
-                    main.Show();
-                    FrmRoomsStatus view = open(main);
-                    Field<System.Windows.Forms.TabControl>(view, "TabBuildIngRoom").SelectedIndex = 1;
-                    Field<System.Windows.Forms.RadioButton>(view, "rbRoomType").Checked = true;
-                    view.Close();
-                    view = open(main);
-                    Assert.Equal("tp2", Field<System.Windows.Forms.TabControl>(view, "TabBuildIngRoom").SelectedTab.Name);
-                    Assert.True(Field<System.Windows.Forms.RadioButton>(view, "rbRoomType").Checked);
-                    Field<System.Windows.Forms.RadioButton>(view, "rbOnFloor").Checked = true;
-                    view.Close();
-                }
-                finally
-                {
-                    DbHelper.Execute("delete from buildings where no = '2'");
-                }
+                main.Show();
+                FrmRoomsStatus view = open(main);
+                Field<System.Windows.Forms.TabControl>(view, "TabBuildIngRoom").SelectedIndex = 1;
+                Field<System.Windows.Forms.RadioButton>(view, "rbRoomType").Checked = true;
+                view.Close();
+                view = open(main);
+                Assert.Equal("tp2", Field<System.Windows.Forms.TabControl>(view, "TabBuildIngRoom").SelectedTab.Name);
+                Assert.True(Field<System.Windows.Forms.RadioButton>(view, "rbRoomType").Checked);
+                Field<System.Windows.Forms.RadioButton>(view, "rbOnFloor").Checked = true;
+                view.Close();
             }
         }
     }
