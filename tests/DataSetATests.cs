@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Obneza.HsHotelDAL;
 using Obneza.HsHotelDAL.HotelDAL;
 using Xunit;
@@ -8,8 +9,20 @@ namespace Hotel.Tests
     /// <summary>
     /// 第一部分 DataSet 的视图：视图经强类型表读出的，正是其底表所存的
     /// </summary>
-    public class DataSetATests
+    public class DataSetATests : IDisposable
     {
+        /// <summary>
+        /// 本类登记的登记单（其账户并不存在）：每个测试后删去，免得别的测试见到这些在住客人
+        /// </summary>
+        private static readonly List<Guid> Forms = new List<Guid>();
+
+        public void Dispose()
+        {
+            DbHelper.Execute("delete from registrationguests where registrationformid = any(@p0)", (object)Forms.ToArray());
+            DbHelper.Execute("delete from registrationforms where id = any(@p0)", (object)Forms.ToArray());
+            Forms.Clear();
+        }
+
         private static readonly Guid Room102 = new Guid("d0000000-0000-0000-0000-000000000102");
         private static readonly Guid Room202 = new Guid("d0000000-0000-0000-0000-000000000202");
         private static readonly Guid RateType2 = new Guid("c0000000-0000-0000-0000-000000000002");
@@ -31,6 +44,7 @@ namespace Hotel.Tests
                              "values (@p0, @p1, (select roomtypeid from rooms where no = @p1), @p2, @p3, @p4, @p5, 318.00, @p6, false)",
                              formId, roomNo, groupId, Guid.NewGuid(), arrival, arrival.AddDays(2), RateType2);
             DbHelper.Execute("insert into registrationguests (id, registrationformid, guestid, ishost, status) values (@p0, @p1, @p2, true, 2)", Guid.NewGuid(), formId, guestId);
+            Forms.Add(formId);
             return formId;
         }
 

@@ -82,6 +82,8 @@ namespace Hotel.Tests
 
             // 退房上传按账户取预订单
             Assert.Equal(formId, new ReservationFormsTableAdapter().GetReservationFormsByFolioid(folioId)[0].Id);
+            // 删去本测试的房间（没有楼座、楼层）：别的测试的房态图不读到它们
+            DbHelper.Execute("delete from rooms where roomtypeid = @p0", typeId);
         }
 
         [Fact]
@@ -99,6 +101,8 @@ namespace Hotel.Tests
             ReserveDataSet.ufnGetAvailableRoomTypes4WeekRow row = (ReserveDataSet.ufnGetAvailableRoomTypes4WeekRow)week.Select("RoomTypeName = 'C可用房型'")[0];
             Assert.Equal(199m, row.RoomRate);
             Assert.Equal(new[] { 3, 1, 1, 2, 3, 3, 3 }, new[] { row.Date0, row.Date1, row.Date2, row.Date3, row.Date4, row.Date5, row.Date6 });
+            // 删去本测试的房间（没有楼座、楼层）：别的测试的房态图不读到它们
+            DbHelper.Execute("delete from rooms where roomtypeid = @p0", typeId);
         }
 
         [Fact]

@@ -270,6 +270,8 @@ namespace Hotel.Tests
                 DataRow[] rates = center.GetReportData("AllReserveRoomRate", DateTime.Today, DateTime.Today).Select("roomtypename = '" + name + "'");
                 Assert.Equal("门市价", rates[0]["roomratetypename"]);
             }
+            // 删去本测试的房间（没有楼座、楼层）：别的测试的房态图不读到它们
+            DbHelper.Execute("delete from rooms where roomtypeid = @p0", typeId);
         }
 
         [Fact]

@@ -17,9 +17,20 @@ namespace Hotel.Tests
     /// <summary>
     /// 预订、团体与会议室：经业务类（如窗体所调）预订、取消、排房、成员入住、会议室预订
     /// </summary>
-    public class ReserveTests
+    public class ReserveTests : IDisposable
     {
         static readonly Guid RateType = new Guid("c0000000-0000-0000-0000-000000000001");
+
+        /// <summary>
+        /// 本类新建的房间（没有楼座、楼层，预订也只有本类用到的几栏）：每个测试后删去，免得别的测试的房态图读到它们
+        /// </summary>
+        private static readonly List<string> NewRooms = new List<string>();
+
+        public void Dispose()
+        {
+            DbHelper.Execute("delete from rooms where no = any(@p0)", (object)NewRooms.ToArray());
+            NewRooms.Clear();
+        }
 
         /// <summary>
         /// 新建一个房型及其空净房，返回房型 Id
@@ -32,6 +43,7 @@ namespace Hotel.Tests
             foreach (string no in roomNos)
             {
                 DbHelper.Execute("insert into rooms (id, no, roomtypeid, status) values (@p0, @p1, @p2, 1)", Guid.NewGuid(), no, typeId);
+                NewRooms.Add(no);
             }
             return typeId;
         }
