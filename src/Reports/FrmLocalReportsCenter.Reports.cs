@@ -19,12 +19,14 @@ namespace Obneza.Common
             { "AllReserveRoomRate", new ReportDefinition("预订房类房价查询",
                 "select v.roomtypename, t.roomratetypename, min(v.rate) as minrate, max(v.rate) as maxrate, count(*) as roomcount from v_roomrate v" +
                 " join roomratetypes t on t.id = v.roomratetypeid group by v.roomtypename, t.roomratetypename order by v.roomtypename, t.roomratetypename") },
-            // 所选日期范围内每天各房类的房数、可订数（同预订时的可订数）与预订房数（可订数所减的预订，已结账或取消的不计：不减预订（条件false）的可订数减可订数）
+            // 所选日期范围内每天各房类的房数、可订数（同预订时的可订数）与预订房数（可订数所减的预订：不减预订时的可订数减可订数）
             { "DailyReport4RoomTypeBill", new ReportDefinition("房源数量分析",
-                "select d.d::date as businessdate, rt.roomtypename, (select count(*) from rooms r where r.roomtypeid = rt.id and r.status <> 32)::integer as roomcount, (" +
+                "select d.d::date as businessdate, rt.roomtypename, (select count(*) from rooms r where r.roomtypeid = rt.id and r.status <> 32)::integer as roomcount," +
+                " f.availablecount, f.freecount - f.availablecount as blockcount" +
+                " from roomtypes rt cross join generate_series(@p0::date, @p1::date, interval '1 day') d(d) cross join lateral (select (" +
                 string.Format(Obneza.Hotel.Reservation.Reserve.FreeRoomsOfTypeOnDay, "d.d::date", "true") + ")::integer as availablecount, (" +
-                string.Format(Obneza.Hotel.Reservation.Reserve.FreeRoomsOfTypeOnDay, "d.d::date", "false") + " - (" + string.Format(Obneza.Hotel.Reservation.Reserve.FreeRoomsOfTypeOnDay, "d.d::date", "true") + "))::integer as blockcount" +
-                " from roomtypes rt cross join generate_series(@p0::date, @p1::date, interval '1 day') d(d) order by d.d, rt.roomtypename") },
+                string.Format(Obneza.Hotel.Reservation.Reserve.FreeRoomsOfTypeOnDay, "d.d::date", "false") + ")::integer as freecount) f" +
+                " order by d.d, rt.roomtypename") },
             // 接待
             { "TodayArrivate", new ReportDefinition("今日已抵",
                 "select * from v_registrationguests where arrivaldate::date between @p0::date and @p1::date order by roomno") },
