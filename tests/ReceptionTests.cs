@@ -256,20 +256,23 @@ namespace Hotel.Tests
             Obneza.Hotel.HouseKeeping.HouseKeeping houseKeeping = new Obneza.Hotel.HouseKeeping.HouseKeeping();
             houseKeeping.RepairRoom(houseKeeping.GetRepairFormByRoomNo("105"));
             DbHelper.Execute("delete from repairforms where roomno = '105'");
-            // 房态图上选房预订 102，今天抵店
+            // 房态图上选房预订 102（空闲）与 101（换走后的走客房），今天抵店
             ReserveDataSet.ReservationFormsRow booking = new ReserveDataSet.ReservationFormsDataTable().NewReservationFormsRow();
             booking.GuestName = "韩梅梅";
             booking.ArrivalDate = HsHotelEnvironment.GetServerDatetime();
             booking.DepartureDate = booking.ArrivalDate.AddDays(1);
             booking.RoomRateTypeId = new Guid("c0000000-0000-0000-0000-000000000001");
-            booking.NumberOfRooms = 1;
+            booking.NumberOfRooms = 2;
             booking.IsVIPGuest = booking.IsConfidential = false;
             ReserveDataSet.BlockedRoomsDataTable blocked = new ReserveDataSet.BlockedRoomsDataTable();
-            ReserveDataSet.BlockedRoomsRow room102 = blocked.NewBlockedRoomsRow();
-            room102.RoomNo = "102";
-            room102.RoomRate = 288m;
-            room102.IsConfidential = false;
-            blocked.AddBlockedRoomsRow(room102);
+            foreach (string no in new[] { "102", "101" })
+            {
+                ReserveDataSet.BlockedRoomsRow room = blocked.NewBlockedRoomsRow();
+                room.RoomNo = no;
+                room.RoomRate = 288m;
+                room.IsConfidential = false;
+                blocked.AddBlockedRoomsRow(room);
+            }
             new Obneza.Hotel.Reservation.Reserve { ReservationForm = booking, BlockedRooms = blocked, BlockedRoomTypesDT = new ReserveDataSet.BlockedRoomTypesDataTable() }.EnterReservation4Room();
             int rooms = Convert.ToInt32(DbHelper.Scalar("select count(*) from rooms"));
 
@@ -299,11 +302,15 @@ namespace Hotel.Tests
                 planB.Show();
                 planB.Refurbish();
                 Assert.Equal(rooms, RoomPanels(planB));
-                // 按房态、按房类房态：每个房间都落在房态框所列名称的分组里
+                // 按房态、按房类房态：每个房间都落在房态框所列名称的分组里；预订的空闲房在预订、预订的走客房在预订脏房、
+                // 没有预订的走客房（103）在走客房，预订房显示预订的客人名
+                Func<string, RoomStatusPanel> panelOf = no => Field<IList<RoomStatusPanel>>(planB, "RoomStatusPanelBox").Single(p => p.VRoomInventoryRow.RoomNo == no);
                 foreach (string radio in new[] { "rbRoomStatus", "rbRoomTypeRoomStatus" })
                 {
                     Field<System.Windows.Forms.RadioButton>(planB, radio).Checked = true;
                     Assert.Equal(rooms, RoomPanels(planB));
+                    Assert.Equal(new[] { "预订", "预订脏房", "走客房" }, new[] { "102", "101", "103" }.Select(no => panelOf(no).GroupByString.Split(' ').Last()));
+                    Assert.Equal("韩梅梅", panelOf("102").RoomMessage);
                 }
             }
         }

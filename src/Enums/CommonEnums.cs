@@ -453,9 +453,9 @@ namespace Obneza.Common
         /// <summary>住净房</summary>
         Occupied = 2,
         /// <summary>走客房</summary>
-        PreLeave = 4,
+        Blocked = 4,
         /// <summary>预留</summary>
-        Blocked = 8,
+        PreLeave = 8,
         /// <summary>住脏房</summary>
         PreOccupy = 16,
         /// <summary>维修</summary>
