@@ -294,11 +294,14 @@ namespace Hotel.Tests
             Guid other = CheckIn("104", out rgB);
             Guid third = CheckIn("103", out rgC);
             mGuestFolio.EnterPayment(null, rgB, other, 11, 50m, "押金", 0, null);
+            mGuestFolio.EnterPayment(null, rgC, third, 11, 20m, "押金", 0, null);
+            // 104 已带着 103（104 为主房）：只列 104 不能联入，连同 103 一起列入时两间带着未结账目一起联入
+            mGuestFolio.CombineRooms(other, new List<Guid> { third });
+            Assert.Throws<Exception>(() => mGuestFolio.CombineRooms(master, new List<Guid> { other }));
             mGuestFolio.CombineRooms(master, new List<Guid> { other, third });
             // 联到主账户的房间都列在主账户下（账务窗口的房间列表，联房退房据此）
             Assert.Equal(3, new Obneza.Hotel.Reception.RegistrationForm().GetRoomsHostByFolio(master).Count);
             mGuestFolio.EnterCharge(null, rgB, other, "", 8, 30m, "迷你吧", "", "");
-            mGuestFolio.EnterPayment(null, rgC, third, 11, 20m, "押金", 0, null);
             Assert.Equal(40m, mGuestFolio.GetChargePaymentsByFolioId(master).Cast<AccountDataSet.V_ChargePaymentsRow>().Sum(r => r.Balance));
             Assert.True(mGuestFolio.CanDepartRoom(other));
             Guid formB = (Guid)DbHelper.Scalar("select id from registrationforms where folioid = @p0", other);

@@ -169,11 +169,12 @@ namespace Obneza.Hotel.Cashier
         /// </summary>
         public void CombineRooms(Guid masterFolioId, IList<Guid> folioIds)
         {
+            // 所列账户是别的账户的主账户时，其从账户须都列入（一起联入）
+            if (DbHelper.Scalar("select 1 from folios where masterfolioid = any(@p0) and masterfolioid <> @p1 and id <> all(@p0) limit 1", new List<Guid>(folioIds).ToArray(), masterFolioId) != null)
+                throw new Exception("所选房间已是别的联房的主房，请先拆分！");
             foreach (Guid id in folioIds)
             {
                 if (id == masterFolioId) continue;
-                if (DbHelper.Scalar("select 1 from folios where masterfolioid = @p0 and id <> @p0 limit 1", id) != null)
-                    throw new Exception("所选房间已是别的联房的主房，请先拆分！");
                 DbHelper.Execute("update folios set masterfolioid = @p1 where id = @p0", id, masterFolioId);
                 DbHelper.Execute("update chargepayments set masterfolioid = @p1 where folioid = @p0 and balanceticketid is null", id, masterFolioId);
             }
