@@ -99,6 +99,17 @@ namespace Hotel.Tests
                     Assert.Null(frm.SaveRows());
                     Assert.Equal(1, Convert.ToInt32(DbHelper.Scalar("select status from rooms where no = '909'")));
                     Assert.Equal(RoomTypeBZ, DbHelper.Scalar("select roomtypeid from rooms where no = '909'"));
+
+                    // 床型、电话未填的新房间：方案 A 房态图左键单击它，房间信息照常显示
+                    using (FrmRoomsStatus planA = new FrmRoomsStatus { GetRoomStatusPermit = () => new System.Collections.Generic.Dictionary<string, string>() })
+                    {
+                        planA.Show();
+                        const System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                        ListView tiles = (ListView)typeof(FrmRoomsStatus).GetField("lvRoomStatus", flags).GetValue(planA);
+                        foreach (ListViewItem tile in tiles.Items) tile.Selected = ((CommonInfo4HotelDataSet.V_RoomInventoryRow)tile.Tag).RoomNo == "909";
+                        typeof(FrmRoomsStatus).GetMethod("MouseClick", flags).Invoke(planA, new object[] { tiles, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
+                        Assert.Equal("外线:", ((Control)typeof(FrmRoomsStatus).GetField("lbOutTel", flags).GetValue(planA)).Text);
+                    }
                 }
                 finally
                 {

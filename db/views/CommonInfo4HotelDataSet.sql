@@ -23,11 +23,12 @@ select r.id as roomid, r.no as roomno, r.roomname, r.roomtypeid, rt.no as roomty
 from rooms r join roomtypes rt on rt.id = r.roomtypeid left join buildings b on b.id = r.buildingid;
 
 -- 即时房态：每房一行。没有住客的房间（空房、换走的、修好的）日期取此刻，钟点、保密、拼房为否，客人名与房价类为空串，
--- 主账号为空 Guid（查不到账户）：房态图的各房态分支与悬停提示不判空就读它们
+-- 主账号为空 Guid（查不到账户），未填的床型、外线电话、分机为空串：房态图的各房态分支、悬停提示与房间信息不判空就读它们
 create or replace view v_roominventory as
 select r.id as roomid, r.no as roomno, r.roomtypeid, rt.no as roomtypeno, rt.roomtypename,
        b.no as buildingno, b.buildingname, r.onfloor, r.status, ufnRoomStatusName(r.status) as roomstatus,
-       rt.bedscount, r.bedstyle, r.description, rt.rackrate, r.outsidephone, r.interphone,
+       rt.bedscount, coalesce(r.bedstyle, '') as bedstyle, r.description, rt.rackrate,
+       coalesce(r.outsidephone, '') as outsidephone, coalesce(r.interphone, '') as interphone,
        cf.id as registrationformid, coalesce(pg.id, br.id) as registrationguestid, coalesce(cf.registrationgroupid, br.registrationgroupid) as registrationgroupid, g.groupname,
        coalesce(pg.guestname, br.guestname, '')::varchar(200) as guestname, coalesce(cf.folioid, br.folioid, '00000000-0000-0000-0000-000000000000') as folioid,
        coalesce(cf.folioid, br.folioid, '00000000-0000-0000-0000-000000000000') as masterfolioid, pg.guestname as masterfolioname,
