@@ -144,7 +144,7 @@ namespace Obneza.Hotel
             HotelEnvironmentSetting.RoomStatus4PanelCurrentuse = RoomStatusImg;
 
             // These legend indexes must match the RoomImageIndex values set in picture(). For
-            // example, 0 is booked, 9 is occupied-clean leaving today and 10 is occupied-dirty
+            // example, 0 is pre-leave, 9 is occupied-clean leaving today and 10 is occupied-dirty
             // leaving today.
             pbBLO.Image = RoomStatusImg.Images[0];
             pbBLOVD.Image = RoomStatusImg.Images[8];
@@ -391,8 +391,8 @@ namespace Obneza.Hotel
                                 }
                                 break;
                             case (int)RoomInventoryStatus.Blocked:
-                                // A vacant-dirty room that has a reservation for today is labelled as
-                                // a reserved dirty room. Otherwise it uses its stored status text.
+                                // A blocked room that has a reservation for today is labelled as a
+                                // reserved dirty room. Otherwise it uses its stored status text.
                                 if (FindRserveRoomToday(row.RoomNo))
                                 {
                                     rsPanel.GroupByString = "预订脏房";
@@ -510,8 +510,7 @@ namespace Obneza.Hotel
             #region 设置提示文字和整数名字（提示内容）
             {
                 rsPanel.RoomNo = row.RoomNo;
-                // Guest names show for occupied (clean or dirty) and booked rooms, and for a
-                // vacant-dirty room booked today (the booking's name, below). A setting
+                // Guest names show only for occupied, pre-occupy and pre-leave rooms. A setting
                 // value of "1" hides names, and confidential guests show as asterisks.
                 if (row.Status == (int)RoomInventoryStatus.Occupied || row.Status == (int)RoomInventoryStatus.PreOccupy || row.Status == (int)RoomInventoryStatus.PreLeave)
                 {
@@ -637,8 +636,8 @@ namespace Obneza.Hotel
                 }
 
                 // These group, confidential and VIP settings run after the reservation branch
-                // above and override what it set. So for a vacant-dirty room booked today the icons
-                // end up showing the inventory row's own flags.
+                // above and override what it set. So for blocked rooms the icons end up showing
+                // the inventory row's own flags.
                 if (!row.IsRegistrationGroupIdNull())
                 {
                     rsPanel.pbGroupVisible = true;
@@ -826,7 +825,7 @@ namespace Obneza.Hotel
                 }
 
                 #region 预订
-                // Booked rooms never show the reservation icon. Other occupied states query
+                // Pre-leave rooms never show the reservation icon. Other occupied states query
                 // today's blocked rooms for this room number, which is one query per tile.
                 if (row.Status != (int)RoomInventoryStatus.PreLeave)
                 {
