@@ -223,6 +223,35 @@ namespace Hotel.Tests
         }
 
         [Fact]
+        public void InHouseDepositsAndTheDepositReminderCountAJoinedBillOnce()
+        {
+            CheckInDataSet.V_RegistrationGuestsRow master = CheckIn("203", AgreementChannel, 1, 0), joined = CheckIn("204", AgreementChannel, 1, 0);
+            try
+            {
+                GuestFolio folio = new GuestFolio();
+                folio.EnterPayment("203", master.Id, master.FolioId, 11, 100m, "押金", 0, null);
+                folio.EnterPayment("204", joined.Id, joined.FolioId, 11, 50m, "押金", 0, null);
+                folio.EnterCharge("204", joined.Id, joined.FolioId, "", 8, 8m, "迷你吧", "", "");
+                folio.CombineRooms(master.FolioId, new List<Guid> { joined.FolioId });
+                using (FrmLocalReportsCenter center = new FrmLocalReportsCenter())
+                {
+                    DataTable rows = center.GetReportData("DepositCheckInReport", DateTime.Today, DateTime.Today);
+                    Assert.Empty(rows.Select("roomno = '204'"));
+                    Assert.Equal(8m, rows.Select("roomno = '203'")[0]["debit"]);
+                    Assert.Equal(150m, rows.Select("roomno = '203'")[0]["credit"]);
+                }
+                AccountDataSet.V_DepositReminderDataTable remind = folio.GetDepositReminder();
+                Assert.Empty(remind.Select("RoomNo = '204'"));
+                Assert.Equal(288m - 142m, ((AccountDataSet.V_DepositReminderRow)remind.Select("RoomNo = '203'")[0]).RenewDeposit);
+            }
+            finally
+            {
+                RemoveStay(joined);
+                RemoveStay(master);
+            }
+        }
+
+        [Fact]
         public void EveryMenuReportKeyRunsItsQuery()
         {
             using (FrmLocalReportsCenter center = new FrmLocalReportsCenter())

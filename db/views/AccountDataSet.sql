@@ -34,13 +34,14 @@ select f.id as folioid, f.acano, f.foliotype,
   left join lateral (select sum(cp.debit) as debit, sum(cp.credit) as credit from chargepayments cp
                       where (cp.folioid = f.id or cp.masterfolioid = f.id) and not coalesce(cp.isvoid, false) and cp.returncommissionid is null) s on true;
 
--- In-house guest folios whose balance is below one day's room rate, and what is to be paid in.
+-- In-house guest bills (master folios, which hold the lines of the rooms joined to them) whose balance is below one
+-- day's room rate, and what is to be paid in.
 create or replace view v_depositreminder as
 select folioid, acano, foliotype, registrationguestid, guestid, guestname, roomno, arrangeroomnos, arrivaldate,
        departuredate, roomrate, companyid, companyname, registrationgroupid, groupno, groupname,
        debit, credit, balance, lockamount, roomrate as depositfloorlevel, roomrate - balance as renewdeposit
   from v_guestfolios
- where foliotype = 'GuestFolio' and status = 2 and balance < roomrate;
+ where foliotype = 'GuestFolio' and status = 2 and ismasterfolio and balance < roomrate;
 
 -- Charges and payments with the names of their item, type, folio, guest, cashier and shift.
 create or replace view v_chargepayments as

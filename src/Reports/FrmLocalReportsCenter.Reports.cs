@@ -56,7 +56,7 @@ namespace Obneza.Common
             { "FoliosDetailsReport", new ReportDefinition("账务详细信息报表",
                 "select * from v_chargepayments where businessdate::date between @p0::date and @p1::date order by roomno, folioid, occurdate") },
             { "DepositCheckInReport", new ReportDefinition("在住押金统计",
-                "select roomno, guestname, arrivaldate, departuredate, roomrate, debit, credit, balance, lockamount from v_guestfolios where status = 2 order by roomno") },
+                "select roomno, guestname, arrivaldate, departuredate, roomrate, debit, credit, balance, lockamount from v_guestfolios where status = 2 and ismasterfolio order by roomno") },
             { "CurrentDespositQuery", new ReportDefinition("在住押金明细",
                 "select c.* from v_chargepayments c join v_guestfolios f on f.folioid = c.folioid where f.status = 2 and c.balanceaccounttypeno = '01' order by c.roomno, c.occurdate") },
             { "DNCOFolios", new ReportDefinition("退房挂账",
