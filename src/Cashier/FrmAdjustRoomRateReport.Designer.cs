@@ -208,7 +208,7 @@ namespace Obneza.Hotel.Cashier
             this.sLabelEx4.Name = "sLabelEx4";
             this.sLabelEx4.Size = new System.Drawing.Size(41, 12);
             this.sLabelEx4.TabIndex = 2;
-            this.sLabelEx4.Text = "操作员";
+            this.sLabelEx4.Text = "批准人";
             // 
             // sLabelEx3
             // 
@@ -217,7 +217,7 @@ namespace Obneza.Hotel.Cashier
             this.sLabelEx3.Name = "sLabelEx3";
             this.sLabelEx3.Size = new System.Drawing.Size(41, 12);
             this.sLabelEx3.TabIndex = 0;
-            this.sLabelEx3.Text = "批准人";
+            this.sLabelEx3.Text = "操作员";
             // 
             // FrmAdjustRoomRateReport
             // 
