@@ -1048,6 +1048,8 @@ namespace Obneza.Hotel.Cashier
         private void btnOK_Click(object sender, EventArgs e)
         {
             btnOK.Enabled = false;
+            try
+            {
             if (dgvchargePayment.Rows.Count < 1)
             {
                 return;
@@ -1156,7 +1158,11 @@ namespace Obneza.Hotel.Cashier
                 }
 
             }
-            btnOK.Enabled = true;
+            }
+            finally
+            {
+                btnOK.Enabled = true;
+            }
             if (dgvchargePayment.Rows.Count == 0)
             {
                 this.DialogResult = DialogResult.OK;
