@@ -75,8 +75,8 @@ namespace Obneza.Hotel.Cashier
         //确定
         private void btnOK_Click(object sender, EventArgs e)
         {
-            // The button is disabled before processing and is not re-enabled by any early return
-            // below.
+            // The button is disabled before processing and is re-enabled by any early return
+            // below that leaves the dialog open.
             btnOK.Enabled = false;
             //解除预授权
             foreach (AccountDataSet.V_ChargePaymentsRow drow in mdtVChargePayments)
@@ -100,6 +100,7 @@ namespace Obneza.Hotel.Cashier
                     if (dtChargePayments.Rows.Count < 1)
                     {
                         HshotelMessage.CheckInformationMessage("获取预授权关联记录失败！");
+                        btnOK.Enabled = true;
                         return;
                     }
                     drowFromTable = (AccountDataSet.ChargePaymentsRow)dtChargePayments.Rows[0];
@@ -109,6 +110,7 @@ namespace Obneza.Hotel.Cashier
                     if (drowFromTable.MasterFolioId != drow.MasterFolioId)
                     {
                         HshotelMessage.CheckInformationMessage("账务明细有变化");
+                        btnOK.Enabled = true;
                         return;
                     }
                     try
@@ -147,6 +149,7 @@ namespace Obneza.Hotel.Cashier
                                     {
                                         HshotelMessage.CheckInformationMessage("取消手机支付预授权失败，请重新取消");
                                         //取消失败
+                                        btnOK.Enabled = true;
                                         return;
                                     }
                                 }
@@ -177,6 +180,7 @@ namespace Obneza.Hotel.Cashier
                     Close();
                 }
             }
+            btnOK.Enabled = true;
         }
 
         //退出
@@ -215,10 +219,10 @@ namespace Obneza.Hotel.Cashier
                 string decval = "0.00";
                 string[] z = new string[2];
                 decval = m_VGuestFoliosRow.RoomRate.ToString();
-                z = decval.Split('.');
+                z = (decval.IndexOf('.') < 0 ? decval + "." : decval).Split('.');
                 // Cuts to two decimals by splitting the text, which truncates rather than rounds:
                 // 388.456 shows as "388.45", and 388.5000 as "388.50".
-                lbRoomRate.Text = z[0] + "." + z[1].Substring(0, 2);
+                lbRoomRate.Text = z[0] + "." + z[1].PadRight(2, '0').Substring(0, 2);
             }
             if (!m_VGuestFoliosRow.IsRemarksNull())
             {
