@@ -29,6 +29,7 @@ namespace Obneza.Hotel.Cashier
         /// </summary>
         private void InitializeComponent()
         {
+            this.rvPrint = new Microsoft.Reporting.WinForms.ReportViewer();
             this.sgpTime.SuspendLayout();
             this.userPanelSetColor3.SuspendLayout();
             this.userPanelSetColor2.SuspendLayout();
@@ -94,6 +95,7 @@ namespace Obneza.Hotel.Cashier
             // rvPrint
             // 
             this.rvPrint.LocalReport.ReportPath = "C:\\Program Files (x86)\\Microsoft Visual Studio 9.0\\Common7\\IDE\\";
+            this.rvPrint.Dock = System.Windows.Forms.DockStyle.Fill;
             this.rvPrint.Size = new System.Drawing.Size(0, 0);
             // 
             // FrmDepositListReport
