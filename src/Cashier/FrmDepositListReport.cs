@@ -88,6 +88,7 @@ namespace Obneza.Hotel.Cashier
 
 
             mReportServerURL = HsHotelEnvironment.ReportServerURL;
+            rvPrint.ProcessingMode = ProcessingMode.Remote;
             rvPrint.ServerReport.ReportServerUrl = new Uri(mReportServerURL);
             rvPrint.ServerReport.ReportPath = cReportPath + ReportString;
             mParam[0] = new ReportParameter("operator", HsHotelEnvironment.CurrentOperator.EmployeeName);
