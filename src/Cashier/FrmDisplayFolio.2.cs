@@ -408,6 +408,7 @@ namespace Obneza.Hotel.Cashier
 
             DataRow[] drPayObject;
             AccountDataSet.V_ChargePaymentsDataTable Folios;
+            bool bookFailed = false;
             // Each part is booked only when its amount is above zero and a payment method with the
             // exact name exists. A missing method skips that part without any message. A failure
             // is logged and the remaining parts are still tried.
@@ -428,6 +429,7 @@ namespace Obneza.Hotel.Cashier
                     }
                     catch (Exception ex)
                     {
+                        bookFailed = true;
                         opLog.Log(EnumHotel.好会员.ToString(), EnumHotelMenuModule.散客结账.ToString(), "好会员会员储值保存失败：" + m_VGuestFoliosRow.RoomNo + "。客人姓名：" + m_VGuestFoliosRow.GuestName + "。原因:" + ex.Message.ToString());
                     }
                 }
@@ -447,6 +449,7 @@ namespace Obneza.Hotel.Cashier
                     }
                     catch (Exception ex)
                     {
+                        bookFailed = true;
                         opLog.Log(EnumHotel.好会员.ToString(), EnumHotelMenuModule.散客结账.ToString(), "好会员会员积分保存失败：" + m_VGuestFoliosRow.RoomNo + "。客人姓名：" + m_VGuestFoliosRow.GuestName + "。原因:" + ex.Message.ToString());
                     }
                 }
@@ -466,15 +469,16 @@ namespace Obneza.Hotel.Cashier
                     }
                     catch (Exception ex)
                     {
+                        bookFailed = true;
                         opLog.Log(EnumHotel.好会员.ToString(), EnumHotelMenuModule.散客结账.ToString(), "好会员会员卡券保存失败：" + m_VGuestFoliosRow.RoomNo + "。客人姓名：" + m_VGuestFoliosRow.GuestName + "。原因:" + ex.Message.ToString());
                     }
                 }
             }
             #endregion
 
-            // The success flag is set even when some parts failed or were skipped. Failures show
-            // only in the operation log.
-            isCheckOutOpenDepositReturnOK = true;
+            // The success flag is cleared when any part failed to book, and set when parts were
+            // only skipped. Failures show only in the operation log.
+            isCheckOutOpenDepositReturnOK = !bookFailed;
             // The entries are reloaded so the grid and totals include the payments just booked.
             // Ticking needs the new rows present in the grid, so the reload must come first.
             m_ChargePaymentsDT = m_GuestFolios.GetChargePaymentsByFolioId(m_VGuestFoliosRow.FolioId);
