@@ -349,12 +349,15 @@ namespace Obneza.Hotel.Cashier
                 {
                     opLog.Log(EnumHotel.Account.ToString(), EnumHotelMenuModule.DisPlayAccount.ToString(), "挂账成功。客人姓名：" + m_VGuestFoliosRow.GuestName);
                 }
-                // m_Hotel_RegistrationFormsRow holds the last linked room from the inspection
-                // loop, so only that room is reset to not-inspected here.
+                // Every linked room from the inspection loop is reset to not-inspected here.
                 if (isRoundLimit)
                 {
                     //房间变为脏房
-                    hotelRound.UpdateStatusByRoomNo(false, (int)EnumRooms.HasNotCheck, m_Hotel_RegistrationFormsRow.RoomNo);
+                    for (int j = 0; j < m_Hotel_RegistrationFormsDT.Rows.Count; j++)
+                    {
+                        m_Hotel_RegistrationFormsRow = m_Hotel_RegistrationFormsDT[j];
+                        hotelRound.UpdateStatusByRoomNo(false, (int)EnumRooms.HasNotCheck, m_Hotel_RegistrationFormsRow.RoomNo);
+                    }
                 }
                 //更新房卡为退房时间
                 CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable dtRC = new CommonInfo4HotelDataSet.Hotel_RoomCardsDataTable();
@@ -433,7 +436,7 @@ namespace Obneza.Hotel.Cashier
                            // Only the rooms reserved under drowReserveationForms are added. That
                            // field holds the form from the last guest row processed in
                            // CreateDictionary, or null.
-                           if (blookRoomList.Count > 0)
+                           if (blookRoomList.Count > 0 && drowReserveationForms != null)
                            {
                                foreach (KeyValuePair<Guid, string> kp in blookRoomList)
                                {
