@@ -179,6 +179,7 @@ namespace Obneza.Hotel.Cashier
                     // The reversal is entered for the guest as the negated credit, so a signed
                     // entry of 300 is posted as -300 and cancels it. The returned table is kept in
                     // a field so the catch block below can undo this entry if a later step fails.
+                    this.m_ChargePaymentsReturnDT = null;
                     this.m_ChargePaymentsReturnDT = this.m_GuestFolios.EnterPaymentOnTick4ReturnOnTick(m_VGuestFoliosRow.RegistrationGuestId,
                         0 - DrowvChargePaymentsSelected.Credit,
                         HsHotelEnvironment.CurrentOperator.Id, DrowvChargePaymentsSelected.ChargePaymentId);
@@ -618,7 +619,7 @@ namespace Obneza.Hotel.Cashier
                 }
                 else
                 {
-                    if (DrowvChargePaymentsSelected.ItemName == "支付宝" || DrowvChargePaymentsSelected.ItemName == "微信支付")
+                    if (DrowvChargePaymentsSelected.ItemName == "支付宝" || DrowvChargePaymentsSelected.ItemName == "支付宝支付" || DrowvChargePaymentsSelected.ItemName == "微信支付")
                     {
                         // Only payment logs with status 100 for this entry are fetched. No such
                         // log means the refund has already been completed. A log that shows any
