@@ -305,6 +305,7 @@ namespace Obneza.Hotel.Cashier
                 // and printed.
                 IntPtr ptr = rvPrint.Handle; //解决DirectPrinter.Print不能显示的问题
                 this.panel1.Controls.Add(this.rvPrint);
+                this.rvPrint.Print -= new System.ComponentModel.CancelEventHandler(this.rvPrint_Print);
                 this.rvPrint.Print += new System.ComponentModel.CancelEventHandler(this.rvPrint_Print);
                 this.rvPrint.Dock = DockStyle.Fill;
                 this.rvPrint.BringToFront();
@@ -365,6 +366,8 @@ namespace Obneza.Hotel.Cashier
             // The reprint is counted before printing. The form then closes, so each press prints
             // and counts once.
             this.iPrint = this.mReceiptPrintTime.GetCheckOutReceiptPrintTime(this.VBalanceTicketsRow.Id, true);
+            mParam[11] = new ReportParameter("PrintTimes", iPrint.ToString());
+            this.rvPrint.LocalReport.SetParameters(mParam);
 
             DirectPrinter.Print(rvPrint.LocalReport, string.Empty);
 
