@@ -198,8 +198,9 @@ namespace Obneza.Hotel.Cashier
                     {
                         new RegistrationForm().UpDataRegistrationForms(dtRegistrationForms);
                     }
-                    catch
-                    { 
+                    catch (Exception ex)
+                    {
+                        HshotelMessage.CheckInformationMessage("备注保存失败：" + ex.Message);
                     }
                 }
             }
