@@ -139,9 +139,9 @@ namespace Obneza.Hotel.Cashier
             switch (TabFolios.SelectedTab.Text)
             {
                 case "账务列表":        //账务列表
-                    // Each tab guards on its own grid's row count, but the selected row is read
-                    // from dgvFolios in three of the four cases, so that grid's current row
-                    // decides which folio opens.
+                    // Each tab guards on its own grid's row count and reads the selected row
+                    // from that grid, so the current row of the tab shown decides which folio
+                    // opens.
                     if (dgvFolios.Rows.Count > 0)
                     {
                         selectCurrentRow(dgvFolios);
@@ -167,12 +167,13 @@ namespace Obneza.Hotel.Cashier
                 case "散客":              //散客账务
                     if (dgvVGuestFolios.Rows.Count > 0)
                     {
-                        selectCurrentRow(dgvFolios);
+                        selectCurrentRow(dgvVGuestFolios);
                         FrmDispFolio.VGuestFoliosRow = m_VGuestFoliosRow;    //将选中行内容记录传递给窗体
                         FrmDispFolio.FlagCheckOut = 0;
                         //根据账务状态为预订(1)的客人对其相关操作进行限制
                         if (m_VGuestFoliosRow.Status == 1)
                         {
+                            m_btnUnEnabledList.Clear();
                             m_btnUnEnabledList.Add("CombinRoom");
                             m_btnUnEnabledList.Add("DepartRoom");
                             m_btnUnEnabledList.Add("SusPendAccount");
@@ -192,7 +193,7 @@ namespace Obneza.Hotel.Cashier
                 case "团体":              //团体账务
                     if (dgvVGroupFolios.Rows.Count > 0)
                     {
-                        selectCurrentRow(dgvFolios);
+                        selectCurrentRow(dgvVGroupFolios);
                         FrmDispFolio.FlagCheckOut = 1;
                         FrmDispFolio.VGuestFoliosRow = m_VGuestFoliosRow;
                         m_btnUnEnabledList.Clear();
@@ -270,13 +271,12 @@ namespace Obneza.Hotel.Cashier
                     }
                     break;
 
-                // This case reads the individual-guest grid, not dgvReverseFolio, while passing
-                // true to mark a suspended check-out; changing the grid changes which row gets
-                // checked out.
+                // This case reads dgvReverseFolio while passing true to mark a suspended
+                // check-out; changing the grid changes which row gets checked out.
                 case "退房挂账":
-                    if (dgvVGuestFolios.Rows.Count > 0)
+                    if (dgvReverseFolio.Rows.Count > 0)
                     {
-                        selectRow4CheckOut(dgvVGuestFolios, true);
+                        selectRow4CheckOut(dgvReverseFolio, true);
                     }
                     break;
             }
@@ -440,9 +440,13 @@ namespace Obneza.Hotel.Cashier
         /// <param name="e"></param>
         private void btnCombineRooms_Click(object sender, EventArgs e)
         {
-            // Combining always takes the current row of the account list whatever tab is showing;
-            // with no current row, CurrentRow is null and this line throws.
-            DataRowView viewRow = dgvFolios.CurrentRow.DataBoundItem as DataRowView;
+            // Combining takes the current row of the individual-guest list, the only tab on
+            // which the button is enabled; with no current row nothing is done.
+            if (dgvVGuestFolios.CurrentRow == null)
+            {
+                return;
+            }
+            DataRowView viewRow = dgvVGuestFolios.CurrentRow.DataBoundItem as DataRowView;
             m_VGuestFoliosRow = viewRow.Row as AccountDataSet.V_GuestFoliosRow;
 
             // Any folio that has a group name is refused, which covers both the group master and
