@@ -123,6 +123,9 @@ namespace Hotel.Tests
             Assert.Equal("800.00", ((TextBox)Field(form, "txtlimitmoney")).Text);
             object[] args = { null };
             Assert.True((bool)form.GetType().GetMethod("CheckData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, args));
+            // 只录了小数点：提示金额错误，不抛出
+            ((TextBox)Field(form, "txtmoney")).Text = ".";
+            Assert.False(Check(form));
         }
 
         [Fact]

@@ -271,6 +271,12 @@ namespace Obneza.Hotel.Cashier
                         picOnTicket.Image = customer.GetSignature(row.Id);
                     }
                 }
+                else
+                {
+                    txtlimitmoney.Text = "0";
+                    txtmoneyed.Text = "0";
+                    picOnTicket.Image = null;
+                }
             }
         }
 
@@ -291,15 +297,15 @@ namespace Obneza.Hotel.Cashier
                 txtmoney.Focus();
                 return false;
             }
-            if (Convert.ToDecimal(txtmoney.Text.Trim()) <= 0)
-            {
-                errormessage = "金额应大于0";
-                txtmoney.Focus();
-                return false;
-            }
             if (txtmoney.Text.Trim() == "." || txtmoney.Text.Trim() == "。")
             {
                 errormessage = "金额错误，重新录入";
+                txtmoney.Focus();
+                return false;
+            }
+            if (Convert.ToDecimal(txtmoney.Text.Trim()) <= 0)
+            {
+                errormessage = "金额应大于0";
                 txtmoney.Focus();
                 return false;
             }
