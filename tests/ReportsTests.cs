@@ -91,6 +91,13 @@ namespace Hotel.Tests
                     Assert.Single(center.GetReportData("GuestFolios4CheckOut", DateTime.Today, DateTime.Today).Select(filter));
                     Assert.Single(center.GetReportData("RegistrationGuests4TheSameDay", DateTime.Today, DateTime.Today).Select(filter));
                 }
+                // 夜间审核“今日已抵离客人”窗体：查询当日
+                using (FrmRegistrationGuests4TheSameDayReport report = new FrmRegistrationGuests4TheSameDayReport())
+                {
+                    report.GetType().GetMethod("btnSearch_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(report, new object[] { report, EventArgs.Empty });
+                    object shown = ((System.Windows.Forms.BindingSource)((FrmBasicViewer)report).rvPrint.LocalReport.DataSources[0].Value).DataSource;
+                    Assert.Single(((DataTable)shown).Select(filter));
+                }
             }
             finally
             {

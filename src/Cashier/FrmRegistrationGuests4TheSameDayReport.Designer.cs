@@ -18,6 +18,7 @@ namespace Obneza.Hotel.Cashier
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.rvPrint = base.rvPrint;
             this.bindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.userPanelSetColor6 = new System.Windows.Forms.Panel();
             this.txtRoomNo = new Obneza.Generic.STextBoxEx();
