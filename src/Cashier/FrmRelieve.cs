@@ -73,6 +73,8 @@ namespace Obneza.Hotel.Cashier
             // Outgoing shift and operator are captured before the login dialog changes the
             // globals, for the log message.
             string mOldworkshiftNo = HotelEnvironmentSetting.CurrentWorkShift.No;
+            var mOldWorkShift = HotelEnvironmentSetting.CurrentWorkShift;
+            var mOldOperatorRow = HsHotelEnvironment.CurrentOperator;
             string mOldOperator = HsHotelEnvironment.CurrentOperator.EmployeeNo;
             string mNewWorkShiftNo = "";
             string mNewOperator = "";
@@ -107,8 +109,8 @@ namespace Obneza.Hotel.Cashier
                         if (row.No == mNewWorkShiftNo)
                         {
                             // The global current shift changes here, before the note dialog and
-                            // Relieve; neither cancelling the note nor a failed Relieve restores
-                            // it.
+                            // Relieve; cancelling the note or a failed Relieve restores the
+                            // outgoing shift and operator.
                             HotelEnvironmentSetting.CurrentWorkShift = row;
 
                             // CurrentOperator is read after the login dialog, so it is whoever
@@ -151,6 +153,8 @@ namespace Obneza.Hotel.Cashier
                 }
                 else
                 {
+                    HotelEnvironmentSetting.CurrentWorkShift = mOldWorkShift;
+                    HsHotelEnvironment.CurrentOperator = mOldOperatorRow;
                     HshotelMessage.CheckInformationMessage("交接班取消，可在以后再次交接班！");
                     return;
                 }
@@ -158,6 +162,8 @@ namespace Obneza.Hotel.Cashier
             }
             catch (Exception ex)
             {
+                HotelEnvironmentSetting.CurrentWorkShift = mOldWorkShift;
+                HsHotelEnvironment.CurrentOperator = mOldOperatorRow;
                 HshotelMessage.DeleteFaltMessage("交班失败" + ex.Message);
                 opLog.Log(EnumHotel.Hotel.ToString(), EnumHotelMenuModule.AccountGuide.ToString(), "交班失败。交班班次：" + mOldworkshiftNo + "。接班班次：" + mNewWorkShiftNo);
             }
