@@ -37,8 +37,8 @@ namespace Obneza.Hotel.Cashier
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            // Must run before the data source is refreshed, because the drill-through handler
-            // rebinds the same binding source.
+            // Must run before the data source is refreshed, so the new data is shown in the
+            // top-level report rather than a detail report.
             GetBack();
             // The end is the last second of the chosen end day, e.g. picking the 3rd gives 3rd
             // 23:59:59. The room number is a prefix match: "80" becomes "80%", empty becomes "%"
@@ -96,10 +96,11 @@ namespace Obneza.Hotel.Cashier
             // as a Guid or the constructor throws.
             string FolioId = localReport.GetParameters()["FolioId"].Values[0].Trim();
 
-            // The shared binding source is repointed to this folio's details, so the main list
-            // must be reloaded after leaving the drill-through report.
-            mPrintBindSource.DataSource = mSellersScore4Reports.GetV_AllReversefolilDetails(new Guid(FolioId));
-            localReport.DataSources.Add(new Microsoft.Reporting.WinForms.ReportDataSource("DS4HotelBusinessDataSet_V_AllReversedFolioDetails", mPrintBindSource));
+            // This folio's details get their own binding source, so the main list keeps its data
+            // after leaving the drill-through report.
+            BindingSource detailBindSource = new BindingSource();
+            detailBindSource.DataSource = mSellersScore4Reports.GetV_AllReversefolilDetails(new Guid(FolioId));
+            localReport.DataSources.Add(new Microsoft.Reporting.WinForms.ReportDataSource("DS4HotelBusinessDataSet_V_AllReversedFolioDetails", detailBindSource));
 
         }
     }
