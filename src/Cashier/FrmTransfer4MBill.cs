@@ -234,10 +234,10 @@ namespace Obneza.Hotel.Cashier
             }
             try
             {
-                txtlistName.textBox.Text = txtlistRoomNo.SelectedRow["GuestName"].ToString();
                 this.strFolioId = txtlistRoomNo.SelectedRow["FolioId"].ToString();
                 // Any failure while loading the target folio leaves the previous target in place.
                 this.newFolio = mGuestFolio.GetFolio(new Guid(this.strFolioId))[0];
+                txtlistName.textBox.Text = txtlistRoomNo.SelectedRow["GuestName"].ToString();
                 txtlistName.ReturnstringId = this.strFolioId;
                 txtlistName.ShowList = false;
                 txtlistName.ForeColor = Color.Black;
@@ -270,7 +270,7 @@ namespace Obneza.Hotel.Cashier
                 this.newFolio = mGuestFolio.GetFolio(new Guid(this.strFolioId))[0];
             }
             // This runs last, so the folio picked in the name list decides the target.
-            if (txtlistName.textBox.Text.Trim() != "" && txtlistName.ReturnstringId.Trim() != "")
+            if (txtlistName.textBox.Text.Trim() != "" && txtlistName.ReturnstringId != null && txtlistName.ReturnstringId.Trim() != "")
             {
                 this.newFolio = mGuestFolio.GetFolio(new Guid(txtlistName.SelectedRow["FolioId"].ToString()))[0];
             }
@@ -400,15 +400,15 @@ namespace Obneza.Hotel.Cashier
                     if (isSelected)
                     {
                         #region 判断勾选的是否是网付消费记录
-                        // Entries paid online may not be moved. The first such checked row is
-                        // unchecked and the pass stops there.
+                        // Entries paid online may not be moved. Each such checked row is
+                        // unchecked and left out of the total.
                         Guid temp = new Guid(this.dgvGuestFoliosDeatils.Rows[i].Cells["ChargePaymentId"].Value.ToString());
                         IsWXPaytable = IsWXPay.GetIsWXPay(temp);
                         if (IsWXPaytable.Count > 0)
                         {
                             Obneza.Generic.HshotelMessage.CheckInformationMessage("此项目是网上付款不能用于冲账！");
                             this.dgvGuestFoliosDeatils.Rows[i].Cells[0].Value = false;
-                            return;
+                            continue;
                         }
 
                         #endregion
