@@ -276,6 +276,7 @@ namespace Obneza.Hotel {  // 分配房间
                                 dgvBlockedRooms.DataSource = m_BlockedRoomsDT;
                                 m_Group.BlockedRooms = m_BlockedRoomsDT;
                                 RoomStatusImageColumn(dgvBlockedRooms);
+                                return;
                             }
                         } else {
                             m_DTvRegistrationGuest = m_Group.GetMember();
@@ -586,7 +587,7 @@ namespace Obneza.Hotel {  // 分配房间
                                 dgvBlockedRooms.DataSource = m_BlockedRoomsDT;
                                 RoomStatusImageColumn(dgvBlockedRooms);
                                 HshotelMessage.DeleteFaltMessage("登记入住失败！" + err.Message);
-
+                                return;
                             }
                         } else {
                             m_BlockedRoomsDT = m_Reserve.GetBlockRoomsByReservationNo(m_VReservationFormsRow.No);    // Get the block rooms data table from database
