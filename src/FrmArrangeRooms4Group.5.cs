@@ -267,7 +267,7 @@ namespace Obneza.Hotel
                         this.VRegistrationGuestsRow.IsHost = true;
                         this.VRegistrationGuestsRow.IsHourRoom = false;
                         this.VRegistrationGuestsRow.IsPrimaryForm = false;
-                        if (!this.mdrowGuest.IsTelephoneNull())
+                        if (!this.mdrowGuest.IsMobileNull())
                         {
                             this.VRegistrationGuestsRow.Mobile = this.mdrowGuest.Mobile;
                         }
@@ -351,7 +351,10 @@ namespace Obneza.Hotel
                             this.VRegistrationGuestsRow.Zip = this.mdrowGuest.Zip;
                         }
                         // Remarks is filled only in this branch, from the stored guest's comment.
-                        this.VRegistrationGuestsRow.Remarks = this.mdrowGuest.Comment;
+                        if (!this.mdrowGuest.IsCommentNull())
+                        {
+                            this.VRegistrationGuestsRow.Remarks = this.mdrowGuest.Comment;
+                        }
                         this.m_DTvRegistrationGuest.AddV_RegistrationGuestsRow(this.VRegistrationGuestsRow);
                     }
                 }
