@@ -307,9 +307,9 @@ namespace Obneza.Hotel
                         break;
                     }
                 }
-                // After the first over-availability prompt the row loop stops, so later rows are
-                // not checked.
-                if (isFind == true)
+                // When the user declines to continue after an over-availability prompt, the row
+                // loop stops.
+                if (isTrue == true)
                 {
                     break;
                 }
@@ -427,7 +427,13 @@ namespace Obneza.Hotel
                 if (Obneza.Common.HsHotelEnvironment.CurrentOperator.EmployeeNo != "001" || ((dtEmployeeMinRoomRate).Rows.Count > 0))
                 {
                     Guid tmpRoomTypeId = new Guid(dgvRoomTypeInventory["RoomTypeId", e.RowIndex].Value.ToString());
-                    decimal tmpRoomRate = Convert.ToDecimal(dgvRoomTypeInventory["roomRate", e.RowIndex].EditedFormattedValue.ToString());
+                    decimal tmpRoomRate;
+                    if (!decimal.TryParse(dgvRoomTypeInventory["roomRate", e.RowIndex].EditedFormattedValue.ToString(), out tmpRoomRate))
+                    {
+                        Obneza.Generic.HshotelMessage.CheckInformationMessage("房价不能为空！");
+                        e.Cancel = true;
+                        return;
+                    }
                     foreach (Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.EmployeeMinRoomRateRow drEmployeeMinRoomRate in dtEmployeeMinRoomRate)
                     {
                         if (drEmployeeMinRoomRate.RoomTypeId == tmpRoomTypeId)
@@ -727,7 +733,7 @@ namespace Obneza.Hotel
         }
         private void DTStartDate_CloseUp(object sender, EventArgs e)
         {
-            SetDisplayByCalendar(DTStartDate.Value, DTStartDate.Value);
+            SetDisplayByCalendar(DTStartDate.Value, getDisplayDateArray()[0]);
         }
         private void FrmBlockRooms_KeyDown(object sender, KeyEventArgs e)
         {
