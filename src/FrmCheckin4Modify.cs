@@ -352,8 +352,8 @@ namespace Obneza.Hotel
             #endregion
 
             #region 人数
-            // CheckData only makes sure this is not empty. Non-numeric text makes Convert.ToInt32
-            // throw here, which is outside the save's try block.
+            // CheckData makes sure this is a whole number, so Convert.ToInt32 does not throw here,
+            // outside the save's try block.
             row.NumberOfAdults = Convert.ToInt32(txtCustomerNumber.textBox1.Text.Trim());
             #endregion
 
@@ -397,6 +397,21 @@ namespace Obneza.Hotel
                  // An empty children count becomes 0 instead of failing the check.
                  txtChildren.Text="0";
              }
+
+            int count;
+            if (!int.TryParse(txtCustomerNumber.textBox1.Text.Trim(), out count))
+            {
+                errormessage = "人数必须为整数";
+                txtCustomerNumber.Focus();
+                return false;
+            }
+
+            if (!int.TryParse(txtChildren.Text.Trim(), out count))
+            {
+                errormessage = "儿童数必须为整数";
+                txtChildren.Focus();
+                return false;
+            }
 
             return true;
         }
