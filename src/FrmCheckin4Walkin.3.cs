@@ -220,8 +220,11 @@ namespace Obneza.Hotel
                         CRMBLLDataSet.V_ClubCardsRow ccr = null;
 
                         ccr = cc.GetAClubCard(ReservationFormsRow.ClubCardNo);
-                        dtHotelClubCardType4Delay = mHotelClubCardTypeDelay.GetAllClubCardTypes4DelagByClubCardTypeId(ccr.ClubCardTypeId);
-                        if (dtHotelClubCardType4Delay.Rows.Count > 0)
+                        if (ccr != null)
+                        {
+                            dtHotelClubCardType4Delay = mHotelClubCardTypeDelay.GetAllClubCardTypes4DelagByClubCardTypeId(ccr.ClubCardTypeId);
+                        }
+                        if (ccr != null && dtHotelClubCardType4Delay.Rows.Count > 0)
                         {
 
                             // The departure day from the reservation is joined with the card
@@ -326,10 +329,9 @@ namespace Obneza.Hotel
                                 mCCRow = m_ClubCard.GetAClubCard(ReservationFormsRow.ClubCardNo);
                                 if (mCCRow == null)
                                 {
-                                    // When the card cannot be found the load method stops here, so
-                                    // the handlers and settings below are not set up for this
-                                    // form.
-                                    return;
+                                    // When the card cannot be found the card box is left empty
+                                    // and loading continues with the handlers and settings below.
+                                    break;
                                 }
                                 else
                                 {
