@@ -152,22 +152,25 @@ namespace Obneza.Hotel
                 }
 
                 // The nested loop sets each row's NumberOfAdults from the rows that share its
-                // RegistrationFormId. The inner loop adds 1 for every row in the list with the
-                // same form id, and that count includes the row itself. The line after the loop
-                // then takes 1 back. Example: three rows share one form and each starts at 1. Each
-                // gains 3 and loses 1, so each ends at 3. A row alone on its form keeps its value.
+                // RegistrationFormId. The inner loop counts every row in the list with the
+                // same form id, and that count includes the row itself. Example: three rows
+                // share one form, so each ends at 3. A row alone on its form keeps its value.
                 for (var i = 0; i < iListV_RegistrationGuestsRow.Count; i++)
                 {
+                    var sameFormCount = 0;
                     for (var j = 0; j < iListV_RegistrationGuestsRow.Count; j++)
                     {
                         if (iListV_RegistrationGuestsRow[i].RegistrationFormId == iListV_RegistrationGuestsRow[j].RegistrationFormId)
                         {
-                            iListV_RegistrationGuestsRow[i].NumberOfAdults += 1;
+                            sameFormCount += 1;
                         }
                     }
-                    // This undoes the self-match from the inner loop. Without it, every row would
-                    // gain one extra.
-                    iListV_RegistrationGuestsRow[i].NumberOfAdults -= 1;
+                    // The count is assigned rather than added, so running this again gives the
+                    // same result.
+                    if (sameFormCount > 1)
+                    {
+                        iListV_RegistrationGuestsRow[i].NumberOfAdults = sameFormCount;
+                    }
                     // Every row takes the stay dates and flags of the current entry, so all rooms
                     // in one check-in share them.
                     iListV_RegistrationGuestsRow[i].ArrivalDate = V_RegistrationGuestsRow.ArrivalDate;
@@ -296,10 +299,10 @@ namespace Obneza.Hotel
                 {
                     //更新主账号信息到
                    
-                    iListV_RegistrationGuestsRow[0].IsPrimaryForm = false;
+                    iListV_RegistrationGuestsRow[i].IsPrimaryForm = false;
                     if (txtClubCard.Text.Trim().Length > 0)
                     {
-                        iListV_RegistrationGuestsRow[0].ClubCardNo = txtClubCard.Text.Trim();
+                        iListV_RegistrationGuestsRow[i].ClubCardNo = txtClubCard.Text.Trim();
                     }
                 }
             }
