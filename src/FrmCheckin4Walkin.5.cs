@@ -653,8 +653,13 @@ namespace Obneza.Hotel
                     else
                         txtRoomRate.Text = "0.00";
                 }
-                // Convert.ToDecimal throws FormatException for text that is not a number.
-                minRoomrate = Convert.ToDecimal(txtRoomRate.Text.Trim());
+                // Text that is not a number cancels validation with a message.
+                if (!decimal.TryParse(txtRoomRate.Text.Trim(), out minRoomrate))
+                {
+                    Obneza.Generic.HshotelMessage.CheckInformationMessage("请输入有效的房价");
+                    e.Cancel = true;
+                    return;
+                }
                 // Operator "001" is exempt from the minimum-rate check.
                 if (HsHotelEnvironment.CurrentOperator.EmployeeNo != "001")//最低折扣务实房价起作用 操作员
                 {
@@ -671,7 +676,7 @@ namespace Obneza.Hotel
                                 // cancels validation. For example, a minimum of 200.00 with 180
                                 // entered keeps focus in the box. A minimum at or below the
                                 // entered rate stops the scan.
-                                if (dr.RoomTypeId == selectRow.Id)
+                                if (selectRow != null && dr.RoomTypeId == selectRow.Id)
                                 {
                                     if (dr.MinRoomRate > minRoomrate)
                                     {
@@ -693,7 +698,7 @@ namespace Obneza.Hotel
                         {
                             foreach (Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.EmployeeMinRoomRateRow dr in dtEmployeeMinRoomRate)
                             {
-                                if (dr.RoomTypeId == selectRow.Id)
+                                if (selectRow != null && dr.RoomTypeId == selectRow.Id)
                                 {
                                     if (dr.MinRoomRate > minRoomrate)
                                     {
@@ -735,8 +740,12 @@ namespace Obneza.Hotel
             else
             {
                 // Departure is arrival plus the number of days. For example, the 10th plus 3 gives
-                // the 13th at the same time of day. Non-numeric text throws FormatException.
-                this.dtDepartureDate.Value = this.dtArrivalDate.Value.AddDays((double)Convert.ToInt32(txtDayNumber.Text.Trim()));
+                // the 13th at the same time of day. Non-numeric text shows a message instead.
+                int dayNumber;
+                if (int.TryParse(txtDayNumber.Text.Trim(), out dayNumber))
+                    this.dtDepartureDate.Value = this.dtArrivalDate.Value.AddDays((double)dayNumber);
+                else
+                    Obneza.Generic.HshotelMessage.CheckInformationMessage("请输入有效的天数");
             }
         }
 
