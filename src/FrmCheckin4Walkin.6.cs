@@ -397,8 +397,11 @@ namespace Obneza.Hotel
         /// <param name="e"></param>
         private void txtClubCard_TextChanged(object sender, EventArgs e)
         {
-            // mCCRow must already be set before the card text changes, since it is dereferenced
-            // without a check.
+            // Nothing is loaded from the card until mCCRow has been set.
+            if (mCCRow == null)
+            {
+                return;
+            }
             if (mCCRow.IsOwnerIdNull())  //会员卡未绑定会员
             {
                 txtClubCard.Text = mCCRow.ClubCardNo;
@@ -417,9 +420,12 @@ namespace Obneza.Hotel
                 //加载控件显示的值
                 this.SetControlValue(V_RegistrationGuestsRow);  
             }
-            // V_RegistrationGuestsRow must be non-null here. The card's bound member is marked as
-            // host of the registration.
-            V_RegistrationGuestsRow.IsHost = true;//登记单中的绑定会员为主人
+            // When a registration row is loaded, the card's bound member is marked as host of the
+            // registration.
+            if (V_RegistrationGuestsRow != null)
+            {
+                V_RegistrationGuestsRow.IsHost = true;//登记单中的绑定会员为主人
+            }
 
             #region 会员卡类关联的协议价计划的加载
             RoomRateTypeApply2ClubCardType roomRate2ClubCardType = new RoomRateTypeApply2ClubCardType();
