@@ -107,9 +107,9 @@ namespace Obneza.Hotel
                 row.NationalityId = new Guid(this.txtListCountry.ReturnstringId);
                 row.CountryName = this.txtListCountry.textBox.Text.Trim();
             }
-            // Only the text is checked here. new Guid throws if the text is filled but
-            // ReturnstringId is not a GUID.
-            if (txtlistCenterType.textBox.Text.Trim().Length > 0)
+            // Both the id and the text are checked here. new Guid throws if ReturnstringId is
+            // filled but is not a GUID.
+            if (txtlistCenterType.ReturnstringId != null && txtlistCenterType.ReturnstringId.Trim().Length >= 1 && txtlistCenterType.textBox.Text.Trim().Length > 0)
             {
                 row.ReserveCenterTypeId = new Guid(txtlistCenterType.ReturnstringId);
             }
@@ -233,7 +233,6 @@ namespace Obneza.Hotel
                 }
             }
             row.ClubCardNo = txtClubCard.Text;
-            row.GuestName = txtCustomerName.Text;
             // The date comes from one picker and the time from the other. They are joined as text
             // and parsed again with Convert.ToDateTime, so both parts follow the current culture's
             // short formats.
@@ -305,8 +304,8 @@ namespace Obneza.Hotel
             {
                 this.dtVisaDate.Value = row.VisaExpiryDate;
             }
-            // For an hourly stay, the rate goes into the hourly base box. A null flag puts it into
-            // the normal rate box. A false flag leaves txtRoomRate unchanged.
+            // For an hourly stay, the rate goes into the hourly base box. A null or false flag puts
+            // it into the normal rate box.
             if (!row.IsIsHourRoomNull())
             {
                 if (row.IsHourRoom)
@@ -318,6 +317,7 @@ namespace Obneza.Hotel
                 }
                 else
                 {
+                    this.txtRoomRate.Text = row.RoomRate.ToString();
                     this.gbHourRooms.Visible = false;
                     this.cbHourRoom.Checked = false;
                 }
