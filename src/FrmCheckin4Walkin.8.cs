@@ -81,13 +81,13 @@ namespace Obneza.Hotel
                                         //由option已切换的房间类型并非初始界面的房间类型，需要重新获取当前房间类型的房价
                                         else
                                         {
-                                            // This reuses the same field, so after the loop
-                                            // dtHotelClubcardTypes4PriceFix holds the last lookup,
-                                            // not the one for RoomTypeId.
-                                            dtHotelClubcardTypes4PriceFix = this.m_RoomType.GetClubCardTypes4PriceFix(Convert.ToInt32(id), iListV_RegistrationGuestsRow[i].RoomTypeId);
-                                            if (dtHotelClubcardTypes4PriceFix.Rows.Count > 0)
+                                            // This uses a local table, so after the loop
+                                            // dtHotelClubcardTypes4PriceFix still holds
+                                            // the one for RoomTypeId.
+                                            var dtRowPriceFix = this.m_RoomType.GetClubCardTypes4PriceFix(Convert.ToInt32(id), iListV_RegistrationGuestsRow[i].RoomTypeId);
+                                            if (dtRowPriceFix.Rows.Count > 0)
                                             {
-                                                this.iListV_RegistrationGuestsRow[i].RoomRate = this.dtHotelClubcardTypes4PriceFix[0].BaseRate4HourRoom;
+                                                this.iListV_RegistrationGuestsRow[i].RoomRate = dtRowPriceFix[0].BaseRate4HourRoom;
                                             }
                                         }
                                         // This runs for every row after the branch above, so each
@@ -681,6 +681,7 @@ namespace Obneza.Hotel
                 System.IO.BinaryReader reder = new System.IO.BinaryReader(fs);
 
                 ByteData = reder.ReadBytes(Convert.ToInt32(fs.Length));
+                reder.Close();
 
                 System.IO.MemoryStream stream = new System.IO.MemoryStream(ByteData);
 
@@ -777,8 +778,15 @@ namespace Obneza.Hotel
                 txtListCustomerManage.ReturnstringId = cardRow.SalesManageId.ToString();
             }
             txtFavourites.Text = cardRow.Favourites;
-            // This reads Score without the null check used above.
-            txtScores.Text = cardRow.Score.ToString();
+            // This reads Score with the same null check used above.
+            if (!cardRow.IsScoreNull())
+            {
+                txtScores.Text = cardRow.Score.ToString();
+            }
+            else
+            {
+                txtScores.Text = "0";
+            }
 
         }
         #endregion
