@@ -380,6 +380,10 @@ namespace Obneza.Hotel
 
             if (cbHourRoom.Checked)
             {
+                if (rCompanyRow == null)
+                {
+                    return;
+                }
                 UseId = rCompanyRow.Id.ToString();
                 // BType "2" marks a company-based hourly price. The card path uses "1".
                 BType = "2";
@@ -501,10 +505,14 @@ namespace Obneza.Hotel
                         txtRoomRate.Text = "0";
                     }
 
-                    // This lookup runs last and sets the rate whatever the branches above chose,
-                    // using today's server date.
-                    txtRoomRate.Text = m_RoomRateType.GetRoomRate(new Guid(txtListRoomRateType.ReturnstringId),//查询房价
-                       new Guid(txtListRoomType.ReturnstringId), HsHotelEnvironment.GetServerDatetime().Date).ToString();
+                    // When a rate type is set and no reservation rate was taken above, this lookup
+                    // sets the rate using today's server date.
+                    if (txtListRoomRateType.textBox.Text != "" && txtListRoomRateType.ReturnstringId != "" && txtListRoomRateType.ReturnstringId != null
+                        && !(OpenFlag == EnumOpenFormFlag.AddNew && m_Reservation4CheckIn && V_RegistrationGuestsRow != null))
+                    {
+                        txtRoomRate.Text = m_RoomRateType.GetRoomRate(new Guid(txtListRoomRateType.ReturnstringId),//查询房价
+                           new Guid(txtListRoomType.ReturnstringId), HsHotelEnvironment.GetServerDatetime().Date).ToString();
+                    }
                     dtDepartureTime.Value = V_RegistrationGuestsRow.DepartureDate;
                 }
             }
