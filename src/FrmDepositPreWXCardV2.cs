@@ -285,6 +285,7 @@ namespace Obneza.Hotel
             {
                 HshotelMessage.CheckInformationMessage("获取手机支付码信息有误");
                 isCloseOK = true;
+                txtTelCreateCode.Enabled = true;
                 txtTelCreateCode.Focus();
                 txtTelCreateCode.SelectAll();
                 btnWXCard.Enabled = true;
