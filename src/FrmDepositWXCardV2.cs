@@ -234,6 +234,9 @@ namespace Obneza.Hotel
             if (this.txtWX.Text.Trim().Length < 1 || Convert.ToDecimal(this.txtWX.Text.Trim())==0)
             {
                 HshotelMessage.CheckInformationMessage("刷卡金额不能为空,请录入金额后再确认二维码");
+                this.isCloseOK = true;
+                this.txtTelCreateCode.Enabled = true;
+                this.btnExit.Enabled = true;
                 return;
             }
             mWxMoney = Convert.ToDecimal(this.txtWX.Text.Trim());
@@ -244,6 +247,7 @@ namespace Obneza.Hotel
             {
                 HshotelMessage.CheckInformationMessage("获取手机支付码信息有误");
                 this.isCloseOK = true;
+                this.txtTelCreateCode.Enabled = true;
                 this.txtTelCreateCode.Focus();
                 this.txtTelCreateCode.SelectAll();
                 this.btnWXCard.Enabled = true;

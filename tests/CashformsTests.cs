@@ -347,6 +347,28 @@ namespace Hotel.Tests
             Assert.Equal(36m, log.Rows[0]["payamount"]);
         }
 
+        /// <summary>
+        /// 刷卡收款 V2：付款码位数不对时回车，提示后付款码框与退出按钮仍可用，可以重扫或退出
+        /// </summary>
+        [Fact]
+        public void CardPaymentV2WithAShortCodeLetsTheCodeBeScannedAgain()
+        {
+            Assert.True(new Obneza.Common.Operator().Login("admin", "admin"));
+            var methods = new Obneza.HsHotelDAL.HotelBaseInfoDataSet.PaymentMethodsDataTable();
+            methods.AddPaymentMethodsRow(90, "90", "微信刷卡", "WXSK", false);
+            using (var form = new Obneza.Hotel.FrmDepositWXCardV2 { PaymentMethodsTable = methods, RoomNo = "外卖", MobliePayType = "微信刷卡", WxMoney = 36m })
+            {
+                form.Show();
+                TextBox code = (TextBox)Field(form, "txtTelCreateCode");
+                code.Text = "13456789";
+                bool shown;
+                GenericTests.PressDefaultButton(() => { Call(form, "txtTelCreateCode_KeyDown", code, new KeyEventArgs(Keys.Enter)); return true; }, out shown);
+
+                Assert.True(code.Enabled);
+                Assert.True(((Button)Field(form, "btnExit")).Enabled);
+            }
+        }
+
         [Fact]
         public void MemberBackOutRefusedByThePlatformKeepsThePaymentAndLogsIt()
         {
