@@ -18,9 +18,9 @@ namespace Obneza.Hotel
 
         private void dtComeDate_ValueChanged(object sender, EventArgs e)
         {
-            // When the chosen arrival is earlier than the server time, departure and nights are
+            // When the chosen arrival is earlier than the server date, departure and nights are
             // left unchanged. The CloseUp handler warns the user about past dates.
-            if (dtComeDate.Value < HsHotelEnvironment.GetServerDatetime())
+            if (dtComeDate.Value.Date < HsHotelEnvironment.GetServerDatetime().Date)
                 return;
 
             // Departure can never be set earlier than arrival.
@@ -54,6 +54,8 @@ namespace Obneza.Hotel
 
                 if (endDateTime > dtGoDate.MaxDate)
                     dtGoDate.Value = dtGoDate.MaxDate;
+                else if (endDateTime < dtGoDate.MinDate)
+                    dtGoDate.Value = dtGoDate.MinDate;
                 else
                     dtGoDate.Value = endDateTime;
                 this.txtDayCount.Text =
