@@ -323,16 +323,18 @@ namespace Obneza.Hotel
                 txtDayCount.Focus();
                 return false;
             }
-            // The adult count is only tested for at least one when the day count is not all
-            // digits.
+            // The day count must be all digits, and the adult count must be at least one.
             if (!Regex.IsMatch(txtDayCount.Text, "^[0-9]*$"))
             {
-                if (txtCustomerNumber.textBox1.Text.Trim().Length <= 0 || Convert.ToInt32(txtCustomerNumber.textBox1.Text.Trim()) <= 0)
-                {
-                    errormessage = "成人数应大于等于１，请输入！";
-                    txtCustomerNumber.Focus();
-                    return false;
-                }
+                errormessage = "天数应输入数字！";
+                txtDayCount.Focus();
+                return false;
+            }
+            if (txtCustomerNumber.textBox1.Text.Trim().Length <= 0 || (Regex.IsMatch(txtCustomerNumber.textBox1.Text, "^[0-9]*$") && Convert.ToInt32(txtCustomerNumber.textBox1.Text.Trim()) <= 0))
+            {
+                errormessage = "成人数应大于等于１，请输入！";
+                txtCustomerNumber.Focus();
+                return false;
             }
             if (!Regex.IsMatch(txtCustomerNumber.textBox1.Text, "^[0-9]*$"))
             {
