@@ -657,9 +657,9 @@ namespace Obneza.Hotel
         /// <param name="e"></param>
         private void btnDeposit_Click(object sender, EventArgs e)
         {
-            // Takes the first folio for the group's FolioId. The null check below does not cover
-            // an empty result, because indexing [0] on it throws first.
-            m_VGuestFoliosRow = m_GuestFolios.GetGroupFoliosByFolioid(mVRegistrationGroupsRow.FolioId)[0];
+            // Takes the first folio for the group's FolioId, or null when there is none.
+            AccountDataSet.V_GuestFoliosDataTable groupFolios = m_GuestFolios.GetGroupFoliosByFolioid(mVRegistrationGroupsRow.FolioId);
+            m_VGuestFoliosRow = groupFolios.Count > 0 ? groupFolios[0] : null;
 
             FrmDeposit frmDeposit = new FrmDeposit();
             frmDeposit.Deposit4Group = true;
