@@ -290,6 +290,8 @@ namespace Obneza.Hotel
                                                  ilistVRegistrationGuestsRow.Count.ToString() + "。错误信息：" + ex.Message +
                                                  "。错误跟踪：" + ex.StackTrace);
                         HshotelMessage.DeleteFaltMessage("登记入住失败！");
+                        refreshData();
+                        return;
                     }
 
                     #region 一个房间一次预订必须落地一次上传
@@ -528,6 +530,8 @@ namespace Obneza.Hotel
                     // actually saved.
                     m_vRegistrationFormsDT = m_Group.GetMember();
                     GuestsBindingSource.DataSource = m_vRegistrationFormsDT;
+                    refreshData();
+                    return;
                 }
 
                 // 登记入住时，关联房卡和入住单
@@ -757,13 +761,18 @@ namespace Obneza.Hotel
                 {
                     m_vRegistrationFormsRow.GuestId = Guid.NewGuid();
                 }
-                // These fields are cleared before the edit form opens, so any stored values are
-                // replaced by empty strings unless they are entered again.
-                m_vRegistrationFormsRow.Email = "";
-                m_vRegistrationFormsRow.Zip = "";
-                m_vRegistrationFormsRow.Favourites = "";
-                m_vRegistrationFormsRow.Taboo = "";
-                m_vRegistrationFormsRow.Occupation = "";
+                // These fields are set to empty strings before the edit form opens only when they
+                // are null, so any stored values are kept.
+                if (m_vRegistrationFormsRow.IsEmailNull())
+                    m_vRegistrationFormsRow.Email = "";
+                if (m_vRegistrationFormsRow.IsZipNull())
+                    m_vRegistrationFormsRow.Zip = "";
+                if (m_vRegistrationFormsRow.IsFavouritesNull())
+                    m_vRegistrationFormsRow.Favourites = "";
+                if (m_vRegistrationFormsRow.IsTabooNull())
+                    m_vRegistrationFormsRow.Taboo = "";
+                if (m_vRegistrationFormsRow.IsOccupationNull())
+                    m_vRegistrationFormsRow.Occupation = "";
                 {
                     FrmResidence frm = new FrmResidence();
                     frm.openflag = EnumOpenFormFlag.Modify;
