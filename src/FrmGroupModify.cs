@@ -216,7 +216,9 @@ namespace Obneza.Hotel
                 return;
             }
             #region 可用房验证
-            ArrayAvailableRoomTypes4DateTime = mReserve.GetAvailableRoomTypes4DateTime(m_VRegistrationGroupsRow.Id, true, m_VRegistrationGroupsRow.ArrivalDate, m_VRegistrationGroupsRow.DepartureDate, true);
+            DateTime mArrival = System.Convert.ToDateTime(dtComeDate.Value.ToShortDateString() + " " + dtComeTime.Value.ToLongTimeString());
+            DateTime mDeparture = System.Convert.ToDateTime(dtGoDate.Value.ToShortDateString() + " " + this.dtGoTime.Value.ToLongTimeString());
+            ArrayAvailableRoomTypes4DateTime = mReserve.GetAvailableRoomTypes4DateTime(m_VRegistrationGroupsRow.Id, true, mArrival, mDeparture, true);
             dtBlockedRoomTypes = new Group().GetBlockRoomsType(m_VRegistrationGroupsRow.Id);
 
             bool PassValidate = true; bool ControlJump = false;
@@ -369,19 +371,19 @@ namespace Obneza.Hotel
         }
 
         /// <summary>
-        /// An empty day count is reset to 1. The new departure is counted from the arrival time
-        /// picker's value, date part included.
+        /// An empty day count is reset to 1. The new departure is counted from the arrival date
+        /// picker's date at the arrival time picker's time of day.
         /// </summary>
         private void txtDayCount_Leave(object sender, EventArgs e)
         {
             if (txtDayCount.Text.Trim().Length <= 0)
             {
                 HshotelMessage.ReadFaltMessage("天数不得小于1天！");
-                dtGoDate.Value = dtComeTime.Value.AddDays(1);
+                dtGoDate.Value = dtComeDate.Value.Date.Add(dtComeTime.Value.TimeOfDay).AddDays(1);
                 txtDayCount.Text = "1";
                 return;
             }
-            dtGoDate.Value = dtComeTime.Value.AddDays(Convert.ToInt32(txtDayCount.Text.Trim()));
+            dtGoDate.Value = dtComeDate.Value.Date.Add(dtComeTime.Value.TimeOfDay).AddDays(Convert.ToInt32(txtDayCount.Text.Trim()));
         }
 
         private void FrmGroupModify_KeyDown(object sender, KeyEventArgs e)

@@ -627,6 +627,95 @@ namespace Hotel.Tests
         }
 
         [Fact]
+        public void ChangingAGroupsDatesChecksFreeRoomsOnTheNewDates()
+        {
+            Guid typeId = NewRoomType(RoomNo()), other = Guid.NewGuid();
+            Group group = NewGroup(typeId, 1);
+            DateTime day = DateTime.Today.AddDays(5);
+            DbHelper.Execute("update registrationgroups set numberofadults = 2, numberofchildren = 0, isvipguest = false, isconfidential = false, isfreebreakfast = false where id = @p0", group.Registration.Id);
+            // 另一预订占了新日期里这一房型仅有的一间
+            DbHelper.Execute("insert into blockedroomtypes (id, reservationformid, roomtypeid, numberofrooms, arrivaldate, departuredate) values (@p0, @p1, @p2, 1, @p3, @p4)",
+                Guid.NewGuid(), other, typeId, day.AddHours(14), day.AddDays(1).AddHours(12));
+            try
+            {
+                // 修改团体：抵离改到那一天，确定；可订数不足的询问按默认的“取消”
+                using (FrmGroupModify frm = new FrmGroupModify { OpenFlag = EnumOpenFormFlag.Modify, mVRegistrationGroupsRow = group.GetCurrentGroup(group.Registration.Id)[0] })
+                {
+                    const System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                    frm.Shown += delegate
+                    {
+                        ((System.Windows.Forms.DateTimePicker)typeof(FrmGroupModify).GetField("dtComeDate", flags).GetValue(frm)).Value = day;
+                        ((System.Windows.Forms.DateTimePicker)typeof(FrmGroupModify).GetField("dtGoDate", flags).GetValue(frm)).Value = day.AddDays(1);
+                        bool shown;
+                        GenericTests.PressDefaultButton(() => typeof(FrmGroupModify).GetMethod("btnOK_Click", flags).Invoke(frm, new object[] { frm, EventArgs.Empty }) == null, out shown);
+                        frm.Close();
+                    };
+                    frm.ShowDialog();
+                }
+                Assert.Equal(DateTime.Today, group.GetCurrentGroup(group.Registration.Id)[0].ArrivalDate.Date);
+            }
+            finally
+            {
+                DbHelper.Execute("delete from blockedroomtypes where reservationformid = @p0", other);
+            }
+        }
+
+        [Fact]
+        public void GroupPaymentSetupKeepsOnlyTheSavedChargeOfTwoWithOneName()
+        {
+            Guid groupId = Guid.NewGuid();
+            DbHelper.Execute("insert into charges (id, no, chargename, spell, chargetypeid, isautopost, isbuildin) values (98, '98', '赔偿', 'pc', 'a0000000-0000-0000-0000-000000000002', false, false)");
+            DbHelper.Execute("insert into chargespaidbygroup (groupid, chargeid, ispaidbygroup) values (@p0, 6, true)", groupId);
+            try
+            {
+                // 团付费设置：打开后不改，确定
+                using (FrmPayChargeByGroup frm = new FrmPayChargeByGroup { GroupId = groupId })
+                {
+                    Func<string, object> call = name => typeof(FrmPayChargeByGroup).GetMethod(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(frm, new object[] { frm, EventArgs.Empty });
+                    call("FrmPayChargeByGroup_Load");
+                    bool shown;
+                    GenericTests.PressDefaultButton(() => call("btnOK_Click") == null, out shown);
+                }
+                Assert.Equal(new[] { 6 }, DbHelper.Fill(new DataTable(), "select chargeid from chargespaidbygroup where groupid = @p0", groupId).Rows.Cast<DataRow>().Select(r => Convert.ToInt32(r[0])));
+            }
+            finally
+            {
+                DbHelper.Execute("delete from chargespaidbygroup where groupid = @p0", groupId);
+                DbHelper.Execute("delete from charges where id = 98");
+            }
+        }
+
+        [Fact]
+        public void MeetingChangeSavesALayoutWhoseNameHasASpace()
+        {
+            int styleId = Convert.ToInt32(DbHelper.Scalar("select max(id) + 1 from meetingstyle"));
+            DbHelper.Execute("insert into meetingstyle (id, no, name, stop, remark) values (@p0, @p1, 'U 形', false, '')", styleId, "S" + styleId);
+            Guid groupId = Guid.NewGuid(), id = Guid.NewGuid();
+            DateTime day = DateTime.Today.AddDays(5);
+            DbHelper.Execute("insert into reservemeeting (id, registrationgroupid, meetingid, meetinghoursid, meetingstyleid, reservemeetingdate, starttime, endtime, rate, remarks, status) " +
+                "values (@p0, @p1, 'f1000000-0000-0000-0000-000000000001', 1, @p2, now(), @p3, @p4, 800, '', 1)", id, groupId, styleId, day.AddHours(8.5), day.AddHours(11.5));
+            try
+            {
+                // 修改会议室预订（预订会议室窗体的“修改”）：方式仍选“U 形”，价格改为 600，确定
+                using (FrmModifyReserveMeeting frm = new FrmModifyReserveMeeting { DVRowReserveMeeting = new MeetingBll().GetVReserveMeetingByRegistrationGroupId(groupId)[0] })
+                {
+                    const System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+                    Func<string, object> call = name => typeof(FrmModifyReserveMeeting).GetMethod(name, flags).Invoke(frm, new object[] { frm, EventArgs.Empty });
+                    call("FrmModifyReserveMeeting_Load");
+                    ((System.Windows.Forms.Control)typeof(FrmModifyReserveMeeting).GetField("txtRate", flags).GetValue(frm)).Text = "600";
+                    bool shown;
+                    GenericTests.PressDefaultButton(() => call("btnOK_Click") == null, out shown);
+                }
+                Assert.Equal(600m, Convert.ToDecimal(DbHelper.Scalar("select rate from reservemeeting where id = @p0 and meetingstyleid = @p1", id, styleId)));
+            }
+            finally
+            {
+                DbHelper.Execute("delete from reservemeeting where id = @p0", id);
+                DbHelper.Execute("delete from meetingstyle where id = @p0", styleId);
+            }
+        }
+
+        [Fact]
         public void MeetingReservationShowsForItsDateAndClashesAreRefused()
         {
             MeetingBll meeting = new MeetingBll();
