@@ -316,7 +316,7 @@ namespace Obneza.Hotel
             decimal roomRate = 0; //变量：实际每日房价
             if (this.txtlistRoomRateType.textBox.Text.Trim() == "自由折扣房价")
             {
-                rtrow = mRoomType.GetRoomTypes(m_vRegistrationGuestRow.RoomRateTypeId); //得到选中房型的挂牌价
+                rtrow = mRoomType.GetRoomTypes(m_vRegistrationGuestRow.RoomTypeId); //得到选中房型的挂牌价
                 if (this.txtRoomRate.Text.Trim() == "")
                 {
                     if (rtrow != null)
@@ -339,7 +339,7 @@ namespace Obneza.Hotel
                     // refuses the edit, otherwise the loop stops.
                     foreach (CommonInfo4HotelDataSet.EmployeeMinRoomRateRow drowEmployeeMinRoomRate in dtEmployeeMinRoomRate)
                     {
-                        if (drowEmployeeMinRoomRate.RoomTypeId == rtrow.Id)
+                        if (rtrow != null && drowEmployeeMinRoomRate.RoomTypeId == rtrow.Id)
                         {
                             if (drowEmployeeMinRoomRate.MinRoomRate > roomRate)
                             {
@@ -359,6 +359,10 @@ namespace Obneza.Hotel
         private void FrmGroupSpellRoom_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Stops polling so no tick reaches checkandreadIDCard after the form closes.
+            if (timer.Enabled)
+            {
+                this.m_IDCardReaders.closecom();
+            }
             timer.Enabled = false;
         }
 
@@ -398,7 +402,16 @@ namespace Obneza.Hotel
             }
             else
             {
-                this.dtGoDate.Value = this.dtComeDate.Value.AddDays(Convert.ToInt32(txtDayNumber.Text.Trim()));
+                int days;
+                if (int.TryParse(txtDayNumber.Text.Trim(), out days))
+                {
+                    this.dtGoDate.Value = this.dtComeDate.Value.AddDays(days);
+                }
+                else
+                {
+                    this.dtGoDate.Value = this.dtComeDate.Value;
+                    this.txtDayNumber.Text = "0";
+                }
             }
         }
 
@@ -919,10 +932,12 @@ namespace Obneza.Hotel
                 this.txtListNation.textBox.Text = m_IDCardReaders.GetFolkx().Trim();
                 this.pbImage.WaitOnLoad = false;
                 filePath = m_IDCardReaders.GetPicPathx().Trim();
-                System.IO.FileStream fs = new System.IO.FileStream(filePath, System.IO.FileMode.Open);
-                byte[] bytes = new byte[fs.Length];
-                System.IO.BinaryReader br = new System.IO.BinaryReader(fs);
-                bytes = br.ReadBytes(Convert.ToInt32(fs.Length));
+                byte[] bytes;
+                using (System.IO.FileStream fs = new System.IO.FileStream(filePath, System.IO.FileMode.Open))
+                {
+                    System.IO.BinaryReader br = new System.IO.BinaryReader(fs);
+                    bytes = br.ReadBytes(Convert.ToInt32(fs.Length));
+                }
                 System.IO.MemoryStream ms = new System.IO.MemoryStream(bytes);
                 System.Drawing.Bitmap bm = new Bitmap(ms);
                 this.pbImage.Image = bm;
