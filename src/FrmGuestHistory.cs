@@ -141,6 +141,11 @@ namespace Obneza.Hotel
             // unchanged.
             if (e.KeyCode == Keys.Down || e.KeyCode == Keys.Up || e.KeyCode == Keys.Return)
             {
+                if (dgvGuest.CurrentRow == null)
+                {
+                    DisplayInformation();
+                    return;
+                }
                 int index = dgvGuest.CurrentRow.Index;
                 for (int i = 0; i < dgvGuest.Rows.Count; i++)
                 {
