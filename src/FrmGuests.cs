@@ -1118,6 +1118,14 @@ namespace Obneza.Hotel
                 DataRowView drv = (this.dgvGuests.CurrentRow.DataBoundItem) as DataRowView;
                 this.m_vRegistrationFormsRow = (drv.Row as V_RegistrationGuestsRow);
             }
+            else
+            {
+                if (!this.selectRow())
+                {
+                    HshotelMessage.CheckInformationMessage("选择一个散客在住房间办理加房业务！");
+                    return;
+                }
+            }
 
             // Adding a room is limited to an in-house walk-in. The new room is created against the
             // same folio.
@@ -1384,10 +1392,8 @@ namespace Obneza.Hotel
                 return;
             }
 
-            // Exactly one tick is required, but the folio is created for the current row, not
-            // necessarily the ticked one.
-            DataRowView drv = (this.dgvGuests.CurrentRow.DataBoundItem) as DataRowView;
-            this.m_vRegistrationFormsRow = (V_RegistrationGuestsRow)drv.Row;
+            // Exactly one tick is required, and the folio is created for the ticked member.
+            this.selectRow();
             try
             {
                 this.m_guestFolio.CreateMemberFolio(this.m_vRegistrationFormsRow);
