@@ -459,7 +459,7 @@ namespace Obneza.Hotel
             {
                 // The other-settings section opens "ReservationType" by default. Each label in
                 // this group opens its own page after this call.
-                SetDefaultButton(btpOther, panelOtherSignel, panelsignleDep, panelMeetingSignel, panelOtherSignel);
+                SetDefaultButton(btpOther, panelOtherSignel, panelsignleDep, panelChargeSignel, panelHotelMessageSignel);
                 doNotVisible(lbDepType);
                 WinFormHelper.OpenPanButtonMenu(this, this.GetType(), panelLeftSigle, sender, "ReservationType", "预订类型");
             }
