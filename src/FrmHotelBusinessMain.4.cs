@@ -75,6 +75,10 @@ namespace Obneza.Hotel
                 if (this.MdiChildren.Length > 0 && this.MdiChildren[0] is FrmRoomsStatus)
                 {
                     ((FrmRoomsStatus)MdiChildren[0]).timerSMS.Start();
+                    if (timer != null && timer == ((FrmRoomsStatus)MdiChildren[0]).timerefurbish)
+                    {
+                        timer.Enabled = true;
+                    }
                 }
             }
             else if (MdiChildren.Length > 0 && this.MdiChildren[0] is FrmRoomsStatus4Panel && 
@@ -90,9 +94,10 @@ namespace Obneza.Hotel
         {
             // Reloads the settings so that a room-status plan changed since start-up takes effect.
             mSetting = HotelBuisnessSettings.BuisnessSettings;
-            // This throws when no MDI child is open. It closes whatever child is first, and that
-            // happens before the plan check.
-            MdiChildren[0].Close();//关闭现有管房状态窗体
+            // The first child is closed only when it is a room-status view, and that happens
+            // before the plan check.
+            if (MdiChildren.Length > 0 && (MdiChildren[0] is FrmRoomsStatus || MdiChildren[0] is FrmRoomsStatus4Panel))
+                MdiChildren[0].Close();//关闭现有管房状态窗体
             if (mSetting.RoomStatusPlan == "A")
             {
                 // If the matching room-status window is still the active child after the close
@@ -490,7 +495,7 @@ namespace Obneza.Hotel
             if (mSetting.RoomStatusPlan == "A")
             {
                 // Plan A pauses the refresh timer while the main window is out of focus. Activated
-                // later restarts timerSMS, not timerefurbish, so the two timers differ.
+                // later restarts it, along with timerSMS.
                 if (this.MdiChildren.Length > 0 && this.MdiChildren[0] is FrmRoomsStatus)
                 {
                     timer = ((FrmRoomsStatus)MdiChildren[0]).timerefurbish;
