@@ -29,6 +29,13 @@ namespace Obneza.Hotel
                 this.txtLockScreen.Focus();
                 return;
             }
+            int lockMinutes;
+            if (!int.TryParse(this.txtLockScreen.Text.Trim(), out lockMinutes))
+            {
+                HshotelMessage.DeleteFaltMessage("请输入锁屏时间！");
+                this.txtLockScreen.Focus();
+                return;
+            }
 
             if (this.txtRoomStatusRefurbish.Text.Length == 0 || this.txtRoomStatusRefurbish.Text == "")
             {
@@ -36,9 +43,16 @@ namespace Obneza.Hotel
                 this.txtRoomStatusRefurbish.Focus();
                 return;
             }
+            int refreshSeconds;
+            if (!int.TryParse(this.txtRoomStatusRefurbish.Text.Trim(), out refreshSeconds))
+            {
+                HshotelMessage.DeleteFaltMessage("请输入房态图刷新时间！");
+                this.txtRoomStatusRefurbish.Focus();
+                return;
+            }
             // The 30-second floor applies only to the room-map refresh time. The lock-screen time
-            // has only the empty-text check.
-            if (Convert.ToInt32(this.txtRoomStatusRefurbish.Text.Trim()) < 30)
+            // has only the empty-text and number checks.
+            if (refreshSeconds < 30)
             {
                 HshotelMessage.DeleteFaltMessage("房态图刷新时间不能小于30秒！");
                 this.txtRoomStatusRefurbish.Focus();
@@ -238,7 +252,7 @@ namespace Obneza.Hotel
             mSetting["VCRURL"] = this.txtVCRURL.Text;
             // The lock-screen number is stored multiplied by 60. For example, an entry of 5 is
             // saved as 300.
-            mSetting["FloorOperateInterval"] = Convert.ToInt32(this.txtLockScreen.Text.Trim()) * 60;
+            mSetting["FloorOperateInterval"] = lockMinutes * 60;
 
             // The refresh time is stored exactly as entered, with no scaling. The check above has
             // already ensured it is at least 30.
@@ -344,24 +358,30 @@ namespace Obneza.Hotel
             // rest. The boxes after it keep whatever image they had before, and no error is shown.
             try
             {
-                // Image.FromFile holds the file open for as long as the Image lives. These paths
+                // Each file is read into memory, so no file stays open. These paths
                 // are the same ones the click handlers later save to.
-                this.pbTableUserVC.Image = Image.FromFile(savepath + "\\房间空闲.png");//从文件中创建图像
-                this.pbTableUserBLO.Image = Image.FromFile(savepath + "\\房间预订.png");//从文件中创建图像
-                this.pbTableUserBLOOD.Image = Image.FromFile(savepath + "\\预订脏房.png");//从文件中创建图像
-                this.pbTableUserOC.Image = Image.FromFile(savepath + "\\住净房.png");//从文件中创建图像
-                this.pbTableUserOD.Image = Image.FromFile(savepath + "\\住脏房.png");//从文件中创建图像
-                this.pbTableUserVD.Image = Image.FromFile(savepath + "\\走客房.png");//从文件中创建图像
-                this.pbTableUserOO.Image = Image.FromFile(savepath + "\\维修房.png");//从文件中创建图像.
-                this.pbTableUserOCGo.Image = Image.FromFile(savepath + "\\预离住净房.png");//从文件中创建图像.
-                this.pbTableUserODGo.Image = Image.FromFile(savepath + "\\预离住脏房.png");//从文件中创建图像.
-                this.pbTableUserHour.Image = Image.FromFile(savepath + "\\钟点房.png");//从文件中创建图像.
-                this.pbTableUserHourOut.Image = Image.FromFile(savepath + "\\过期钟点房.png");//从文件中创建图像.
+                this.pbTableUserVC.Image = LoadImageCopy(savepath + "\\房间空闲.png");//从文件中创建图像
+                this.pbTableUserBLO.Image = LoadImageCopy(savepath + "\\房间预订.png");//从文件中创建图像
+                this.pbTableUserBLOOD.Image = LoadImageCopy(savepath + "\\预订脏房.png");//从文件中创建图像
+                this.pbTableUserOC.Image = LoadImageCopy(savepath + "\\住净房.png");//从文件中创建图像
+                this.pbTableUserOD.Image = LoadImageCopy(savepath + "\\住脏房.png");//从文件中创建图像
+                this.pbTableUserVD.Image = LoadImageCopy(savepath + "\\走客房.png");//从文件中创建图像
+                this.pbTableUserOO.Image = LoadImageCopy(savepath + "\\维修房.png");//从文件中创建图像.
+                this.pbTableUserOCGo.Image = LoadImageCopy(savepath + "\\预离住净房.png");//从文件中创建图像.
+                this.pbTableUserODGo.Image = LoadImageCopy(savepath + "\\预离住脏房.png");//从文件中创建图像.
+                this.pbTableUserHour.Image = LoadImageCopy(savepath + "\\钟点房.png");//从文件中创建图像.
+                this.pbTableUserHourOut.Image = LoadImageCopy(savepath + "\\过期钟点房.png");//从文件中创建图像.
             }
             catch
             {
 
             }
+        }
+
+        private static Image LoadImageCopy(string path)
+        {
+            MemoryStream ms = new MemoryStream(File.ReadAllBytes(path));
+            return new Bitmap(ms);
         }
 
         /// <summary>
