@@ -85,10 +85,10 @@ namespace Obneza.Hotel
             // Keeps the booked date and takes only the time of day from the picker. Example: a
             // 2011-01-01 booking with 17:30 picked becomes 2011-01-01 17:30.
             this.drowReserveMeeting.EndTime = Convert.ToDateTime(this.dVRowReserveMeeting.EndTime.Date.ToShortDateString() + " " + this.dtEndTime.Value.TimeOfDay.ToString());
-            // The style id is read from the text after the first space of the selected item, so
+            // The style id is read from the text after the last space of the selected item, so
             // items must keep the "name, spaces, id" form built at load. Example: "U形    12" gives
             // 12.
-            this.drowReserveMeeting.MeetingStyleId = Convert.ToInt32(this.cbMeetingStyle.Text.Substring(this.cbMeetingStyle.Text.IndexOf(' ')).Trim());
+            this.drowReserveMeeting.MeetingStyleId = Convert.ToInt32(this.cbMeetingStyle.Text.Substring(this.cbMeetingStyle.Text.LastIndexOf(' ')).Trim());
             this.drowReserveMeeting.Rate = Convert.ToDecimal(this.txtRate.Text);
             this.drowReserveMeeting.Remarks = this.txtRemarks.textBox1.Text.Trim();
             this.drowReserveMeeting.StartTime = Convert.ToDateTime(this.dVRowReserveMeeting.StartTime.Date.ToShortDateString() + " " + this.dtBeginTime.Value.TimeOfDay.ToString());
