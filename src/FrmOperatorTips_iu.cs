@@ -77,6 +77,10 @@ namespace Obneza.Hotel
                 {
                     // On failure the form stays open with the text intact so the operator can
                     // retry.
+                    if (openflag == EnumOpenFormFlag.Add && drowoperatortips.RowState == System.Data.DataRowState.Added)
+                    {
+                        dtbloperatortips.Rows.Remove(drowoperatortips);
+                    }
                     MessageBox.Show("保存失败" + err.Message, "提示", MessageBoxButtons.OK, MessageBoxIcon.Stop);
                     sTxtTips.Focus();
                     return;
