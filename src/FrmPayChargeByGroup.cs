@@ -199,13 +199,13 @@ namespace Obneza.Hotel
         {
             foreach (TriStateTreeNode node in tnc)
             {
-                // A node with children is searched but never matched itself. Leaves match by name,
-                // not by Id, so charges with the same name under different types are all checked.
+                // A node with children is searched but never matched itself. Leaves match by the
+                // charge Id held in Tag, so only the saved charge is checked.
                 if (node.Nodes.Count > 0)
                 {
                     checkNodes(node.Nodes, row);
                 }
-                else if (node.Text == row.ChargeName)
+                else if (node.Tag is AccountDataSet.ChargesRow && ((AccountDataSet.ChargesRow)node.Tag).Id == row.Id)
                 {
                     node.Checked = true;
                 }
