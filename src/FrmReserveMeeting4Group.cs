@@ -254,9 +254,9 @@ namespace Obneza.Hotel
             }
             string meetingStyleId = cbMeetingStyle.Text;
             // The combo item text is the style Name, a run of spaces, then the Id (see where the
-            // items are added in Load), so the text after the first space, trimmed, is the Id.
+            // items are added in Load), so the text after the last space, trimmed, is the Id.
             // Example: an item of Name "A" plus spaces plus "12" yields "12".
-            meetingStyleId = meetingStyleId.Substring(meetingStyleId.IndexOf(' ')).Trim();
+            meetingStyleId = meetingStyleId.Substring(meetingStyleId.LastIndexOf(' ')).Trim();
             dtReserveMeeting = new ReserveMeetingDataTable();
             DateTime dtTemp = HsHotelEnvironment.GetServerDatetime();
             for (int i = 0; i < dgvReserveGroup.SelectedCells.Count; i++)
@@ -287,9 +287,10 @@ namespace Obneza.Hotel
                 }
                 catch (Exception)
                 {
-                    // A cell that fails to parse ends the loop; rows already added to
-                    // dtReserveMeeting are still saved below.
-                    break;
+                    // A cell that fails to parse aborts the whole booking before anything is
+                    // saved.
+                    HshotelMessage.DeleteFaltMessage("会议室预订数据有误，请重新选择！");
+                    return;
                 }
                 drowReserveMeeting.RegistrationGroupId = mVRegistrationGroupsRow.Id;
                 drowReserveMeeting.Remarks = txtRemarks.Text.Trim();
