@@ -331,8 +331,8 @@ namespace Obneza.Hotel
             #region 读卡
 
             // A setting value of "1" turns on automatic card reading. The port is polled every 500
-            // ms until a card with a name is read (see getScanInfo). If the port cannot be opened,
-            // the status box is left unchecked.
+            // ms until a card with a name is read or a read fails (see getScanInfo). If the port
+            // cannot be opened, the status box is left unchecked.
             ConString = mSetting.IDReadCardUseStatus;
             if (ConString == "1")
             {
@@ -528,7 +528,7 @@ namespace Obneza.Hotel
                 }
                 // In edit mode the stay row is re-linked to the picked guest at once, including
                 // name, spelling and company, before OK is pressed.
-                if (this.openflag == EnumOpenFormFlag.自在修改 && !CreateNewCustomer)
+                if (this.openflag == EnumOpenFormFlag.自在修改 && !CreateNewCustomer && !m_BCreateGuest4RoomFlag)
                 {
                     V_RegistrationGuestsRow.GuestId = m_GuestsRow.Id;
                     if (!m_GuestsRow.IsSpellNull())
@@ -608,8 +608,8 @@ namespace Obneza.Hotel
                 if (HistoryGuestsDT.Rows.Count > 0)
                 {
                     // A match switches the form into edit mode. From then on, OK updates
-                    // V_RegistrationGuestsRow instead of adding a new row, and the block below
-                    // writes to that row directly.
+                    // V_RegistrationGuestsRow instead of adding a new row, and unless a new occupant
+                    // is being added, the block below writes to that row directly.
                     openflag = EnumOpenFormFlag.自在修改;
                     m_GuestsRow = HistoryGuestsDT[0];
                     SetPhoto(m_GuestsRow.Id);//设置照片
@@ -662,7 +662,7 @@ namespace Obneza.Hotel
                     {
                         SetMob(m_GuestsRow.Mobile);
                     }
-                    if (this.openflag == EnumOpenFormFlag.自在修改)
+                    if (this.openflag == EnumOpenFormFlag.自在修改 && !CreateNewCustomer && !m_BCreateGuest4RoomFlag)
                     {
                         V_RegistrationGuestsRow.GuestId = m_GuestsRow.Id;
                         if (!m_GuestsRow.IsSpellNull())
@@ -746,7 +746,13 @@ namespace Obneza.Hotel
         private void FrmResidence_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The timer is stopped so that no read tick runs while the form is closing.
+            // The port stays open while the timer runs, so it is closed here as well.
+            bool portOpen = timer.Enabled;
             timer.Enabled = false;
+            if (portOpen)
+            {
+                m_IDCardReaders.closecom();
+            }
         }
         #region 自定义方法
         /// <summary>
@@ -820,9 +826,11 @@ namespace Obneza.Hotel
             row.GuestName = this.txtCustomerName.Text;
             row.Sex = this.combSex.Text;
             row.BirthDate = this.dtBirthDay.Value;
-            // This reads V_RegistrationGuestsRow before the null check further down, so the method
-            // needs that row to be set.
-            row.IsConfidential = V_RegistrationGuestsRow.IsConfidential;
+            // The confidential flag is copied from the current stay when there is one.
+            if (V_RegistrationGuestsRow != null)
+            {
+                row.IsConfidential = V_RegistrationGuestsRow.IsConfidential;
+            }
             // A list value is stored only when both the hidden id and the visible text are
             // present. Text typed without choosing from the list carries no id and is skipped.
             if ((txtListIdType.ReturnstringId != null) && (txtListIdType.ReturnstringId.Trim().Length >= 1) && txtListIdType.textBox.Text.Trim() != "")
@@ -854,7 +862,7 @@ namespace Obneza.Hotel
                     row.CountryName = txtListCountry.textBox.Text.Trim();
                 }
 
-                if (txtListSignType.textBox.Text.Trim() != "")
+                if (txtListSignType.textBox.Text.Trim() != "" && txtListSignType.ReturnstringId != null && txtListSignType.ReturnstringId.Trim().Length >= 1)
                 {
                     row.VisaTypeId = new Guid(txtListSignType.ReturnstringId);
                 }
@@ -913,11 +921,11 @@ namespace Obneza.Hotel
                     {
                         row.GuestCateGoryName = m_V_RegistrationGuestsRow.GuestCateGoryName;
                     }
-                    // For sign-in and edit, the guest id comes from the past-guest row, which must
-                    // have been set by a lookup or by an ID match.
+                    // For sign-in and edit, the guest id comes from the past-guest row set by a
+                    // lookup or by an ID match, and is new when there is none.
                     if (this.openflag == EnumOpenFormFlag.签入 || this.openflag == EnumOpenFormFlag.自在修改)
                     {
-                        row.GuestId = m_GuestsRow.Id;
+                        row.GuestId = m_GuestsRow != null ? m_GuestsRow.Id : System.Guid.NewGuid();
                     }
                     else
                     {
@@ -1083,9 +1091,11 @@ namespace Obneza.Hotel
             row.Remarks = this.txtRemark.Text.Trim();
 
             #endregion
-            // The photo is always overwritten, and it is null unless a card was read during this
-            // session.
-            row.Photo = img;
+            // The photo is overwritten only when a card was read during this session.
+            if (img != null)
+            {
+                row.Photo = img;
+            }
             return row;
         }
 
@@ -1153,7 +1163,7 @@ namespace Obneza.Hotel
                         {
                             SetMob(m_GuestsRow.Mobile);
                         }
-                        if (this.openflag == EnumOpenFormFlag.自在修改 && !CreateNewCustomer)
+                        if (this.openflag == EnumOpenFormFlag.自在修改 && !CreateNewCustomer && !m_BCreateGuest4RoomFlag)
                         {
                             V_RegistrationGuestsRow.GuestId = m_GuestsRow.Id;
                             if (!m_GuestsRow.IsSpellNull())
@@ -1215,6 +1225,7 @@ namespace Obneza.Hotel
 
                 BinaryReader br = new BinaryReader(fs);
                 byData = br.ReadBytes(Convert.ToInt32(fs.Length));
+                br.Close();
 
                 MemoryStream ms = new MemoryStream(byData);
                 Bitmap bmp = new Bitmap(ms);
@@ -1222,19 +1233,27 @@ namespace Obneza.Hotel
                 pbImage.Image = bmp;
                 img = Obneza.Generic.Image2Bytes.GetImageBytes(pbImage.Image);
 
-                if (V_RegistrationGuestsRow != null)
+                if (V_RegistrationGuestsRow != null && !CreateNewCustomer && !m_BCreateGuest4RoomFlag)
                 {
                     V_RegistrationGuestsRow.Photo = img;
                 }
-                // Polling stops and the port is closed only after a card with a name has been
-                // read. Until then, each tick tries again.
+                // Polling stops and the port is closed once a card with a name has been read, or
+                // when a read fails. Until then, each tick tries again.
                 if (txtCustomerName.Text != "")
                 {
                     timer.Enabled = false;
                     m_IDCardReaders.closecom();
                 }
             }
-            catch { Obneza.Generic.HshotelMessage.CheckInformationMessage("身份证信息读取失败，请重新进入界面刷卡！"); }
+            catch
+            {
+                if (timer.Enabled)
+                {
+                    timer.Enabled = false;
+                    m_IDCardReaders.closecom();
+                }
+                Obneza.Generic.HshotelMessage.CheckInformationMessage("身份证信息读取失败，请重新进入界面刷卡！");
+            }
 
         }
         
