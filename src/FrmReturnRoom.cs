@@ -163,6 +163,7 @@ namespace Obneza.Hotel
                             try
                             {
                                 center.UpLoad4ByVRoomInventory(roomnolist);
+                                this.iListRoomNo4up.Clear();
                                 // IsReserveNoNull is tested first because reading a null typed
                                 // column throws. Registrations with no reservation number skip the
                                 // blocked-room lookup.
