@@ -55,6 +55,7 @@ namespace Obneza.Hotel
                         if (r.IsRegistrationGuestIdNull() == false && r.RegistrationGuestId != m_vRoomInventoryRowTemp.RegistrationGuestId)
                         {
                             m_GuestNameInRoom = m_RegistrationForm.GetGuestNameInRoom(r.FolioId, r.RoomNo);
+                        mcompanyName4Tip = "";
                         mtel4Tip = "";
                         mComeFrom = "";
 
@@ -437,6 +438,7 @@ namespace Obneza.Hotel
                     // The setting is in seconds. For example, 30 gives 30000 ms. Disabling and
                     // re-enabling the timer makes the new interval take effect from now.
                     timerefurbish.Interval = Convert.ToInt32(mSetting.RoomStatusRefurbish) * 1000;
+                    Refurbish();
                     timerefurbish.Enabled = true;
                 }
             }
@@ -644,6 +646,7 @@ namespace Obneza.Hotel
                 if (vit.Status != (int)EnumRoomStatus.Vacant)//空净房
                 {
                     HshotelMessage.DeleteFaltMessage("选择空闲房间办理入住！");
+                    iListRoomNo.Clear();
                     return;
                 }
                 else
