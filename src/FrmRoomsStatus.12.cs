@@ -306,11 +306,12 @@ namespace Obneza.Hotel
                                                      "拼房入住客人名：" +
                                                     vRegistrationGuestsRow.GuestName + "。错误信息：" + ex.Message + "。错误跟踪：" + ex.StackTrace);
                                         HshotelMessage.DeleteFaltMessage("拼房入住失败！");
+                                        return;
                                     }
                                     try
                                     {
-                                        // This runs after the check-in try block whether that
-                                        // block succeeded or logged a failure.
+                                        // This runs only after the check-in try block
+                                        // succeeded.
                                         mGroup.UpdateRoomRateById(beforeRate, vRegistrationGuestsDT[0].RegistrationFormId);
                                     }
                                     catch (Exception)
