@@ -429,10 +429,10 @@ namespace Obneza.Hotel
                         {
                             foreach (ReserveDataSet.BlockedRoomsRow BlockedRoomsRow in m_BlockedRoomsDT)
                             {
-                                // Rows are matched by guest name, not room number, and the loop
-                                // stops at the first match, so when two blocked rows share a guest
-                                // name only the first is cancelled.
-                                if (BlockedRoomsRow.GuestName == m_vRoomInventoryRow.GuestName)
+                                // Rows are matched by guest name and room number, and the loop
+                                // stops at the first match, so only the selected room is cancelled.
+                                if (BlockedRoomsRow.GuestName == m_vRoomInventoryRow.GuestName
+                                    && BlockedRoomsRow.RoomNo == m_vRoomInventoryRow.RoomNo)
                                 {
                                     m_BlockedRoomsRow = BlockedRoomsRow;
                                     listroomno.Add(m_BlockedRoomsRow);
@@ -443,9 +443,13 @@ namespace Obneza.Hotel
                                 }
                             }
 
-                            // After the loop, m_BlockedRoomsRow holds the match only if some row's
-                            // guest name equalled the selected room's; with no match it keeps
-                            // whatever row an earlier call left in the field.
+                            if (!bResult)
+                            {
+                                return;
+                            }
+
+                            // After the loop, m_BlockedRoomsRow holds the match only if some row
+                            // equalled the selected room; with no match the method ends above.
                             if (!m_BlockedRoomsRow.IsRegistrationGroupIdNull())
                             {
                                 this.m_blockedRoomTypesDT = this.m_Reserve.GetBlockRoomsType(this.m_BlockedRoomsRow.RegistrationGroupId);
