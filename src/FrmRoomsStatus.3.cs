@@ -378,15 +378,20 @@ namespace Obneza.Hotel
                         foreach (ReserveDataSet.BlockedRoomsRow drow in m_BlockedRoomsDT)
                         {
                             // The room being cancelled is picked out from the blocked rooms by
-                            // guest name, and the first match wins. Only that one row goes into
+                            // guest name and room number. Only that one row goes into
                             // the unblock list.
-                            if (drow.GuestName == m_vRoomInventoryRow.GuestName)
+                            if (drow.GuestName == m_vRoomInventoryRow.GuestName && drow.RoomNo == m_vRoomInventoryRow.RoomNo)
                             {
                                 m_BlockedRoomsRow = drow;
                                 listroomno.Add(m_BlockedRoomsRow);
                                 mIsFind = true;
                                 break;
                             }
+                        }
+                        if (!mIsFind)
+                        {
+                            HshotelMessage.CheckInformationMessage("房间预订信息有误");
+                            return;
                         }
                         // Room types and blocked rooms are reloaded for the whole group or
                         // reservation form. The count below is taken over that full set.
@@ -654,10 +659,9 @@ namespace Obneza.Hotel
                                                     }
                                                 }
                                                 // The trailing comma is removed: "801,802," becomes
-                                                // "801,802". This assumes at least one room of the
-                                                // type matched. With none, the string is empty and
-                                                // the cut fails.
-                                                strRoomNos = strRoomNos.Substring(0, strRoomNos.Length - 1);
+                                                // "801,802". With no matching room the string
+                                                // stays empty.
+                                                strRoomNos = strRoomNos.TrimEnd(',');
                                                 // Format is type name, rooms left (booked minus
                                                 // pending), then the room numbers in brackets, for
                                                 // example "name:3(801,802,803)，".
