@@ -88,7 +88,7 @@ namespace Obneza.Hotel
                     {
                         // Only one group occupies this room, so its folio is opened directly. This
                         // relies on the same [0] lookups as the non-shared case.
-                        AccountDataSet.V_GuestFoliosRow vGroupFoliosRow = mGuestFolio.GetGroupFoliosByFolioid(mGroup.GetCurrentGroup(m_vRoomInventoryRow.RegistrationGroupId)[0].FolioId)[0];
+                        AccountDataSet.V_GuestFoliosRow vGroupFoliosRow = mGuestFolio.GetGroupFoliosByFolioid(mGroup.GetCurrentGroup(vRoomInventoryRow4NewGroup.RegistrationGroupId)[0].FolioId)[0];
                         {
                             FrmDisplayFolio frmDisplayFolio = new FrmDisplayFolio();
                             frmDisplayFolio.FlagCheckOut = 1;
