@@ -640,7 +640,7 @@ namespace Obneza.Hotel
                             // fresh display item from that row. The status subitem is replaced by
                             // the raw number, so it no longer matches the text codes used for
                             // grouping.
-                            lvRoomStatusItem = SetDisPlayListViewItemName(row);
+                            lvRoomStatusItem = TransRoom2ListViewItem(row);
                             lvRoomStatusItem.SubItems["RoomStatus"].Text = ((int)row.Status).ToString();
                             lvRoomStatusItem.ToolTipText = lvRoomStatusItem.ToolTipText;
                             lvRoomStatusItem.ImageIndex = lvRoomStatusItem.ImageIndex;
