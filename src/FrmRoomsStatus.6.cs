@@ -59,9 +59,10 @@ namespace Obneza.Hotel
                 // filter other than "全部" is active.
                 if (strRoomType != "全部" || strRoomStatus != "全部")
                 {
-                    foreach (ListViewItem item in lvRoomStatus.Items)
+                    for (int i = lvRoomStatus.Items.Count - 1; i >= 0; i--)
                     {
-                        if (item.Group.Name == "****")
+                        ListViewItem item = lvRoomStatus.Items[i];
+                        if (item.Group != null && item.Group.Name == "****")
                         {
                             this.lvRoomStatus.Items.Remove(item);
                         }
