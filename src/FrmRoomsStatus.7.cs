@@ -80,11 +80,11 @@ namespace Obneza.Hotel
                         int index = Convert.ToInt32(GetRoomStatusImage(drCurrentRow.Status));
                         string strRoomRate = "0";
                         // The caption rate falls back to the rack rate when there is no negotiated
-                        // room rate. If RackRate is also DBNull, the typed-row getter throws here.
-                        // SetMessage2Tab handles that case with an extra null check.
+                        // room rate. If RackRate is also DBNull, the rate shows "0.00", the same
+                        // way SetMessage2Tab handles that case.
                         if (drCurrentRow.IsRoomRateNull())
                         {
-                            strRoomRate = drCurrentRow.RackRate.ToString("0.00");
+                            strRoomRate = drCurrentRow.IsRackRateNull() ? "0.00" : drCurrentRow.RackRate.ToString("0.00");
                         }
                         else
                         {
