@@ -407,11 +407,11 @@ namespace Obneza.Hotel
                         {
                             foreach (ReserveDataSet.BlockedRoomsRow br in mdtBlockedRooms)
                             {
-                                // A conflict is any booking on the target whose arrival falls
-                                // between the source's arrival and departure, both dates included.
+                                // A conflict is any booking on the target whose stay overlaps
+                                // the source's arrival to departure, both dates included.
                                 // Only the first conflict is shown. If the user confirms it, the
                                 // move continues.
-                                if (br.ArrivalDate >= vritmSource.ArrivalDate && br.ArrivalDate <= vritmSource.DepartureDate)
+                                if (br.ArrivalDate <= vritmSource.DepartureDate && br.DepartureDate >= vritmSource.ArrivalDate)
                                 {
                                     if (!HshotelMessage.DeleteQueryMessage("房间" + br.RoomNo + "在" + br.ArrivalDate.ToString("yyyy-MM-dd") + "至" + br.DepartureDate.ToString("yyyy-MM-dd") + "有预订，预订冲突，是否换房"))
                                     {
