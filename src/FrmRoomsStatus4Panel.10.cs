@@ -157,6 +157,7 @@ namespace Obneza.Hotel
                 if (viRoomRow.Status != (int)EnumRoomStatus.vacant)
                 {
                     HshotelMessage.DeleteFaltMessage("选择空闲房间办理入住！");
+                    iListRoomNo.Clear();
                     return;
                 }
                 // The clicked room goes to the form as VRoomInventoryRow. Only the other selected
