@@ -705,10 +705,10 @@ namespace Obneza.Hotel
                                 // The SMS is only queued with status 等待 in the message table, not
                                 // sent here. A failure to queue is reported but does not undo the
                                 // cancel that already succeeded.
-                                if (mSetting.IfCancelSend == "1")
+                                if (mSetting.IfCancelSend == "1" && ReservationFormsRow != null)
                                 {
-                                    // This uses ReservationFormsRow from the earlier lookup, so it
-                                    // assumes the individual branch above found a form.
+                                    // This uses ReservationFormsRow from the earlier lookup, and
+                                    // is skipped when that lookup found no form.
                                     string MessageContent = gModem.CreateSMSMsg("无，", ReservationFormsRow, ReservationFormsRow.Telephone, false);
                                     // An empty message means no template produced content, so
                                     // nothing is queued.
