@@ -374,8 +374,12 @@ namespace Obneza.Hotel
                         }
                         #endregion
                         #region 取消预定
-                        // m_BlockedRoomsRow is read here even when the loop found no name match.
-                        // In that case it still holds whatever an earlier cancel left in it.
+                        // m_BlockedRoomsRow is only read once the loop has found a name match.
+                        if (!IsGetBlockRoomInfo)
+                        {
+                            HshotelMessage.CheckInformationMessage("房间预订信息有误");
+                            return;
+                        }
                         if (!m_BlockedRoomsRow.IsRegistrationGroupIdNull())
                         {
                             m_blockedRoomTypesDT = m_Reserve.GetBlockRoomsType(m_BlockedRoomsRow.RegistrationGroupId);
@@ -582,6 +586,7 @@ namespace Obneza.Hotel
         {
             bool IsGetBlockRoomInfo = false;
             string remark = "";
+            int closeCardType = 0;
             if (FlPanel.SelectedItems.Count == 1)
             {
                 GroupDataSet.V_RegistrationGroupsDataTable groupDt = new GroupDataSet.V_RegistrationGroupsDataTable();
@@ -623,16 +628,12 @@ namespace Obneza.Hotel
                                     HshotelMessage.CheckInformationMessage("“" + ReservationFormsRow.No + "”号预订单已有账务明细，不能取消！");
                                     return;
                                 }
-                                // The key-closing step runs after the blocking checks and before
-                                // the reason dialog. Cancelling the dialog later leaves the keys
-                                // already closed.
+                                // The key-closing step is chosen after the blocking checks and
+                                // only runs once the reason dialog is confirmed.
                                 if (mSetting.IsResertCardBeforeCheckOut == "1")
                                 {
                                     //删除计费账号下的的房卡
-                                    if (CloseRoomCardResult(5, m_vRoomInventoryRow) == false)
-                                    {
-                                        return;
-                                    }
+                                    closeCardType = 5;
                                 }
                             }
                         }
@@ -668,10 +669,7 @@ namespace Obneza.Hotel
                                 if (mSetting.IsResertCardBeforeCheckOut == "1")
                                 {
                                     //删除计费账号下的的房卡
-                                    if (CloseRoomCardResult(15, m_vRoomInventoryRow) == false)
-                                    {
-                                        return;
-                                    }
+                                    closeCardType = 15;
                                 }
                             }
                         }
@@ -687,8 +685,8 @@ namespace Obneza.Hotel
                         foreach (BlockedRoomsRow brRow in m_BlockedRoomsDT)
                         {
                             // As with single-room cancel, the guest name picks the blocked room.
-                            // With no match the method returns silently after the checks and any
-                            // key closing.
+                            // With no match the method returns silently after the checks, before
+                            // any key closing.
                             if (brRow.GuestName == m_vRoomInventoryRow.GuestName)
                             {
                                 m_BlockedRoomsRow = brRow;
@@ -716,6 +714,10 @@ namespace Obneza.Hotel
                                 remark = frmComment.Remark;
                             }
                             else
+                            {
+                                return;
+                            }
+                            if (closeCardType != 0 && CloseRoomCardResult(closeCardType, m_vRoomInventoryRow) == false)
                             {
                                 return;
                             }
