@@ -435,6 +435,7 @@ namespace Obneza.Hotel
             {
                 // When IsResertCardBeforeCheckOut is "1", the room card has to be closed before
                 // changing rooms. If that fails, nothing opens.
+                getVRoomInventoryRow();
                 if (mSetting.IsResertCardBeforeCheckOut == "1" && !CloseRoomCardResult((int)EnumCardOperatorMode.调房, m_vRoomInventoryRow))
                 {
                     return;
