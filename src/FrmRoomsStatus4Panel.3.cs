@@ -407,6 +407,7 @@ namespace Obneza.Hotel
                             this.TabBuildIngRoom.SelectedTab = TabBuildIngRoom.TabPages["tp" + resRooms[0].BuildingNo];
                         }
                     }
+                    foundItem = null;
                     // The panel for the first hit is found by RoomId among the room controls
                     // currently loaded in FlPanel.
                     foreach (RoomStatusPanel rsp in FlPanel.Flp.Controls)
@@ -726,6 +727,11 @@ namespace Obneza.Hotel
                 {
                     if (m_vRoomInventoryRow.Status == (int)RoomState.OCC || m_vRoomInventoryRow.Status == (int)RoomState.OCCIP)
                     {
+                        if (m_vRoomInventoryRow.IsRegistrationGroupIdNull())
+                        {
+                            HshotelMessage.CheckInformationMessage("该房间不属于团体！");
+                            return;
+                        }
                         // The group's current FolioId comes from the room's RegistrationGroupId.
                         // The first group folio row is then shown.
                         V_GuestFoliosRow vGuestFolios = m_guestFolio.GetGroupFoliosByFolioid(mGroup.GetCurrentGroup(m_vRoomInventoryRow.RegistrationGroupId)[0].FolioId)[0];
@@ -790,9 +796,14 @@ namespace Obneza.Hotel
                         }
                         else
                         {
-                            // With one group, or with no grouped rows at all, the selected row's
-                            // own RegistrationGroupId is used.
-                            V_GuestFoliosRow vGuestFolios = m_guestFolio.GetGroupFoliosByFolioid(mGroup.GetCurrentGroup(m_vRoomInventoryRow.RegistrationGroupId)[0].FolioId)[0];
+                            // With one group, that group's RegistrationGroupId is used. With no
+                            // grouped rows at all, the user is told instead.
+                            if (drowVRoomInventory == null)
+                            {
+                                HshotelMessage.CheckInformationMessage("该房间不属于团体！");
+                                return;
+                            }
+                            V_GuestFoliosRow vGuestFolios = m_guestFolio.GetGroupFoliosByFolioid(mGroup.GetCurrentGroup(drowVRoomInventory.RegistrationGroupId)[0].FolioId)[0];
                             Obneza.Hotel.Cashier.FrmDisplayFolio fDisplayFolio = new Obneza.Hotel.Cashier.FrmDisplayFolio();
                             fDisplayFolio.FlagCheckOut = 1;
                             fDisplayFolio.VGuestFoliosRow = vGuestFolios;
