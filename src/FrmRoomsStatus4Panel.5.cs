@@ -331,10 +331,14 @@ namespace Obneza.Hotel
                                         break;
                                     }
                                 }
+                                if (!flag)
+                                {
+                                    HshotelMessage.CheckInformationMessage("房间预订信息有误");
+                                    return;
+                                }
                                 #region 取消预约房间
-                                // m_BlockedRoomsRow is read even when no name matched (flag
-                                // false). In that case it still holds the row from an earlier
-                                // call, or null.
+                                // m_BlockedRoomsRow is read only after a name matched in this
+                                // call.
                                 if (!m_BlockedRoomsRow.IsRegistrationGroupIdNull())
                                 {
 
@@ -573,6 +577,11 @@ namespace Obneza.Hotel
                                 flag = true;
                                 break;
                             }
+                        }
+                        if (!flag)
+                        {
+                            HshotelMessage.CheckInformationMessage("房间预订信息有误");
+                            return;
                         }
                         #region 发送短信
                         // Only rooms whose blocked row carries a reservation form id get a
