@@ -253,6 +253,10 @@ namespace Obneza.Hotel
 
         private void SetRoom(string TabPageName)
         {
+            while (FlPanel.Flp.Controls.Count > 0)
+            {
+                FlPanel.Flp.Controls[0].Dispose();
+            }
             FlPanel.Flp.Controls.Clear();
             // An empty name means every building. This works because CreateItem2Flp then compares
             // an empty key for every row.
@@ -510,6 +514,7 @@ namespace Obneza.Hotel
             #region 设置提示文字和整数名字（提示内容）
             {
                 rsPanel.RoomNo = row.RoomNo;
+                bool iconsFromReservation = false;
                 // Guest names show only for occupied, pre-occupy and pre-leave rooms. A setting
                 // value of "1" hides names, and confidential guests show as asterisks.
                 if (row.Status == (int)RoomInventoryStatus.Occupied || row.Status == (int)RoomInventoryStatus.PreOccupy || row.Status == (int)RoomInventoryStatus.PreLeave)
@@ -563,6 +568,8 @@ namespace Obneza.Hotel
 
                             if (dRowVReservationFormTemp != null)
                             {
+                                iconsFromReservation = true;
+                                rsPanel.pbGroupVisible = false;
                                 if (dRowVReservationFormTemp.IsVIPGuest == true)
                                 {
                                     rsPanel.pbVipIsVisible = true;
@@ -596,6 +603,7 @@ namespace Obneza.Hotel
                             dtRegistrationGroupTemp = mGroup.GetCurrentGroup(mdrowVBlockedRooms.RegistrationGroupId);
                             if (dtRegistrationGroupTemp.Rows.Count > 0)
                             {
+                                iconsFromReservation = true;
                                 rsPanel.pbGroupVisible = true;
                                 if (dtRegistrationGroupTemp[0].IsVIPGuest == true)
                                 {
@@ -635,26 +643,28 @@ namespace Obneza.Hotel
                     rsPanel.RoomMessage = row.RoomTypeName;
                 }
 
-                // These group, confidential and VIP settings run after the reservation branch
-                // above and override what it set. So for blocked rooms the icons end up showing
-                // the inventory row's own flags.
-                if (!row.IsRegistrationGroupIdNull())
+                // These group, confidential and VIP settings use the inventory row's own flags,
+                // unless the reservation branch above already set them from a reservation.
+                if (!iconsFromReservation)
                 {
-                    rsPanel.pbGroupVisible = true;
-                }
-                else
-                {
-                    rsPanel.pbGroupVisible = false;
-                }
-                rsPanel.pbSecrecyVisible = row.IsConfidential;
+                    if (!row.IsRegistrationGroupIdNull())
+                    {
+                        rsPanel.pbGroupVisible = true;
+                    }
+                    else
+                    {
+                        rsPanel.pbGroupVisible = false;
+                    }
+                    rsPanel.pbSecrecyVisible = row.IsConfidential;
 
-                if (!row.IsIsVIPGuestNull())
-                {
-                    rsPanel.pbVipIsVisible = row.IsVIPGuest;
-                }
-                else
-                {
-                    rsPanel.pbVipIsVisible = false;
+                    if (!row.IsIsVIPGuestNull())
+                    {
+                        rsPanel.pbVipIsVisible = row.IsVIPGuest;
+                    }
+                    else
+                    {
+                        rsPanel.pbVipIsVisible = false;
+                    }
                 }
             }
             #endregion
