@@ -148,6 +148,7 @@ public partial class FrmRoomsStatus4Panel : Form
                                 room2.OldRoomId = new Guid?(row2.RoomId);
                                 room2.NewRoomId = new Guid?(vRoomInventoryRow.RoomId);
                                 room2.ShowDialog();
+                                Refurbish();
                             }
                         }
                     }
@@ -462,9 +463,9 @@ public partial class FrmRoomsStatus4Panel : Form
         {
             return;
         }
-        // The far corner is the drop panel's position shifted by the start corner.
-        this.EndX = childAtPoint.Left + this.BeginX;
-        this.EndY = childAtPoint.Top + this.BeginY;
+        // The far corner is the drop panel's position.
+        this.EndX = childAtPoint.Left;
+        this.EndY = childAtPoint.Top;
         foreach (RoomStatusPanel panel2 in this.FlPanel.Flp.Controls)
         {
             // Every panel whose top-left corner lies inside the rectangle, edges included, is
