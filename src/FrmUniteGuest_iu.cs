@@ -552,6 +552,7 @@ namespace Obneza.Hotel
                     mVGuestsRow.Comment = "";
 
                 DateTime date = dtBirthDay.Value;
+                mVGuestsRow.BirthDate = date;
 
                 if (txtMobile.Text.Trim().Length > 0)
                 {

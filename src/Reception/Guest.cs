@@ -157,9 +157,9 @@ namespace Obneza.Hotel
                 DbHelper.Execute("delete from Guests where Id = @p0", g.Id);
             }
             DbHelper.Execute("update Guests set GuestName = @p1, Sex = @p2, IDNo = @p3, Address = @p4, Mobile = @p5, Telephone = @p6, " +
-                "Photo = coalesce(@p7, Photo) where Id = @p0", mainGuest.Id, Value(mainGuest, "GuestName"), Value(mainGuest, "Sex"),
+                "Photo = coalesce(@p7, Photo), BirthDate = @p8 where Id = @p0", mainGuest.Id, Value(mainGuest, "GuestName"), Value(mainGuest, "Sex"),
                 Value(mainGuest, "IDNo"), Value(mainGuest, "Address"), Value(mainGuest, "Mobile"), Value(mainGuest, "Telephone"),
-                photo == null ? (object)DBNull.Value : photo);
+                photo == null ? (object)DBNull.Value : photo, Value(mainGuest, "BirthDate"));
         }
 
         /// <summary>
