@@ -54,8 +54,12 @@ namespace Obneza.Hotel
                         uploadLog.UpdateUploadLog(HsHotelEnvironment.HotelBaseInfo.HotelNo, beginTime, HsHotelEnvironment.CurrentOperator.EmployeeNo,
                         HsHotelEnvironment.CurrentOperator.EmployeeName, true);
                     }
-                    // Runs even when the upload returns false, so that day is passed over without
-                    // a log entry.
+                    else
+                    {
+                        HshotelMessage.CheckInformationMessage("数据上传失败，" + beginTime.ToShortDateString());
+                        return;
+                    }
+                    // Reached only after a successful upload, so the next day follows.
                     this.beginTime = beginTime.AddDays(1);
                 }
                 catch (Exception ex)
