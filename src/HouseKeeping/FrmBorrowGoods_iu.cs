@@ -116,8 +116,12 @@ namespace Obneza.Hotel.HouseKeeping
                 txtNo.Focus();
                 return;
             }
-            // Needs mDrowVRegistrationGuest to be set, which happens when a room is picked or
-            // passed in before the form opens.
+            if (mDrowVRegistrationGuest == null)
+            {
+                HshotelMessage.CheckInformationMessage("请选择房号！");
+                txtlistRoomNo.Focus();
+                return;
+            }
             CheckInDataSet.RegistrationFormsDataTable Tab = mRegistrationForm.GetRegistrationFormByRegistrationFormId(mDrowVRegistrationGuest.RegistrationFormId);
             for (int i = 0; i < dtblvGoodsBill.Rows.Count; i++)
             {
@@ -270,7 +274,7 @@ namespace Obneza.Hotel.HouseKeeping
                 {
                     txtlistRoomNo.textBox.Text = mDrowVRegistrationGuest.RoomNo;
                     txtlistRoomNo.Enabled = true;
-                    txtlistRoomNo.BindingSourceFilterString = "IsHost=1 and  RoomNo=" + mDrowVRegistrationGuest.RoomNo;
+                    txtlistRoomNo.BindingSourceFilterString = "IsHost=1 and  RoomNo='" + mDrowVRegistrationGuest.RoomNo.Replace("'", "''") + "'";
                 }
                 else
                 {
@@ -488,6 +492,7 @@ namespace Obneza.Hotel.HouseKeeping
             // The labels take the picker's selected row, not the row looked up by room number
             // above.
             mDrowVRegistrationGuest = txtlistRoomNo.SelectedRow as CheckInDataSet.V_RegistrationGuestsRow;
+            if (mDrowVRegistrationGuest == null) return;
             lblName.Text = mDrowVRegistrationGuest.GuestName;
             lbACano.Text = mDrowVRegistrationGuest.ACano;
             lblArriveDate.Text = mDrowVRegistrationGuest.ArrivalDate.ToString("yyyy-MM-dd HH:mm:ss");
