@@ -173,7 +173,7 @@ namespace Obneza.Hotel.HouseKeeping
                                 if (row.RoomStatus != "走客房" && row.RoomStatus != "住脏房")
                                 {
                                     HshotelMessage.DeleteFaltMessage("房间状态发生变化，请重新选择！");
-                                    RefreshDataSource();
+                                    continue;
                                 }
                                 // Maps vacated dirty to CheckoutClear and occupied dirty to
                                 // UseClear. row.Status, the status just read, is passed along as
