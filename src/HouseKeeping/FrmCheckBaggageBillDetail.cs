@@ -223,7 +223,7 @@ namespace Obneza.Hotel.HouseKeeping
                     txtListRoomNo.textBox.Text = mDrowVRegistrationGuests.RoomNo;
                 }
                 //过滤条件控件加载后使用
-                txtListRoomNo.BindingSourceFilterString = "RoomNo=" + mDrowVRegistrationGuests.RoomNo;
+                txtListRoomNo.BindingSourceFilterString = "RoomNo='" + mDrowVRegistrationGuests.RoomNo.Replace("'", "''") + "'";
             }
             if (openflg == EnumOpenFormFlag.MofefyFlag)
             {
@@ -344,6 +344,7 @@ namespace Obneza.Hotel.HouseKeeping
                     m_CheckBaggage.GetBaggageBillNo(HotelEnvironmentSetting.HotelBusinessDate, "JC", "dbo.Hotel_CheckBaggageBill", ref No);
                     #endregion
                     #region 初始化
+                    mDtCheckBaggageBill.Clear();
                     mDrowCheckBaggageBill = mDtCheckBaggageBill.NewCheckBaggageBillRow();
 
                     mDrowCheckBaggageBill.CheckBaggageDate = Convert.ToDateTime(lbCheckBaggageDateTime.Text);
@@ -693,7 +694,8 @@ namespace Obneza.Hotel.HouseKeeping
                         return false;
                     }
                    
-                    if (openflg == EnumOpenFormFlag.NewFlag || openflg == EnumOpenFormFlag.MofefyFlag)
+                    if ((openflg == EnumOpenFormFlag.NewFlag || openflg == EnumOpenFormFlag.MofefyFlag) &&
+                        txtListRoomNo.SelectedRow != null)
                     {
                         //房号存在设置当前房号
                         mDrowVRegistrationGuests = txtListRoomNo.SelectedRow as
@@ -718,6 +720,13 @@ namespace Obneza.Hotel.HouseKeeping
             if (txtAmount.Text.Trim().Length > 0 && Convert.ToDecimal(txtAmount.Text.Trim()) <= 0)
             {
                 errormessage = "数量必须大于0！";
+                txtAmount.Focus();
+                return false;
+            }
+            int amount;
+            if (txtAmount.Text.Trim().Length > 0 && !int.TryParse(txtAmount.Text.Trim(), out amount))
+            {
+                errormessage = "数量必须为整数！";
                 txtAmount.Focus();
                 return false;
             }
