@@ -42,10 +42,11 @@ namespace Obneza.Hotel.HouseKeeping
             mChargeTable = mCharges.GetAllCharges();
             ChargesbindingSource.DataSource = mChargeTable;
 
-            // Preselects the charge at position 5 as a fallback for the name search below. This
-            // needs at least six charge rows.
-            int index = 5;
-            txtlistCharges.ReturnstringId = mChargeTable[index].Id.ToString();
+            // Preselects the charge at position 5 as a fallback for the name search below. With
+            // fewer than six charge rows, the last row is used instead.
+            int index = Math.Min(5, mChargeTable.Count - 1);
+            if (index >= 0)
+                txtlistCharges.ReturnstringId = mChargeTable[index].Id.ToString();
 
             if (this.openflg == Obneza.Generic.EnumOpenFormFlag.AddnewRows)
             {
@@ -191,6 +192,10 @@ namespace Obneza.Hotel.HouseKeeping
                     txtName.Focus();
                     return;
                 }
+
+                Obneza.Generic.HshotelMessage.DeleteFaltMessage("保存失败！" + sqlError.Message);
+                txtno.Focus();
+                return;
             }
             catch (Exception erroMess)
             {
