@@ -260,6 +260,10 @@ namespace Obneza.Hotel.HouseKeeping
                 string sfilterstring;
                 sfilterstring = "DepartmentId='" + txtlistDepartment.ReturnstringId + "'";
                 EmployeeBindingSource.Filter = sfilterstring;
+                if (this.txtlistDepartment.textBox.Text == "全部")
+                {
+                    this.EmployeeBindingSource.Filter = "";
+                }
             }
         }
         #endregion 事件
