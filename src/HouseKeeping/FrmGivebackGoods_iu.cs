@@ -396,7 +396,8 @@ namespace Obneza.Hotel.HouseKeeping
                         mDrowNewGoodsBIll.operatorId = HsHotelEnvironment.CurrentOperator.Id;
                         mDrowNewGoodsBIll.Price = 0;
                         mDrowNewGoodsBIll.RegistrationFormId = new Guid(dgvGoodsBill["registrationFormId", i].Value.ToString());
-                        mDrowNewGoodsBIll.RegistrationGroupId = new Guid(dgvGoodsBill["registrationFormId", i].Value.ToString());
+                        if (dgvGoodsBill["registrationGroupId", i].Value.ToString() != "")
+                            mDrowNewGoodsBIll.RegistrationGroupId = new Guid(dgvGoodsBill["registrationGroupId", i].Value.ToString());
                         mDrowNewGoodsBIll.RoomNo = txtlistRoomNo.textBox.Text;
                         mDrowNewGoodsBIll.Specification = "";
                         mDrowNewGoodsBIll.Spell = "";
