@@ -276,7 +276,7 @@ namespace Obneza.Hotel.HouseKeeping
                 {
                     // This replaces the filter set in GetData, so the list is limited to the
                     // group's guests with no IsHost condition.
-                    txtlistRoomNo.BindingSourceFilterString = "RegistrationGroupId=" + m_RegistrationGroupId.ToString();
+                    txtlistRoomNo.BindingSourceFilterString = "RegistrationGroupId='" + m_RegistrationGroupId.ToString() + "'";
                 }
                 if (dtblCharges.Rows.Count > 0)
                 {
@@ -944,6 +944,7 @@ namespace Obneza.Hotel.HouseKeeping
             // Set by dgvEntry_DataError after a value could not be put into a cell.
             if (flg == true)
             {
+                flg = false;
                 errormessage = "商品数量请输入数字！";
                 return false;
             }
