@@ -111,6 +111,13 @@ namespace Obneza.Hotel.HouseKeeping
             printer = HotelEnvironmentSetting.GetWXPrinter();
             setPrintSize();
             ColorPlan.SetFrmColor(this);
+            dgvEntry.CellValueChanged += dgvEntry_CellValueChanged;
+        }
+
+        private void dgvEntry_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            // A value accepted by the grid clears an earlier quantity data error.
+            flg = false;
         }
 
         private void FrmTakeOutSales_Load(object sender, EventArgs e)
