@@ -14,8 +14,8 @@ namespace Obneza.Hotel.NightAudit
         public FrmDailyCarryOver()
         {
             InitializeComponent();
-            // This switch is process-wide, not per form. DailyCarryOver may run on a thread-pool
-            // thread through BeginInvoke and still sets labels, buttons and the progress bar.
+            // This switch is process-wide, not per form. DailyCarryOver is queued on this form's
+            // UI thread through Control.BeginInvoke and sets labels, buttons and the progress bar.
             Control.CheckForIllegalCrossThreadCalls = false;
             ColorPlan.SetFrmColor(this);
         }
@@ -81,10 +81,9 @@ namespace Obneza.Hotel.NightAudit
                 // turns it back on whether the run succeeds or fails.
                 btnOK.Enabled = false;
                 TestEnevtHandler a = new TestEnevtHandler(DailyCarryOver);
-                // EndInvoke blocks this click handler until DailyCarryOver returns, so the form
-                // waits for the whole run either way.
-                IAsyncResult result = a.BeginInvoke(null, null);
-                a.EndInvoke(result);
+                // Control.BeginInvoke queues DailyCarryOver on this form's UI thread, so it runs
+                // after the current handler returns.
+                this.BeginInvoke(a);
             }
             else
             {
