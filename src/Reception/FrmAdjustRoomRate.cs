@@ -321,7 +321,12 @@ namespace Obneza.Hotel.Reception
                 HshotelMessage.CheckInformationMessage("新房价不能为空");
                 return;
             }
-            var guestrow = txtListGuestName.SelectedRow as CheckInDataSet.V_RegistrationGuestsRow;
+            var guestrow = GetGuestRow();
+            if (guestrow == null)
+            {
+                HshotelMessage.DeleteFaltMessage("获取信息失败！");
+                return;
+            }
             if (txtlistEployees.SelectedRow == null)
             {
                 HshotelMessage.CheckInformationMessage("请选择折扣批准人");
@@ -707,6 +712,10 @@ namespace Obneza.Hotel.Reception
             // Rate type and room type come from the room's first guest row. Group registrations
             // use GetRoomRate without a date; individual ones use the rate for the server's
             // current date.
+            if (VRegistrationGuestsDT.Count == 0)
+            {
+                return;
+            }
             if (VRegistrationGuestsDT[0].IsRegistrationGroupIdNull())
             {
 
@@ -879,6 +888,10 @@ namespace Obneza.Hotel.Reception
         private void txtlistCompany_Validated(object sender, EventArgs e)
         {
             if (txtlistCompany.textBox.Text.Trim() == "")
+            {
+                return;
+            }
+            if (string.IsNullOrEmpty(txtlistCompany.ReturnstringId))
             {
                 return;
             }
@@ -1255,8 +1268,8 @@ namespace Obneza.Hotel.Reception
                 && HsHotelEnvironment.CurrentOperator.EmployeeNo != "001")
             {
                 var guestrow =
-                    txtListGuestName.SelectedRow as CheckInDataSet.V_RegistrationGuestsRow;
-                if (!guestrow.IsIsSpellRoomNull())
+                    GetGuestRow();
+                if (guestrow != null && !guestrow.IsIsSpellRoomNull())
                 {
                     if (!guestrow.IsSpellRoom)
                     {
@@ -1306,6 +1319,28 @@ namespace Obneza.Hotel.Reception
             }
 
             return true;
+        }
+
+        /// <summary>
+        /// The selected guest row or, failing that, the first main guest whose name matches the
+        /// guest field.
+        /// </summary>
+        private CheckInDataSet.V_RegistrationGuestsRow GetGuestRow()
+        {
+            var row = txtListGuestName.SelectedRow as CheckInDataSet.V_RegistrationGuestsRow;
+            if (row != null)
+            {
+                return row;
+            }
+            for (int i = 0; i < VRegistrationGuestsDT.Count; i++)
+            {
+                if (VRegistrationGuestsDT[i].IsHost && !VRegistrationGuestsDT[i].IsSpellRoom
+                    && VRegistrationGuestsDT[i].GuestName == txtListGuestName.textBox.Text)
+                {
+                    return VRegistrationGuestsDT[i];
+                }
+            }
+            return null;
         }
 
         #endregion Methods
