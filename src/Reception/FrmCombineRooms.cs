@@ -105,8 +105,8 @@ namespace Obneza.Hotel.Reception
         {
             bool blResult = false;
             int rowindex = 0;
+            if (dgvSelectRoomsOver.Rows.Count <= 0 || this.dgvSelectRoomsOver.CurrentRow == null) { return; }
             rowindex = this.dgvSelectRoomsOver.CurrentRow.Index;
-            if (dgvSelectRoomsOver.Rows.Count < 0) { return; }
             DataRowView drv = this.dgvSelectRoomsOver.CurrentRow.DataBoundItem as DataRowView;
             mVRegistrationGuestsRow = drv.Row as CheckInDataSet.V_RegistrationGuestsRow;
 
