@@ -2020,6 +2020,7 @@ namespace Obneza.Hotel.Reception
         private void btnOK_Click(object sender, EventArgs e)
         {
             bool isSendMessageToDepositReceiptGroup = false;
+            bool isReletSaved = false;
             System.Guid id = System.Guid.NewGuid();
             string str = "";
             if (this.dgvCombinedRooms.Rows.Count >= 1)
@@ -2116,6 +2117,7 @@ namespace Obneza.Hotel.Reception
                                 // Exceptions in the deposit, print and card steps that follow
                                 // still land in the catch below.
                                 HotelDAL.CheckInDataSet.ReletsRow drowRelet = this.mRegistrationForm.Relet(Convert.ToInt32(this.txtDayCount.Text), this.mReletList);
+                                isReletSaved = true;
                                 if (HotelEnvironmentSetting.EnableReceiptGather())
                                 {
                                     // With reminders on, the user is simply asked. With them off,
@@ -2146,6 +2148,7 @@ namespace Obneza.Hotel.Reception
                                     else
                                     {
                                         this.V_DepositReminderDT = this.m_GuestFolio.GetDepositReminderByRoomNo(this.m_vRegistrationFormsRow.RoomNo);
+                                        this.drowVDepositReminder = null;
                                         if (this.V_DepositReminderDT.Count > 0)
                                         {
                                             foreach (HotelDAL.AccountDataSet.V_DepositReminderRow drowTemp in this.V_DepositReminderDT)
@@ -2294,7 +2297,7 @@ namespace Obneza.Hotel.Reception
                             }
                             catch (Exception exception)
                             {
-                                HshotelMessage.CheckInformationMessage("续住失败！" + exception.Message);
+                                HshotelMessage.CheckInformationMessage((isReletSaved ? "续住成功，但后续处理失败！" : "续住失败！") + exception.Message);
                             }
                         }
                     }
