@@ -129,8 +129,8 @@ namespace Obneza.Hotel.Reception
                 dgvufnGetAvailableRoomType4Week.DataSource = ufnGetAvailableRoomType4WeekBindingSource;
 
                 //把一周信息显示出来
-                SetTitleDisplayByDate(HsHotelEnvironment.GetServerDatetime());
-                SetTitleDisplayByDate2(HsHotelEnvironment.GetServerDatetime());
+                SetTitleDisplayByDate(OringinalDepartureDate);
+                SetTitleDisplayByDate2(OringinalDepartureDate);
 
                 if (m_vRegistrationFormsRow != null)
                 {
@@ -185,8 +185,8 @@ namespace Obneza.Hotel.Reception
                 dgvufnGetAvailableRoomType4Week.DataSource = ufnGetAvailableRoomType4WeekBindingSource;
 
                 //把一周信息显示出来
-                SetTitleDisplayByDate(HsHotelEnvironment.GetServerDatetime());
-                SetTitleDisplayByDate2(HsHotelEnvironment.GetServerDatetime());
+                SetTitleDisplayByDate(OringinalDepartureDate);
+                SetTitleDisplayByDate2(OringinalDepartureDate);
 
                 combinedRoomsBindingSource.DataSource = mDTAfreshCheckIn4VRegistrationGuests;
                 dgvCombinedRooms.DataSource = combinedRoomsBindingSource;
@@ -476,8 +476,8 @@ namespace Obneza.Hotel.Reception
         /// <param name="DateT"></param>
         private void SetTitleDisplayByDate(DateTime DateT)
         {
-            // The header dates start at the server's current date, while the grid rows are queried
-            // from OringinalDepartureDate.
+            // The header dates start at the date passed in, which matches the date the grid rows
+            // are queried from.
             TreeNode WeekDayTreeNode = new TreeNode();
             TreeNode DateTreeNode = new TreeNode();
             for (int i = 0; i < 7; i++)
