@@ -136,6 +136,10 @@ namespace Obneza.Hotel.Reception {
                 return;
             }
             this.mVRegistrationFormsRow = (Obneza.HsHotelDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsRow)this.txtRoomNo.SelectedRow;
+            if (this.mVRegistrationFormsRow == null) {
+                Obneza.Generic.HshotelMessage.CheckInformationMessage("请选择房号！");
+                return;
+            }
             this.dtRegistrationForm = mRegistrationForm.GetRegistrationFormByRegistrationFormId(this.mVRegistrationFormsRow.RegistrationFormId);
 
             Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_GuestFoliosDataTable g = new Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_GuestFoliosDataTable();
@@ -290,9 +294,10 @@ namespace Obneza.Hotel.Reception {
                 comHours.DisplayMember = "BaseDuration";
                 comHours.ValueMember = "HourRoomRate";
                 comHours.Visible = true;
-                // Setting the text preselects the first tier and fires comHours_TextChanged, which
-                // fills in the starting rate.
-                comHours.Text = comHours.Items[0].ToString();
+                // Setting the text preselects the first tier, and comHours_TextChanged fills in the
+                // starting rate.
+                comHours.Text = comHours.GetItemText(comHours.Items[0]);
+                comHours_TextChanged(comHours, EventArgs.Empty);
                 lbHours.Enabled = true;
             }
         }
