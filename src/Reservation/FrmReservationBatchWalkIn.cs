@@ -432,7 +432,7 @@ namespace Obneza.Hotel.Reservation
                             }
                             if (!m_vReservationFormsRow.IsCommentNull())
                             {
-                                temp_row.Remarks += m_vReservationFormsRow.Comment;
+                                temp_row.Remarks = (temp_row.IsRemarksNull() ? "" : temp_row.Remarks) + m_vReservationFormsRow.Comment;
                             }
                         }
                         if (!m_vReservationFormsRow.IsSalesManageIdNull())
@@ -875,7 +875,7 @@ namespace Obneza.Hotel.Reservation
                                 {
                                     temp_row.Remarks = mreserveTel;
                                 }
-                                temp_row.Remarks += m_vReservationFormsRow.Comment;
+                                temp_row.Remarks = (temp_row.IsRemarksNull() ? "" : temp_row.Remarks) + m_vReservationFormsRow.Comment;
                             }
 
                             // 用中心订单价格
@@ -1103,13 +1103,13 @@ namespace Obneza.Hotel.Reservation
             {
                 VRegistrationGuestsRow.GuestId = Guid.NewGuid();
             }
-            // These fields are blanked on the bound row before the editor opens. On cancel,
-            // refurbish reloads the rows from the server.
-            VRegistrationGuestsRow.Email = "";
-            VRegistrationGuestsRow.Zip = "";
-            VRegistrationGuestsRow.Favourites = "";
-            VRegistrationGuestsRow.Taboo = "";
-            VRegistrationGuestsRow.Occupation = "";
+            // These fields are set to empty on the bound row before the editor opens when they
+            // hold no value. On cancel, refurbish reloads the rows from the server.
+            if (VRegistrationGuestsRow.IsNull("Email")) VRegistrationGuestsRow.Email = "";
+            if (VRegistrationGuestsRow.IsNull("Zip")) VRegistrationGuestsRow.Zip = "";
+            if (VRegistrationGuestsRow.IsNull("Favourites")) VRegistrationGuestsRow.Favourites = "";
+            if (VRegistrationGuestsRow.IsNull("Taboo")) VRegistrationGuestsRow.Taboo = "";
+            if (VRegistrationGuestsRow.IsNull("Occupation")) VRegistrationGuestsRow.Occupation = "";
 
             FrmResidence m_FrmResidence = new FrmResidence();
             m_FrmResidence.openflag = EnumOpenFormFlag.Update;
