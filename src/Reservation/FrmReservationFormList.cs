@@ -798,11 +798,11 @@ namespace Obneza.Hotel.Reservation {
             reservelistBindingSource.Filter = dgvFilterString;
             RoomStatusImageColumn(dgvReserveList);
             // This block runs only when a caller has set ReserveFormsId to a non-default Guid. It
-            // then moves the current cell to the row index whose table Id matches.
+            // then moves the current cell to the grid row whose Id matches.
             if(ReserveFormsId != new Guid("00000000-0000-0000-0000-000000000000")) {
 
-                for(int i = 0; i < vReservationFormsDT.Count; i++) {
-                    if(new Guid(vReservationFormsDT.Rows[i]["Id"].ToString()) == ReserveFormsId) {
+                for(int i = 0; i < dgvReserveList.Rows.Count; i++) {
+                    if(new Guid(dgvReserveList["Id", i].Value.ToString()) == ReserveFormsId) {
                         dgvReserveList.CurrentCell = dgvReserveList.Rows[i].Cells[0];
                     }
                 }
