@@ -1238,7 +1238,7 @@ namespace Obneza.Hotel.Reservation
                             }
                         }
                     }
-                    if (listConflictRoomNos.Count > 0)
+                    if (blnIsConvertSuccess && listConflictRoomNos.Count > 0)
                     {
                         string strConflictMsg = "";
                         foreach (string conflictRoomNo in listConflictRoomNos)
@@ -1744,7 +1744,7 @@ namespace Obneza.Hotel.Reservation
                     }
                     else
                     {
-                        dtDepartureTime.Value = V_RegistrationGuestsRow.DepartureDate;
+                        dtDepartureTime.Value = Convert.ToDateTime(HotelEnvironmentSetting.GetHalfDayTime().ToString("yyyy-MM-dd HH:mm:ss"));
                     }
 
                 }
@@ -2318,16 +2318,21 @@ namespace Obneza.Hotel.Reservation
             {
                 // Guests are searched by the card's customer name, and only the one whose Id
                 // equals the card owner is taken.
+                GuestDataSet.V_GuestsRow ownerGuestsRow = null;
                 foreach (GuestDataSet.V_GuestsRow guestsRow in HistoryGuestsDT)
                 {
                     if (guestsRow.Id == cardRow.OwnerId)
                     {
-                        m_GuestsRow = guestsRow;
+                        ownerGuestsRow = guestsRow;
                         break;
                     }
                 }
-                SetCustomerMessage(m_GuestsRow);
-                this.ReservationFormsRow.GuestId = m_GuestsRow.Id;
+                if (ownerGuestsRow != null)
+                {
+                    m_GuestsRow = ownerGuestsRow;
+                    SetCustomerMessage(m_GuestsRow);
+                    this.ReservationFormsRow.GuestId = m_GuestsRow.Id;
+                }
             }
 
         }
