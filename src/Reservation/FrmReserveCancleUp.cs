@@ -229,7 +229,7 @@ namespace Obneza.Hotel.Reservation
                 }
                 this.m_VGuestFoliosRow.CompanyName = this.m_VGuestFolioTA.Rows[0]["CompanyName"].ToString();
                 this.m_VGuestFoliosRow.Credit = Convert.ToDecimal(this.m_VGuestFolioTA.Rows[0]["Credit"].ToString());
-                this.m_VGuestFoliosRow.Debit = Convert.ToDecimal(this.m_VGuestFolioTA.Rows[0]["Balance"].ToString());
+                this.m_VGuestFoliosRow.Debit = Convert.ToDecimal(this.m_VGuestFolioTA.Rows[0]["Debit"].ToString());
                 this.m_VGuestFoliosRow.DepartureDate = Convert.ToDateTime(this.m_VGuestFolioTA.Rows[0]["DepartureDate"].ToString());
                 this.m_VGuestFoliosRow.FolioId = new Guid(this.m_VGuestFolioTA.Rows[0]["FolioId"].ToString());
                 this.m_VGuestFoliosRow.FolioType = this.m_VGuestFolioTA.Rows[0]["FolioType"].ToString();
