@@ -352,7 +352,7 @@ namespace Obneza.Hotel
                             if (SelGuestsList.ContainsKey(drProject.FolioId))
                             {
                                 authorizationTotal += drProject.Credit;
-                                authorizationDT.AddV_ChargePaymentsRow(drProject);
+                                authorizationDT.ImportRow(drProject);
                             }
                         }
                     }
