@@ -14,9 +14,9 @@ namespace Obneza.Hotel
         string savepath = Application.StartupPath+"\\\\Picture\\\\RoomStatusImage";
         public ImageList GetTableStatusImageList(bool UseSettingSize)
         {
-            // An empty or missing value converts to 0, and non-numeric text throws a
-            // FormatException. This happens even when the size is replaced by 24 below.
-            int imageSize = Convert.ToInt32(getConfigvalue("RoomStatusImageSize"));
+            // A missing value converts to 0, and empty or non-numeric text throws a
+            // FormatException, so the value is only read when the flag does not fix the size.
+            int imageSize = UseSettingSize ? 24 : Convert.ToInt32(getConfigvalue("RoomStatusImageSize"));
             string roomStatus = getConfigvalue("RoomStatus");
             // When the flag is true, the configured size is ignored and a fixed 24x24 size is
             // used.
