@@ -213,13 +213,13 @@ namespace Obneza.Hotel.SettingForms
             // same way as the stored value.
             StringBuilder sb = new StringBuilder();
             sb.Append("weixin=");
-            sb.Append(tbNo.Text);
+            sb.Append(Uri.EscapeDataString(tbNo.Text));
             sb.Append("&");
             sb.Append("port=");
             sb.Append("0");
             sb.Append("&");
             sb.Append("password=");
-            sb.Append(tbPW.Text);
+            sb.Append(Uri.EscapeDataString(tbPW.Text));
             sb.Append("&");
             sb.Append("boot=");
             sb.Append(HotelEnvironmentSetting.WeixinExecuteURL);
