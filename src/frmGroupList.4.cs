@@ -96,12 +96,13 @@ namespace Obneza.Hotel
                         +"。错误信息："+ex.Message
                         +"。错误跟踪："+ex.StackTrace);
                     HshotelMessage.DeleteFaltMessage("拼房入住失败，" + ex.Message);
+                    refreshData();
+                    return;
                 }
                 try
                 {
-                    // This runs even when the check-in above failed, so the old guest's rate can
-                    // change without a new guest. Its error only tells staff to correct the rate
-                    // later with a discount slip.
+                    // This runs only after the check-in above succeeded. Its error only tells
+                    // staff to correct the rate later with a discount slip.
                     m_Group.UpdateRoomRateById(oldprice , m_vRegistrationFormsRow.RegistrationFormId);
                 }
                 catch (Exception)
@@ -215,14 +216,18 @@ namespace Obneza.Hotel
                 {
                     m_vRegistrationFormsRow.GuestId = Guid.NewGuid();
                 }
-                // These fields are blanked on every edit before the form opens, so values already
-                // stored in them are not shown and are written back empty when the form returns
-                // OK.
-                m_vRegistrationFormsRow.Email = "";
-                m_vRegistrationFormsRow.Zip = "";
-                m_vRegistrationFormsRow.Favourites = "";
-                m_vRegistrationFormsRow.Taboo = "";
-                m_vRegistrationFormsRow.Occupation = "";
+                // These fields are blanked before the form opens only when they hold no value,
+                // so values already stored in them are kept.
+                if (m_vRegistrationFormsRow.IsEmailNull())
+                    m_vRegistrationFormsRow.Email = "";
+                if (m_vRegistrationFormsRow.IsZipNull())
+                    m_vRegistrationFormsRow.Zip = "";
+                if (m_vRegistrationFormsRow.IsFavouritesNull())
+                    m_vRegistrationFormsRow.Favourites = "";
+                if (m_vRegistrationFormsRow.IsTabooNull())
+                    m_vRegistrationFormsRow.Taboo = "";
+                if (m_vRegistrationFormsRow.IsOccupationNull())
+                    m_vRegistrationFormsRow.Occupation = "";
                 FrmResidence frmResidence = new FrmResidence();
                 frmResidence.openflag = EnumOpenFormFlag.FormGroup;
                 frmResidence.V_RegistrationGuestsRow = m_vRegistrationFormsRow;
