@@ -297,13 +297,20 @@ namespace Obneza.Hotel
                                         // sets m_Reserve.ReservationForm, which CancelReservation
                                         // works on.
                                         dtReservationFormsFor = m_Reserve.GetReservationFormsDT(m_BlockedRoomsRow.ReserveNo);
+                                        bool blnFormFound = false;
                                         if (dtReservationFormsFor.Count > 0)
                                         {
                                             DataRow[] drRow = dtReservationFormsFor.Select("Id ='" + m_BlockedRoomsRow.ReservationFormId + "'");
                                             if (drRow.Length > 0)
                                             {
                                                 m_Reserve.ReservationForm = (Obneza.HsHotelDAL.HotelDAL.ReserveDataSet.ReservationFormsRow)drRow[0];
+                                                blnFormFound = true;
                                             }
+                                        }
+                                        if (!blnFormFound)
+                                        {
+                                            HshotelMessage.CheckInformationMessage("房间预订信息有误");
+                                            return;
                                         }
                                         #region 散客取消预订
                                         try
@@ -495,10 +502,13 @@ namespace Obneza.Hotel
             m_Hotel_RoundsLogsRow = m_Hotel_RoundsLogsDT.NewHotel_RoundsLogsRow();
             m_Hotel_RoundsLogsRow.Id = Guid.NewGuid();
             m_Hotel_RoundsLogsRow.RoomNo = m_vRoomInventoryRow.RoomNo;
-            // Links the log to the first registration form for the room; the lookup is assumed to
-            // return a row.
-            m_Hotel_RegistrationFormsRow = hotelRound.GetRegistrationByRoomNo(m_vRoomInventoryRow.RoomNo)[0];
-            m_Hotel_RoundsLogsRow.RegistrationformId = m_Hotel_RegistrationFormsRow.Id;
+            // Links the log to the first registration form for the room, when the room has one.
+            RoundRoomsDataSet.Hotel_RegistrationFormsDataTable dtRegistration = hotelRound.GetRegistrationByRoomNo(m_vRoomInventoryRow.RoomNo);
+            if (dtRegistration.Rows.Count > 0)
+            {
+                m_Hotel_RegistrationFormsRow = dtRegistration[0];
+                m_Hotel_RoundsLogsRow.RegistrationformId = m_Hotel_RegistrationFormsRow.Id;
+            }
             m_Hotel_RoundsLogsRow.OccurTime = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             m_Hotel_RoundsLogsRow.Operator = HsHotelEnvironment.CurrentOperator.EmployeeName;
             m_Hotel_RoundsLogsRow.IsVoid = true;
@@ -521,9 +531,17 @@ namespace Obneza.Hotel
                 {
                     return;
                 }
-                // Shown modally, so the timer's handler blocks until the window is closed.
-                FrmFinishRound frml = new FrmFinishRound();
-                frml.ShowDialog();
+                // Shown modally, so the timer is paused until the window is closed.
+                timerRoundStageUp.Stop();
+                try
+                {
+                    FrmFinishRound frml = new FrmFinishRound();
+                    frml.ShowDialog();
+                }
+                finally
+                {
+                    timerRoundStageUp.Start();
+                }
             }
 
 
@@ -648,12 +666,10 @@ namespace Obneza.Hotel
             catch (Exception ex)
             {
                 HshotelMessage.DeleteFaltMessage("读卡失败," + ex.Message);
-                return;
             }
             try
             {
-                // The connection is closed only after a successful read, since a read failure
-                // returns early.
+                // The connection is closed after the read, whether it succeeded or failed.
                 closeConnect(cmbRoomLockType.Text);
             }
             catch (Exception ex)
