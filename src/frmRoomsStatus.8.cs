@@ -386,8 +386,13 @@ namespace Obneza.Hotel
                 {
                     RoomRow = (V_RoomInventoryRow) lvRoomStatus.SelectedItems[i].Tag;
                     // Each selected room is reloaded to compare current statuses. A null reload
-                    // would throw on the Status read below.
+                    // means the room could not be read, so the handler stops here.
                     RoomRow = m_Room.GetRoomInventoryByRoomId(RoomRow.RoomId);
+                    if (RoomRow == null)
+                    {
+                        HshotelMessage.CheckInformationMessage("获取房间信息失败，请重新打开房态图");
+                        return;
+                    }
                     if (status==0)
                     {
                         status = (EnumRoomStatus) (int) ((RoomRow.Status));
