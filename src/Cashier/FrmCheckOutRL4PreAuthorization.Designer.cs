@@ -1239,6 +1239,8 @@ namespace Obneza.Hotel.Cashier
         {
 
             btnFinish.Enabled = false;
+            try
+            {
             if (dgvchargePayment.Rows.Count < 1)
             {
                 return;
@@ -1387,7 +1389,11 @@ namespace Obneza.Hotel.Cashier
             {
                 Obneza.Generic.HshotelMessage.DeleteFaltMessage("非手机支付预授权,不能完成预授权，请使用取消预授权功能操作!");
             }
-            btnFinish.Enabled = true;
+            }
+            finally
+            {
+                btnFinish.Enabled = true;
+            }
             if (dgvchargePayment.Rows.Count == 0)
             {
                 this.DialogResult = DialogResult.OK;
