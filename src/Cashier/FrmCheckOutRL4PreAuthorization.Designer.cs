@@ -1212,8 +1212,8 @@ namespace Obneza.Hotel.Cashier
                 string[] sArray = new string[2];
                 decimal newx = m_VGuestFoliosRow.RoomRate;
                 tempstr = newx.ToString();
-                sArray = tempstr.Split('.');
-                lbRoomRate.Text = sArray[0] + "." + sArray[1].Substring(0, 2);
+                sArray = (tempstr.IndexOf('.') < 0 ? tempstr + "." : tempstr).Split('.');
+                lbRoomRate.Text = sArray[0] + "." + sArray[1].PadRight(2, '0').Substring(0, 2);
             }
             if (!m_VGuestFoliosRow.IsRemarksNull())
             {
