@@ -344,11 +344,11 @@ namespace Obneza.Hotel.Cashier
                 string str = "0.00";
                 string[] s = new string[2];
                 // The rate text is cut to two decimals by splitting on '.'. For example,
-                // "388.0000" becomes "388.00". This relies on the text containing a point with at
-                // least two digits after it.
+                // "388.0000" becomes "388.00"; "388" and "388.5" are padded to "388.00" and
+                // "388.50".
                 str = m_VGuestFoliosRow.RoomRate.ToString();
-                s = str.Split('.');
-                lbRoomRate.Text = s[0] + "." + s[1].Substring(0, 2);
+                s = (str.IndexOf('.') < 0 ? str + "." : str).Split('.');
+                lbRoomRate.Text = s[0] + "." + s[1].PadRight(2, '0').Substring(0, 2);
             }
             if (!m_VGuestFoliosRow.IsRemarksNull())
             {
