@@ -654,7 +654,7 @@ namespace Obneza.Hotel.Cashier
                 drv = dgvLedgerSummaryByChargeOrRoomNo.CurrentRow.DataBoundItem as DataRowView;
                 DrowufnLedgerSummaryByCharge = (AccountDataSet.ufnLedgerSummaryByChargeRow)drv.Row;
 
-                if (DrowufnLedgerSummaryByCharge.Chargename == "支付宝" || DrowufnLedgerSummaryByCharge.Chargename == "微信支付")
+                if (DrowufnLedgerSummaryByCharge.Chargename == "支付宝" || DrowufnLedgerSummaryByCharge.Chargename == "支付宝支付" || DrowufnLedgerSummaryByCharge.Chargename == "微信支付")
                 {
                     HshotelMessage.CheckInformationMessage("此项目“" + DrowufnLedgerSummaryByCharge.Chargename + "”不能按项目冲账！");
                     return;
