@@ -240,8 +240,8 @@ namespace Obneza.Hotel
                             catch (Exception ex)
                             {
                                 // A failure is logged with its message and stack trace, shown to
-                                // the user, and the grid is reloaded; the central-office upload
-                                // below still runs afterwards.
+                                // the user, and the grid is reloaded; nothing is uploaded to the
+                                // central office.
                                 opLog.Log(HsHotelDAL.HotelDAL.EnumHotel.Hotel.ToString(), HsHotelDAL.HotelDAL.EnumHotelMenuModule.Group.ToString(), "团体批量成员入住失败。团体名称：" + m_Group.Registration.GroupName +
                                     "。入住成员数量：" + ilistVRegistrationGuestsRow.Count.ToString() + "。错误信息：" + ex.Message + "。错误跟踪：" + ex.StackTrace
                                   );
@@ -252,6 +252,7 @@ namespace Obneza.Hotel
                                 dgvBlockedRooms.DataSource = m_BlockedRoomsDT;
                                 m_Group.BlockedRooms = m_BlockedRoomsDT;
                                 RoomStatusImageColumn(dgvBlockedRooms);
+                                return;
                             }
 
 
@@ -530,6 +531,7 @@ namespace Obneza.Hotel
                                     dgvBlockedRooms.DataSource = m_BlockedRoomsDT;
                                     RoomStatusImageColumn(dgvBlockedRooms);
                                     HshotelMessage.DeleteFaltMessage("散客批量入住失败！" + ex.Message);
+                                    return;
                                 }
 
                             }
