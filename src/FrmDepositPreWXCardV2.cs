@@ -272,6 +272,9 @@ namespace Obneza.Hotel
             if (txtWX.Text.Trim().Length < 1 || Convert.ToDecimal(txtWX.Text.Trim()) == new decimal(0))
             {
                 HshotelMessage.CheckInformationMessage("刷卡金额不能为空,请录入金额后再确认二维码");
+                isCloseOK = true;
+                txtTelCreateCode.Enabled = true;
+                btnExit.Enabled = true;
                 return;
             }
             else
