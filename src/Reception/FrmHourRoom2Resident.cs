@@ -562,11 +562,18 @@ namespace Obneza.Hotel.Reception
 
                 if (dtEmployeeMinRoomRate.Rows.Count > 0)
                 {
+                    decimal roomRate;
+                    if (!decimal.TryParse(this.txtRoomRate.Text.Trim(), out roomRate))
+                    {
+                        HshotelMessage.CheckInformationMessage("请输入有效的房价");
+                        e.Cancel = true;
+                        return;
+                    }
                     foreach (Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.EmployeeMinRoomRateRow row in dtEmployeeMinRoomRate)
                     {
                         // Every violating row shows its own message, because the loop does not
                         // stop at the first one.
-                        if (row.RoomTypeId == ROW.Id && row.MinRoomRate > Convert.ToDecimal(this.txtRoomRate.Text.Trim())) 
+                        if (row.RoomTypeId == ROW.Id && row.MinRoomRate > roomRate) 
                         {
                             HshotelMessage.CheckInformationMessage("房价不能小于操作员的最低折扣房价" + row.MinRoomRate.ToString("0.00"));
                             e.Cancel = true;
