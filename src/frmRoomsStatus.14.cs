@@ -559,8 +559,16 @@ namespace Obneza.Hotel
                 {
                     return;
                 }
-                FrmRequestRound frm = new FrmRequestRound();
-                frm.ShowDialog();
+                timerRoundServiceUp.Stop();
+                try
+                {
+                    FrmRequestRound frm = new FrmRequestRound();
+                    frm.ShowDialog();
+                }
+                finally
+                {
+                    timerRoundServiceUp.Start();
+                }
             }
         }
 
