@@ -83,10 +83,13 @@ namespace Obneza.Hotel
             this.m_Hotel_RoundsLogsRow = this.m_Hotel_RoundsLogsDT.NewHotel_RoundsLogsRow();
             this.m_Hotel_RoundsLogsRow.Id = System.Guid.NewGuid();
             this.m_Hotel_RoundsLogsRow.RoomNo = m_vRoomInventoryRow.RoomNo;
-            // Indexing [0] requires at least one registration row for the room. The log entry is
-            // tied to the first one returned.
-            this.m_Hotel_RegistrationFormsRow = hotelRound.GetRegistrationByRoomNo(m_vRoomInventoryRow.RoomNo)[0];
-            this.m_Hotel_RoundsLogsRow.RegistrationformId = this.m_Hotel_RegistrationFormsRow.Id;
+            // The log entry is tied to the first registration row for the room, when it has one.
+            RoundRoomsDataSet.Hotel_RegistrationFormsDataTable dtRegistration = hotelRound.GetRegistrationByRoomNo(m_vRoomInventoryRow.RoomNo);
+            if (dtRegistration.Rows.Count > 0)
+            {
+                this.m_Hotel_RegistrationFormsRow = dtRegistration[0];
+                this.m_Hotel_RoundsLogsRow.RegistrationformId = this.m_Hotel_RegistrationFormsRow.Id;
+            }
             this.m_Hotel_RoundsLogsRow.OccurTime = Convert.ToDateTime(System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             this.m_Hotel_RoundsLogsRow.Operator = HsHotelEnvironment.CurrentOperator.EmployeeName;
             this.m_Hotel_RoundsLogsRow.IsVoid = true;
@@ -117,8 +120,16 @@ namespace Obneza.Hotel
                 {
                     return;
                 }
-                FrmRequestRound requestRound = new FrmRequestRound();
-                requestRound.ShowDialog();
+                timerRoundServiceUp.Stop();
+                try
+                {
+                    FrmRequestRound requestRound = new FrmRequestRound();
+                    requestRound.ShowDialog();
+                }
+                finally
+                {
+                    timerRoundServiceUp.Start();
+                }
             }
         }
 
@@ -139,8 +150,16 @@ namespace Obneza.Hotel
                 {
                     return;
                 }
-                FrmFinishRound requestRound = new FrmFinishRound();
-                requestRound.ShowDialog();
+                timerRoundStageUp.Stop();
+                try
+                {
+                    FrmFinishRound requestRound = new FrmFinishRound();
+                    requestRound.ShowDialog();
+                }
+                finally
+                {
+                    timerRoundStageUp.Start();
+                }
             }
         }
         #endregion
@@ -241,7 +260,6 @@ namespace Obneza.Hotel
             catch (Exception ex2)
             {
                 HshotelMessage.DeleteFaltMessage("读卡失败," + ex2.Message);
-                return;
             }
             try
             {
