@@ -472,7 +472,7 @@ namespace Obneza.Hotel
                                 {
                                     // Only the first blocked row sets the stay window for the
                                     // conflict check, and that same row is the one moved.
-                                    if (br.ArrivalDate >= mdtVBlockedrooms[0].ArrivalDate && br.ArrivalDate <= mdtVBlockedrooms[0].DepartureDate)
+                                    if (br.ArrivalDate <= mdtVBlockedrooms[0].DepartureDate && br.DepartureDate >= mdtVBlockedrooms[0].ArrivalDate)
                                     {
                                         if (!HshotelMessage.DeleteQueryMessage("房间" + br.RoomNo + "在" + br.ArrivalDate.ToString("yyyy-MM-dd") + "至" + br.DepartureDate.ToString("yyyy-MM-dd") + "有预订，预订冲突，是否换房"))
                                         {
