@@ -668,17 +668,23 @@ namespace Obneza.Hotel
                                     {
                                         strRemark = FrmComment.Remark;
                                         dtReservationFormsFor = m_Reserve.GetReservationFormsDT(m_BlockedRoomsRow.ReserveNo);
+                                        bool blnFormFound = false;
                                         if (dtReservationFormsFor.Count > 0)
                                         {
                                             // Sets the reservation form on m_Reserve before
                                             // CancelReservation, which works on that form. If no
-                                            // form matches, the form previously set on m_Reserve
-                                            // is used.
+                                            // form matches, nothing is cancelled.
                                             DataRow[] dws = dtReservationFormsFor.Select("Id ='" + m_BlockedRoomsRow.ReservationFormId + "'");
                                             if (dws.Length > 0)
                                             {
                                                 m_Reserve.ReservationForm = (ReserveDataSet.ReservationFormsRow)dws[0];
+                                                blnFormFound = true;
                                             }
+                                        }
+                                        if (!blnFormFound)
+                                        {
+                                            HshotelMessage.CheckInformationMessage("房间预订信息有误");
+                                            return;
                                         }
                                         try
                                         {
