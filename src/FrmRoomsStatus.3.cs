@@ -611,6 +611,11 @@ namespace Obneza.Hotel
                                 break;
                             }
                         }
+                        if (!mIsFind)
+                        {
+                            HshotelMessage.CheckInformationMessage("房间预订信息有误");
+                            return;
+                        }
 
                         // 集团短信发送
                         if (!m_BlockedRoomsRow.IsReservationFormIdNull())
