@@ -316,6 +316,48 @@ namespace Hotel.Tests
         }
 
         /// <summary>
+        /// 方案 A 房态图“取消预订房间”：一张预订单为同一客人留了 101、102，取消 102 只放掉 102
+        /// </summary>
+        [Fact]
+        public void PlanAsCancelOfABookedRoomReleasesThatRoomOnly()
+        {
+            Assert.True(new Operator().Login("admin", "admin"));
+            ReserveDataSet.ReservationFormsRow booking = new ReserveDataSet.ReservationFormsDataTable().NewReservationFormsRow();
+            booking.GuestName = "韩梅梅";
+            booking.ArrivalDate = HsHotelEnvironment.GetServerDatetime();
+            booking.DepartureDate = booking.ArrivalDate.AddDays(1);
+            booking.RoomRateTypeId = new Guid("c0000000-0000-0000-0000-000000000001");
+            booking.NumberOfRooms = 2;
+            booking.IsVIPGuest = booking.IsConfidential = false;
+            ReserveDataSet.BlockedRoomsDataTable blocked = new ReserveDataSet.BlockedRoomsDataTable();
+            foreach (string no in new[] { "101", "102" })
+            {
+                ReserveDataSet.BlockedRoomsRow room = blocked.NewBlockedRoomsRow();
+                room.RoomNo = no;
+                room.RoomRate = 288m;
+                room.IsConfidential = false;
+                blocked.AddBlockedRoomsRow(room);
+            }
+            new Obneza.Hotel.Reservation.Reserve { ReservationForm = booking, BlockedRooms = blocked, BlockedRoomTypesDT = new ReserveDataSet.BlockedRoomTypesDataTable() }.EnterReservation4Room();
+            using (FrmRoomsStatus planA = new FrmRoomsStatus { GetRoomStatusPermit = () => new Dictionary<string, string>() })
+            {
+                planA.Show();
+                ((System.Windows.Forms.ListView)Field(planA, "lvRoomStatus")).Items.Cast<System.Windows.Forms.ListViewItem>()
+                    .Single(t => ((CommonInfo4HotelDataSet.V_RoomInventoryRow)t.Tag).RoomNo == "102").Selected = true;
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += delegate
+                {
+                    foreach (System.Windows.Forms.Form open in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                        if (open.Modal) (((open.AcceptButton as System.Windows.Forms.Button) ?? (open.ActiveControl as System.Windows.Forms.Button))).PerformClick();
+                };
+                timer.Start();
+                Click(planA, "EscReserveRoomToolStripMenuItem_Click");
+                timer.Dispose();
+            }
+            Assert.Equal(new[] { 8, 1 }, new[] { RoomStatus("101"), RoomStatus("102") });
+        }
+
+        /// <summary>
         /// 方案 B 房态图的预订以 Normal 打开预订窗体：同方案 A 的 Add，填入所选房间，预离为明天
         /// </summary>
         [Fact]
