@@ -358,6 +358,37 @@ namespace Hotel.Tests
         }
 
         /// <summary>
+        /// 方案 A 房态图的入住：所选房间中有一间不空闲时不办理；之后单选一间入住，入住窗体只带这一间
+        /// </summary>
+        [Fact]
+        public void PlanAsWalkInAfterARefusedSelectionCarriesNoRoomsOfIt()
+        {
+            Assert.True(new Operator().Login("admin", "admin"));
+            using (FrmRoomsStatus planA = new FrmRoomsStatus { GetRoomStatusPermit = () => new Dictionary<string, string>() })
+            {
+                planA.Show();
+                System.Windows.Forms.ListView tiles = (System.Windows.Forms.ListView)Field(planA, "lvRoomStatus");
+                int extraRooms = -1;
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += delegate
+                {
+                    foreach (System.Windows.Forms.Form open in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                        if (open is FrmCheckin4Walkin) { extraRooms = ((FrmCheckin4Walkin)open).IListRoomNo.Count; open.Close(); }
+                        else if (open.Modal) ((System.Windows.Forms.Button)open.AcceptButton).PerformClick();
+                };
+                timer.Start();
+                foreach (string rooms in new[] { "101,102,103", "104" })
+                {
+                    foreach (System.Windows.Forms.ListViewItem tile in tiles.Items)
+                        tile.Selected = rooms.Contains(((CommonInfo4HotelDataSet.V_RoomInventoryRow)tile.Tag).RoomNo);
+                    planA.GetType().GetMethod("FunWalkIn", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(planA, null);
+                }
+                timer.Dispose();
+                Assert.Equal(0, extraRooms);
+            }
+        }
+
+        /// <summary>
         /// 方案 B 房态图的预订以 Normal 打开预订窗体：同方案 A 的 Add，填入所选房间，预离为明天
         /// </summary>
         [Fact]
