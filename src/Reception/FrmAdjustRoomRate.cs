@@ -220,7 +220,7 @@ namespace Obneza.Hotel.Reception
                         else
                         {
 
-                            txtListRoomNo.BindingSourceFilterString = "No=" + roomRow.No;
+                            txtListRoomNo.BindingSourceFilterString = "No='" + roomRow.No + "'";
                             txtListGuestName.Focus();
                         }
                         txtOringinalRoomRate.Enabled = false;
