@@ -485,6 +485,31 @@ namespace Hotel.Tests
             Assert.Equal(1, Convert.ToInt32(DbHelper.Scalar("select count(*) from adjustroomrates where registrationformid = @p0", row.RegistrationFormId)));
         }
 
+        /// <summary>
+        /// 普通转钟点：按时段计价的房类选好房号即选中第一档时长，起始房价为该档房价
+        /// </summary>
+        [Fact]
+        public void ResidentToHourRoomPicksTheFirstHourTierAndItsRate()
+        {
+            Assert.True(new Operator().Login("admin", "admin"));
+            CheckIn("101", "李雷");
+            DbHelper.Execute("update roomtypes set hourroompricetype = 2 where no = 'BZ'");
+            try
+            {
+                using (FrmResident2HourRoom frm = new FrmResident2HourRoom())
+                {
+                    frm.Show();
+                    Field<Obneza.Generic.UserTextBoxListBoxEx>(frm, "txtRoomNo").textBox.Text = "101";
+                    Assert.Equal("3", Field<System.Windows.Forms.ComboBox>(frm, "comHours").Text);
+                    Assert.Equal("98.00", Field<Obneza.Generic.UserlabeltextboxEx>(frm, "lbBegionRoomRate").textBox1.Text);
+                }
+            }
+            finally
+            {
+                DbHelper.Execute("update roomtypes set hourroompricetype = 1 where no = 'BZ'");
+            }
+        }
+
         [Fact]
         public void CheckedOutGuestCanBeCheckedInAgainOnlyWhileTheRoomIsFree()
         {
