@@ -418,7 +418,7 @@ namespace Obneza.Hotel
                                         }
                                         if (!m_VReservationFormsRow.IsCommentNull())
                                         {
-                                            collectionRow.Remarks += m_VReservationFormsRow.Comment;
+                                            collectionRow.Remarks = (collectionRow.IsRemarksNull() ? "" : collectionRow.Remarks) + m_VReservationFormsRow.Comment;
                                         }
                                     }
                                 }
