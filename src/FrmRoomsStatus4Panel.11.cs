@@ -521,6 +521,7 @@ namespace Obneza.Hotel
             // room cards are closed by stamping CheckOutTime.
             bool FoundGuestName = false;
             string strComment = "";
+            int closeCardType = 0;
             if (FlPanel.SelectedItems.Count == 1)
             {
                 V_RegistrationGroupsDataTable vrgrDT1 = new V_RegistrationGroupsDataTable();
@@ -573,21 +574,16 @@ namespace Obneza.Hotel
                                 // With more than one blocked room on the reservation, the
                                 // multi-room card type is closed; a single room uses the
                                 // single-room card type. This happens only when the
-                                // IsResertCardBeforeCheckOut setting is "1". If the card close
-                                // fails, the cancel is aborted.
+                                // IsResertCardBeforeCheckOut setting is "1", once the cancel
+                                // reason is confirmed. If the card close fails, the cancel is
+                                // aborted.
                                 if (m_BlockedRoomsDT.Rows.Count > 1)
                                 {
-                                    if (mSetting.IsResertCardBeforeCheckOut == "1" && !CloseRoomCardResult(EnumHotelCardType.餐前房间预订卡, m_vRoomInventoryRow))
-                                    {
-                                        return;
-                                    }
+                                    closeCardType = EnumHotelCardType.餐前房间预订卡;
                                 }
                                 else
                                 {
-                                    if (mSetting.IsResertCardBeforeCheckOut == "1" && !CloseRoomCardResult(EnumHotelCardType.房间预订卡, m_vRoomInventoryRow))
-                                    {
-                                        return;
-                                    }
+                                    closeCardType = EnumHotelCardType.房间预订卡;
                                 }
                             }
                         }
@@ -619,10 +615,7 @@ namespace Obneza.Hotel
                                     HshotelMessage.CheckInformationMessage("团体预订单已有账务明细，不能取消！");
                                     return;
                                 }
-                                if (mSetting.IsResertCardBeforeCheckOut == "1" && !CloseRoomCardResult(EnumHotelCardType.团体预订卡, m_vRoomInventoryRow))
-                                {
-                                    return;
-                                }
+                                closeCardType = EnumHotelCardType.团体预订卡;
                             }
                         }
                         else
@@ -661,6 +654,10 @@ namespace Obneza.Hotel
 
                         //判断其描述框是否打开"确定"
                         if (frmComment.DialogResult != DialogResult.OK)
+                        {
+                            return;
+                        }
+                        if (mSetting.IsResertCardBeforeCheckOut == "1" && closeCardType != 0 && !CloseRoomCardResult(closeCardType, m_vRoomInventoryRow))
                         {
                             return;
                         }
