@@ -389,6 +389,62 @@ namespace Hotel.Tests
         }
 
         /// <summary>
+        /// 方案 B 房态图：所选房间中有非空闲房时散客入住被拒，其余所选房间不留给下一次入住；散客在住房的团体账务只给出提示
+        /// </summary>
+        [Fact]
+        public void PlanBsRefusedWalkInKeepsNoRoomsAndGroupFoliosOfAWalkInRoomOnlyTells()
+        {
+            CheckIn("101", "李雷");
+            using (System.Windows.Forms.Form main = new System.Windows.Forms.Form { IsMdiContainer = true })
+            using (FrmRoomsStatus4Panel planB = new FrmRoomsStatus4Panel { GetRoomStatusPermit = () => new Dictionary<string, string>(), MdiParent = main })
+            {
+                main.Show();
+                planB.Show();
+                planB.Refurbish();
+                Func<string, RoomStatusPanel> panelOf = no => Field<IList<RoomStatusPanel>>(planB, "RoomStatusPanelBox").Single(p => p.VRoomInventoryRow.RoomNo == no);
+                Obneza.Generic.UCFlowLayoutPanelEx flPanel = Field<Obneza.Generic.UCFlowLayoutPanelEx>(planB, "FlPanel");
+                foreach (string no in new[] { "102", "104", "101" })
+                    flPanel.SelectedItems.Add(panelOf(no));
+                bool shown;
+                Assert.NotNull(GenericTests.PressDefaultButton(() => planB.GetType().GetMethod("OpenCheckInWalkIn", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(planB, new object[] { panelOf("102").VRoomInventoryRow }) == null, out shown));
+                Assert.Empty(Field<IList<CommonInfo4HotelDataSet.V_RoomInventoryRow>>(planB, "iListRoomNo"));
+                flPanel.SelectedItems.Clear();
+                flPanel.SelectedItems.Add(panelOf("101"));
+                Assert.NotNull(GenericTests.PressDefaultButton(() => { Click(planB, "GroupFoliosToolStripMenuItem_Click"); return true; }, out shown));
+            }
+        }
+
+        /// <summary>
+        /// 客史合并：合并后的客人存合并窗体上的生日（主记录没有生日时窗体取被合并记录的）
+        /// </summary>
+        [Fact]
+        public void UnitedGuestKeepsTheBirthDateTheMergeFormShows()
+        {
+            Guid kept = Guid.NewGuid(), merged = Guid.NewGuid();
+            mGuests.Add(kept);
+            mGuests.Add(merged);
+            DbHelper.Execute("insert into guests (id, guestname, sex) values (@p0, '王五', '男')", kept);
+            DbHelper.Execute("insert into guests (id, guestname, sex, birthdate) values (@p0, '王五', '男', '1980-05-06')", merged);
+            GuestDataSet.V_GuestsNotIncludeCustomerDataTable rows = DbHelper.Fill(new GuestDataSet.V_GuestsNotIncludeCustomerDataTable(),
+                "select * from v_guestsnotincludecustomer where id = any(@p0) order by birthdate nulls first", (object)new[] { kept, merged });
+            using (FrmUniteGuest_iu form = new FrmUniteGuest_iu { GuestsRow = rows[0], ListVGuests = rows.ToList() })
+            using (System.Windows.Forms.Timer confirm = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                form.Show();
+                confirm.Tick += delegate
+                {
+                    foreach (System.Windows.Forms.Form open in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                        foreach (System.Windows.Forms.Control ok in open.Controls)
+                            if (open.Modal && ok is System.Windows.Forms.Button && ok.Text == "OK") ((System.Windows.Forms.Button)ok).PerformClick();
+                };
+                confirm.Start();
+                Click(form, "btnCreateRoomGuest_Click");
+            }
+            Assert.Equal(new DateTime(1980, 5, 6), DbHelper.Scalar("select birthdate from guests where id = @p0", kept));
+        }
+
+        /// <summary>
         /// 方案 B 房态图的预订以 Normal 打开预订窗体：同方案 A 的 Add，填入所选房间，预离为明天
         /// </summary>
         [Fact]
