@@ -409,6 +409,15 @@ namespace Obneza.Hotel
                 //重新设置控件位置
 
                 int groupnum = 0;
+                // The group headers are made anew below, so the old ones are disposed; the room
+                // panels are laid out again.
+                foreach (Control oldControl in new ArrayList(FlPanel.Flp.Controls))
+                {
+                    if (!RoomStatusPanelBox.Contains(oldControl as RoomStatusPanel))
+                    {
+                        oldControl.Dispose();
+                    }
+                }
                 FlPanel.Flp.Controls.Clear();
                 RoomStatusPanel firstrsp = new RoomStatusPanel();
                 #region 控件方式布局
