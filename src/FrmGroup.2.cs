@@ -641,17 +641,23 @@ namespace Obneza.Hotel
                     return;
                 }
 
-                // The guest id and the cleared profile fields are set on the row before the dialog
-                // opens. They stay on the row even if the dialog is cancelled.
+                // The guest id and the empty profile fields are set on the row before the dialog
+                // opens; stored profile values are kept. They stay on the row even if the dialog
+                // is cancelled.
                 if (VRegistrationGuestsRow.IsGuestIdNull())     //   预订变成入住时，原来预订无住客id因此需要增加
                 {
                     VRegistrationGuestsRow.GuestId = Guid.NewGuid();
                 }
-                VRegistrationGuestsRow.Email = "";
-                VRegistrationGuestsRow.Zip = "";
-                VRegistrationGuestsRow.Favourites = "";
-                VRegistrationGuestsRow.Taboo = "";
-                VRegistrationGuestsRow.Occupation = "";
+                if (VRegistrationGuestsRow.IsEmailNull())
+                    VRegistrationGuestsRow.Email = "";
+                if (VRegistrationGuestsRow.IsZipNull())
+                    VRegistrationGuestsRow.Zip = "";
+                if (VRegistrationGuestsRow.IsFavouritesNull())
+                    VRegistrationGuestsRow.Favourites = "";
+                if (VRegistrationGuestsRow.IsTabooNull())
+                    VRegistrationGuestsRow.Taboo = "";
+                if (VRegistrationGuestsRow.IsOccupationNull())
+                    VRegistrationGuestsRow.Occupation = "";
 
                 FrmResidence frmResidence = new FrmResidence();
                 frmResidence.openflag = EnumOpenFormFlag.alter;    //只为编辑
