@@ -508,10 +508,12 @@ namespace Obneza.Hotel
                     {
                         log.Log(EnumHotel.EnumEmpowerment.ToString(), EnumHotelMenuModule.GroupGuests.ToString(), "团体成员拼房入住失败。团体名称：" + m_vRegistrationFormsRow.GroupName + "。拼房房间：" + vRegistrationGuestRow.RoomNo + "。拼房入住客人名：" + vRegistrationGuestRow.GuestName + "。错误信息：" + ex.Message + "。错误跟踪：" + ex.StackTrace);
                         HshotelMessage.DeleteFaltMessage("拼房入住失败！");
+                        this.refurbish();
+                        return;
                     }
 
                     // Writes the original occupant's rate from the dialog back to their
-                    // registration. This runs in its own try, whether or not the check-in above
+                    // registration. This runs in its own try, only after the check-in above
                     // succeeded.
                     try
                     {
