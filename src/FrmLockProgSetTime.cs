@@ -39,9 +39,15 @@ namespace Obneza.Hotel
 			{
 				txtTime.Text = "0";
 			}
+			int time;
+			if (!int.TryParse(txtTime.Text.Trim(), out time))
+			{
+				HshotelMessage.DeleteFaltMessage("请输入锁屏时间！");
+				txtTime.Focus();
+				return;
+			}
 			// Minutes to seconds: 5 becomes 300.
-			int time = Convert.ToInt32(txtTime.Text) * 60;
-			mSetting["FloorOperateInterval"] = time;
+			mSetting["FloorOperateInterval"] = time * 60;
 			Close();
 		}
 		#endregion
