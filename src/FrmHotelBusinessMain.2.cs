@@ -651,8 +651,9 @@ namespace Obneza.Hotel
 
         private void refush()
         {
-            // Under plan "A", the room-status form's refresh timer is stopped and the form is
-            // refreshed; the panel plan calls Refurbish directly. Both check MdiChildren[0] only.
+            // Under plan "A", the room-status form's refresh timer is stopped while the form is
+            // refreshed and then restarted; the panel plan calls Refurbish directly. Both check
+            // MdiChildren[0] only.
             if (mSetting.RoomStatusPlan == "A")
             {
                 if (this.MdiChildren.Length > 0 && this.MdiChildren[0] is FrmRoomsStatus)
@@ -660,6 +661,7 @@ namespace Obneza.Hotel
                     timer = ((FrmRoomsStatus)this.MdiChildren[0]).timerefurbish;
                     timer.Enabled = false;
                     ((FrmRoomsStatus)this.MdiChildren[0]).Refurbish();
+                    timer.Enabled = true;
                 }
             }
             else
