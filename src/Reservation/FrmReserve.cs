@@ -1571,9 +1571,9 @@ namespace Obneza.Hotel.Reservation
 
         private void dtArrivalDate_ValueChanged(object sender, EventArgs e)
         {
-            // An arrival earlier than the server time leaves the departure date and day count
+            // An arrival earlier than the server date leaves the departure date and day count
             // untouched. Otherwise the departure cannot be set before the arrival.
-            if (dtArrivalDate.Value < HsHotelEnvironment.GetServerDatetime())
+            if (dtArrivalDate.Value.Date < HsHotelEnvironment.GetServerDatetime().Date)
             {
                 return;
             }
