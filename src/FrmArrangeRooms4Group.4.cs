@@ -412,7 +412,7 @@ namespace Obneza.Hotel {  // 分配房间
                                     row.Remarks = linkTelephone + ";";
                                 }
                                 if (!m_VReservationFormsRow.IsCommentNull()) {
-                                    row.Remarks += m_VReservationFormsRow.Comment;
+                                    row.Remarks = (row.IsRemarksNull() ? "" : row.Remarks) + m_VReservationFormsRow.Comment;
                                 }
                             }
                         }
