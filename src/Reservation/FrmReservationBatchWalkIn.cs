@@ -647,12 +647,13 @@ namespace Obneza.Hotel.Reservation
             + "。错误信息：" + ex.Message + "。错误跟踪：" + ex.StackTrace);
                             HshotelMessage.DeleteFaltMessage("散客成员登记入住失败！" + ex.Message);
                             refurbish();
+                            return;
                         }
 
 
-                        // This upload runs after the try/catch, so it runs whether Checkin
-                        // succeeded or threw. It uses a background thread so the form is not held
-                        // up, and any failure is dropped without a message.
+                        // This upload runs only after Checkin succeeded. It uses a background
+                        // thread so the form is not held up, and any failure is dropped without a
+                        // message.
                         if (HsHotelEnvironment.ChainType4Hotel == "Complete" || HsHotelEnvironment.ChainType4Hotel == "SingleSum")
                         {
                             if (HotelEnvironmentSetting.GetWeChatMoluar() > 1)
@@ -1000,6 +1001,7 @@ namespace Obneza.Hotel.Reservation
       + " ,批量入住的房间号：" + roomNoStr + "。错误信息：" + ex.Message + "。错误跟踪：" + ex.StackTrace);
                         HshotelMessage.DeleteFaltMessage("散客批量入住失败！" + ex.Message);
                         refurbish();
+                        return;
                     }
 
 
