@@ -220,7 +220,7 @@ namespace Obneza.Hotel
                 if (s.IndexOf('.') != -1)
                 {
                     ts = s.Split('.');
-                    txtRoomRate.textBox1.Text = ts[0] + "." + ts[1].Substring(0, 2);
+                    txtRoomRate.textBox1.Text = ts[0] + "." + ts[1].PadRight(2, '0').Substring(0, 2);
                 }
                 else
                 {
