@@ -316,9 +316,10 @@ namespace Obneza.Hotel
                 comHours.DisplayMember = "BaseDuration";
                 comHours.ValueMember = "HourRoomRate";
                 comHours.Visible = true;
-                // The first duration is selected by default. Items[0].ToString() on a bound row
-                // returns the row's text, not the duration, unless the list formats it.
-                comHours.Text =comHours.Items[0].ToString();
+                // The first duration is selected by default, and comHours_TextChanged fills in
+                // its departure time and rate.
+                comHours.Text = comHours.GetItemText(comHours.Items[0]);
+                comHours_TextChanged(comHours, EventArgs.Empty);
                 SetHourRoom(true);
             }
         }
@@ -397,7 +398,8 @@ namespace Obneza.Hotel
                             comHours.DataSource = dtblHourRoom;
                             comHours.DisplayMember = "BaseDuration";
                             comHours.ValueMember = "HourRoomRate";
-                            comHours.Text = comHours.Items[0].ToString();
+                            comHours.Text = comHours.GetItemText(comHours.Items[0]);
+                            comHours_TextChanged(comHours, EventArgs.Empty);
                             SetHourRoom(true);
                         }
                         break;
@@ -433,7 +435,8 @@ namespace Obneza.Hotel
                             comHours.DataSource = dtblHourRoom;
                             comHours.DisplayMember = "BaseDuration";
                             comHours.ValueMember = "HourRoomRate";
-                            comHours.Text = comHours.Items[0].ToString();
+                            comHours.Text = comHours.GetItemText(comHours.Items[0]);
+                            comHours_TextChanged(comHours, EventArgs.Empty);
                             SetHourRoom(true);
                         }
                         break;
