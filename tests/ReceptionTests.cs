@@ -542,10 +542,10 @@ namespace Hotel.Tests
         }
 
         /// <summary>
-        /// 普通转钟点：按时段计价的房类选好房号即选中第一档时长，起始房价为该档房价
+        /// 普通转钟点、散客入住勾选钟点：按时段计价的房类即选中第一档时长，起始房价为该档房价
         /// </summary>
         [Fact]
-        public void ResidentToHourRoomPicksTheFirstHourTierAndItsRate()
+        public void ResidentToHourRoomAndWalkInHourRoomPickTheFirstHourTierAndItsRate()
         {
             Assert.True(new Operator().Login("admin", "admin"));
             CheckIn("101", "李雷");
@@ -557,6 +557,13 @@ namespace Hotel.Tests
                     frm.Show();
                     Field<Obneza.Generic.UserTextBoxListBoxEx>(frm, "txtRoomNo").textBox.Text = "101";
                     Assert.Equal("3", Field<System.Windows.Forms.ComboBox>(frm, "comHours").Text);
+                    Assert.Equal("98.00", Field<Obneza.Generic.UserlabeltextboxEx>(frm, "lbBegionRoomRate").textBox1.Text);
+                }
+                using (FrmCheckin4Walkin frm = new FrmCheckin4Walkin())
+                {
+                    frm.Show();
+                    Field<Obneza.Generic.UserTextBoxListBoxEx>(frm, "txtListRoomType").Text = "标准间";
+                    Field<System.Windows.Forms.CheckBox>(frm, "cbHourRoom").Checked = true;
                     Assert.Equal("98.00", Field<Obneza.Generic.UserlabeltextboxEx>(frm, "lbBegionRoomRate").textBox1.Text);
                 }
             }
