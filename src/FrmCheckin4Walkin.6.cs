@@ -621,7 +621,13 @@ namespace Obneza.Hotel
         private void FrmCheckin4Walkin_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The timer is stopped so it no longer fires once the form is closing.
+            // The port stays open while the timer runs, so it is closed here as well.
+            bool portOpen = this.timer.Enabled;
             this.timer.Enabled = false;
+            if (portOpen)
+            {
+                this.m_IDCardReaders.closecom();
+            }
         }
      
         protected override bool ProcessDialogKey(Keys keyData)
