@@ -695,7 +695,7 @@ namespace Obneza.Hotel
                 // displayed image.
                 byte[] buf = Generic.Image2Bytes.GetImageBytes(this.pbImage.Image);
                 V_RegistrationGuestsRow.Photo = buf;
-                // Polling stops and the port is closed only once a name was read, so a blank read
+                // Polling stops and the port is closed once a name was read (or a read fails), so a blank read
                 // keeps the timer retrying.
                 if (txtCustomerName.Text != "")
                 {
@@ -723,6 +723,11 @@ namespace Obneza.Hotel
             }
             catch
             {
+                if (timer.Enabled)
+                {
+                    timer.Enabled = false;
+                    this.m_IDCardReaders.closecom();
+                }
                 Generic.HshotelMessage.CheckInformationMessage("身份证信息读取失败，请重新进入界面刷卡！");
             }
         }

@@ -957,6 +957,11 @@ namespace Obneza.Hotel
             }
             catch
             {
+                if (timer.Enabled)
+                {
+                    timer.Enabled = false;
+                    this.m_IDCardReaders.closecom();
+                }
                 Generic.HshotelMessage.CheckInformationMessage("身份证信息读取失败，请重新进入界面刷卡！");
             }
         }
