@@ -914,8 +914,8 @@ namespace Obneza.Hotel
                                     frmGroup.VRegistrationGuestRow = reserveRow;
                                     frmGroup.ShowDialog();
                                     // The rate the old guest had before sharing comes back from
-                                    // the dialog. The rate update runs even when the member
-                                    // check-in failed, and any error it raises only tells the user
+                                    // the dialog. The rate update runs only after the member
+                                    // check-in succeeded, and any error it raises only tells the user
                                     // to adjust the rate with a discount slip.
                                     decimal oldRoomRate = 0;
                                     if (frmGroup.DialogResult == DialogResult.OK)
@@ -938,6 +938,7 @@ namespace Obneza.Hotel
                                                        EnumHotelMenuModule.OtherModule.ToString(),
                                                       "团体成员拼房入住失败。团体名称：" + resultDT[0].GroupName + "。拼房房间：" + reserveRow.RoomNo + "。拼房入住客人名：" + reserveRow.GuestName+ "。错误信息："+ex.Message+"。错误跟踪："+ex.StackTrace);
                                             HshotelMessage.DeleteFaltMessage("拼房入住失败，"+ex.Message);
+                                            return;
                                         }
 
                                         try
