@@ -361,10 +361,10 @@ namespace Obneza.Hotel
                         #region 获得预订房间信息
                         foreach (BlockedRoomsRow brRow in m_BlockedRoomsDT)
                         {
-                            // The booked room is matched by guest name alone. The first blocked
-                            // room whose name equals the selected guest's becomes the one to
-                            // cancel, and only that row goes into the unblock list.
-                            if (brRow.GuestName == m_vRoomInventoryRow.GuestName)
+                            // The booked room is matched by guest name and room number. That
+                            // blocked room becomes the one to cancel, and only that row goes into
+                            // the unblock list.
+                            if (brRow.GuestName == m_vRoomInventoryRow.GuestName && brRow.RoomNo == m_vRoomInventoryRow.RoomNo)
                             {
                                 m_BlockedRoomsRow = brRow;
                                 listroomno.Add(m_BlockedRoomsRow);
@@ -756,16 +756,22 @@ namespace Obneza.Hotel
                                 {
                                     remark = frmComment.Remark;
                                     dtReservationFormsFor = m_Reserve.GetReservationFormsDT(m_BlockedRoomsRow.ReserveNo);//获得预订单信息
+                                    bool blnFormFound = false;
                                     if (dtReservationFormsFor.Count > 0)
                                     {
                                         DataRow[] drowsReserFormTemp = dtReservationFormsFor.Select("Id ='" + m_BlockedRoomsRow.ReservationFormId + "'");
                                         if (drowsReserFormTemp.Length > 0)
                                         {
                                             // CancelReservation acts on m_Reserve.ReservationForm.
-                                            // If no form matches, the value set earlier is left in
-                                            // place.
+                                            // If no form matches, nothing is cancelled.
                                             m_Reserve.ReservationForm = (ReservationFormsRow)(drowsReserFormTemp[0]);
+                                            blnFormFound = true;
                                         }
+                                    }
+                                    if (!blnFormFound)
+                                    {
+                                        HshotelMessage.CheckInformationMessage("房间预订信息有误");
+                                        return;
                                     }
                                     //散客预订单取消
                                     try
