@@ -320,10 +320,9 @@ namespace Obneza.Hotel
                             {
                                 foreach (BlockedRoomsRow blockrow in m_BlockedRoomsDT)
                                 {
-                                    // The room is matched to its blocked-room row by guest name,
-                                    // and only the first match is taken. Two rooms in one booking
-                                    // under the same guest name resolve to the first row found.
-                                    if (blockrow.GuestName == m_vRoomInventoryRow.GuestName)
+                                    // The room is matched to its blocked-room row by guest name
+                                    // and room number.
+                                    if (blockrow.GuestName == m_vRoomInventoryRow.GuestName && blockrow.RoomNo == m_vRoomInventoryRow.RoomNo)
                                     {
                                         m_BlockedRoomsRow = blockrow;
                                         listroomno.Add(m_BlockedRoomsRow);
