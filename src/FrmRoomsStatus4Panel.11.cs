@@ -682,16 +682,23 @@ namespace Obneza.Hotel
                         {
                             strComment = frmComment.Remark;
                             dtReservationFormsFor = m_Reserve.GetReservationFormsDT(m_BlockedRoomsRow.ReserveNo);
+                            bool blnFormFound = false;
                             if (dtReservationFormsFor.Count > 0)
                             {
                                 DataRow[] drarr = dtReservationFormsFor.Select("Id ='" + m_BlockedRoomsRow.ReservationFormId + "'");
                                 if (drarr.Length > 0)
                                 {
                                     // CancelReservation works on m_Reserve.ReservationForm, so it
-                                    // must be set first. If no form matches, whatever value was
-                                    // set before is kept.
+                                    // must be set first. If no form matches, nothing is
+                                    // cancelled.
                                     m_Reserve.ReservationForm = (ReservationFormsRow)drarr[0];
+                                    blnFormFound = true;
                                 }
+                            }
+                            if (!blnFormFound)
+                            {
+                                HshotelMessage.CheckInformationMessage("房间预订信息有误");
+                                return;
                             }
                             try
                             {
