@@ -334,14 +334,14 @@ public partial class FrmRoomsStatus4Panel : Form
                             {
                                 foreach (ReserveDataSet.BlockedRoomsRow row12 in blockRooms)
                                 {
-                                    // A block clashes when its arrival date falls within the
-                                    // source's arrival to departure, both ends inclusive. For
-                                    // example, with a stay from the 3rd to the 5th, a block
-                                    // arriving on the 5th clashes and one arriving on the 6th does
-                                    // not. Only the first clash is shown, and confirming it goes
-                                    // ahead regardless of any others.
-                                    if ((row12.ArrivalDate >= row2.ArrivalDate) &&
-                                        (row12.ArrivalDate <= row2.DepartureDate))
+                                    // A block clashes when its stay overlaps the source's
+                                    // arrival to departure, both ends inclusive. For example,
+                                    // with a stay from the 3rd to the 5th, a block from the 1st
+                                    // to the 3rd or arriving on the 5th clashes and one arriving
+                                    // on the 6th does not. Only the first clash is shown, and
+                                    // confirming it goes ahead regardless of any others.
+                                    if ((row12.ArrivalDate <= row2.DepartureDate) &&
+                                        (row12.DepartureDate >= row2.ArrivalDate))
                                     {
                                         if (
                                             !HshotelMessage.DeleteQueryMessage(string.Concat(
@@ -391,8 +391,8 @@ public partial class FrmRoomsStatus4Panel : Form
                         {
                             foreach (ReserveDataSet.BlockedRoomsRow row13 in rooms3)
                             {
-                                if ((row13.ArrivalDate >= this.mdrowVBlockedRooms.ArrivalDate) &&
-                                    (row13.ArrivalDate <= this.mdrowVBlockedRooms.DepartureDate))
+                                if ((row13.ArrivalDate <= this.mdrowVBlockedRooms.DepartureDate) &&
+                                    (row13.DepartureDate >= this.mdrowVBlockedRooms.ArrivalDate))
                                 {
                                     if (
                                         !HshotelMessage.DeleteQueryMessage(string.Concat(
@@ -511,6 +511,8 @@ public partial class FrmRoomsStatus4Panel : Form
                         this.m_GuestNameInRoom = this.m_RegistrationForm.GetGuestNameInRoom(row2.FolioId,
                                                                                              row2.RoomNo);
                         this.mtel4Tip = "";
+                        this.mcompanyName4Tip = "";
+                        this.mComeFrom = "";
                         if (row2.IsConfidential)
                         {
                             // Confidential occupants show asterisks instead of names, and no sex
