@@ -93,6 +93,7 @@ namespace Obneza.Hotel
         bool blnExitsRoomCardResult=false;
         // Holds the mandatory cancel reason typed into the comment dialog.
         string sRemark="";
+        int closeCardType = 0;
          // Exactly one selected room is required, since the whole flow works on the single row
          // loaded into m_vRoomInventoryRow.
          if (lvRoomStatus.SelectedItems.Count ==1)
@@ -155,20 +156,14 @@ namespace Obneza.Hotel
                                     // multi-card preset is reset instead of the single-card one.
                                     if (m_BlockedRoomsDT.Rows.Count > 1)//一个预订单下多个订房
                                     {
-                                        // Card reset runs only when the setting is "1"; if the
-                                        // reset fails the cancel is abandoned before any data
-                                        // changes.
-                                        if (mSetting.IsResertCardBeforeCheckOut == "1" && !CloseRoomCardResult(EnumHotelCardType.PRESET_MULTI_CARD, m_vRoomInventoryRow))
-                                        {
-                                            return;
-                                        }
+                                        // Card reset runs only when the setting is "1", once the
+                                        // cancel reason is confirmed; if the reset fails the
+                                        // cancel is abandoned before any data changes.
+                                        closeCardType = EnumHotelCardType.PRESET_MULTI_CARD;
                                     }
                                     else
                                     {//其他状态均调用退房卡号作废函数
-                                        if (mSetting.IsResertCardBeforeCheckOut == "1" && !CloseRoomCardResult(EnumHotelCardType.PRESET_SINGLE_CARD, m_vRoomInventoryRow))
-                                        {
-                                            return;
-                                        }
+                                        closeCardType = EnumHotelCardType.PRESET_SINGLE_CARD;
                                     }
                                 }
                             }
@@ -204,10 +199,7 @@ namespace Obneza.Hotel
                                 }
                                 else
                                 {
-                                    if (mSetting.IsResertCardBeforeCheckOut == "1" && !CloseRoomCardResult(EnumHotelCardType.PRESET_GROUP_CARD, m_vRoomInventoryRow))
-                                    {
-                                        return;
-                                    }
+                                    closeCardType = EnumHotelCardType.PRESET_GROUP_CARD;
                                 }
                             }
                         }
@@ -245,6 +237,10 @@ namespace Obneza.Hotel
                                     frmComment.IsMustFill = true;
                                     frmComment.ShowDialog();
                                     if (frmComment.DialogResult != DialogResult.OK)
+                                    {
+                                        return;
+                                    }
+                                    if (mSetting.IsResertCardBeforeCheckOut == "1" && closeCardType != 0 && !CloseRoomCardResult(closeCardType, m_vRoomInventoryRow))
                                     {
                                         return;
                                     }
