@@ -488,6 +488,7 @@ namespace Obneza.Hotel
         {
             bool RoomStatus = false;
             string strRemark = "";
+            int closeCardType = 0;
             if (lvRoomStatus.SelectedItems.Count == 1)
             {
                 GroupDataSet.V_RegistrationGroupsDataTable V_RegistrationGroups = new GroupDataSet.V_RegistrationGroupsDataTable();
@@ -539,12 +540,10 @@ namespace Obneza.Hotel
                                     {
                                         if (mSetting.IsResertCardBeforeCheckOut == "1")
                                         {
-                                            // The card step runs only when the setting is "1". If
-                                            // it reports failure, nothing is cancelled.
-                                            if (!CloseRoomCardResult((int)HsCardTypeStatus.预授权卡, m_vRoomInventoryRow))
-                                            {
-                                                return;
-                                            }
+                                            // The card step runs only when the setting is "1",
+                                            // once the cancel reason is confirmed. If it reports
+                                            // failure, nothing is cancelled.
+                                            closeCardType = (int)HsCardTypeStatus.预授权卡;
                                         }
                                     }
                                     //整单取消做解约卡处理
@@ -552,10 +551,7 @@ namespace Obneza.Hotel
                                     {
                                         if (mSetting.IsResertCardBeforeCheckOut == "1")
                                         {
-                                            if (!CloseRoomCardResult((int)HsCardTypeStatus.主卡, m_vRoomInventoryRow))
-                                            {
-                                                return;
-                                            }
+                                            closeCardType = (int)HsCardTypeStatus.主卡;
                                         }
                                     }
                                 }
@@ -592,10 +588,7 @@ namespace Obneza.Hotel
                                     //做解约卡处理
                                     if (mSetting.IsResertCardBeforeCheckOut == "1")
                                     {
-                                        if (!CloseRoomCardResult((int)HsCardTypeStatus.团队主卡, m_vRoomInventoryRow))
-                                        {
-                                            return;
-                                        }
+                                        closeCardType = (int)HsCardTypeStatus.团队主卡;
                                     }
                                 }
                             }
@@ -634,6 +627,10 @@ namespace Obneza.Hotel
                                 FrmComment.ShowDialog();
                                 if (FrmComment.DialogResult == DialogResult.OK)
                                 {
+                                    if (closeCardType != 0 && !CloseRoomCardResult(closeCardType, m_vRoomInventoryRow))
+                                    {
+                                        return;
+                                    }
                                     strRemark = FrmComment.Remark;
                                     //团体
                                     if (m_BlockedRoomsRow != null && !m_BlockedRoomsRow.IsRegistrationGroupIdNull())
