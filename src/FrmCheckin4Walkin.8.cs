@@ -81,13 +81,13 @@ namespace Obneza.Hotel
                                         //由option已切换的房间类型并非初始界面的房间类型，需要重新获取当前房间类型的房价
                                         else
                                         {
-                                            // This reuses the same field, so after the loop
-                                            // dtHotelClubcardTypes4PriceFix holds the last lookup,
-                                            // not the one for RoomTypeId.
-                                            dtHotelClubcardTypes4PriceFix = this.m_RoomType.GetClubCardTypes4PriceFix(Convert.ToInt32(id), iListV_RegistrationGuestsRow[i].RoomTypeId);
-                                            if (dtHotelClubcardTypes4PriceFix.Rows.Count > 0)
+                                            // This uses a local table, so after the loop
+                                            // dtHotelClubcardTypes4PriceFix still holds
+                                            // the one for RoomTypeId.
+                                            var dtRowPriceFix = this.m_RoomType.GetClubCardTypes4PriceFix(Convert.ToInt32(id), iListV_RegistrationGuestsRow[i].RoomTypeId);
+                                            if (dtRowPriceFix.Rows.Count > 0)
                                             {
-                                                this.iListV_RegistrationGuestsRow[i].RoomRate = this.dtHotelClubcardTypes4PriceFix[0].BaseRate4HourRoom;
+                                                this.iListV_RegistrationGuestsRow[i].RoomRate = dtRowPriceFix[0].BaseRate4HourRoom;
                                             }
                                         }
                                         // This runs for every row after the branch above, so each
@@ -316,9 +316,10 @@ namespace Obneza.Hotel
                 comHours.DisplayMember = "BaseDuration";
                 comHours.ValueMember = "HourRoomRate";
                 comHours.Visible = true;
-                // The first duration is selected by default. Items[0].ToString() on a bound row
-                // returns the row's text, not the duration, unless the list formats it.
-                comHours.Text =comHours.Items[0].ToString();
+                // The first duration is selected by default, and comHours_TextChanged fills in
+                // its departure time and rate.
+                comHours.Text = comHours.GetItemText(comHours.Items[0]);
+                comHours_TextChanged(comHours, EventArgs.Empty);
                 SetHourRoom(true);
             }
         }
@@ -397,7 +398,8 @@ namespace Obneza.Hotel
                             comHours.DataSource = dtblHourRoom;
                             comHours.DisplayMember = "BaseDuration";
                             comHours.ValueMember = "HourRoomRate";
-                            comHours.Text = comHours.Items[0].ToString();
+                            comHours.Text = comHours.GetItemText(comHours.Items[0]);
+                            comHours_TextChanged(comHours, EventArgs.Empty);
                             SetHourRoom(true);
                         }
                         break;
@@ -433,7 +435,8 @@ namespace Obneza.Hotel
                             comHours.DataSource = dtblHourRoom;
                             comHours.DisplayMember = "BaseDuration";
                             comHours.ValueMember = "HourRoomRate";
-                            comHours.Text = comHours.Items[0].ToString();
+                            comHours.Text = comHours.GetItemText(comHours.Items[0]);
+                            comHours_TextChanged(comHours, EventArgs.Empty);
                             SetHourRoom(true);
                         }
                         break;
@@ -681,6 +684,7 @@ namespace Obneza.Hotel
                 System.IO.BinaryReader reder = new System.IO.BinaryReader(fs);
 
                 ByteData = reder.ReadBytes(Convert.ToInt32(fs.Length));
+                reder.Close();
 
                 System.IO.MemoryStream stream = new System.IO.MemoryStream(ByteData);
 
@@ -691,7 +695,7 @@ namespace Obneza.Hotel
                 // displayed image.
                 byte[] buf = Generic.Image2Bytes.GetImageBytes(this.pbImage.Image);
                 V_RegistrationGuestsRow.Photo = buf;
-                // Polling stops and the port is closed only once a name was read, so a blank read
+                // Polling stops and the port is closed once a name was read (or a read fails), so a blank read
                 // keeps the timer retrying.
                 if (txtCustomerName.Text != "")
                 {
@@ -719,6 +723,11 @@ namespace Obneza.Hotel
             }
             catch
             {
+                if (timer.Enabled)
+                {
+                    timer.Enabled = false;
+                    this.m_IDCardReaders.closecom();
+                }
                 Generic.HshotelMessage.CheckInformationMessage("身份证信息读取失败，请重新进入界面刷卡！");
             }
         }
@@ -777,8 +786,15 @@ namespace Obneza.Hotel
                 txtListCustomerManage.ReturnstringId = cardRow.SalesManageId.ToString();
             }
             txtFavourites.Text = cardRow.Favourites;
-            // This reads Score without the null check used above.
-            txtScores.Text = cardRow.Score.ToString();
+            // This reads Score with the same null check used above.
+            if (!cardRow.IsScoreNull())
+            {
+                txtScores.Text = cardRow.Score.ToString();
+            }
+            else
+            {
+                txtScores.Text = "0";
+            }
 
         }
         #endregion

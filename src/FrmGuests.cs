@@ -508,10 +508,12 @@ namespace Obneza.Hotel
                     {
                         log.Log(EnumHotel.EnumEmpowerment.ToString(), EnumHotelMenuModule.GroupGuests.ToString(), "团体成员拼房入住失败。团体名称：" + m_vRegistrationFormsRow.GroupName + "。拼房房间：" + vRegistrationGuestRow.RoomNo + "。拼房入住客人名：" + vRegistrationGuestRow.GuestName + "。错误信息：" + ex.Message + "。错误跟踪：" + ex.StackTrace);
                         HshotelMessage.DeleteFaltMessage("拼房入住失败！");
+                        this.refurbish();
+                        return;
                     }
 
                     // Writes the original occupant's rate from the dialog back to their
-                    // registration. This runs in its own try, whether or not the check-in above
+                    // registration. This runs in its own try, only after the check-in above
                     // succeeded.
                     try
                     {
@@ -1118,6 +1120,14 @@ namespace Obneza.Hotel
                 DataRowView drv = (this.dgvGuests.CurrentRow.DataBoundItem) as DataRowView;
                 this.m_vRegistrationFormsRow = (drv.Row as V_RegistrationGuestsRow);
             }
+            else
+            {
+                if (!this.selectRow())
+                {
+                    HshotelMessage.CheckInformationMessage("选择一个散客在住房间办理加房业务！");
+                    return;
+                }
+            }
 
             // Adding a room is limited to an in-house walk-in. The new room is created against the
             // same folio.
@@ -1384,10 +1394,8 @@ namespace Obneza.Hotel
                 return;
             }
 
-            // Exactly one tick is required, but the folio is created for the current row, not
-            // necessarily the ticked one.
-            DataRowView drv = (this.dgvGuests.CurrentRow.DataBoundItem) as DataRowView;
-            this.m_vRegistrationFormsRow = (V_RegistrationGuestsRow)drv.Row;
+            // Exactly one tick is required, and the folio is created for the ticked member.
+            this.selectRow();
             try
             {
                 this.m_guestFolio.CreateMemberFolio(this.m_vRegistrationFormsRow);

@@ -306,11 +306,12 @@ namespace Obneza.Hotel
                                                      "拼房入住客人名：" +
                                                     vRegistrationGuestsRow.GuestName + "。错误信息：" + ex.Message + "。错误跟踪：" + ex.StackTrace);
                                         HshotelMessage.DeleteFaltMessage("拼房入住失败！");
+                                        return;
                                     }
                                     try
                                     {
-                                        // This runs after the check-in try block whether that
-                                        // block succeeded or logged a failure.
+                                        // This runs only after the check-in try block
+                                        // succeeded.
                                         mGroup.UpdateRoomRateById(beforeRate, vRegistrationGuestsDT[0].RegistrationFormId);
                                     }
                                     catch (Exception)
@@ -487,6 +488,7 @@ namespace Obneza.Hotel
         {
             bool RoomStatus = false;
             string strRemark = "";
+            int closeCardType = 0;
             if (lvRoomStatus.SelectedItems.Count == 1)
             {
                 GroupDataSet.V_RegistrationGroupsDataTable V_RegistrationGroups = new GroupDataSet.V_RegistrationGroupsDataTable();
@@ -538,12 +540,10 @@ namespace Obneza.Hotel
                                     {
                                         if (mSetting.IsResertCardBeforeCheckOut == "1")
                                         {
-                                            // The card step runs only when the setting is "1". If
-                                            // it reports failure, nothing is cancelled.
-                                            if (!CloseRoomCardResult((int)HsCardTypeStatus.预授权卡, m_vRoomInventoryRow))
-                                            {
-                                                return;
-                                            }
+                                            // The card step runs only when the setting is "1",
+                                            // once the cancel reason is confirmed. If it reports
+                                            // failure, nothing is cancelled.
+                                            closeCardType = (int)HsCardTypeStatus.预授权卡;
                                         }
                                     }
                                     //整单取消做解约卡处理
@@ -551,10 +551,7 @@ namespace Obneza.Hotel
                                     {
                                         if (mSetting.IsResertCardBeforeCheckOut == "1")
                                         {
-                                            if (!CloseRoomCardResult((int)HsCardTypeStatus.主卡, m_vRoomInventoryRow))
-                                            {
-                                                return;
-                                            }
+                                            closeCardType = (int)HsCardTypeStatus.主卡;
                                         }
                                     }
                                 }
@@ -591,10 +588,7 @@ namespace Obneza.Hotel
                                     //做解约卡处理
                                     if (mSetting.IsResertCardBeforeCheckOut == "1")
                                     {
-                                        if (!CloseRoomCardResult((int)HsCardTypeStatus.团队主卡, m_vRoomInventoryRow))
-                                        {
-                                            return;
-                                        }
+                                        closeCardType = (int)HsCardTypeStatus.团队主卡;
                                     }
                                 }
                             }
@@ -633,6 +627,10 @@ namespace Obneza.Hotel
                                 FrmComment.ShowDialog();
                                 if (FrmComment.DialogResult == DialogResult.OK)
                                 {
+                                    if (closeCardType != 0 && !CloseRoomCardResult(closeCardType, m_vRoomInventoryRow))
+                                    {
+                                        return;
+                                    }
                                     strRemark = FrmComment.Remark;
                                     //团体
                                     if (m_BlockedRoomsRow != null && !m_BlockedRoomsRow.IsRegistrationGroupIdNull())
@@ -667,17 +665,23 @@ namespace Obneza.Hotel
                                     {
                                         strRemark = FrmComment.Remark;
                                         dtReservationFormsFor = m_Reserve.GetReservationFormsDT(m_BlockedRoomsRow.ReserveNo);
+                                        bool blnFormFound = false;
                                         if (dtReservationFormsFor.Count > 0)
                                         {
                                             // Sets the reservation form on m_Reserve before
                                             // CancelReservation, which works on that form. If no
-                                            // form matches, the form previously set on m_Reserve
-                                            // is used.
+                                            // form matches, nothing is cancelled.
                                             DataRow[] dws = dtReservationFormsFor.Select("Id ='" + m_BlockedRoomsRow.ReservationFormId + "'");
                                             if (dws.Length > 0)
                                             {
                                                 m_Reserve.ReservationForm = (ReserveDataSet.ReservationFormsRow)dws[0];
+                                                blnFormFound = true;
                                             }
+                                        }
+                                        if (!blnFormFound)
+                                        {
+                                            HshotelMessage.CheckInformationMessage("房间预订信息有误");
+                                            return;
                                         }
                                         try
                                         {

@@ -521,6 +521,7 @@ namespace Obneza.Hotel
             // room cards are closed by stamping CheckOutTime.
             bool FoundGuestName = false;
             string strComment = "";
+            int closeCardType = 0;
             if (FlPanel.SelectedItems.Count == 1)
             {
                 V_RegistrationGroupsDataTable vrgrDT1 = new V_RegistrationGroupsDataTable();
@@ -573,21 +574,16 @@ namespace Obneza.Hotel
                                 // With more than one blocked room on the reservation, the
                                 // multi-room card type is closed; a single room uses the
                                 // single-room card type. This happens only when the
-                                // IsResertCardBeforeCheckOut setting is "1". If the card close
-                                // fails, the cancel is aborted.
+                                // IsResertCardBeforeCheckOut setting is "1", once the cancel
+                                // reason is confirmed. If the card close fails, the cancel is
+                                // aborted.
                                 if (m_BlockedRoomsDT.Rows.Count > 1)
                                 {
-                                    if (mSetting.IsResertCardBeforeCheckOut == "1" && !CloseRoomCardResult(EnumHotelCardType.餐前房间预订卡, m_vRoomInventoryRow))
-                                    {
-                                        return;
-                                    }
+                                    closeCardType = EnumHotelCardType.餐前房间预订卡;
                                 }
                                 else
                                 {
-                                    if (mSetting.IsResertCardBeforeCheckOut == "1" && !CloseRoomCardResult(EnumHotelCardType.房间预订卡, m_vRoomInventoryRow))
-                                    {
-                                        return;
-                                    }
+                                    closeCardType = EnumHotelCardType.房间预订卡;
                                 }
                             }
                         }
@@ -619,10 +615,7 @@ namespace Obneza.Hotel
                                     HshotelMessage.CheckInformationMessage("团体预订单已有账务明细，不能取消！");
                                     return;
                                 }
-                                if (mSetting.IsResertCardBeforeCheckOut == "1" && !CloseRoomCardResult(EnumHotelCardType.团体预订卡, m_vRoomInventoryRow))
-                                {
-                                    return;
-                                }
+                                closeCardType = EnumHotelCardType.团体预订卡;
                             }
                         }
                         else
@@ -664,6 +657,10 @@ namespace Obneza.Hotel
                         {
                             return;
                         }
+                        if (mSetting.IsResertCardBeforeCheckOut == "1" && closeCardType != 0 && !CloseRoomCardResult(closeCardType, m_vRoomInventoryRow))
+                        {
+                            return;
+                        }
 
                         strComment = frmComment.Remark;
 
@@ -685,16 +682,23 @@ namespace Obneza.Hotel
                         {
                             strComment = frmComment.Remark;
                             dtReservationFormsFor = m_Reserve.GetReservationFormsDT(m_BlockedRoomsRow.ReserveNo);
+                            bool blnFormFound = false;
                             if (dtReservationFormsFor.Count > 0)
                             {
                                 DataRow[] drarr = dtReservationFormsFor.Select("Id ='" + m_BlockedRoomsRow.ReservationFormId + "'");
                                 if (drarr.Length > 0)
                                 {
                                     // CancelReservation works on m_Reserve.ReservationForm, so it
-                                    // must be set first. If no form matches, whatever value was
-                                    // set before is kept.
+                                    // must be set first. If no form matches, nothing is
+                                    // cancelled.
                                     m_Reserve.ReservationForm = (ReservationFormsRow)drarr[0];
+                                    blnFormFound = true;
                                 }
+                            }
+                            if (!blnFormFound)
+                            {
+                                HshotelMessage.CheckInformationMessage("房间预订信息有误");
+                                return;
                             }
                             try
                             {
@@ -705,10 +709,10 @@ namespace Obneza.Hotel
                                 // The SMS is only queued with status 等待 in the message table, not
                                 // sent here. A failure to queue is reported but does not undo the
                                 // cancel that already succeeded.
-                                if (mSetting.IfCancelSend == "1")
+                                if (mSetting.IfCancelSend == "1" && ReservationFormsRow != null)
                                 {
-                                    // This uses ReservationFormsRow from the earlier lookup, so it
-                                    // assumes the individual branch above found a form.
+                                    // This uses ReservationFormsRow from the earlier lookup, and
+                                    // is skipped when that lookup found no form.
                                     string MessageContent = gModem.CreateSMSMsg("无，", ReservationFormsRow, ReservationFormsRow.Telephone, false);
                                     // An empty message means no template produced content, so
                                     // nothing is queued.

@@ -320,10 +320,9 @@ namespace Obneza.Hotel
                             {
                                 foreach (BlockedRoomsRow blockrow in m_BlockedRoomsDT)
                                 {
-                                    // The room is matched to its blocked-room row by guest name,
-                                    // and only the first match is taken. Two rooms in one booking
-                                    // under the same guest name resolve to the first row found.
-                                    if (blockrow.GuestName == m_vRoomInventoryRow.GuestName)
+                                    // The room is matched to its blocked-room row by guest name
+                                    // and room number.
+                                    if (blockrow.GuestName == m_vRoomInventoryRow.GuestName && blockrow.RoomNo == m_vRoomInventoryRow.RoomNo)
                                     {
                                         m_BlockedRoomsRow = blockrow;
                                         listroomno.Add(m_BlockedRoomsRow);
@@ -331,10 +330,14 @@ namespace Obneza.Hotel
                                         break;
                                     }
                                 }
+                                if (!flag)
+                                {
+                                    HshotelMessage.CheckInformationMessage("房间预订信息有误");
+                                    return;
+                                }
                                 #region 取消预约房间
-                                // m_BlockedRoomsRow is read even when no name matched (flag
-                                // false). In that case it still holds the row from an earlier
-                                // call, or null.
+                                // m_BlockedRoomsRow is read only after a name matched in this
+                                // call.
                                 if (!m_BlockedRoomsRow.IsRegistrationGroupIdNull())
                                 {
 
@@ -573,6 +576,11 @@ namespace Obneza.Hotel
                                 flag = true;
                                 break;
                             }
+                        }
+                        if (!flag)
+                        {
+                            HshotelMessage.CheckInformationMessage("房间预订信息有误");
+                            return;
                         }
                         #region 发送短信
                         // Only rooms whose blocked row carries a reservation form id get a

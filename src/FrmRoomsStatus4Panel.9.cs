@@ -148,6 +148,7 @@ public partial class FrmRoomsStatus4Panel : Form
                                 room2.OldRoomId = new Guid?(row2.RoomId);
                                 room2.NewRoomId = new Guid?(vRoomInventoryRow.RoomId);
                                 room2.ShowDialog();
+                                Refurbish();
                             }
                         }
                     }
@@ -333,14 +334,14 @@ public partial class FrmRoomsStatus4Panel : Form
                             {
                                 foreach (ReserveDataSet.BlockedRoomsRow row12 in blockRooms)
                                 {
-                                    // A block clashes when its arrival date falls within the
-                                    // source's arrival to departure, both ends inclusive. For
-                                    // example, with a stay from the 3rd to the 5th, a block
-                                    // arriving on the 5th clashes and one arriving on the 6th does
-                                    // not. Only the first clash is shown, and confirming it goes
-                                    // ahead regardless of any others.
-                                    if ((row12.ArrivalDate >= row2.ArrivalDate) &&
-                                        (row12.ArrivalDate <= row2.DepartureDate))
+                                    // A block clashes when its stay overlaps the source's
+                                    // arrival to departure, both ends inclusive. For example,
+                                    // with a stay from the 3rd to the 5th, a block from the 1st
+                                    // to the 3rd or arriving on the 5th clashes and one arriving
+                                    // on the 6th does not. Only the first clash is shown, and
+                                    // confirming it goes ahead regardless of any others.
+                                    if ((row12.ArrivalDate <= row2.DepartureDate) &&
+                                        (row12.DepartureDate >= row2.ArrivalDate))
                                     {
                                         if (
                                             !HshotelMessage.DeleteQueryMessage(string.Concat(
@@ -390,8 +391,8 @@ public partial class FrmRoomsStatus4Panel : Form
                         {
                             foreach (ReserveDataSet.BlockedRoomsRow row13 in rooms3)
                             {
-                                if ((row13.ArrivalDate >= this.mdrowVBlockedRooms.ArrivalDate) &&
-                                    (row13.ArrivalDate <= this.mdrowVBlockedRooms.DepartureDate))
+                                if ((row13.ArrivalDate <= this.mdrowVBlockedRooms.DepartureDate) &&
+                                    (row13.DepartureDate >= this.mdrowVBlockedRooms.ArrivalDate))
                                 {
                                     if (
                                         !HshotelMessage.DeleteQueryMessage(string.Concat(
@@ -462,9 +463,9 @@ public partial class FrmRoomsStatus4Panel : Form
         {
             return;
         }
-        // The far corner is the drop panel's position shifted by the start corner.
-        this.EndX = childAtPoint.Left + this.BeginX;
-        this.EndY = childAtPoint.Top + this.BeginY;
+        // The far corner is the drop panel's position.
+        this.EndX = childAtPoint.Left;
+        this.EndY = childAtPoint.Top;
         foreach (RoomStatusPanel panel2 in this.FlPanel.Flp.Controls)
         {
             // Every panel whose top-left corner lies inside the rectangle, edges included, is
@@ -510,6 +511,8 @@ public partial class FrmRoomsStatus4Panel : Form
                         this.m_GuestNameInRoom = this.m_RegistrationForm.GetGuestNameInRoom(row2.FolioId,
                                                                                              row2.RoomNo);
                         this.mtel4Tip = "";
+                        this.mcompanyName4Tip = "";
+                        this.mComeFrom = "";
                         if (row2.IsConfidential)
                         {
                             // Confidential occupants show asterisks instead of names, and no sex

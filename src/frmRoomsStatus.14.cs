@@ -93,6 +93,7 @@ namespace Obneza.Hotel
         bool blnExitsRoomCardResult=false;
         // Holds the mandatory cancel reason typed into the comment dialog.
         string sRemark="";
+        int closeCardType = 0;
          // Exactly one selected room is required, since the whole flow works on the single row
          // loaded into m_vRoomInventoryRow.
          if (lvRoomStatus.SelectedItems.Count ==1)
@@ -155,20 +156,14 @@ namespace Obneza.Hotel
                                     // multi-card preset is reset instead of the single-card one.
                                     if (m_BlockedRoomsDT.Rows.Count > 1)//一个预订单下多个订房
                                     {
-                                        // Card reset runs only when the setting is "1"; if the
-                                        // reset fails the cancel is abandoned before any data
-                                        // changes.
-                                        if (mSetting.IsResertCardBeforeCheckOut == "1" && !CloseRoomCardResult(EnumHotelCardType.PRESET_MULTI_CARD, m_vRoomInventoryRow))
-                                        {
-                                            return;
-                                        }
+                                        // Card reset runs only when the setting is "1", once the
+                                        // cancel reason is confirmed; if the reset fails the
+                                        // cancel is abandoned before any data changes.
+                                        closeCardType = EnumHotelCardType.PRESET_MULTI_CARD;
                                     }
                                     else
                                     {//其他状态均调用退房卡号作废函数
-                                        if (mSetting.IsResertCardBeforeCheckOut == "1" && !CloseRoomCardResult(EnumHotelCardType.PRESET_SINGLE_CARD, m_vRoomInventoryRow))
-                                        {
-                                            return;
-                                        }
+                                        closeCardType = EnumHotelCardType.PRESET_SINGLE_CARD;
                                     }
                                 }
                             }
@@ -204,10 +199,7 @@ namespace Obneza.Hotel
                                 }
                                 else
                                 {
-                                    if (mSetting.IsResertCardBeforeCheckOut == "1" && !CloseRoomCardResult(EnumHotelCardType.PRESET_GROUP_CARD, m_vRoomInventoryRow))
-                                    {
-                                        return;
-                                    }
+                                    closeCardType = EnumHotelCardType.PRESET_GROUP_CARD;
                                 }
                             }
                         }
@@ -245,6 +237,10 @@ namespace Obneza.Hotel
                                     frmComment.IsMustFill = true;
                                     frmComment.ShowDialog();
                                     if (frmComment.DialogResult != DialogResult.OK)
+                                    {
+                                        return;
+                                    }
+                                    if (mSetting.IsResertCardBeforeCheckOut == "1" && closeCardType != 0 && !CloseRoomCardResult(closeCardType, m_vRoomInventoryRow))
                                     {
                                         return;
                                     }
@@ -297,13 +293,20 @@ namespace Obneza.Hotel
                                         // sets m_Reserve.ReservationForm, which CancelReservation
                                         // works on.
                                         dtReservationFormsFor = m_Reserve.GetReservationFormsDT(m_BlockedRoomsRow.ReserveNo);
+                                        bool blnFormFound = false;
                                         if (dtReservationFormsFor.Count > 0)
                                         {
                                             DataRow[] drRow = dtReservationFormsFor.Select("Id ='" + m_BlockedRoomsRow.ReservationFormId + "'");
                                             if (drRow.Length > 0)
                                             {
                                                 m_Reserve.ReservationForm = (Obneza.HsHotelDAL.HotelDAL.ReserveDataSet.ReservationFormsRow)drRow[0];
+                                                blnFormFound = true;
                                             }
+                                        }
+                                        if (!blnFormFound)
+                                        {
+                                            HshotelMessage.CheckInformationMessage("房间预订信息有误");
+                                            return;
                                         }
                                         #region 散客取消预订
                                         try
@@ -495,10 +498,13 @@ namespace Obneza.Hotel
             m_Hotel_RoundsLogsRow = m_Hotel_RoundsLogsDT.NewHotel_RoundsLogsRow();
             m_Hotel_RoundsLogsRow.Id = Guid.NewGuid();
             m_Hotel_RoundsLogsRow.RoomNo = m_vRoomInventoryRow.RoomNo;
-            // Links the log to the first registration form for the room; the lookup is assumed to
-            // return a row.
-            m_Hotel_RegistrationFormsRow = hotelRound.GetRegistrationByRoomNo(m_vRoomInventoryRow.RoomNo)[0];
-            m_Hotel_RoundsLogsRow.RegistrationformId = m_Hotel_RegistrationFormsRow.Id;
+            // Links the log to the first registration form for the room, when the room has one.
+            RoundRoomsDataSet.Hotel_RegistrationFormsDataTable dtRegistration = hotelRound.GetRegistrationByRoomNo(m_vRoomInventoryRow.RoomNo);
+            if (dtRegistration.Rows.Count > 0)
+            {
+                m_Hotel_RegistrationFormsRow = dtRegistration[0];
+                m_Hotel_RoundsLogsRow.RegistrationformId = m_Hotel_RegistrationFormsRow.Id;
+            }
             m_Hotel_RoundsLogsRow.OccurTime = Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             m_Hotel_RoundsLogsRow.Operator = HsHotelEnvironment.CurrentOperator.EmployeeName;
             m_Hotel_RoundsLogsRow.IsVoid = true;
@@ -521,9 +527,17 @@ namespace Obneza.Hotel
                 {
                     return;
                 }
-                // Shown modally, so the timer's handler blocks until the window is closed.
-                FrmFinishRound frml = new FrmFinishRound();
-                frml.ShowDialog();
+                // Shown modally, so the timer is paused until the window is closed.
+                timerRoundStageUp.Stop();
+                try
+                {
+                    FrmFinishRound frml = new FrmFinishRound();
+                    frml.ShowDialog();
+                }
+                finally
+                {
+                    timerRoundStageUp.Start();
+                }
             }
 
 
@@ -541,8 +555,16 @@ namespace Obneza.Hotel
                 {
                     return;
                 }
-                FrmRequestRound frm = new FrmRequestRound();
-                frm.ShowDialog();
+                timerRoundServiceUp.Stop();
+                try
+                {
+                    FrmRequestRound frm = new FrmRequestRound();
+                    frm.ShowDialog();
+                }
+                finally
+                {
+                    timerRoundServiceUp.Start();
+                }
             }
         }
 
@@ -648,12 +670,10 @@ namespace Obneza.Hotel
             catch (Exception ex)
             {
                 HshotelMessage.DeleteFaltMessage("读卡失败," + ex.Message);
-                return;
             }
             try
             {
-                // The connection is closed only after a successful read, since a read failure
-                // returns early.
+                // The connection is closed after the read, whether it succeeded or failed.
                 closeConnect(cmbRoomLockType.Text);
             }
             catch (Exception ex)

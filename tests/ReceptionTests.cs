@@ -316,6 +316,135 @@ namespace Hotel.Tests
         }
 
         /// <summary>
+        /// 方案 A 房态图“取消预订房间”：一张预订单为同一客人留了 101、102，取消 102 只放掉 102
+        /// </summary>
+        [Fact]
+        public void PlanAsCancelOfABookedRoomReleasesThatRoomOnly()
+        {
+            Assert.True(new Operator().Login("admin", "admin"));
+            ReserveDataSet.ReservationFormsRow booking = new ReserveDataSet.ReservationFormsDataTable().NewReservationFormsRow();
+            booking.GuestName = "韩梅梅";
+            booking.ArrivalDate = HsHotelEnvironment.GetServerDatetime();
+            booking.DepartureDate = booking.ArrivalDate.AddDays(1);
+            booking.RoomRateTypeId = new Guid("c0000000-0000-0000-0000-000000000001");
+            booking.NumberOfRooms = 2;
+            booking.IsVIPGuest = booking.IsConfidential = false;
+            ReserveDataSet.BlockedRoomsDataTable blocked = new ReserveDataSet.BlockedRoomsDataTable();
+            foreach (string no in new[] { "101", "102" })
+            {
+                ReserveDataSet.BlockedRoomsRow room = blocked.NewBlockedRoomsRow();
+                room.RoomNo = no;
+                room.RoomRate = 288m;
+                room.IsConfidential = false;
+                blocked.AddBlockedRoomsRow(room);
+            }
+            new Obneza.Hotel.Reservation.Reserve { ReservationForm = booking, BlockedRooms = blocked, BlockedRoomTypesDT = new ReserveDataSet.BlockedRoomTypesDataTable() }.EnterReservation4Room();
+            using (FrmRoomsStatus planA = new FrmRoomsStatus { GetRoomStatusPermit = () => new Dictionary<string, string>() })
+            {
+                planA.Show();
+                ((System.Windows.Forms.ListView)Field(planA, "lvRoomStatus")).Items.Cast<System.Windows.Forms.ListViewItem>()
+                    .Single(t => ((CommonInfo4HotelDataSet.V_RoomInventoryRow)t.Tag).RoomNo == "102").Selected = true;
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += delegate
+                {
+                    foreach (System.Windows.Forms.Form open in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                        if (open.Modal) (((open.AcceptButton as System.Windows.Forms.Button) ?? (open.ActiveControl as System.Windows.Forms.Button))).PerformClick();
+                };
+                timer.Start();
+                Click(planA, "EscReserveRoomToolStripMenuItem_Click");
+                timer.Dispose();
+            }
+            Assert.Equal(new[] { 8, 1 }, new[] { RoomStatus("101"), RoomStatus("102") });
+        }
+
+        /// <summary>
+        /// 方案 A 房态图的入住：所选房间中有一间不空闲时不办理；之后单选一间入住，入住窗体只带这一间
+        /// </summary>
+        [Fact]
+        public void PlanAsWalkInAfterARefusedSelectionCarriesNoRoomsOfIt()
+        {
+            Assert.True(new Operator().Login("admin", "admin"));
+            using (FrmRoomsStatus planA = new FrmRoomsStatus { GetRoomStatusPermit = () => new Dictionary<string, string>() })
+            {
+                planA.Show();
+                System.Windows.Forms.ListView tiles = (System.Windows.Forms.ListView)Field(planA, "lvRoomStatus");
+                int extraRooms = -1;
+                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+                timer.Tick += delegate
+                {
+                    foreach (System.Windows.Forms.Form open in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                        if (open is FrmCheckin4Walkin) { extraRooms = ((FrmCheckin4Walkin)open).IListRoomNo.Count; open.Close(); }
+                        else if (open.Modal) ((System.Windows.Forms.Button)open.AcceptButton).PerformClick();
+                };
+                timer.Start();
+                foreach (string rooms in new[] { "101,102,103", "104" })
+                {
+                    foreach (System.Windows.Forms.ListViewItem tile in tiles.Items)
+                        tile.Selected = rooms.Contains(((CommonInfo4HotelDataSet.V_RoomInventoryRow)tile.Tag).RoomNo);
+                    planA.GetType().GetMethod("FunWalkIn", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(planA, null);
+                }
+                timer.Dispose();
+                Assert.Equal(0, extraRooms);
+            }
+        }
+
+        /// <summary>
+        /// 方案 B 房态图：所选房间中有非空闲房时散客入住被拒，其余所选房间不留给下一次入住；散客在住房的团体账务只给出提示
+        /// </summary>
+        [Fact]
+        public void PlanBsRefusedWalkInKeepsNoRoomsAndGroupFoliosOfAWalkInRoomOnlyTells()
+        {
+            CheckIn("101", "李雷");
+            using (System.Windows.Forms.Form main = new System.Windows.Forms.Form { IsMdiContainer = true })
+            using (FrmRoomsStatus4Panel planB = new FrmRoomsStatus4Panel { GetRoomStatusPermit = () => new Dictionary<string, string>(), MdiParent = main })
+            {
+                main.Show();
+                planB.Show();
+                planB.Refurbish();
+                Func<string, RoomStatusPanel> panelOf = no => Field<IList<RoomStatusPanel>>(planB, "RoomStatusPanelBox").Single(p => p.VRoomInventoryRow.RoomNo == no);
+                Obneza.Generic.UCFlowLayoutPanelEx flPanel = Field<Obneza.Generic.UCFlowLayoutPanelEx>(planB, "FlPanel");
+                foreach (string no in new[] { "102", "104", "101" })
+                    flPanel.SelectedItems.Add(panelOf(no));
+                bool shown;
+                Assert.NotNull(GenericTests.PressDefaultButton(() => planB.GetType().GetMethod("OpenCheckInWalkIn", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(planB, new object[] { panelOf("102").VRoomInventoryRow }) == null, out shown));
+                Assert.Empty(Field<IList<CommonInfo4HotelDataSet.V_RoomInventoryRow>>(planB, "iListRoomNo"));
+                flPanel.SelectedItems.Clear();
+                flPanel.SelectedItems.Add(panelOf("101"));
+                Assert.NotNull(GenericTests.PressDefaultButton(() => { Click(planB, "GroupFoliosToolStripMenuItem_Click"); return true; }, out shown));
+            }
+        }
+
+        /// <summary>
+        /// 客史合并：合并后的客人存合并窗体上的生日（主记录没有生日时窗体取被合并记录的）
+        /// </summary>
+        [Fact]
+        public void UnitedGuestKeepsTheBirthDateTheMergeFormShows()
+        {
+            Guid kept = Guid.NewGuid(), merged = Guid.NewGuid();
+            mGuests.Add(kept);
+            mGuests.Add(merged);
+            DbHelper.Execute("insert into guests (id, guestname, sex) values (@p0, '王五', '男')", kept);
+            DbHelper.Execute("insert into guests (id, guestname, sex, birthdate) values (@p0, '王五', '男', '1980-05-06')", merged);
+            GuestDataSet.V_GuestsNotIncludeCustomerDataTable rows = DbHelper.Fill(new GuestDataSet.V_GuestsNotIncludeCustomerDataTable(),
+                "select * from v_guestsnotincludecustomer where id = any(@p0) order by birthdate nulls first", (object)new[] { kept, merged });
+            using (FrmUniteGuest_iu form = new FrmUniteGuest_iu { GuestsRow = rows[0], ListVGuests = rows.ToList() })
+            using (System.Windows.Forms.Timer confirm = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                form.Show();
+                confirm.Tick += delegate
+                {
+                    foreach (System.Windows.Forms.Form open in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                        foreach (System.Windows.Forms.Control ok in open.Controls)
+                            if (open.Modal && ok is System.Windows.Forms.Button && ok.Text == "OK") ((System.Windows.Forms.Button)ok).PerformClick();
+                };
+                confirm.Start();
+                Click(form, "btnCreateRoomGuest_Click");
+            }
+            Assert.Equal(new DateTime(1980, 5, 6), DbHelper.Scalar("select birthdate from guests where id = @p0", kept));
+        }
+
+        /// <summary>
         /// 方案 B 房态图的预订以 Normal 打开预订窗体：同方案 A 的 Add，填入所选房间，预离为明天
         /// </summary>
         [Fact]
@@ -410,6 +539,38 @@ namespace Hotel.Tests
             Assert.Equal(288m, adjusted.OldRoomRate);
             Assert.Equal(200m, form.GetRegistrationFormByRegistrationFormId(row.RegistrationFormId)[0].RoomRate);
             Assert.Equal(1, Convert.ToInt32(DbHelper.Scalar("select count(*) from adjustroomrates where registrationformid = @p0", row.RegistrationFormId)));
+        }
+
+        /// <summary>
+        /// 普通转钟点、散客入住勾选钟点：按时段计价的房类即选中第一档时长，起始房价为该档房价
+        /// </summary>
+        [Fact]
+        public void ResidentToHourRoomAndWalkInHourRoomPickTheFirstHourTierAndItsRate()
+        {
+            Assert.True(new Operator().Login("admin", "admin"));
+            CheckIn("101", "李雷");
+            DbHelper.Execute("update roomtypes set hourroompricetype = 2 where no = 'BZ'");
+            try
+            {
+                using (FrmResident2HourRoom frm = new FrmResident2HourRoom())
+                {
+                    frm.Show();
+                    Field<Obneza.Generic.UserTextBoxListBoxEx>(frm, "txtRoomNo").textBox.Text = "101";
+                    Assert.Equal("3", Field<System.Windows.Forms.ComboBox>(frm, "comHours").Text);
+                    Assert.Equal("98.00", Field<Obneza.Generic.UserlabeltextboxEx>(frm, "lbBegionRoomRate").textBox1.Text);
+                }
+                using (FrmCheckin4Walkin frm = new FrmCheckin4Walkin())
+                {
+                    frm.Show();
+                    Field<Obneza.Generic.UserTextBoxListBoxEx>(frm, "txtListRoomType").Text = "标准间";
+                    Field<System.Windows.Forms.CheckBox>(frm, "cbHourRoom").Checked = true;
+                    Assert.Equal("98.00", Field<Obneza.Generic.UserlabeltextboxEx>(frm, "lbBegionRoomRate").textBox1.Text);
+                }
+            }
+            finally
+            {
+                DbHelper.Execute("update roomtypes set hourroompricetype = 1 where no = 'BZ'");
+            }
         }
 
         [Fact]

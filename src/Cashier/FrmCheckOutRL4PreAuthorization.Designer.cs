@@ -1048,6 +1048,8 @@ namespace Obneza.Hotel.Cashier
         private void btnOK_Click(object sender, EventArgs e)
         {
             btnOK.Enabled = false;
+            try
+            {
             if (dgvchargePayment.Rows.Count < 1)
             {
                 return;
@@ -1156,7 +1158,11 @@ namespace Obneza.Hotel.Cashier
                 }
 
             }
-            btnOK.Enabled = true;
+            }
+            finally
+            {
+                btnOK.Enabled = true;
+            }
             if (dgvchargePayment.Rows.Count == 0)
             {
                 this.DialogResult = DialogResult.OK;
@@ -1206,8 +1212,8 @@ namespace Obneza.Hotel.Cashier
                 string[] sArray = new string[2];
                 decimal newx = m_VGuestFoliosRow.RoomRate;
                 tempstr = newx.ToString();
-                sArray = tempstr.Split('.');
-                lbRoomRate.Text = sArray[0] + "." + sArray[1].Substring(0, 2);
+                sArray = (tempstr.IndexOf('.') < 0 ? tempstr + "." : tempstr).Split('.');
+                lbRoomRate.Text = sArray[0] + "." + sArray[1].PadRight(2, '0').Substring(0, 2);
             }
             if (!m_VGuestFoliosRow.IsRemarksNull())
             {
@@ -1233,6 +1239,8 @@ namespace Obneza.Hotel.Cashier
         {
 
             btnFinish.Enabled = false;
+            try
+            {
             if (dgvchargePayment.Rows.Count < 1)
             {
                 return;
@@ -1381,7 +1389,11 @@ namespace Obneza.Hotel.Cashier
             {
                 Obneza.Generic.HshotelMessage.DeleteFaltMessage("非手机支付预授权,不能完成预授权，请使用取消预授权功能操作!");
             }
-            btnFinish.Enabled = true;
+            }
+            finally
+            {
+                btnFinish.Enabled = true;
+            }
             if (dgvchargePayment.Rows.Count == 0)
             {
                 this.DialogResult = DialogResult.OK;

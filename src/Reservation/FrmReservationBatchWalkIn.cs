@@ -432,7 +432,7 @@ namespace Obneza.Hotel.Reservation
                             }
                             if (!m_vReservationFormsRow.IsCommentNull())
                             {
-                                temp_row.Remarks += m_vReservationFormsRow.Comment;
+                                temp_row.Remarks = (temp_row.IsRemarksNull() ? "" : temp_row.Remarks) + m_vReservationFormsRow.Comment;
                             }
                         }
                         if (!m_vReservationFormsRow.IsSalesManageIdNull())
@@ -647,12 +647,13 @@ namespace Obneza.Hotel.Reservation
             + "。错误信息：" + ex.Message + "。错误跟踪：" + ex.StackTrace);
                             HshotelMessage.DeleteFaltMessage("散客成员登记入住失败！" + ex.Message);
                             refurbish();
+                            return;
                         }
 
 
-                        // This upload runs after the try/catch, so it runs whether Checkin
-                        // succeeded or threw. It uses a background thread so the form is not held
-                        // up, and any failure is dropped without a message.
+                        // This upload runs only after Checkin succeeded. It uses a background
+                        // thread so the form is not held up, and any failure is dropped without a
+                        // message.
                         if (HsHotelEnvironment.ChainType4Hotel == "Complete" || HsHotelEnvironment.ChainType4Hotel == "SingleSum")
                         {
                             if (HotelEnvironmentSetting.GetWeChatMoluar() > 1)
@@ -875,7 +876,7 @@ namespace Obneza.Hotel.Reservation
                                 {
                                     temp_row.Remarks = mreserveTel;
                                 }
-                                temp_row.Remarks += m_vReservationFormsRow.Comment;
+                                temp_row.Remarks = (temp_row.IsRemarksNull() ? "" : temp_row.Remarks) + m_vReservationFormsRow.Comment;
                             }
 
                             // 用中心订单价格
@@ -1000,6 +1001,7 @@ namespace Obneza.Hotel.Reservation
       + " ,批量入住的房间号：" + roomNoStr + "。错误信息：" + ex.Message + "。错误跟踪：" + ex.StackTrace);
                         HshotelMessage.DeleteFaltMessage("散客批量入住失败！" + ex.Message);
                         refurbish();
+                        return;
                     }
 
 
@@ -1103,13 +1105,13 @@ namespace Obneza.Hotel.Reservation
             {
                 VRegistrationGuestsRow.GuestId = Guid.NewGuid();
             }
-            // These fields are blanked on the bound row before the editor opens. On cancel,
-            // refurbish reloads the rows from the server.
-            VRegistrationGuestsRow.Email = "";
-            VRegistrationGuestsRow.Zip = "";
-            VRegistrationGuestsRow.Favourites = "";
-            VRegistrationGuestsRow.Taboo = "";
-            VRegistrationGuestsRow.Occupation = "";
+            // These fields are set to empty on the bound row before the editor opens when they
+            // hold no value. On cancel, refurbish reloads the rows from the server.
+            if (VRegistrationGuestsRow.IsNull("Email")) VRegistrationGuestsRow.Email = "";
+            if (VRegistrationGuestsRow.IsNull("Zip")) VRegistrationGuestsRow.Zip = "";
+            if (VRegistrationGuestsRow.IsNull("Favourites")) VRegistrationGuestsRow.Favourites = "";
+            if (VRegistrationGuestsRow.IsNull("Taboo")) VRegistrationGuestsRow.Taboo = "";
+            if (VRegistrationGuestsRow.IsNull("Occupation")) VRegistrationGuestsRow.Occupation = "";
 
             FrmResidence m_FrmResidence = new FrmResidence();
             m_FrmResidence.openflag = EnumOpenFormFlag.Update;
