@@ -94,6 +94,8 @@ namespace Hotel.Tests
                 // 夜间审核“今日已抵离客人”窗体：查询当日
                 using (FrmRegistrationGuests4TheSameDayReport report = new FrmRegistrationGuests4TheSameDayReport())
                 {
+                    report.Show();
+                    Assert.NotEmpty(((DataTable)((System.Windows.Forms.BindingSource)report.GetType().GetField("RoomTypeBindingSource", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(report)).DataSource).Rows);
                     report.GetType().GetMethod("btnSearch_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(report, new object[] { report, EventArgs.Empty });
                     object shown = ((System.Windows.Forms.BindingSource)((FrmBasicViewer)report).rvPrint.LocalReport.DataSources[0].Value).DataSource;
                     Assert.Single(((DataTable)shown).Select(filter));

@@ -24,7 +24,7 @@ namespace Obneza.Hotel
         /// </summary>
         public DS4HotelBusinessDataSet.ufnGetQueryBuildIngDataTable ufnGetQueryBuilding()
         {
-            return DbHelper.Fill(new DS4HotelBusinessDataSet.ufnGetQueryBuildIngDataTable(), "select * from ufngetquerybuilding");
+            return DbHelper.Fill(new DS4HotelBusinessDataSet.ufnGetQueryBuildIngDataTable(), "select * from ufngetquerybuilding()");
         }
     }
 

@@ -33,7 +33,7 @@ namespace Obneza.Hotel
         /// </summary>
         public DS4HotelBusinessDataSet.ufnGetQueryRoomTypeDataTable GetufnGetQueryRoomType()
         {
-            return DbHelper.Fill(new DS4HotelBusinessDataSet.ufnGetQueryRoomTypeDataTable(), "select * from ufngetqueryroomtype");
+            return DbHelper.Fill(new DS4HotelBusinessDataSet.ufnGetQueryRoomTypeDataTable(), "select * from ufngetqueryroomtype()");
         }
 
         /// <summary>
