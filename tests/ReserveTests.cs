@@ -393,6 +393,13 @@ namespace Hotel.Tests
             CheckInDataSet.V_RegistrationGuestsRow host = group.GetMember()[0];
 
             CheckInDataSet.V_RegistrationGuestsRow spell = group.GenerateSpellInfo(host);
+            // 拼房窗体载入新客人（性别未填）：载入走完，贵宾标记照登记
+            spell.IsVIPGuest = true;
+            using (FrmGroupSpellRoom frm = new FrmGroupSpellRoom { VOldRegistrationGuestRow = host, VRegistrationGuestRow = spell })
+            {
+                frm.Show();
+                Assert.True(((System.Windows.Forms.CheckBox)typeof(FrmGroupSpellRoom).GetField("cbVip", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(frm)).Checked);
+            }
             spell.GuestName = "拼房客";
             group.CheckinMember(new List<CheckInDataSet.V_RegistrationGuestsRow> { spell });
 

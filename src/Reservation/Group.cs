@@ -334,7 +334,7 @@ namespace Obneza.Hotel
             g.SetNoNull();
             g.SetBlockedRoomIdNull();
             g.GuestName = "";
-            g.SetSexNull();
+            g.Sex = "";
             g.SetIDNoNull();
             g.SetPhotoNull();
             g.IsHost = true;
