@@ -26,6 +26,10 @@ namespace Obneza.Generic
         /// </summary>
         CheckinWindow = Add,
         /// <summary>
+        /// 新增：与Add同值（排房的登记入住以CheckIn打开散客入住办预订入住，散客入住按Add装载所给的预订客人）
+        /// </summary>
+        CheckIn = Add,
+        /// <summary>
         /// 未设定
         /// </summary>
         Empty,
@@ -33,7 +37,6 @@ namespace Obneza.Generic
         AddNew,
         AddnewRows,
         Browse,
-        CheckIn,
         CheckIn4Selected,
         CompleteFlag,
         Delete,
