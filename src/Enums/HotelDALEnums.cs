@@ -268,8 +268,8 @@ namespace Obneza.HsHotelDAL.HotelDAL
         HasNotCheck = 0,
         /// <summary>房间在住</summary>
         StatusRoomIsOccupied = 2,
-        /// <summary>房间已预留</summary>
-        StatusRoomIsArranged = 8,
+        /// <summary>房间有客人（住脏房）</summary>
+        StatusRoomIsArranged = 16,
         /// <summary>房间维修</summary>
         StatusRoomIsInRepair = 32,
         /// <summary>房间不可出租（走客房，未打扫）</summary>
