@@ -252,6 +252,36 @@ namespace Hotel.Tests
         }
 
         /// <summary>
+        /// 排房的登记入住：今天预订的房间（预订房态）打开登记入住，带上该房的预订客人（预订单有说明、无电话）
+        /// </summary>
+        [Fact]
+        public void ArrangedRoomOfTodaysBookingOpensItsCheckIn()
+        {
+            Assert.True(new Obneza.Common.Operator().Login("admin", "admin"));
+            string r1 = RoomNo(), opened = null;
+            Guid typeId = NewRoomType(r1);
+            DbHelper.Execute("update roomtypes set stopopenhour = false where id = @p0", typeId);
+            Reserve reserve = BookRoom(typeId, r1, "卫登记");
+            reserve.ReservationForm.Comment = "";
+            using (FrmArrangeRooms4Group form = new FrmArrangeRooms4Group { VReservationFormsRow = reserve.ReservationForm,
+                BlockedRoomTypesDT = reserve.GetBlockRoomsType(reserve.ReservationForm.Id), BlockedRoomsDT = reserve.GetBlockRooms((Guid?)reserve.ReservationForm.Id) })
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                form.Show();
+                ((System.Windows.Forms.DataGridView)typeof(FrmArrangeRooms4Group).GetField("dgvBlockedRooms", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form)).Rows[0].Cells["isCheck"].Value = true;
+                timer.Tick += delegate
+                {
+                    foreach (System.Windows.Forms.Form open in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                        if (open is FrmCheckin4Walkin) { opened = open.Text + ((FrmCheckin4Walkin)open).IlistVRegistrationGuestsRow[0].RoomNo; open.Close(); }
+                        else if (open.Modal) ((System.Windows.Forms.Button)(open.AcceptButton as System.Windows.Forms.Button ?? open.ActiveControl)).PerformClick();
+                };
+                timer.Start();
+                typeof(FrmArrangeRooms4Group).GetMethod("btnCheckIn4Signle_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+            }
+            Assert.Equal("登记入住" + r1, opened);
+        }
+
+        /// <summary>
         /// 走客房上的预订（预订脏房）仍是走客房：两方案的取消预订单、取消预订房间以此房态认出它
         /// </summary>
         [Fact]
