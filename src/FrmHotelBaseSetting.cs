@@ -809,7 +809,7 @@ namespace Obneza.Hotel
 
         /// <summary>
         /// Each menu label's Click is wired here to the handlers in FrmHotelBaseSetting.cs and
-        /// FrmHotelBaseSetting.2.cs. Renaming or removing one of them also requires changing these hookups.
+        /// FrmHotelBaseSetting.PowerAndPanels.cs. Renaming or removing one of them also requires changing these hookups.
         /// </summary>
         private void InitializeComponent()
         {
