@@ -261,7 +261,7 @@ namespace Hotel.Tests
         [Fact]
         public void CombiningRoomsFromTheViewRefusesOnlyVacantVacatedAndRepairRooms()
         {
-            // 房态图“联房”排除的三个房态（FrmRoomsStatus.3.cs）：非空闲、非维修、非走客
+            // 房态图“联房”排除的三个房态（FrmRoomsStatus.ToolbarAndReserveMenu.cs）：非空闲、非维修、非走客
             int[] refused = { (int)EnumRoomStatus.OCCandNOThandCleanDND, (int)EnumRoomStatus.NOBandCleanDND, (int)EnumRoomStatus.Maint };
             Assert.Equal(new[] { (int)EnumRoomStatus.VC, (int)EnumRoomStatus.VD, (int)EnumRoomStatus.OO }, refused.OrderBy(x => x).ToArray());
         }

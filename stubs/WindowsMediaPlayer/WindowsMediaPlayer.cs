@@ -1,5 +1,5 @@
 // Stand-in for Windows Media Player's COM library (WMPLib) and its ActiveX control wrapper (AxWMPLib).
-// The first commit imports both namespaces (FrmRoomsStatus.12.cs, Cashier/FrmDisplayFolio.MiniPostingAndPartCheckout.cs) and
+// The first commit imports both namespaces (FrmRoomsStatus.SpellRoomsAndDelReserve.cs, Cashier/FrmDisplayFolio.MiniPostingAndPartCheckout.cs) and
 // calls no member of them, so each namespace holds only its player type, with no members.
 namespace WMPLib
 {
