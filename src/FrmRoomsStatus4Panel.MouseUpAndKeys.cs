@@ -50,10 +50,10 @@ public partial class FrmRoomsStatus4Panel : Form
                 {
                     return;
                 }
-                CommonInfo4HotelDataSet.V_RoomInventoryRow row2 = this.FlPanel.SelectedItems[0].VRoomInventoryRow;
+                CommonInfo4HotelDataSet.V_RoomInventoryRow moveVRoomInventoryRow = this.FlPanel.SelectedItems[0].VRoomInventoryRow;
                 // Both source status values 2 and 0x10 take the same move or combine path. A
                 // change here must keep them paired, as they are in the target test further down.
-                if ((row2.Status == 2) || (row2.Status == 0x10))
+                if ((moveVRoomInventoryRow.Status == 2) || (moveVRoomInventoryRow.Status == 0x10))
                 {
                     // The target must have status 1 for a move. Any other target status goes to
                     // the combine branch.
@@ -63,7 +63,7 @@ public partial class FrmRoomsStatus4Panel : Form
                         // throws KeyNotFoundException, which lands in the outer catch.
                         if (this.dicRoomStatusPerimt[EnumEmpowerment.保留单间换房.ToString()])
                         {
-                            ReserveDataSet.BlockedRoomsDataTable blockedRoomsStatus1ByRoomNoToday = this.m_Reserve.GetBlockedRoomsStatus1ByRoomNoToday(row2.RoomNo);
+                            ReserveDataSet.BlockedRoomsDataTable blockedRoomsStatus1ByRoomNoToday = this.m_Reserve.GetBlockedRoomsStatus1ByRoomNoToday(moveVRoomInventoryRow.RoomNo);
                             // A block on the source room for today means the move may be of a
                             // reservation rather than of the stay.
                             if (blockedRoomsStatus1ByRoomNoToday.Rows.Count > 0)
@@ -76,7 +76,7 @@ public partial class FrmRoomsStatus4Panel : Form
                                     // A reservation may only move to a room of the same type. A
                                     // mismatch is reported, and the method returns at the line
                                     // after this branch without changing anything.
-                                    if (row2.RoomTypeId != vRoomInventoryRow.RoomTypeId)
+                                    if (moveVRoomInventoryRow.RoomTypeId != vRoomInventoryRow.RoomTypeId)
                                     {
                                         HshotelMessage.CheckInformationMessage("预订换房，请保证房类相同");
                                     }
@@ -102,11 +102,11 @@ public partial class FrmRoomsStatus4Panel : Form
                                 }
                                 // An hour-based stay may not move into a room type flagged
                                 // StopOpenHour. The loop stops at the target's type.
-                                foreach (CommonInfo4HotelDataSet.RoomTypesRow row3 in this.m_RoomTypesDT)
+                                foreach (CommonInfo4HotelDataSet.RoomTypesRow roomTypeRow in this.m_RoomTypesDT)
                                 {
-                                    if ((row3.Id == vRoomInventoryRow.RoomTypeId) && row3.StopOpenHour && row2.IsHourRoom)
+                                    if ((roomTypeRow.Id == vRoomInventoryRow.RoomTypeId) && roomTypeRow.StopOpenHour && moveVRoomInventoryRow.IsHourRoom)
                                     {
-                                        HshotelMessage.CheckInformationMessage("房类：" + row3.RoomTypeName + "不能开钟点房，不能换房");
+                                        HshotelMessage.CheckInformationMessage("房类：" + roomTypeRow.RoomTypeName + "不能开钟点房，不能换房");
                                         return;
                                     }
                                 }
@@ -115,39 +115,39 @@ public partial class FrmRoomsStatus4Panel : Form
                                 // first. If that fails, nothing is moved.
                                 if (this.mSetting.IsResertCardBeforeCheckOut == "1")
                                 {
-                                    if (!CloseRoomCardResult(1, row2)) return;
+                                    if (!CloseRoomCardResult(1, moveVRoomInventoryRow)) return;
                                 }
 
-                                FrmChangeRoom room = new FrmChangeRoom();
-                                room.OldRoomId = new Guid?(row2.RoomId);
-                                room.NewRoomId = new Guid?(vRoomInventoryRow.RoomId);
+                                FrmChangeRoom frmChangeRoom = new FrmChangeRoom();
+                                frmChangeRoom.OldRoomId = new Guid?(moveVRoomInventoryRow.RoomId);
+                                frmChangeRoom.NewRoomId = new Guid?(vRoomInventoryRow.RoomId);
                                 // The move itself happens inside FrmChangeRoom. This form only
                                 // passes the two room ids and reloads afterwards.
-                                room.ShowDialog();
+                                frmChangeRoom.ShowDialog();
                                 Refurbish();
                             }
                             else
                             {
                                 // This is the same check and dialog as above, for a source room
                                 // with no block today.
-                                foreach (CommonInfo4HotelDataSet.RoomTypesRow row4 in this.m_RoomTypesDT)
+                                foreach (CommonInfo4HotelDataSet.RoomTypesRow roomTypeRow in this.m_RoomTypesDT)
                                 {
-                                    if ((row4.Id == vRoomInventoryRow.RoomTypeId) && row4.StopOpenHour &&
-                                        row2.IsHourRoom)
+                                    if ((roomTypeRow.Id == vRoomInventoryRow.RoomTypeId) && roomTypeRow.StopOpenHour &&
+                                        moveVRoomInventoryRow.IsHourRoom)
                                     {
-                                        HshotelMessage.CheckInformationMessage("房类：" + row4.RoomTypeName + "不能开钟点房，不能换房");
+                                        HshotelMessage.CheckInformationMessage("房类：" + roomTypeRow.RoomTypeName + "不能开钟点房，不能换房");
                                         return;
                                     }
                                 }
                                 if (this.mSetting.IsResertCardBeforeCheckOut == "1")
                                 {
-                                    if (!CloseRoomCardResult(1, row2)) return;
+                                    if (!CloseRoomCardResult(1, moveVRoomInventoryRow)) return;
                                 }
 
-                                FrmChangeRoom room2 = new FrmChangeRoom();
-                                room2.OldRoomId = new Guid?(row2.RoomId);
-                                room2.NewRoomId = new Guid?(vRoomInventoryRow.RoomId);
-                                room2.ShowDialog();
+                                FrmChangeRoom frmChangeRoom = new FrmChangeRoom();
+                                frmChangeRoom.OldRoomId = new Guid?(moveVRoomInventoryRow.RoomId);
+                                frmChangeRoom.NewRoomId = new Guid?(vRoomInventoryRow.RoomId);
+                                frmChangeRoom.ShowDialog();
                                 Refurbish();
                             }
                         }
@@ -157,7 +157,7 @@ public partial class FrmRoomsStatus4Panel : Form
                         // This flag becomes true only when the source room has an individual
                         // registration guest. If it is still false below, the room counts as
                         // already combined.
-                        bool flag = false;
+                        bool hasIndividualGuest = false;
                         // Combining is allowed only between two rooms whose status is 2 or 0x10.
                         if ((vRoomInventoryRow.Status == 2) || (vRoomInventoryRow.Status == 0x10))
                         {
@@ -166,11 +166,11 @@ public partial class FrmRoomsStatus4Panel : Form
                                 CheckInDataSet.V_RegistrationGuestsDataTable registrationGuests;
                                 // For a non-shared room, one inventory row decides whether it
                                 // belongs to a group.
-                                if (!row2.IsSpellRoom)
+                                if (!moveVRoomInventoryRow.IsSpellRoom)
                                 {
-                                    if (!row2.IsRegistrationGroupIdNull())
+                                    if (!moveVRoomInventoryRow.IsRegistrationGroupIdNull())
                                     {
-                                        HshotelMessage.DeleteFaltMessage("房间" + row2.RoomNo + "被团体占用，不能实现联房功能！");
+                                        HshotelMessage.DeleteFaltMessage("房间" + moveVRoomInventoryRow.RoomNo + "被团体占用，不能实现联房功能！");
                                         return;
                                     }
 
@@ -180,11 +180,11 @@ public partial class FrmRoomsStatus4Panel : Form
                                     registrationGuests = this.m_RegistrationForm.GetIndividualRegistrationGuests();
                                     if (registrationGuests.Rows.Count > 0)
                                     {
-                                        foreach (CheckInDataSet.V_RegistrationGuestsRow row6 in registrationGuests)
+                                        foreach (CheckInDataSet.V_RegistrationGuestsRow guestRow in registrationGuests)
                                         {
-                                            if (row6.RoomNo == row2.RoomNo)
+                                            if (guestRow.RoomNo == moveVRoomInventoryRow.RoomNo)
                                             {
-                                                flag = true;
+                                                hasIndividualGuest = true;
                                                 break;
                                             }
                                         }
@@ -192,19 +192,19 @@ public partial class FrmRoomsStatus4Panel : Form
                                 }
                                 else
                                 {
-                                    bool flag2 = false;
+                                    bool hasNonGroupRow = false;
                                     // A shared room has one inventory row per occupant. It passes
                                     // if at least one of those rows is not tied to a group.
-                                    foreach (CommonInfo4HotelDataSet.V_RoomInventoryRow row7 in this.m_vRoomDT)
+                                    foreach (CommonInfo4HotelDataSet.V_RoomInventoryRow occupantRow in this.m_vRoomDT)
                                     {
-                                        if ((row7.RoomNo == row2.RoomNo) && row7.IsRegistrationGroupIdNull())
+                                        if ((occupantRow.RoomNo == moveVRoomInventoryRow.RoomNo) && occupantRow.IsRegistrationGroupIdNull())
                                         {
-                                            flag2 = true;
+                                            hasNonGroupRow = true;
                                         }
                                     }
-                                    if (!flag2)
+                                    if (!hasNonGroupRow)
                                     {
-                                        HshotelMessage.DeleteFaltMessage("房间" + row2.RoomNo + "被团体占用，不能实现联房功能！");
+                                        HshotelMessage.DeleteFaltMessage("房间" + moveVRoomInventoryRow.RoomNo + "被团体占用，不能实现联房功能！");
                                         return;
                                     }
 
@@ -212,24 +212,24 @@ public partial class FrmRoomsStatus4Panel : Form
                                     registrationGuests = this.m_RegistrationForm.GetIndividualRegistrationGuests();
                                     if (registrationGuests.Rows.Count > 0)
                                     {
-                                        foreach (CheckInDataSet.V_RegistrationGuestsRow row8 in registrationGuests)
+                                        foreach (CheckInDataSet.V_RegistrationGuestsRow guestRow in registrationGuests)
                                         {
-                                            if (row8.RoomNo == row2.RoomNo)
+                                            if (guestRow.RoomNo == moveVRoomInventoryRow.RoomNo)
                                             {
-                                                flag = true;
+                                                hasIndividualGuest = true;
                                                 break;
                                             }
                                         }
                                     }
                                 }
-                                if (!flag)
+                                if (!hasIndividualGuest)
                                 {
-                                    HshotelMessage.DeleteFaltMessage("房间" + row2.RoomNo + "已联房，不能联入其它房间！");
+                                    HshotelMessage.DeleteFaltMessage("房间" + moveVRoomInventoryRow.RoomNo + "已联房，不能联入其它房间！");
                                     return;
                                 }
                                 // The drop onto the same room was already rejected earlier, so
                                 // this always holds here.
-                                if (vRoomInventoryRow.RoomNo != row2.RoomNo)
+                                if (vRoomInventoryRow.RoomNo != moveVRoomInventoryRow.RoomNo)
                                 {
                                     if (!vRoomInventoryRow.IsSpellRoom)
                                     {
@@ -241,27 +241,27 @@ public partial class FrmRoomsStatus4Panel : Form
                                             // At least one folio row must exist for the target's
                                             // MasterFolioId. An empty result throws, and the outer
                                             // catch handles it.
-                                            AccountDataSet.V_GuestFoliosRow row9 = this.m_guestFolio.GetFolio(
+                                            AccountDataSet.V_GuestFoliosRow targetFolioRow = this.m_guestFolio.GetFolio(
                                                 vRoomInventoryRow.MasterFolioId)[0];
-                                            FrmCombineRooms rooms = new FrmCombineRooms();
-                                            rooms.m_VGuestFoliosRow = row9;
-                                            rooms.TargetRoom = vRoomInventoryRow.RoomNo;
-                                            rooms.RoomNo = row2.RoomNo;
-                                            rooms.ShowDialog();
+                                            FrmCombineRooms frmCombineRooms = new FrmCombineRooms();
+                                            frmCombineRooms.m_VGuestFoliosRow = targetFolioRow;
+                                            frmCombineRooms.TargetRoom = vRoomInventoryRow.RoomNo;
+                                            frmCombineRooms.RoomNo = moveVRoomInventoryRow.RoomNo;
+                                            frmCombineRooms.ShowDialog();
                                         }
                                         else
                                         {
                                             // Hour-based stays cannot join a group, but they can
                                             // still be combined with a non-group room.
-                                            if (row2.IsHourRoom)
+                                            if (moveVRoomInventoryRow.IsHourRoom)
                                             {
                                                 HshotelMessage.DeleteFaltMessage("钟点房不能作为团体成员联入到团体！");
                                                 return;
                                             }
-                                            FrmConvertGuestsAndMembers members = new FrmConvertGuestsAndMembers();
-                                            members.RoomNo = row2.RoomNo;
-                                            members.GroupId = vRoomInventoryRow.RegistrationGroupId;
-                                            members.ShowDialog();
+                                            FrmConvertGuestsAndMembers frmConvertGuestsAndMembers = new FrmConvertGuestsAndMembers();
+                                            frmConvertGuestsAndMembers.RoomNo = moveVRoomInventoryRow.RoomNo;
+                                            frmConvertGuestsAndMembers.GroupId = vRoomInventoryRow.RegistrationGroupId;
+                                            frmConvertGuestsAndMembers.ShowDialog();
                                         }
                                     }
                                     else
@@ -269,37 +269,37 @@ public partial class FrmRoomsStatus4Panel : Form
                                         // For a shared target, any non-group occupant row makes it
                                         // a plain combine. Only when every row is grouped does the
                                         // source join the group.
-                                        bool flag3 = false;
-                                        foreach (CommonInfo4HotelDataSet.V_RoomInventoryRow row10 in this.m_vRoomDT)
+                                        bool hasNonGroupRow = false;
+                                        foreach (CommonInfo4HotelDataSet.V_RoomInventoryRow occupantRow in this.m_vRoomDT)
                                         {
-                                            if ((row10.RoomNo == vRoomInventoryRow.RoomNo) &&
-                                                row10.IsRegistrationGroupIdNull())
+                                            if ((occupantRow.RoomNo == vRoomInventoryRow.RoomNo) &&
+                                                occupantRow.IsRegistrationGroupIdNull())
                                             {
-                                                flag3 = true;
+                                                hasNonGroupRow = true;
                                             }
                                         }
-                                        if (flag3)
+                                        if (hasNonGroupRow)
                                         {
-                                            AccountDataSet.V_GuestFoliosRow row11 =
+                                            AccountDataSet.V_GuestFoliosRow targetFolioRow =
                                                 this.m_guestFolio.GetFolio(vRoomInventoryRow.MasterFolioId)[0];
-                                            FrmCombineRooms rooms2 = new FrmCombineRooms();
-                                            rooms2.m_VGuestFoliosRow = row11;
-                                            rooms2.TargetRoom = vRoomInventoryRow.RoomNo;
-                                            rooms2.RoomNo = row2.RoomNo;
-                                            rooms2.ShowDialog();
+                                            FrmCombineRooms frmCombineRooms = new FrmCombineRooms();
+                                            frmCombineRooms.m_VGuestFoliosRow = targetFolioRow;
+                                            frmCombineRooms.TargetRoom = vRoomInventoryRow.RoomNo;
+                                            frmCombineRooms.RoomNo = moveVRoomInventoryRow.RoomNo;
+                                            frmCombineRooms.ShowDialog();
                                         }
                                         else
                                         {
-                                            if (row2.IsHourRoom)
+                                            if (moveVRoomInventoryRow.IsHourRoom)
                                             {
                                                 HshotelMessage.DeleteFaltMessage("钟点房不能作为团体成员联入到团体！");
                                                 return;
                                             }
-                                            FrmConvertGuestsAndMembers members2 = new FrmConvertGuestsAndMembers();
-                                            members2.RoomNo = row2.RoomNo;
-                                            members2.GroupId = vRoomInventoryRow.RegistrationGroupId;
+                                            FrmConvertGuestsAndMembers frmConvertGuestsAndMembers = new FrmConvertGuestsAndMembers();
+                                            frmConvertGuestsAndMembers.RoomNo = moveVRoomInventoryRow.RoomNo;
+                                            frmConvertGuestsAndMembers.GroupId = vRoomInventoryRow.RegistrationGroupId;
 
-                                            members2.ShowDialog();
+                                            frmConvertGuestsAndMembers.ShowDialog();
                                         }
                                     }
                                 }
@@ -311,7 +311,7 @@ public partial class FrmRoomsStatus4Panel : Form
                 {
                     // Status 8 sources are moved through ChangeRoom4BLO, which needs a target with
                     // status 1 or 4.
-                    if (row2.Status == 8)
+                    if (moveVRoomInventoryRow.Status == 8)
                     {
                         if ((vRoomInventoryRow.Status == 1) || (vRoomInventoryRow.Status == 4))
                         {
@@ -321,7 +321,7 @@ public partial class FrmRoomsStatus4Panel : Form
                             {
                                 return;
                             }
-                            if (vRoomInventoryRow.RoomTypeId != row2.RoomTypeId)
+                            if (vRoomInventoryRow.RoomTypeId != moveVRoomInventoryRow.RoomTypeId)
                             {
                                 HshotelMessage.CheckInformationMessage("房类不同，预订不能换房");
                                 return;
@@ -332,7 +332,7 @@ public partial class FrmRoomsStatus4Panel : Form
                             ReserveDataSet.BlockedRoomsDataTable blockRooms = this.m_Reserve.GetBlockRooms(vRoomInventoryRow.RoomNo);
                             if (blockRooms.Rows.Count > 0)
                             {
-                                foreach (ReserveDataSet.BlockedRoomsRow row12 in blockRooms)
+                                foreach (ReserveDataSet.BlockedRoomsRow blockedRoomRow in blockRooms)
                                 {
                                     // A block clashes when its stay overlaps the source's
                                     // arrival to departure, both ends inclusive. For example,
@@ -340,15 +340,15 @@ public partial class FrmRoomsStatus4Panel : Form
                                     // to the 3rd or arriving on the 5th clashes and one arriving
                                     // on the 6th does not. Only the first clash is shown, and
                                     // confirming it goes ahead regardless of any others.
-                                    if ((row12.ArrivalDate <= row2.DepartureDate) &&
-                                        (row12.DepartureDate >= row2.ArrivalDate))
+                                    if ((blockedRoomRow.ArrivalDate <= moveVRoomInventoryRow.DepartureDate) &&
+                                        (blockedRoomRow.DepartureDate >= moveVRoomInventoryRow.ArrivalDate))
                                     {
                                         if (
                                             !HshotelMessage.DeleteQueryMessage(string.Concat(
                                                 new object[]
                                                     {
-                                                        "房间", row12.RoomNo, "在", row12.ArrivalDate.ToString("yyyy-MM-dd"),
-                                                        "至", row12.DepartureDate.ToString("yyyy-MM-dd"), "有预订，预订冲突，是否换房"
+                                                        "房间", blockedRoomRow.RoomNo, "在", blockedRoomRow.ArrivalDate.ToString("yyyy-MM-dd"),
+                                                        "至", blockedRoomRow.DepartureDate.ToString("yyyy-MM-dd"), "有预订，预订冲突，是否换房"
                                                     })))
                                         {
                                             return;
@@ -361,10 +361,10 @@ public partial class FrmRoomsStatus4Panel : Form
                             {
                                 if (this.mSetting.IsResertCardBeforeCheckOut == "1")
                                 {
-                                    if (!CloseRoomCardResult(1, row2)) return;
+                                    if (!CloseRoomCardResult(1, moveVRoomInventoryRow)) return;
                                 }
                                 // Passing null means no reservation row goes with the move.
-                                this.m_Room.ChangeRoom4BLO(row2, vRoomInventoryRow, null);
+                                this.m_Room.ChangeRoom4BLO(moveVRoomInventoryRow, vRoomInventoryRow, null);
                             }
                             catch (Exception exception)
                             {
@@ -377,29 +377,29 @@ public partial class FrmRoomsStatus4Panel : Form
                     // This is not an else of the status 8 branch, but a status 4 source can never
                     // match it. The clash window here comes from mdrowVBlockedRooms rather than
                     // from the source row.
-                    if ((row2.Status == 4) && this.FindRserveRoomToday(row2.RoomNo))
+                    if ((moveVRoomInventoryRow.Status == 4) && this.FindRserveRoomToday(moveVRoomInventoryRow.RoomNo))
                     {
                         if (!HshotelMessage.DeleteQueryMessage("确实要预订换房吗?")) return;
-                        if (vRoomInventoryRow.RoomTypeId != row2.RoomTypeId)
+                        if (vRoomInventoryRow.RoomTypeId != moveVRoomInventoryRow.RoomTypeId)
                         {
                             HshotelMessage.CheckInformationMessage("房类不同，预订不能换房");
                             return;
                         }
 
-                        ReserveDataSet.BlockedRoomsDataTable rooms3 = this.m_Reserve.GetBlockRooms(vRoomInventoryRow.RoomNo);
-                        if (rooms3.Rows.Count > 0)
+                        ReserveDataSet.BlockedRoomsDataTable blockRooms = this.m_Reserve.GetBlockRooms(vRoomInventoryRow.RoomNo);
+                        if (blockRooms.Rows.Count > 0)
                         {
-                            foreach (ReserveDataSet.BlockedRoomsRow row13 in rooms3)
+                            foreach (ReserveDataSet.BlockedRoomsRow blockedRoomRow in blockRooms)
                             {
-                                if ((row13.ArrivalDate <= this.mdrowVBlockedRooms.DepartureDate) &&
-                                    (row13.DepartureDate >= this.mdrowVBlockedRooms.ArrivalDate))
+                                if ((blockedRoomRow.ArrivalDate <= this.mdrowVBlockedRooms.DepartureDate) &&
+                                    (blockedRoomRow.DepartureDate >= this.mdrowVBlockedRooms.ArrivalDate))
                                 {
                                     if (
                                         !HshotelMessage.DeleteQueryMessage(string.Concat(
                                             new object[]
                                                 {
-                                                    "房间", row13.RoomNo, "在", row13.ArrivalDate.ToString("yyyy-MM-dd"),
-                                                    "至", row13.DepartureDate.ToString("yyyy-MM-dd"), "有预订，预订冲突，是否换房"
+                                                    "房间", blockedRoomRow.RoomNo, "在", blockedRoomRow.ArrivalDate.ToString("yyyy-MM-dd"),
+                                                    "至", blockedRoomRow.DepartureDate.ToString("yyyy-MM-dd"), "有预订，预订冲突，是否换房"
                                                 })))
                                     {
                                         return;
@@ -412,18 +412,18 @@ public partial class FrmRoomsStatus4Panel : Form
                         {
                             if (this.mSetting.IsResertCardBeforeCheckOut == "1")
                             {
-                                if (!CloseRoomCardResult(1, row2)) return;
+                                if (!CloseRoomCardResult(1, moveVRoomInventoryRow)) return;
                             }
                             // The return value is ignored; the call is repeated just before the
                             // change.
-                            this.FindRserveRoomToday(row2.RoomNo);
+                            this.FindRserveRoomToday(moveVRoomInventoryRow.RoomNo);
                             // Unlike the status 8 path, the reservation row is handed over along
                             // with the two rooms.
-                            this.m_Room.ChangeRoom4BLO(row2, vRoomInventoryRow, this.mdrowVBlockedRooms);
+                            this.m_Room.ChangeRoom4BLO(moveVRoomInventoryRow, vRoomInventoryRow, this.mdrowVBlockedRooms);
                         }
-                        catch (Exception exception2)
+                        catch (Exception exception)
                         {
-                            HshotelMessage.CheckInformationMessage(exception2.Message);
+                            HshotelMessage.CheckInformationMessage(exception.Message);
                             return;
                         }
                         Refurbish();
@@ -466,15 +466,15 @@ public partial class FrmRoomsStatus4Panel : Form
         // The far corner is the drop panel's position.
         this.EndX = childAtPoint.Left;
         this.EndY = childAtPoint.Top;
-        foreach (RoomStatusPanel panel2 in this.FlPanel.Flp.Controls)
+        foreach (RoomStatusPanel panel in this.FlPanel.Flp.Controls)
         {
             // Every panel whose top-left corner lies inside the rectangle, edges included, is
             // added to the selection and painted red. Earlier selections are not cleared here.
-            if ((((panel2.Top >= this.BeginY) && (panel2.Top <= this.EndY)) && (panel2.Left >= this.BeginX)) &&
-                (panel2.Left <= this.EndX))
+            if ((((panel.Top >= this.BeginY) && (panel.Top <= this.EndY)) && (panel.Left >= this.BeginX)) &&
+                (panel.Left <= this.EndX))
             {
-                this.FlPanel.SelectedItems.Add(panel2);
-                panel2.BackColor = Color.Red;
+                this.FlPanel.SelectedItems.Add(panel);
+                panel.BackColor = Color.Red;
             }
         }
     }
@@ -497,23 +497,23 @@ public partial class FrmRoomsStatus4Panel : Form
             this.mcompanyName4Tip = "";
             // The inventory is reloaded on every call, so m_vRoomDT is replaced as a side effect.
             this.m_vRoomDT = this.m_Room.GetRoomInventory();
-            bool flag = false;
+            bool matched = false;
             string priceValue = "";
-            foreach (CommonInfo4HotelDataSet.V_RoomInventoryRow row2 in this.m_vRoomDT)
+            foreach (CommonInfo4HotelDataSet.V_RoomInventoryRow occupantRow in this.m_vRoomDT)
             {
                 // Matching rows for one room are assumed to be adjacent. The first non-matching
                 // row after a match ends the method, as the else branch below shows.
-                if ((row2.RoomNo == m_vRoomInventoryRowTemp.RoomNo) && (row2.Status == ((int) roomStatus)))
+                if ((occupantRow.RoomNo == m_vRoomInventoryRowTemp.RoomNo) && (occupantRow.Status == ((int) roomStatus)))
                 {
                     this.m_GuestNameString = "------------------------\r\n姓名:";
-                    if (!row2.IsGuestNameNull() && (row2.GuestName != m_vRoomInventoryRowTemp.GuestName))
+                    if (!occupantRow.IsGuestNameNull() && (occupantRow.GuestName != m_vRoomInventoryRowTemp.GuestName))
                     {
-                        this.m_GuestNameInRoom = this.m_RegistrationForm.GetGuestNameInRoom(row2.FolioId,
-                                                                                             row2.RoomNo);
+                        this.m_GuestNameInRoom = this.m_RegistrationForm.GetGuestNameInRoom(occupantRow.FolioId,
+                                                                                             occupantRow.RoomNo);
                         this.mtel4Tip = "";
                         this.mcompanyName4Tip = "";
                         this.mComeFrom = "";
-                        if (row2.IsConfidential)
+                        if (occupantRow.IsConfidential)
                         {
                             // Confidential occupants show asterisks instead of names, and no sex
                             // is shown.
@@ -521,9 +521,9 @@ public partial class FrmRoomsStatus4Panel : Form
                         }
                         else if (this.m_GuestNameInRoom.Rows.Count > 0)
                         {
-                            foreach (CheckInDataSet.V_RegistrationGuestsRow row3 in this.m_GuestNameInRoom)
+                            foreach (CheckInDataSet.V_RegistrationGuestsRow guestRow in this.m_GuestNameInRoom)
                             {
-                                this.m_GuestNameString = this.m_GuestNameString + row3.GuestName + "\r\n     ";
+                                this.m_GuestNameString = this.m_GuestNameString + guestRow.GuestName + "\r\n     ";
                             }
                             // Trim removes the trailing line break and indent left by the loop.
                             // Sex is taken from the first guest row.
@@ -531,41 +531,41 @@ public partial class FrmRoomsStatus4Panel : Form
                                                      this.m_GuestNameInRoom[0].Sex;
                         }
                         this.m_GuestNameString = this.m_GuestNameString.Trim();
-                        foreach (CheckInDataSet.V_RegistrationGuestsRow row4 in this.m_GuestNameInRoom)
+                        foreach (CheckInDataSet.V_RegistrationGuestsRow guestRow in this.m_GuestNameInRoom)
                         {
                             // Origin, phones and company come from the host guest only.
-                            if (row4.IsHost)
+                            if (guestRow.IsHost)
                             {
-                                this.mSex4Tip = row4.Sex;
-                                if (!row4.IsComeFromNull())
+                                this.mSex4Tip = guestRow.Sex;
+                                if (!guestRow.IsComeFromNull())
                                 {
-                                    this.mComeFrom = row4.ComeFrom;
+                                    this.mComeFrom = guestRow.ComeFrom;
                                 }
-                                if (!row4.IsTelephoneNull() && (row4.Telephone.Trim().Length > 0))
+                                if (!guestRow.IsTelephoneNull() && (guestRow.Telephone.Trim().Length > 0))
                                 {
-                                    this.mtel4Tip = row4.Telephone;
+                                    this.mtel4Tip = guestRow.Telephone;
                                 }
-                                if (!row4.IsMobileNull() && (row4.Mobile.Trim().Length > 0))
+                                if (!guestRow.IsMobileNull() && (guestRow.Mobile.Trim().Length > 0))
                                 {
                                     // A mobile number that differs from the fixed phone goes on a
                                     // second indented line. Otherwise the mobile number replaces
                                     // the phone.
-                                    if ((this.mtel4Tip.Trim() != "") && (this.mtel4Tip.Trim() != row4.Mobile))
+                                    if ((this.mtel4Tip.Trim() != "") && (this.mtel4Tip.Trim() != guestRow.Mobile))
                                     {
-                                        this.mtel4Tip = this.mtel4Tip + " \r\n     " + row4.Mobile;
+                                        this.mtel4Tip = this.mtel4Tip + " \r\n     " + guestRow.Mobile;
                                     }
                                     else
                                     {
-                                        this.mtel4Tip = row4.Mobile;
+                                        this.mtel4Tip = guestRow.Mobile;
                                     }
                                 }
-                                if (!row4.IsCompanyNameNull())
+                                if (!guestRow.IsCompanyNameNull())
                                 {
-                                    this.mcompanyName4Tip = row4.CompanyName;
+                                    this.mcompanyName4Tip = guestRow.CompanyName;
                                 }
-                                if (!row4.IsComeFromNull())
+                                if (!guestRow.IsComeFromNull())
                                 {
-                                    this.mComeFrom = row4.ComeFrom;
+                                    this.mComeFrom = guestRow.ComeFrom;
                                 }
                             }
                         }
@@ -584,20 +584,20 @@ public partial class FrmRoomsStatus4Panel : Form
                         }
                         // The room rate is preferred and the rack rate is the fallback. If both
                         // are null, the price stays empty.
-                        if (!row2.IsRoomRateNull())
+                        if (!occupantRow.IsRoomRateNull())
                         {
-                            decimal roomRate = row2.RoomRate;
+                            decimal roomRate = occupantRow.RoomRate;
                             priceValue = roomRate.ToString("0.00");
                         }
-                        else if (!row2.IsRackRateNull())
+                        else if (!occupantRow.IsRackRateNull())
                         {
-                            decimal rackRate = row2.RackRate;
+                            decimal rackRate = occupantRow.RackRate;
                             priceValue = rackRate.ToString("0.00");
                         }
-                        this.lbMessage.Text = this.lbMessage.Text + "\r\n房价类:" + row2.RoomRateTypeName + "\r\n房价:" +
-                                              priceValue + "\r\n入住:" + row2.ArrivalDate + "\r\n预离:" +
-                                              row2.DepartureDate;
-                        balance = this.GetBalance4Room(row2);
+                        this.lbMessage.Text = this.lbMessage.Text + "\r\n房价类:" + occupantRow.RoomRateTypeName + "\r\n房价:" +
+                                              priceValue + "\r\n入住:" + occupantRow.ArrivalDate + "\r\n预离:" +
+                                              occupantRow.DepartureDate;
+                        balance = this.GetBalance4Room(occupantRow);
                         if (balance != "")
                         {
                             this.lbMessage.Text = this.lbMessage.Text + "\r\n" + balance;
@@ -611,40 +611,40 @@ public partial class FrmRoomsStatus4Panel : Form
                         if (this.mDtVBillsGoods.Rows.Count > 0)
                         {
                             this.m_GuestNameString = "借物信息:";
-                            foreach (CommonInfo4HotelDataSet.V_BillsGoodsRow row5 in this.mDtVBillsGoods)
+                            foreach (CommonInfo4HotelDataSet.V_BillsGoodsRow goodsRow in this.mDtVBillsGoods)
                             {
-                                this.m_GuestNameString = this.m_GuestNameString + row5.GoodsName + "(" +
-                                                         row5.canreturn + ")\r\n         ";
+                                this.m_GuestNameString = this.m_GuestNameString + goodsRow.GoodsName + "(" +
+                                                         goodsRow.canreturn + ")\r\n         ";
                             }
                             this.m_GuestNameString = this.m_GuestNameString.Trim();
                             this.lbMessage.Text = this.lbMessage.Text + "\r\n" + this.m_GuestNameString;
                         }
 
-                        if (!row2.IsReserveCenterTypeIdNull())
+                        if (!occupantRow.IsReserveCenterTypeIdNull())
                         {
                             // The in-building channel row is kept separately from
                             // dtReserveCenterType, so it is checked first.
-                            if (row2.ReserveCenterTypeId == this.drowReserveCenterTypeIsBuilding.Id)
+                            if (occupantRow.ReserveCenterTypeId == this.drowReserveCenterTypeIsBuilding.Id)
                             {
                                 this.lbMessage.Text = this.lbMessage.Text + "\r\n客源渠道:" +
                                                       this.drowReserveCenterTypeIsBuilding.CenterTypeName;
                             }
                             else
                             {
-                                foreach (ReserveDataSet.Hotel_ReserveCenterTypeRow row6 in this.dtReserveCenterType)
+                                foreach (ReserveDataSet.Hotel_ReserveCenterTypeRow centerTypeRow in this.dtReserveCenterType)
                                 {
-                                    if (row6.Id == row2.ReserveCenterTypeId)
+                                    if (centerTypeRow.Id == occupantRow.ReserveCenterTypeId)
                                     {
-                                        this.lbMessage.Text = this.lbMessage.Text + "\r\n客源渠道:" + row6.CenterTypeName;
+                                        this.lbMessage.Text = this.lbMessage.Text + "\r\n客源渠道:" + centerTypeRow.CenterTypeName;
                                         break;
                                     }
                                 }
                             }
                         }
 
-                        if (!row2.IsDescriptionNull())
+                        if (!occupantRow.IsDescriptionNull())
                         {
-                            this.lbMessage.Text = this.lbMessage.Text + "\r\n备注:" + row2.Description;
+                            this.lbMessage.Text = this.lbMessage.Text + "\r\n备注:" + occupantRow.Description;
                         }
                         else
                         {
@@ -654,10 +654,10 @@ public partial class FrmRoomsStatus4Panel : Form
 
                         // Marks that a matching row was seen, so the next non-matching row ends
                         // the scan.
-                        flag = true;
+                        matched = true;
                     }
                 }
-                else if (flag)
+                else if (matched)
                 {
                     return;
                 }
@@ -696,11 +696,11 @@ public partial class FrmRoomsStatus4Panel : Form
         {
             vRoomInventoryRow = ((RoomStatusPanel) sender).VRoomInventoryRow;
             this.FlPanel.SelectedItems.Clear();
-            foreach (RoomStatusPanel panel2 in this.FlPanel.Flp.Controls)
+            foreach (RoomStatusPanel panel in this.FlPanel.Flp.Controls)
             {
-                if (panel2.VRoomInventoryRow != vRoomInventoryRow)
+                if (panel.VRoomInventoryRow != vRoomInventoryRow)
                 {
-                    panel2.BackColor = Color.White;
+                    panel.BackColor = Color.White;
                 }
             }
             ((RoomStatusPanel) sender).BackColor = Color.FromArgb(0x10, 0xae, 0xf7);
@@ -766,8 +766,8 @@ public partial class FrmRoomsStatus4Panel : Form
     /// </summary>
     private void passDataParentEvent(string knockContext)
     {
-        bool flag = false;
-        string str = "";
+        bool found = false;
+        string tabName = "";
         // The pad is disposed first, so the next key press creates a new one.
         this.frmKeyBoardOpen4Hotel.Dispose();
         if (this.FlPanel.SelectedItems.Count > 0)
@@ -781,24 +781,24 @@ public partial class FrmRoomsStatus4Panel : Form
                 panel.BackColor = Color.FromArgb(0x10, 0xae, 0xf7);
                 this.FlPanel.SelectedItems.Add(panel);
                 this.KeyPress4OpenWin(this.FlPanel, null);
-                flag = true;
+                found = true;
                 break;
             }
         }
         // A room missing from the visible panels may belong to another building tab. Tab pages are
         // named "tp" plus the building number, for example "tp2".
-        if ((!flag) && (this.TabBuildIngRoom.TabCount > 1))
+        if ((!found) && (this.TabBuildIngRoom.TabCount > 1))
         {
-            foreach (CommonInfo4HotelDataSet.V_RoomInventoryRow row3 in this.m_vRoomDT)
+            foreach (CommonInfo4HotelDataSet.V_RoomInventoryRow inventoryRow in this.m_vRoomDT)
             {
-                if (row3.RoomNo == knockContext)
+                if (inventoryRow.RoomNo == knockContext)
                 {
-                    str = "tp" + row3.BuildingNo;
-                    if (this.TabBuildIngRoom.SelectedTab.Name != str)
+                    tabName = "tp" + inventoryRow.BuildingNo;
+                    if (this.TabBuildIngRoom.SelectedTab.Name != tabName)
                     {
                         foreach (TabPage page in this.TabBuildIngRoom.TabPages)
                         {
-                            if (page.Name == str)
+                            if (page.Name == tabName)
                             {
                                 this.TabBuildIngRoom.SelectedTab = page;
                                 break;
@@ -807,7 +807,7 @@ public partial class FrmRoomsStatus4Panel : Form
                         // The recursive call searches the panels of the newly selected tab. When
                         // the tab is already current, the search ends here without opening
                         // anything.
-                        this.passDataParentEvent(row3.RoomNo);
+                        this.passDataParentEvent(inventoryRow.RoomNo);
                     }
                     break;
                 }
