@@ -152,9 +152,9 @@ namespace Obneza.Hotel
                             item.ToolTipText += "\r\n电话：" + dRowReservationFormsTemp4Tip.Telephone.Trim();
                         }
                     }
-                    string room1 = GetBalance4Room(m_RoomIvRow);
-                    if (room1 != "")
-                        item.ToolTipText += "\r\n" + room1;
+                    string balanceTip = GetBalance4Room(m_RoomIvRow);
+                    if (balanceTip != "")
+                        item.ToolTipText += "\r\n" + balanceTip;
                     //增加显示客源信息
                     if (!m_RoomIvRow.IsReserveCenterTypeIdNull())
                     {
