@@ -44,11 +44,11 @@ namespace Obneza.Hotel
                 txtRoomRate.Focus();
                 return;
             }
-            var flag = false;
-            var flag1 = false;
+            var severalRoomTypes = false;
+            var hasSelectedRoomType = false;
             var typeid = Guid.NewGuid();
-            // flag turns true when the listed rows span more than one room type. flag1 turns true
-            // when some row already has the room type selected in the picker.
+            // severalRoomTypes turns true when the listed rows span more than one room type.
+            // hasSelectedRoomType turns true when some row already has the room type selected in the picker.
             if (iListV_RegistrationGuestsRow.Count > 0)
             {
                 typeid = iListV_RegistrationGuestsRow[0].RoomTypeId;
@@ -56,26 +56,26 @@ namespace Obneza.Hotel
                 {
                     if (V_RegistrationGuest.RoomTypeId != typeid)
                     {
-                        flag = true;
+                        severalRoomTypes = true;
                     }
                     if (V_RegistrationGuest.RoomTypeId.ToString() == txtListRoomType.ReturnstringId)
                     {
-                        flag1 = true;
+                        hasSelectedRoomType = true;
                     }
                 }
             }
             // If the selected room type has no row yet, the current entry is filled and put at the
             // front of the list. Then there are at least two types, so the dialog opens.
-            if (!flag1)
+            if (!hasSelectedRoomType)
             {
                 txtList2Row(V_RegistrationGuestsRow);
                 SetValue2Vrow(V_RegistrationGuestsRow);
                 iListV_RegistrationGuestsRow.Insert(0, V_RegistrationGuestsRow);
-                flag = true;
+                severalRoomTypes = true;
             }
             // The dialog only opens when more than one room type is involved. A single type is
             // edited through the rate field.
-            if (flag)
+            if (severalRoomTypes)
             {
                 var form = new FrmFreeDiscount4RoomType();
                 form.IListV_RegistrationGuestsRow = iListV_RegistrationGuestsRow;
