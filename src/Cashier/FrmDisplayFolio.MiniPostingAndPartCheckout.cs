@@ -166,7 +166,7 @@ namespace Obneza.Hotel.Cashier {
                 MiniPosting.openFlag = EnumOpenFormFlag.Add; // 挂账、预订 状态的账可以入账
                 MiniPosting.GuestName = m_VGuestFoliosRow.GuestName;
             } else {
-                bool flag = false;
+                bool roomHasGuest = false;
                 // When the room picked on the front desk differs from the folio's room, posting
                 // goes to the picked room only if a registered guest holds it and its status has
                 // not changed since it was picked.
@@ -177,23 +177,23 @@ namespace Obneza.Hotel.Cashier {
                             V_RegistrationGuestsRow
                                 rowinventory in V_RegistrationGuestsDataTable) {
                             if (rowinventory.RoomNo == m_vRoomInventoryRow.RoomNo) {
-                                flag = true;
+                                roomHasGuest = true;
                                 break;
                             }
                         }
                     }
-                    if (flag) {
+                    if (roomHasGuest) {
                         dtVRoomInventory = m_Room.GetRoomInventory();
-                        bool flag1 = false;
+                        bool statusUnchanged = false;
                         foreach (V_RoomInventoryRow vRoomInventory in dtVRoomInventory) {
                             // Compares against a fresh room inventory, so a room whose status
                             // changed in the meantime is refused.
                             if (vRoomInventory.RoomNo == m_vRoomInventoryRow.RoomNo && vRoomInventory.Status == m_vRoomInventoryRow.Status) {
-                                flag1 = true;
+                                statusUnchanged = true;
                             }
                         }
                         //状态没发生变化
-                        if (flag1) {
+                        if (statusUnchanged) {
                             MiniPosting.RoomNo = m_vRoomInventoryRow.RoomNo;
                         } else {
                             HshotelMessage.CheckInformationMessage("状态发生变化不能消费！");
