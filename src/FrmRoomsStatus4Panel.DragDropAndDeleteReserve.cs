@@ -59,7 +59,7 @@ namespace Obneza.Hotel
             {
                 return;
             }
-            Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryRow tempRow1 = currentPanel.VRoomInventoryRow;
+            Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryRow currentVRoomInventoryRow = currentPanel.VRoomInventoryRow;
             Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.V_RoomInventoryRow moveVRoomInventoryRow = moveRoomPanel.VRoomInventoryRow;
             // Dropping a panel on itself, or any drop whose effect is not Move, is ignored.
             if (!moveRoomPanel.Equals(currentPanel)&& e.Effect == DragDropEffects.Move)
@@ -70,7 +70,7 @@ namespace Obneza.Hotel
                     // A room change needs a VD target. If the quick-change permission is missing,
                     // control falls through to the join check, and that check only acts on an OC
                     // or OD target.
-                    if (tempRow1.Status == (int)EnumRoomStatus.VD )
+                    if (currentVRoomInventoryRow.Status == (int)EnumRoomStatus.VD )
                     {
                         //执行换房操作
                         if (dicRoomStatusPerimt[EnumEmpowerment.FrmRoomsStatus_Tab_快捷换房.ToString()])
@@ -82,7 +82,7 @@ namespace Obneza.Hotel
                             {
                                 foreach (RoomTypesRow rtr in this.m_RoomTypesDT)
                                 {
-                                    if (rtr.Id == tempRow1.RoomTypeId && rtr.StopOpenHour)
+                                    if (rtr.Id == currentVRoomInventoryRow.RoomTypeId && rtr.StopOpenHour)
                                     {
                                         HshotelMessage.CheckInformationMessage("房类：" + rtr.RoomTypeName
                                              + "不能开钟点房，不能换房");
@@ -106,7 +106,7 @@ namespace Obneza.Hotel
 
                     // This is the room-join path: occupied room onto occupied room, gated by the
                     // quick-join permission.
-                    if (tempRow1.Status == (int)EnumRoomStatus.OC || tempRow1.Status == (int)EnumRoomStatus.OD)
+                    if (currentVRoomInventoryRow.Status == (int)EnumRoomStatus.OC || currentVRoomInventoryRow.Status == (int)EnumRoomStatus.OD)
                     {
                         if (dicRoomStatusPerimt[EnumEmpowerment.FrmRoomsStatus_Tab_快捷联房.ToString()])
                         {
@@ -125,13 +125,13 @@ namespace Obneza.Hotel
                                     HshotelMessage.DeleteFaltMessage("房间" + moveVRoomInventoryRow.RoomNo + "被团体占用，不能实现联房功能！");
                                     return;
                                 }
-                                V_RegistrationGuestsDataTable numDT = new V_RegistrationGuestsDataTable();
+                                V_RegistrationGuestsDataTable individualGuestDataTable = new V_RegistrationGuestsDataTable();
                                 // The new DataTable created on the line above is discarded
                                 // straight away; only the table returned here is searched.
-                                numDT = m_RegistrationForm.GetIndividualRegistrationGuests();
-                                if (numDT.Rows.Count > 0)
+                                individualGuestDataTable = m_RegistrationForm.GetIndividualRegistrationGuests();
+                                if (individualGuestDataTable.Rows.Count > 0)
                                 {
-                                    foreach (V_RegistrationGuestsRow vrgr in numDT)
+                                    foreach (V_RegistrationGuestsRow vrgr in individualGuestDataTable)
                                     {
                                         if (vrgr.RoomNo == moveVRoomInventoryRow.RoomNo)
                                         {
@@ -183,24 +183,24 @@ namespace Obneza.Hotel
                             }
                             // Two panels with the same room number (rows of one shared room) do
                             // not join to each other.
-                            if (tempRow1.RoomNo == moveVRoomInventoryRow.RoomNo)
+                            if (currentVRoomInventoryRow.RoomNo == moveVRoomInventoryRow.RoomNo)
                             {
                                 return;
                             }
                             // Target is not shared. With no group id it becomes an individual room
                             // join through the target's master folio; otherwise the moved room is
                             // converted into a member of the target's group.
-                            if (!tempRow1.IsSpellRoom)
+                            if (!currentVRoomInventoryRow.IsSpellRoom)
                             {
-                                if (tempRow1.IsRegistrationGroupIdNull())
+                                if (currentVRoomInventoryRow.IsRegistrationGroupIdNull())
                                 {
                                     // GetFolio is indexed at [0] with no count check, so a target
                                     // with no folio row throws here.
-                                    V_GuestFoliosRow vrw = m_guestFolio.GetFolio(tempRow1.MasterFolioId)[0];
+                                    V_GuestFoliosRow vrw = m_guestFolio.GetFolio(currentVRoomInventoryRow.MasterFolioId)[0];
                                     new FrmCombineRooms()
                                     {
                                         m_VGuestFoliosRow = vrw,
-                                        TargetRoom = tempRow1.RoomNo,
+                                        TargetRoom = currentVRoomInventoryRow.RoomNo,
                                         RoomNo = moveVRoomInventoryRow.RoomNo
                                     }.ShowDialog();//联房操作
                                 }
@@ -216,7 +216,7 @@ namespace Obneza.Hotel
                                         new FrmConvertGuestsAndMembers()
                                         {
                                             RoomNo = moveVRoomInventoryRow.RoomNo,
-                                            GroupId = tempRow1.RegistrationGroupId
+                                            GroupId = currentVRoomInventoryRow.RegistrationGroupId
                                         }.ShowDialog();//换换到联房操作
                                     }
                                 }
@@ -229,7 +229,7 @@ namespace Obneza.Hotel
                                 bool FoundSamRoomNo = false;
                                 foreach (V_RoomInventoryRow vri in this.m_vRoomDT)
                                 {
-                                    if (vri.RoomNo == tempRow1.RoomNo && vri.IsRegistrationGroupIdNull())
+                                    if (vri.RoomNo == currentVRoomInventoryRow.RoomNo && vri.IsRegistrationGroupIdNull())
                                     {
                                         FoundSamRoomNo = true;
                                     }
@@ -238,11 +238,11 @@ namespace Obneza.Hotel
                                 {
                                     // As above, index [0] assumes the target's master folio
                                     // exists.
-                                    V_GuestFoliosRow vrw = m_guestFolio.GetFolio(tempRow1.MasterFolioId)[0];
+                                    V_GuestFoliosRow vrw = m_guestFolio.GetFolio(currentVRoomInventoryRow.MasterFolioId)[0];
                                     new FrmCombineRooms()
                                     {
                                         m_VGuestFoliosRow = vrw,
-                                        TargetRoom = tempRow1.RoomNo,
+                                        TargetRoom = currentVRoomInventoryRow.RoomNo,
                                         RoomNo = moveVRoomInventoryRow.RoomNo
                                     }.ShowDialog();//联房操作
                                 }
@@ -257,7 +257,7 @@ namespace Obneza.Hotel
                                         new FrmConvertGuestsAndMembers()
                                         {
                                             RoomNo = moveVRoomInventoryRow.RoomNo,
-                                            GroupId = tempRow1.RegistrationGroupId
+                                            GroupId = currentVRoomInventoryRow.RegistrationGroupId
                                         }.ShowDialog();//换换到联房操作
                                     }
                                 }
