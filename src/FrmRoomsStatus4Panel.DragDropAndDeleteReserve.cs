@@ -288,7 +288,7 @@ namespace Obneza.Hotel
                 {
                     FrmGuestFoliosList fgl = new FrmGuestFoliosList();
                     fgl.SelectTab = "散客";
-                    fgl.DrowVRoomInventory = (V_RoomInventoryRow)vri;
+                    fgl.DrowVRoomInventory = vri;
                     FoundSamRoomNo = true;
                     fgl.ShowDialog();
                     break;
@@ -302,7 +302,7 @@ namespace Obneza.Hotel
                 new FrmGuestFoliosList()
                 {
                     SelectTab = "团体",
-                    DrowVRoomInventory = (V_RoomInventoryRow)vrow
+                    DrowVRoomInventory = vrow
                 }.ShowDialog();
             }
         }
@@ -932,7 +932,7 @@ namespace Obneza.Hotel
                     m_vRegistrationFormsDT = m_RegistrationForm.GetRegistrationGuestsByRoomNo(m_vRoomInventoryRow.RoomNo);
                     if (m_vRegistrationFormsDT.Rows.Count > 0)
                     {
-                        m_vRegistrationFormsRow = (V_RegistrationGuestsRow)m_vRegistrationFormsDT[0];
+                        m_vRegistrationFormsRow = m_vRegistrationFormsDT[0];
                         new FrmCheckin4Modify()
                         {
                             VRegistrationFormsRow = m_vRegistrationFormsRow
@@ -967,7 +967,7 @@ namespace Obneza.Hotel
                     m_vRegistrationFormsDT = m_RegistrationForm.GetRegistrationGuestsByRoomNo(m_vRoomInventoryRow.RoomNo);
                     if (m_vRegistrationFormsDT.Rows.Count > 0)
                     {
-                        m_vRegistrationFormsRow = (V_RegistrationGuestsRow)m_vRegistrationFormsDT[0];
+                        m_vRegistrationFormsRow = m_vRegistrationFormsDT[0];
                         FrmResidence frmFrmV_RegistrationForms = new FrmResidence();
                         frmFrmV_RegistrationForms.openflag = EnumOpenFormFlag.修改;
                         frmFrmV_RegistrationForms.V_RegistrationGuestsRow = m_vRegistrationFormsRow;

@@ -119,8 +119,8 @@ public partial class FrmRoomsStatus4Panel : Form
                                 }
 
                                 FrmChangeRoom frmChangeRoom = new FrmChangeRoom();
-                                frmChangeRoom.OldRoomId = new Guid?(moveVRoomInventoryRow.RoomId);
-                                frmChangeRoom.NewRoomId = new Guid?(vRoomInventoryRow.RoomId);
+                                frmChangeRoom.OldRoomId = moveVRoomInventoryRow.RoomId;
+                                frmChangeRoom.NewRoomId = vRoomInventoryRow.RoomId;
                                 // The move itself happens inside FrmChangeRoom. This form only
                                 // passes the two room ids and reloads afterwards.
                                 frmChangeRoom.ShowDialog();
@@ -145,8 +145,8 @@ public partial class FrmRoomsStatus4Panel : Form
                                 }
 
                                 FrmChangeRoom frmChangeRoom = new FrmChangeRoom();
-                                frmChangeRoom.OldRoomId = new Guid?(moveVRoomInventoryRow.RoomId);
-                                frmChangeRoom.NewRoomId = new Guid?(vRoomInventoryRow.RoomId);
+                                frmChangeRoom.OldRoomId = moveVRoomInventoryRow.RoomId;
+                                frmChangeRoom.NewRoomId = vRoomInventoryRow.RoomId;
                                 frmChangeRoom.ShowDialog();
                                 Refurbish();
                             }

@@ -152,16 +152,16 @@ namespace Obneza.Hotel
                             // reservation deposit against the form. Confirm takes a room deposit
                             // against the guest folio, which must already carry a room number and
                             // guest name.
-                            if ((int)m_ReservationFormsRow.Status != (int)EnumResForm.Reserved && (int)m_ReservationFormsRow.Status != (int)EnumResForm.Confirm)
+                            if (m_ReservationFormsRow.Status != (int)EnumResForm.Reserved && m_ReservationFormsRow.Status != (int)EnumResForm.Confirm)
                             {
                                 HshotelMessage.CheckInformationMessage("预订单状态有误，不能交押金！");
                                 return;
                             }
-                            if ((int)m_ReservationFormsRow.Status == (int)EnumResForm.Reserved)
+                            if (m_ReservationFormsRow.Status == (int)EnumResForm.Reserved)
                             {
                                 new FrmDeposit { IsReservation = true, DrowReservationForms = m_ReservationFormsRow }.ShowDialog();
                             }
-                            if ((int)m_ReservationFormsRow.Status == (int)EnumResForm.Confirm)
+                            if (m_ReservationFormsRow.Status == (int)EnumResForm.Confirm)
                             {
                                 m_vGuestFoliosDT = mGuestFolio.GetFolio(m_ReservationFormsRow.FolioId);
                                 if (m_vGuestFoliosDT.Rows.Count <= 0)
@@ -221,7 +221,7 @@ namespace Obneza.Hotel
                         if (regDT.Rows.Count > 0)
                         {
                             reg = regDT[0];
-                            if ((int)reg.Status != (int)EnumResForm.Reserved && (int)reg.Status != (int)EnumResForm.Confirm)
+                            if (reg.Status != (int)EnumResForm.Reserved && reg.Status != (int)EnumResForm.Confirm)
                             {
                                 HshotelMessage.CheckInformationMessage("预订单状态有误，不能交押金！");
                                 return;

@@ -211,7 +211,7 @@ namespace Obneza.Hotel
 
             // The input method is set on this form before the data loads, so it is already in
             // effect by the time the user can type.
-            clsIme.SetIme((Form)this);
+            clsIme.SetIme(this);
 
             
             // The reserve-centre table is fetched fresh on every call. centerDictionary is rebuilt
