@@ -203,7 +203,7 @@ namespace Obneza.Hotel
                             Obneza.Generic.HshotelMessage.CheckInformationMessage("未能读取到账务信息,此房间可能已经结账");
                             return;
                         }
-                        vGuestFoliosRow = (AccountDataSet.V_GuestFoliosRow)dtGuestFolio[0];
+                        vGuestFoliosRow = dtGuestFolio[0];
                         // A room without a registration group settles its own folio. A grouped
                         // room goes through the registration forms that use this folio as their
                         // primary folio.
@@ -261,7 +261,7 @@ namespace Obneza.Hotel
                                     }
                                     if (dtGuestFolio.Count > 0)
                                     {
-                                        vGuestFoliosRow = (AccountDataSet.V_GuestFoliosRow)dtGuestFolio[0];
+                                        vGuestFoliosRow = dtGuestFolio[0];
                                     }
                                     // The deposit amount is the negated folio balance. For
                                     // example, a balance of -350 proposes a deposit of 350 and a
@@ -309,7 +309,7 @@ namespace Obneza.Hotel
                                         Obneza.Generic.HshotelMessage.CheckInformationMessage("已经结账，不能再结");
                                         return;
                                     }
-                                    vGuestFoliosRow = (AccountDataSet.V_GuestFoliosRow)dtTempGuestFolio[0];
+                                    vGuestFoliosRow = dtTempGuestFolio[0];
                                 }
                                 else
                                 {
@@ -359,7 +359,7 @@ namespace Obneza.Hotel
                                             Obneza.Generic.HshotelMessage.CheckInformationMessage("已经结账，不能再结");
                                             return;
                                         }
-                                        vGuestFoliosRow = (AccountDataSet.V_GuestFoliosRow)dtTempGuestFolio[0];
+                                        vGuestFoliosRow = dtTempGuestFolio[0];
                                     }
                                     else
                                     {
@@ -648,7 +648,7 @@ namespace Obneza.Hotel
                             {
                                 FrmDeposit frmDeposit = new FrmDeposit();
                                 frmDeposit.IsReservation = true;
-                                frmDeposit.DrowReservationForms = (ReserveDataSet.V_ReservationFormsRow)vorRow;
+                                frmDeposit.DrowReservationForms = vorRow;
                                 frmDeposit.ShowDialog();
                             }
                             if (vorRow.Status == 2)

@@ -136,7 +136,7 @@ namespace Obneza.Hotel
 
             // The "all" option counts every building with the "%" wildcard. Otherwise only the
             // building of the selected tab is counted.
-            if (((RadioButton)rbAll).Checked)
+            if (rbAll.Checked)
             {
                 m_RoomsStatusDictionary = m_Room.RoomsStatusCount(this.m_vRoomDT, "%");
             }
@@ -180,7 +180,7 @@ namespace Obneza.Hotel
                         RoomOOCount += Convert.ToInt32(statusCount.Value);
                         break;
                     case "GuestCount":
-                        if (((RadioButton)rbAll).Checked)
+                        if (rbAll.Checked)
                         {
                             lbGuestCount.Text = "在住人数：" + statusCount.Value;
                         }
@@ -781,7 +781,7 @@ namespace Obneza.Hotel
             }
 
             //Group 应该是变化的(数目和本身内容发生变化 条目中的Group 也应该打上特定的Group)
-            if (((RadioButton)rbOnFloor).Checked)
+            if (rbOnFloor.Checked)
             {
                 this.m_Condition = "OnFloor";
                 if (cbByFloor.SelectedIndex == 0)
@@ -793,30 +793,30 @@ namespace Obneza.Hotel
                     m_ListViewCurrentUse = m_ListViewGroup2OnFloorDesc;
                 }
             }
-            else if (((RadioButton)rbRoomStatus).Checked)
+            else if (rbRoomStatus.Checked)
             {
                 this.m_Condition = "RoomStatus";
                 m_ListViewCurrentUse = m_ListViewRoomStatus;
             }
-            else if (((RadioButton)rbRoomType).Checked)
+            else if (rbRoomType.Checked)
             {
                 this.m_Condition = "RoomType";
                 m_ListViewCurrentUse = m_ListViewRoomType;
             }
-            else if (((RadioButton)rbRelation).Checked)
+            else if (rbRelation.Checked)
             {
                 // In relation mode, the subitem key comes from the radio button's Tag, which must
                 // name an existing subitem ("Relation") or the indexer gives null.
-                this.m_Condition = ((RadioButton)rbRelation).Tag.ToString();
+                this.m_Condition = rbRelation.Tag.ToString();
                 m_ListViewCurrentUse = m_ListViewCombineRooms;
 
-            }else if(((RadioButton)rbRoomTypeRoomStatus).Checked)
+            }else if(rbRoomTypeRoomStatus.Checked)
             {
                 this.m_Condition = "RoomTypeRoomStatus";
                 m_ListViewCurrentUse = m_ListViewRoomTypeAndRoomStatus;
             }
 
-            if (((RadioButton)rbOnFloor).Checked)
+            if (rbOnFloor.Checked)
             {
                 cbByFloor.BackColor = Color.White;
             }
@@ -825,7 +825,7 @@ namespace Obneza.Hotel
                 cbByFloor.BackColor = Color.FromArgb(0xd4, 0xd0, 200);
             }
 
-            if (((RadioButton)rbRoomTypeRoomStatus).Checked)
+            if (rbRoomTypeRoomStatus.Checked)
             {
                 cbRoomType.BackColor = Color.White;
                 cbRoomStatus.BackColor = Color.White;
@@ -853,9 +853,9 @@ namespace Obneza.Hotel
                 listViewItem.Group = GetGroup(listViewItem.SubItems[m_Condition].Text, this.lvRoomStatus.Groups);
             }
             this.lvRoomStatus.EndUpdate();
-            cbByFloor.Enabled = ((RadioButton)rbOnFloor).Checked;
-            cbRoomStatus.Enabled = ((RadioButton)rbRoomTypeRoomStatus).Checked;
-            cbRoomType.Enabled = ((RadioButton)rbRoomTypeRoomStatus).Checked;
+            cbByFloor.Enabled = rbOnFloor.Checked;
+            cbRoomStatus.Enabled = rbRoomTypeRoomStatus.Checked;
+            cbRoomType.Enabled = rbRoomTypeRoomStatus.Checked;
 
             if (m_ListViewCurrentUse.Count > 0)
             {

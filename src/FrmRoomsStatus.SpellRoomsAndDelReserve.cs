@@ -775,7 +775,7 @@ namespace Obneza.Hotel
             if (lvRoomStatus.SelectedItems.Count == 1)
             {
                 getVRoomInventoryRow();
-                if (((int)m_vRoomInventoryRow.Status) == ((int)EnumGuestSatus.在住) || ((int)m_vRoomInventoryRow.Status) == ((int)EnumGuestSatus.逃账在住))
+                if (m_vRoomInventoryRow.Status == ((int)EnumGuestSatus.在住) || m_vRoomInventoryRow.Status == ((int)EnumGuestSatus.逃账在住))
                 {
                     if (!m_vRoomInventoryRow.IsRegistrationGroupIdNull())
                     {
