@@ -659,27 +659,27 @@ namespace Obneza.Hotel
         {
             //房类
             m_RoomTypeDataTable = m_RoomType.GetRoomTypes();
-            roomTypeBindingSource.DataSource = (DataTable)m_RoomTypeDataTable;
+            roomTypeBindingSource.DataSource = m_RoomTypeDataTable;
             //签证类型绑定
             m_VisaTypesDataTable = m_VisaType.GetVisaTypes();
-            visaTypeBindingSource.DataSource = (DataTable)m_VisaTypesDataTable;
+            visaTypeBindingSource.DataSource = m_VisaTypesDataTable;
 
 
             //客人级别
             m_CustomerRanksDataTable = m_CustomerRank.GetCustomerRanks();
-            customerLevelBindingSource.DataSource = (DataTable)m_CustomerRanksDataTable;
+            customerLevelBindingSource.DataSource = m_CustomerRanksDataTable;
             //证件类别
             m_IdTypesDataTable = m_IdType.GetIDTypes();
-            iDTypeBindingSource.DataSource = (DataTable)m_IdTypesDataTable;
+            iDTypeBindingSource.DataSource = m_IdTypesDataTable;
 
             //房价折扣原因
             m_RoomRateDiscountReasonsDataTable = m_RoomRateDiscountReason.GetRoomRateDiscountReason();
-            RoomRateDiscountReasonBindingSource.DataSource = (DataTable)m_RoomRateDiscountReasonsDataTable;
+            RoomRateDiscountReasonBindingSource.DataSource = m_RoomRateDiscountReasonsDataTable;
              
             try
             {
                 m_ClubCardTypeDT = m_ClubCardType.GetClubCardTypes();
-                ClubCardTypeBindingSource.DataSource = (DataTable)m_ClubCardTypeDT;
+                ClubCardTypeBindingSource.DataSource = m_ClubCardTypeDT;
             }
             catch (Exception ex)
             {
@@ -687,14 +687,14 @@ namespace Obneza.Hotel
             }
             //房间绑定
             m_VRoomsDT = m_room.GetV_Rooms(EnumRoomStatus.All);
-            RoomNoBindingSource.DataSource = (DataTable)m_VRoomsDT;
+            RoomNoBindingSource.DataSource = m_VRoomsDT;
             //房价类型绑定
             m_RoomRateTypesDT = m_RoomRateType.GetRoomRates();
-            RoomRateTypeBindingSource.DataSource = (DataTable)m_RoomRateTypesDT;
+            RoomRateTypeBindingSource.DataSource = m_RoomRateTypesDT;
 
             //客人类型绑定
             m_GuestCateDT = m_GuestCategory.GetGuestCategories();
-            CustomerTypeBindingSource.DataSource = (DataTable)m_GuestCateDT;
+            CustomerTypeBindingSource.DataSource = m_GuestCateDT;
             //绑定单位
             m_CompanyDt = companies.GetCompaniesByContract(HsHotelEnvironment.GetServerDatetime());
             // Only companies whose contract is valid at the current server time are listed.
@@ -702,28 +702,28 @@ namespace Obneza.Hotel
 
             //民族
             m_NationDT = m_Nation.GetNations();
-            NationBindingSource.DataSource = (DataTable)m_NationDT;
+            NationBindingSource.DataSource = m_NationDT;
             //国籍
             m_CountryDT = m_Country.GetCountries();
-            CountryBindingSource.DataSource = (DataTable)m_CountryDT;
+            CountryBindingSource.DataSource = m_CountryDT;
 
             //客房经理绑定
             m_EmployeeDT = m_Employee.GetEmployees(true);
-            CustomerManageBindingSource.DataSource = (DataTable)m_EmployeeDT;
+            CustomerManageBindingSource.DataSource = m_EmployeeDT;
             //绑定合约单位
             m_AgenciesDT = m_Agency.GetAgencies();
-            AgencyBindingSource.DataSource = (DataTable)m_AgenciesDT;
+            AgencyBindingSource.DataSource = m_AgenciesDT;
             //绑定预订类型
             ReserveTypeDT = mReserveType.GetReserveTypes();
-            ReserveTypebindingSource.DataSource = (DataTable)ReserveTypeDT;
+            ReserveTypebindingSource.DataSource = ReserveTypeDT;
             #region 绑定预订渠道
             //绑定预订渠道
             ReserveChannelsDT = mReserveChannel.GetReserveChannels();
-            ReserveChannelbindingSource.DataSource = (DataTable)ReserveChannelsDT;
+            ReserveChannelbindingSource.DataSource = ReserveChannelsDT;
              
             #endregion
             vReservationFormsDT = m_Reserve.GetReservationForms();
-            ReserveNoBindingSource.DataSource = (DataTable)vReservationFormsDT;
+            ReserveNoBindingSource.DataSource = vReservationFormsDT;
 
             //预订类型
             dtCenterType = mReserveCenterType.GetReserveCenterType();

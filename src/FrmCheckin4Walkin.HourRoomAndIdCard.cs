@@ -689,7 +689,7 @@ namespace Obneza.Hotel
                 System.IO.MemoryStream stream = new System.IO.MemoryStream(ByteData);
 
                 System.Drawing.Bitmap img = new Bitmap(stream);
-                pbImage.Image = (Image)img;
+                pbImage.Image = img;
 
                 // The photo is stored on the registration row as bytes, converted from the
                 // displayed image.

@@ -161,7 +161,7 @@ namespace Obneza.Hotel
                                     {
                                         if (!vri.IsBedStyleNull())
                                         {
-                                            V_RegistrationGuestsRow2.NumberOfAdults = (int)vri.BedsCount;
+                                            V_RegistrationGuestsRow2.NumberOfAdults = vri.BedsCount;
                                         }
                                         else
                                         {
