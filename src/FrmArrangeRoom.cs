@@ -317,7 +317,7 @@ namespace Obneza.Hotel
             {
                 if (IListV_RegistrationGuestsRow[j].RoomNo != mRoomrow.RoomNo)
                 {
-                    HsHotelDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsRow row = IListV_RegistrationGuestsRow[j] as HsHotelDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsRow;
+                    HsHotelDAL.HotelDAL.CheckInDataSet.V_RegistrationGuestsRow row = IListV_RegistrationGuestsRow[j];
                     templist.Add(row);
                 }
 

@@ -1575,7 +1575,7 @@ namespace Obneza.Hotel
                     m_BalanceTicket = brow.Id;
                     try
                     {
-                        m_WhyCardPaymentsId = (Guid)brow.WhyCardPayMentsId;//好会员交易Id
+                        m_WhyCardPaymentsId = brow.WhyCardPayMentsId;//好会员交易Id
                     }
                     catch
                     {
@@ -1943,7 +1943,7 @@ namespace Obneza.Hotel
                     }
                     logOffRoomCards.Flag = mFlag;
                     logOffRoomCards.RoomNo = roomInventoryRow.RoomNo;
-                    logOffRoomCards.Folioid = (Guid)roomInventoryRow.FolioId;
+                    logOffRoomCards.Folioid = roomInventoryRow.FolioId;
                     logOffRoomCards.MRoomStatus = 0;
                     logOffRoomCards.RoomLockPort = mSetting.RoomLockPort;
                     logOffRoomCards.RoomLockType = mSetting.RoomLockType;
@@ -1965,7 +1965,7 @@ namespace Obneza.Hotel
                     FrmLogOffRoomCards logOffRoomCards = new FrmLogOffRoomCards();
 
                     logOffRoomCards.Flag = mFlag;
-                    logOffRoomCards.Folioid = (Guid)roomInventoryRow.FolioId;
+                    logOffRoomCards.Folioid = roomInventoryRow.FolioId;
                     logOffRoomCards.RoomNo = roomInventoryRow.RoomNo;
                     // This case passes MRoomStatus 1, where the status-2 case above passes 0.
                     logOffRoomCards.MRoomStatus = 1;
