@@ -71,7 +71,7 @@ namespace Obneza.Hotel.Cashier
             // empty.
             if (dtVGuest == null || dtVGuest.Rows.Count < 1)
             {
-                dtVGuest = new Obneza.Hotel.Guest().GetAllGuests() as GuestDataSet.V_GuestsDataTable;
+                dtVGuest = new Obneza.Hotel.Guest().GetAllGuests();
             }
             // Only an exact 11-character entry is looked up. Any other non-empty length is
             // rejected below, and an empty box skips this step.

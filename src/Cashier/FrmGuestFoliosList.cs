@@ -525,7 +525,7 @@ namespace Obneza.Hotel.Cashier
             m_VGuestFoliosRow = (AccountDataSet.V_GuestFoliosRow)viewRow.Row;
             // Reading RegistrationGroupId throws on a DBNull value, so the selected group row must
             // carry a group id.
-            Guid? registrationGroupId = new Guid?(m_VGuestFoliosRow.RegistrationGroupId);
+            Guid? registrationGroupId = m_VGuestFoliosRow.RegistrationGroupId;
             Guid folioid = m_VGuestFoliosRow.FolioId;
             string repTitle = "成员账务";
             string repName = @"HotelBusinessReports\MemberFoliosByAGroup.rdlc";

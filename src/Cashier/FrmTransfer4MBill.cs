@@ -28,7 +28,7 @@ namespace Obneza.Hotel.Cashier
 
             this.KeyPreview = true;
             this.CancelButton = btnCancel;
-            ((Control)txtlistRoomNo.textBox).Validated += new System.EventHandler(this.txtlistRoomNo_ValueChanged);
+            txtlistRoomNo.textBox.Validated += new System.EventHandler(this.txtlistRoomNo_ValueChanged);
 
             txtlistRoomNo.textBox.BorderColor = Color.White;
             txtlistName.textBox.BorderColor = Color.White;

@@ -164,7 +164,7 @@ namespace Obneza.Hotel.Cashier
         /// </summary>
         public bool MemberOnLine_UpLoadBill(bool isWhyCard, string whyCardId, bool isUpdScoreValue, int payPrice, AccountDataSet.V_GuestFoliosRow folio)
         {
-            return MemberOnLine_UpLoadBill(isWhyCard, whyCardId, (decimal)payPrice, isUpdScoreValue, folio);
+            return MemberOnLine_UpLoadBill(isWhyCard, whyCardId, payPrice, isUpdScoreValue, folio);
         }
     }
 }
