@@ -325,7 +325,7 @@ namespace Obneza.Hotel.HouseKeeping
                 }
                 // Assumes the folio lookup returns at least one row. Indexing [0] on an empty
                 // table throws.
-                VGuestFoliosRow = (AccountDataSet.V_GuestFoliosRow)(mGuestFolio.GetFolio(mDrowVRegistrationGuest.FolioId)[0]);
+                VGuestFoliosRow = mGuestFolio.GetFolio(mDrowVRegistrationGuest.FolioId)[0];
                 bRow.RegistrationFormId = mDTVRegistrationGuest[0].RegistrationFormId;
                 bRow.DepartureDate = mDTVRegistrationGuest[0].DepartureDate;
                 bRow.GuestName = mDTVRegistrationGuest[0].GuestName;

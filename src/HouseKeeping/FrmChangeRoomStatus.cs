@@ -262,7 +262,7 @@ namespace Obneza.Hotel.HouseKeeping
                             HotelUpLoad4Center mHotelUpLoad4Center = new HotelUpLoad4Center();
                             if (arryRoomNo != null)
                                 foreach (string strTemp in arryRoomNo)
-                                    RoomNo.Add(strTemp as string);
+                                    RoomNo.Add(strTemp);
 
                             try
                             {

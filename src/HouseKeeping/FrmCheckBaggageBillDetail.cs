@@ -685,7 +685,7 @@ namespace Obneza.Hotel.HouseKeeping
                 {
                     // Only room statuses 2 and 16 are accepted, and only when creating a bill.
                     // Modify accepts a matched room in any status.
-                    if ((m_vRoomInventoryRow.Status != (short)2 && m_vRoomInventoryRow.Status != (short)16) &&
+                    if ((m_vRoomInventoryRow.Status != 2 && m_vRoomInventoryRow.Status != 16) &&
                         openflg == EnumOpenFormFlag.NewFlag)
                     {
                         errormessage = "请选择在住房间的房间号！";

@@ -1813,7 +1813,7 @@ namespace Obneza.Hotel.HouseKeeping
             OperateLog log = new OperateLog();
             try
             {
-                decimal? scoreValueFlag = new decimal?(0);//积分值
+                decimal? scoreValueFlag = 0;//积分值
 
                 row = mTakeOutSales.SaveTakeOutSales_WHY(FolioNo,
                                                         DepartmentId,
