@@ -261,7 +261,7 @@ namespace Obneza.Hotel.Reception
         public FrmRelet()
         {
             this.InitializeComponent();
-            Obneza.Common.ColorPlan.SetFrmColor(this as Form);
+            Obneza.Common.ColorPlan.SetFrmColor(this);
         }
 
         protected override void Dispose(bool disposing)
@@ -1984,7 +1984,7 @@ namespace Obneza.Hotel.Reception
                 return;
             }
             System.DateTime time = this.dtOringinalDepartureDate.Value;
-            if (time.AddDays((double)Convert.ToInt32(this.txtDayCount.Text.Trim())) < this.dtArrivalDate.Value)
+            if (time.AddDays(Convert.ToInt32(this.txtDayCount.Text.Trim())) < this.dtArrivalDate.Value)
             {
                 HshotelMessage.DeleteFaltMessage("请录入合理的天数！");
                 e.Cancel = true;
@@ -1993,7 +1993,7 @@ namespace Obneza.Hotel.Reception
             {
                 // Negative counts that pass here are still refused by checkData when OK is
                 // pressed, because it rejects any "-".
-                this.dtCurrentDepartureDate.Value = this.dtOringinalDepartureDate.Value.AddDays((double)Convert.ToInt32(this.txtDayCount.Text.Trim()));
+                this.dtCurrentDepartureDate.Value = this.dtOringinalDepartureDate.Value.AddDays(Convert.ToInt32(this.txtDayCount.Text.Trim()));
             }
         }
 

@@ -323,7 +323,7 @@ namespace Obneza.Hotel.Reception
             DateTime oldDate = dtOringinalDepartureDate.Value;
             d = Convert.ToDateTime(oldDate.ToString("yyyy-MM-dd"));
             d1 = Convert.ToDateTime(dtCurrentDepartureDate.Value.ToString("yyyy-MM-dd"));
-            txtDayCount.Text = ((TimeSpan)(d1 - d)).Days.ToString();
+            txtDayCount.Text = (d1 - d).Days.ToString();
         }
 
         private void txtDayCount_Validated(object sender, EventArgs e)

@@ -46,11 +46,11 @@ namespace Obneza.Hotel.Reservation
             // taken.
             if (this.m_showViewer)
             {
-                base.PrintViews(sReportPath, title, (object)bindingSource, "Obneza_TalvoZoDAL_HotelDAL_V_ReservationFormsDataTable");
+                base.PrintViews(sReportPath, title, bindingSource, "Obneza_TalvoZoDAL_HotelDAL_V_ReservationFormsDataTable");
             }
             else
             {
-                base.PrintViewQuery(sReportPath, title, (object)bindingSource, "Obneza_TalvoZoDAL_HotelDAL_V_ReservationFormsDataTable");
+                base.PrintViewQuery(sReportPath, title, bindingSource, "Obneza_TalvoZoDAL_HotelDAL_V_ReservationFormsDataTable");
             }
         } 
         #region "按钮方法"

@@ -113,7 +113,7 @@ namespace Obneza.Hotel.Reservation
             if (mReservationForm.IsNull("Id")) return;
             DbHelper.Execute("delete from blockedrooms where reservationformid = @p0; delete from blockedroomtypes where reservationformid = @p0;" +
                 " delete from reservationforms where id = @p0; delete from folios where id = @p1",
-                mReservationForm.Id, mReservationForm.IsNull("FolioId") ? (object)Guid.Empty : mReservationForm.FolioId);
+                mReservationForm.Id, mReservationForm.IsNull("FolioId") ? Guid.Empty : mReservationForm.FolioId);
         }
 
         /// <summary>
@@ -183,7 +183,7 @@ namespace Obneza.Hotel.Reservation
             int status = Convert.ToInt32(DbHelper.Scalar("select status from reservationforms where id = @p0", id) ?? 0);
             if (status != StatusReserved) throw new InvalidOperationException("只有预订状态的预订单才能取消");
             DbHelper.Execute("update reservationforms set status = @p1, comment = @p2 where id = @p0", id, StatusCanceled, reason);
-            DbHelper.Execute("update folios set status = 4 where id = @p0", mReservationForm.IsNull("FolioId") ? (object)Guid.Empty : mReservationForm.FolioId);
+            DbHelper.Execute("update folios set status = 4 where id = @p0", mReservationForm.IsNull("FolioId") ? Guid.Empty : mReservationForm.FolioId);
             DbHelper.Execute("delete from blockedroomtypes where reservationformid = @p0", id);
             DbHelper.Execute("delete from hotel_blockedroomtypesrate where reservationformid = @p0", id);
             DataTable rooms = DbHelper.Fill(new DataTable(), "select roomno from blockedrooms where reservationformid = @p0 and status = @p1", id, BlockedIsBooking);
