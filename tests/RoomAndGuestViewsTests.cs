@@ -7,9 +7,9 @@ using Xunit;
 namespace Hotel.Tests
 {
     /// <summary>
-    /// 第一部分 DataSet 的视图：视图经强类型表读出的，正是其底表所存的
+    /// 房间、客人、物品、会议的视图：视图经强类型表读出的，正是其底表所存的
     /// </summary>
-    public class DataSetATests : IDisposable
+    public class RoomAndGuestViewsTests : IDisposable
     {
         /// <summary>
         /// 本类登记的登记单（其账户并不存在）：每个测试后删去，免得别的测试见到这些在住客人

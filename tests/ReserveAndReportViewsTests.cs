@@ -10,9 +10,9 @@ using Xunit;
 namespace Hotel.Tests
 {
     /// <summary>
-    /// 第三部分 DataSet 的视图与函数：经强类型表读出的，正是其底表所存的
+    /// 预订、团体、会员、报表的视图与函数：经强类型表读出的，正是其底表所存的
     /// </summary>
-    public class DataSetCTests
+    public class ReserveAndReportViewsTests
     {
         /// <summary>
         /// 新建一个房型及其 count 间房，返回房型 Id

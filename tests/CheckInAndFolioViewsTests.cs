@@ -9,9 +9,9 @@ using Xunit;
 namespace Hotel.Tests
 {
     /// <summary>
-    /// 数据集B（入住、账务、返佣、手机支付）的视图与函数：返回其表中所存的内容
+    /// 入住、账务、返佣、手机支付的视图与函数：返回其表中所存的内容
     /// </summary>
-    public class DataSetBTests
+    public class CheckInAndFolioViewsTests
     {
         /// <summary>
         /// 登记一间房：房型、账户、登记单、客人、住客（主客，在住），返回账户Id
