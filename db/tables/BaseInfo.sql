@@ -1,4 +1,4 @@
--- 基础资料（base 部分）补充的表
+-- 基础资料（BaseInfo）补充的表
 
 -- 房价类的适用对象：协议单位（Company）、常客（Customer）、会员卡类别（ClubCardType）各自专用的房价类及有效期
 create table if not exists hotel_roomratetypeapply (
