@@ -10,9 +10,9 @@ using Xunit;
 namespace Hotel.Tests
 {
     /// <summary>
-    /// 首个提交调用处的修补：团体批量退房、手写签名保存、调价时去掉协议单位
+    /// 窗体所调用的业务方法：团体批量退房、手写签名保存、调价时去掉协议单位
     /// </summary>
-    public class Mends2Tests : IClassFixture<FreshDatabase>, IDisposable
+    public class BusinessCallsTests : IClassFixture<FreshDatabase>, IDisposable
     {
         private readonly GuestFolio mGuestFolio = new GuestFolio();
         private readonly List<Guid> mFolios = new List<Guid>();
