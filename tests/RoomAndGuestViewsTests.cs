@@ -18,8 +18,8 @@ namespace Hotel.Tests
 
         public void Dispose()
         {
-            DbHelper.Execute("delete from registrationguests where registrationformid = any(@p0)", (object)Forms.ToArray());
-            DbHelper.Execute("delete from registrationforms where id = any(@p0)", (object)Forms.ToArray());
+            DbHelper.Execute("delete from registrationguests where registrationformid = any(@p0)", Forms.ToArray());
+            DbHelper.Execute("delete from registrationforms where id = any(@p0)", Forms.ToArray());
             Forms.Clear();
         }
 
