@@ -163,7 +163,7 @@ namespace Obneza.Hotel.Cashier
                     // 按项目：对该项目入一笔负数，记为冲账；同按单据，记在账户的宾客名下，摘要带冲账原因
                     Guid cashierId = HsHotelEnvironment.CurrentOperator == null ? Guid.Empty : HsHotelEnvironment.CurrentOperator.Id;
                     Guid guestId = m_VGuestFoliosRow == null || m_VGuestFoliosRow.IsRegistrationGuestIdNull() ? Guid.Empty : m_VGuestFoliosRow.RegistrationGuestId;
-                    AccountDataSet.V_ChargePaymentsDataTable result = m_BalanceAccountTypeNo == "01"
+                    AccountDataSet.V_ChargePaymentsDataTable result = m_BalanceAccountTypeNo == GuestFolio.PaymentTypeNo
                         ? guestFolio.EnterPayment(m_RoomNo, guestId, m_FolioId, m_ItemId, -amount, "冲账：" + reason, cashierId, null, null, 0, reason, false)
                         : guestFolio.EnterCharge(m_RoomNo, guestId, m_FolioId, null, m_ItemId, -amount, "冲账：" + reason, reason, null);
                     DbHelper.Execute("update chargepayments set isstrikeabalance = true, isadjustmentbalance = true where id = @p0", result[0].ChargePaymentId);
@@ -206,7 +206,7 @@ namespace Obneza.Hotel.Cashier
             m_ItemName = row.Chargename;
             m_BalanceAccountTypeNo = row.BalanceAccountTypeNo;
             m_IsAdjustmentBalance4Bill = false;
-            m_IsCharge = row.BalanceAccountTypeNo != "01";
+            m_IsCharge = row.BalanceAccountTypeNo != GuestFolio.PaymentTypeNo;
             m_Amount = m_IsCharge ? (row.IsDebitNull() ? 0 : row.Debit) : (row.IsCreditNull() ? 0 : row.Credit);
             this.txtAmount.Text = m_Amount.ToString("0.00");
         }

@@ -107,7 +107,7 @@ namespace Obneza.Hotel.Cashier
             }
             try
             {
-                new GuestFolio().Transfer4MBill(m_VGuestFoliosRow, m_TargetFolioRow, null, ItemId, BalanceAccountTypeNo != "01",
+                new GuestFolio().Transfer4MBill(m_VGuestFoliosRow, m_TargetFolioRow, null, ItemId, BalanceAccountTypeNo != GuestFolio.PaymentTypeNo,
                     this.txtRemark.Text.Trim(), true, bills);
             }
             catch (Exception ex)
@@ -163,7 +163,7 @@ namespace Obneza.Hotel.Cashier
                     return m_DRowvChargePayments.IsDebit ? m_DRowvChargePayments.Debit : m_DRowvChargePayments.Credit;
                 }
                 if (m_UfnLedgerSummaryByChargeRow == null) return 0;
-                if (m_UfnLedgerSummaryByChargeRow.BalanceAccountTypeNo == "01")
+                if (m_UfnLedgerSummaryByChargeRow.BalanceAccountTypeNo == GuestFolio.PaymentTypeNo)
                 {
                     return m_UfnLedgerSummaryByChargeRow.IsCreditNull() ? 0 : m_UfnLedgerSummaryByChargeRow.Credit;
                 }
