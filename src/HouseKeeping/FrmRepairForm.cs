@@ -106,7 +106,7 @@ namespace Obneza.Hotel.HouseKeeping
                 return false;
             }
             int roomStatus = Convert.ToInt32(status);
-            if (roomStatus == 2 || roomStatus == 16 || roomStatus == 8 || roomStatus == 32)
+            if (roomStatus == (int)EnumRoomStatus.OC || roomStatus == (int)EnumRoomStatus.OD || roomStatus == (int)EnumRoomStatus.BLO || roomStatus == (int)EnumRoomStatus.OO)
             {
                 HshotelMessage.CheckInformationMessage("房间" + roomNo + "是在住、预留或维修房，不能办理维修！");
                 return false;

@@ -147,7 +147,7 @@ namespace Obneza.Hotel
             {
                 throw new ApplicationException("房间" + newRoomNo + "不存在！");
             }
-            if (rooms[0].IsStatusNull() || rooms[0].Status != 1)
+            if (rooms[0].IsStatusNull() || rooms[0].Status != (int)EnumRoomStatus.VC)
             {
                 throw new ApplicationException("房间" + newRoomNo + "不是空净房，不能换入！");
             }

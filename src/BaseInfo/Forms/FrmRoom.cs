@@ -44,7 +44,7 @@ namespace Obneza.BaseInfo
         protected override void InitNewRow(DataRow row)
         {
             base.InitNewRow(row);
-            ((CommonInfo4HotelDataSet.RoomsRow)row).Status = 1;
+            ((CommonInfo4HotelDataSet.RoomsRow)row).Status = (int)EnumRoomStatus.VC;
         }
     }
 }
