@@ -51,13 +51,13 @@ public partial class FrmRoomsStatus4Panel : Form
                     return;
                 }
                 CommonInfo4HotelDataSet.V_RoomInventoryRow moveVRoomInventoryRow = this.FlPanel.SelectedItems[0].VRoomInventoryRow;
-                // Both source status values 2 and 0x10 take the same move or combine path. A
+                // Both source states OC and OD take the same move or combine path. A
                 // change here must keep them paired, as they are in the target test further down.
-                if ((moveVRoomInventoryRow.Status == 2) || (moveVRoomInventoryRow.Status == 0x10))
+                if ((moveVRoomInventoryRow.Status == (int)EnumRoomStatus.OC) || (moveVRoomInventoryRow.Status == (int)EnumRoomStatus.OD))
                 {
-                    // The target must have status 1 for a move. Any other target status goes to
+                    // The target must be VC for a move. Any other target status goes to
                     // the combine branch.
-                    if (vRoomInventoryRow.Status == 1)
+                    if (vRoomInventoryRow.Status == (int)EnumRoomStatus.VC)
                     {
                         // The permission dictionary is indexed by the enum name. A missing key
                         // throws KeyNotFoundException, which lands in the outer catch.
@@ -158,8 +158,8 @@ public partial class FrmRoomsStatus4Panel : Form
                         // registration guest. If it is still false below, the room counts as
                         // already combined.
                         bool hasIndividualGuest = false;
-                        // Combining is allowed only between two rooms whose status is 2 or 0x10.
-                        if ((vRoomInventoryRow.Status == 2) || (vRoomInventoryRow.Status == 0x10))
+                        // Combining is allowed only between two rooms that are OC or OD.
+                        if ((vRoomInventoryRow.Status == (int)EnumRoomStatus.OC) || (vRoomInventoryRow.Status == (int)EnumRoomStatus.OD))
                         {
                             if (this.dicRoomStatusPerimt[EnumEmpowerment.两个房间联房.ToString()])
                             {
@@ -309,11 +309,11 @@ public partial class FrmRoomsStatus4Panel : Form
                 }
                 else
                 {
-                    // Status 8 sources are moved through ChangeRoom4BLO, which needs a target with
-                    // status 1 or 4.
-                    if (moveVRoomInventoryRow.Status == 8)
+                    // BLO sources are moved through ChangeRoom4BLO, which needs a target with
+                    // state VC or VD.
+                    if (moveVRoomInventoryRow.Status == (int)EnumRoomStatus.BLO)
                     {
-                        if ((vRoomInventoryRow.Status == 1) || (vRoomInventoryRow.Status == 4))
+                        if ((vRoomInventoryRow.Status == (int)EnumRoomStatus.VC) || (vRoomInventoryRow.Status == (int)EnumRoomStatus.VD))
                         {
                             // The confirmation is asked before the room-type check, so the user
                             // may confirm and still be refused.
@@ -374,10 +374,10 @@ public partial class FrmRoomsStatus4Panel : Form
                             Refurbish();
                         }
                     }
-                    // This is not an else of the status 8 branch, but a status 4 source can never
+                    // This is not an else of the BLO branch, but a VD source can never
                     // match it. The clash window here comes from mdrowVBlockedRooms rather than
                     // from the source row.
-                    if ((moveVRoomInventoryRow.Status == 4) && this.FindRserveRoomToday(moveVRoomInventoryRow.RoomNo))
+                    if ((moveVRoomInventoryRow.Status == (int)EnumRoomStatus.VD) && this.FindRserveRoomToday(moveVRoomInventoryRow.RoomNo))
                     {
                         if (!HshotelMessage.DeleteQueryMessage("确实要预订换房吗?")) return;
                         if (vRoomInventoryRow.RoomTypeId != moveVRoomInventoryRow.RoomTypeId)
@@ -417,7 +417,7 @@ public partial class FrmRoomsStatus4Panel : Form
                             // The return value is ignored; the call is repeated just before the
                             // change.
                             this.FindRserveRoomToday(moveVRoomInventoryRow.RoomNo);
-                            // Unlike the status 8 path, the reservation row is handed over along
+                            // Unlike the BLO path, the reservation row is handed over along
                             // with the two rooms.
                             this.m_Room.ChangeRoom4BLO(moveVRoomInventoryRow, vRoomInventoryRow, this.mdrowVBlockedRooms);
                         }
