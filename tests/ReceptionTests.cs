@@ -257,23 +257,7 @@ namespace Hotel.Tests
             houseKeeping.RepairRoom(houseKeeping.GetRepairFormByRoomNo("105"));
             DbHelper.Execute("delete from repairforms where roomno = '105'");
             // 房态图上选房预订 102（空闲）与 101（换走后的走客房），今天抵店
-            ReserveDataSet.ReservationFormsRow booking = new ReserveDataSet.ReservationFormsDataTable().NewReservationFormsRow();
-            booking.GuestName = "韩梅梅";
-            booking.ArrivalDate = HsHotelEnvironment.GetServerDatetime();
-            booking.DepartureDate = booking.ArrivalDate.AddDays(1);
-            booking.RoomRateTypeId = new Guid("c0000000-0000-0000-0000-000000000001");
-            booking.NumberOfRooms = 2;
-            booking.IsVIPGuest = booking.IsConfidential = false;
-            ReserveDataSet.BlockedRoomsDataTable blocked = new ReserveDataSet.BlockedRoomsDataTable();
-            foreach (string no in new[] { "102", "101" })
-            {
-                ReserveDataSet.BlockedRoomsRow room = blocked.NewBlockedRoomsRow();
-                room.RoomNo = no;
-                room.RoomRate = 288m;
-                room.IsConfidential = false;
-                blocked.AddBlockedRoomsRow(room);
-            }
-            new Obneza.Hotel.Reservation.Reserve { ReservationForm = booking, BlockedRooms = blocked, BlockedRoomTypesDT = new ReserveDataSet.BlockedRoomTypesDataTable() }.EnterReservation4Room();
+            BookTodayForHanMeimei("102", "101");
             int rooms = Convert.ToInt32(DbHelper.Scalar("select count(*) from rooms"));
 
             using (FrmRoomsStatus planA = new FrmRoomsStatus { GetRoomStatusPermit = () => new Dictionary<string, string>() })
@@ -316,21 +300,19 @@ namespace Hotel.Tests
         }
 
         /// <summary>
-        /// 方案 A 房态图“取消预订房间”：一张预订单为同一客人留了 101、102，取消 102 只放掉 102
+        /// 一张今天抵店的预订单，为韩梅梅留下所给的房间
         /// </summary>
-        [Fact]
-        public void PlanAsCancelOfABookedRoomReleasesThatRoomOnly()
+        static void BookTodayForHanMeimei(params string[] rooms)
         {
-            Assert.True(new Operator().Login("admin", "admin"));
             ReserveDataSet.ReservationFormsRow booking = new ReserveDataSet.ReservationFormsDataTable().NewReservationFormsRow();
             booking.GuestName = "韩梅梅";
             booking.ArrivalDate = HsHotelEnvironment.GetServerDatetime();
             booking.DepartureDate = booking.ArrivalDate.AddDays(1);
             booking.RoomRateTypeId = new Guid("c0000000-0000-0000-0000-000000000001");
-            booking.NumberOfRooms = 2;
+            booking.NumberOfRooms = rooms.Length;
             booking.IsVIPGuest = booking.IsConfidential = false;
             ReserveDataSet.BlockedRoomsDataTable blocked = new ReserveDataSet.BlockedRoomsDataTable();
-            foreach (string no in new[] { "101", "102" })
+            foreach (string no in rooms)
             {
                 ReserveDataSet.BlockedRoomsRow room = blocked.NewBlockedRoomsRow();
                 room.RoomNo = no;
@@ -339,6 +321,16 @@ namespace Hotel.Tests
                 blocked.AddBlockedRoomsRow(room);
             }
             new Obneza.Hotel.Reservation.Reserve { ReservationForm = booking, BlockedRooms = blocked, BlockedRoomTypesDT = new ReserveDataSet.BlockedRoomTypesDataTable() }.EnterReservation4Room();
+        }
+
+        /// <summary>
+        /// 方案 A 房态图“取消预订房间”：一张预订单为同一客人留了 101、102，取消 102 只放掉 102
+        /// </summary>
+        [Fact]
+        public void PlanAsCancelOfABookedRoomReleasesThatRoomOnly()
+        {
+            Assert.True(new Operator().Login("admin", "admin"));
+            BookTodayForHanMeimei("101", "102");
             using (FrmRoomsStatus planA = new FrmRoomsStatus { GetRoomStatusPermit = () => new Dictionary<string, string>() })
             {
                 planA.Show();
