@@ -695,8 +695,8 @@ namespace Obneza.Hotel
                 // displayed image.
                 byte[] buf = Generic.Image2Bytes.GetImageBytes(this.pbImage.Image);
                 V_RegistrationGuestsRow.Photo = buf;
-                // Polling stops and the port is closed once a name was read (or a read fails), so a blank read
-                // keeps the timer retrying.
+                // Polling stops and the port is closed once a name was read (or a read fails), so a
+                // blank read keeps the timer retrying.
                 if (txtCustomerName.Text != "")
                 {
                     timer.Enabled = false;

@@ -48,7 +48,8 @@ namespace Obneza.Hotel
             var hasSelectedRoomType = false;
             var typeid = Guid.NewGuid();
             // severalRoomTypes turns true when the listed rows span more than one room type.
-            // hasSelectedRoomType turns true when some row already has the room type selected in the picker.
+            // hasSelectedRoomType turns true when some row already has the room type selected in
+            // the picker.
             if (iListV_RegistrationGuestsRow.Count > 0)
             {
                 typeid = iListV_RegistrationGuestsRow[0].RoomTypeId;

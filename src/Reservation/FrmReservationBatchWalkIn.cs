@@ -1107,11 +1107,11 @@ namespace Obneza.Hotel.Reservation
             }
             // These fields are set to empty on the bound row before the editor opens when they
             // hold no value. On cancel, refurbish reloads the rows from the server.
-            if (VRegistrationGuestsRow.IsNull("Email")) VRegistrationGuestsRow.Email = "";
-            if (VRegistrationGuestsRow.IsNull("Zip")) VRegistrationGuestsRow.Zip = "";
-            if (VRegistrationGuestsRow.IsNull("Favourites")) VRegistrationGuestsRow.Favourites = "";
-            if (VRegistrationGuestsRow.IsNull("Taboo")) VRegistrationGuestsRow.Taboo = "";
-            if (VRegistrationGuestsRow.IsNull("Occupation")) VRegistrationGuestsRow.Occupation = "";
+            if (VRegistrationGuestsRow.IsEmailNull()) VRegistrationGuestsRow.Email = "";
+            if (VRegistrationGuestsRow.IsZipNull()) VRegistrationGuestsRow.Zip = "";
+            if (VRegistrationGuestsRow.IsFavouritesNull()) VRegistrationGuestsRow.Favourites = "";
+            if (VRegistrationGuestsRow.IsTabooNull()) VRegistrationGuestsRow.Taboo = "";
+            if (VRegistrationGuestsRow.IsOccupationNull()) VRegistrationGuestsRow.Occupation = "";
 
             FrmResidence m_FrmResidence = new FrmResidence();
             m_FrmResidence.openflag = EnumOpenFormFlag.Update;
