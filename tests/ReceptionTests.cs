@@ -336,15 +336,7 @@ namespace Hotel.Tests
                 planA.Show();
                 ((System.Windows.Forms.ListView)Field(planA, "lvRoomStatus")).Items.Cast<System.Windows.Forms.ListViewItem>()
                     .Single(t => ((CommonInfo4HotelDataSet.V_RoomInventoryRow)t.Tag).RoomNo == "102").Selected = true;
-                System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
-                timer.Tick += delegate
-                {
-                    foreach (System.Windows.Forms.Form open in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
-                        if (open.Modal) (((open.AcceptButton as System.Windows.Forms.Button) ?? (open.ActiveControl as System.Windows.Forms.Button))).PerformClick();
-                };
-                timer.Start();
-                Click(planA, "EscReserveRoomToolStripMenuItem_Click");
-                timer.Dispose();
+                PressingMessages(planA, () => Click(planA, "EscReserveRoomToolStripMenuItem_Click"));
             }
             Assert.Equal(new[] { 8, 1 }, new[] { RoomStatus("101"), RoomStatus("102") });
         }
@@ -421,17 +413,9 @@ namespace Hotel.Tests
             GuestDataSet.V_GuestsNotIncludeCustomerDataTable rows = DbHelper.Fill(new GuestDataSet.V_GuestsNotIncludeCustomerDataTable(),
                 "select * from v_guestsnotincludecustomer where id = any(@p0) order by birthdate nulls first", (object)new[] { kept, merged });
             using (FrmUniteGuest_iu form = new FrmUniteGuest_iu { GuestsRow = rows[0], ListVGuests = rows.ToList() })
-            using (System.Windows.Forms.Timer confirm = new System.Windows.Forms.Timer { Interval = 200 })
             {
                 form.Show();
-                confirm.Tick += delegate
-                {
-                    foreach (System.Windows.Forms.Form open in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
-                        foreach (System.Windows.Forms.Control ok in open.Controls)
-                            if (open.Modal && ok is System.Windows.Forms.Button && ok.Text == "OK") ((System.Windows.Forms.Button)ok).PerformClick();
-                };
-                confirm.Start();
-                Click(form, "btnCreateRoomGuest_Click");
+                PressingMessages(form, () => Click(form, "btnCreateRoomGuest_Click"));
             }
             Assert.Equal(new DateTime(1980, 5, 6), DbHelper.Scalar("select birthdate from guests where id = @p0", kept));
         }
@@ -661,6 +645,14 @@ namespace Hotel.Tests
         /// </summary>
         private static List<string> ShowPressingMessages(System.Windows.Forms.Form form)
         {
+            return PressingMessages(form, form.Show);
+        }
+
+        /// <summary>
+        /// 执行 act，其间弹出的模态窗体（提示、询问）都按确定，返回它们的标题
+        /// </summary>
+        private static List<string> PressingMessages(System.Windows.Forms.Form form, Action act)
+        {
             List<string> messages = new List<string>();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += delegate
@@ -676,7 +668,7 @@ namespace Hotel.Tests
                 }
             };
             timer.Start();
-            form.Show();
+            act();
             timer.Dispose();
             return messages;
         }
