@@ -452,6 +452,7 @@ namespace Hotel.Tests
                 {
                     owner.Show();
                     WeakReference dialog = ShowDialogWithMessage(owner);
+                    Application.DoEvents();
                     GC.Collect();
                     GC.WaitForPendingFinalizers();
                     Assert.False(dialog.IsAlive);
