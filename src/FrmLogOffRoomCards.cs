@@ -578,7 +578,7 @@ namespace Obneza.Hotel
                 }
                 try
                 {
-                    btnReadCard.PerformClick();
+                    btnReadCard_Click(btnReadCard, EventArgs.Empty);
                     // The cancel goes ahead only when the room shown in the room list equals the
                     // room of the selected card row.
                     if (txtListRoomNo.textBox.Text != roomNo)

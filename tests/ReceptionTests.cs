@@ -40,6 +40,7 @@ namespace Hotel.Tests
             DbHelper.Execute("delete from registrationguests where registrationformid in (select id from registrationforms where roomno = any(@p0))", (object)Rooms);
             DbHelper.Execute("delete from registrationforms where roomno = any(@p0)", (object)Rooms);
             DbHelper.Execute("delete from blockedrooms where roomno = any(@p0)", (object)Rooms);
+            DbHelper.Execute("delete from hotel_roomcards where roomno = any(@p0)", (object)Rooms);
             foreach (Guid id in mGuests)
             {
                 DbHelper.Execute("delete from guests where id = @p0", id);
@@ -616,6 +617,32 @@ namespace Hotel.Tests
             {
                 DbHelper.Execute("delete from employeepermits where employeeid = @p0", id);
                 DbHelper.Execute("delete from employees where id = @p0", id);
+            }
+        }
+
+        /// <summary>
+        /// 注销房卡先读卡：制卡器里是 102 的卡，注销 101 的房卡只提示房号不一致，101 的房卡仍在用
+        /// </summary>
+        [Fact]
+        public void CancellingARoomCardReadsTheCardInTheEncoderFirst()
+        {
+            Assert.True(new Operator().Login("admin", "admin"));
+            CheckIn("101", "李雷");
+            CheckIn("102", "韩梅梅");
+            foreach (string room in new[] { "101", "102" })
+            {
+                using (FrmRoomLockCard card = new FrmRoomLockCard { RoomNo = room, RoomLockType = "StandInLock", RoomLockPort = "1" })
+                {
+                    card.Show();
+                    Click(card, "btnWrite_Click");
+                }
+            }
+            Guid folio = new RegistrationForm().GetRegistrationGuestsByRoomNo("101")[0].FolioId;
+            using (FrmLogOffRoomCards logOff = new FrmLogOffRoomCards { Flag = 4, RoomNo = "101", Folioid = folio })
+            {
+                ShowPressingMessages(logOff);
+                PressingMessages(logOff, () => Click(logOff, "btnResetCard_Click"));
+                Assert.Equal(0, DbHelper.Scalar("select status from hotel_roomcards where roomno = '101'"));
             }
         }
 
