@@ -560,9 +560,10 @@ namespace Obneza.Hotel
             SetButtonEnabledFalse();
             if (dgvRoomCardDeatils != null)
             {
-                if (Convert.ToInt32(dgvRoomCardDeatils.CurrentRow.Cells["Status"].Value) == 1)
+                if (dgvRoomCardDeatils.CurrentRow == null || Convert.ToInt32(dgvRoomCardDeatils.CurrentRow.Cells["Status"].Value) == 1)
                 {
                     Obneza.Generic.HshotelMessage.CheckInformationMessage(" 请选择未注销的房卡");
+                    SetButtonEnabledByRoomLockType(this.cmbRoomLockType.Text);
                     return;
                 }
             }
@@ -631,6 +632,10 @@ namespace Obneza.Hotel
                     SetButtonEnabledByRoomLockType(this.cmbRoomLockType.Text);
                 }
             }
+            else
+            {
+                SetButtonEnabledByRoomLockType(this.cmbRoomLockType.Text);
+            }
         }
 
         private void btnClose_Click(object sender, EventArgs e)
@@ -640,7 +645,7 @@ namespace Obneza.Hotel
 
         private void btnNoCardReset_Click(object sender, EventArgs e)
         {
-            if (Convert.ToInt32(dgvRoomCardDeatils.CurrentRow.Cells["Status"].Value) == 1)
+            if (dgvRoomCardDeatils.CurrentRow == null || Convert.ToInt32(dgvRoomCardDeatils.CurrentRow.Cells["Status"].Value) == 1)
             {
                 Obneza.Generic.HshotelMessage.CheckInformationMessage(" 请选择未注销的房卡");
                 return;

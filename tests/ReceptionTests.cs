@@ -621,7 +621,8 @@ namespace Hotel.Tests
         }
 
         /// <summary>
-        /// 注销房卡先读卡：制卡器里是 102 的卡，注销 101 的房卡只提示房号不一致，101 的房卡仍在用
+        /// 注销房卡先读卡：制卡器里是 102 的卡，注销 101 的房卡只提示房号不一致，101 的房卡仍在用；
+        /// 房卡管理没有房卡时点注销只提示，按钮照旧可用
         /// </summary>
         [Fact]
         public void CancellingARoomCardReadsTheCardInTheEncoderFirst()
@@ -643,6 +644,12 @@ namespace Hotel.Tests
                 ShowPressingMessages(logOff);
                 PressingMessages(logOff, () => Click(logOff, "btnResetCard_Click"));
                 Assert.Equal(0, DbHelper.Scalar("select status from hotel_roomcards where roomno = '101'"));
+            }
+            using (FrmLogOffRoomCards manage = new FrmLogOffRoomCards { Flag = 0 })
+            {
+                ShowPressingMessages(manage);
+                Assert.Equal(new[] { "提示" }, PressingMessages(manage, () => Click(manage, "btnResetCard_Click")));
+                Assert.True(Field<System.Windows.Forms.Button>(manage, "btnClose").Enabled);
             }
         }
 
