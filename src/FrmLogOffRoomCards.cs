@@ -477,6 +477,7 @@ namespace Obneza.Hotel
                         catch (Exception ex)
                         {
                             Obneza.Generic.HshotelMessage.CheckInformationMessage("读卡失败" + ex.Message.ToString());
+                            SetButtonEnabledByRoomLockType(this.cmbRoomLockType.Text);
                             return;
                         }
                         break;
