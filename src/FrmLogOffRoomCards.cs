@@ -1368,7 +1368,8 @@ namespace Obneza.Hotel
                         if (strData[0] == "KA" && strData[3].Substring(2, 2) == "00")
                         {
                             string roomnoo = strData[strData.Length - 1].Substring(2).TrimEnd(new char[] { '\0' });
-                            SetSelectRoomNo(roomnoo);
+                            // The room list and the selected row belong to the form's thread.
+                            Invoke((MethodInvoker)delegate { SetSelectRoomNo(roomnoo); });
                         }
                     }
                     else
