@@ -1330,7 +1330,8 @@ namespace Obneza.Hotel
         }
         /// <summary>
         /// Runs on the background thread started in Load for the TCP lock service. It loops until
-        /// the service closes the connection. Every exception is swallowed and the loop continues.
+        /// the service closes the connection or the socket is no longer connected (Connect failed
+        /// in Load, or the form closed it). Any other exception is swallowed and the loop continues.
         /// </summary>
         void Recive()
         {
@@ -1345,8 +1346,7 @@ namespace Obneza.Hotel
 
                     int i = socketClient.Receive(buff);
 
-                    // Receive returns 0 only when the peer has closed the connection; that is the
-                    // only way out of the loop.
+                    // Receive returns 0 only when the peer has closed the connection.
                     if (i == 0)
                     {
 
@@ -1386,7 +1386,12 @@ namespace Obneza.Hotel
 
                 catch
 
-                { }
+                {
+                    if (!socketClient.Connected)
+                    {
+                        break;
+                    }
+                }
 
             }
 
