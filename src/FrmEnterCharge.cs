@@ -889,6 +889,7 @@ namespace Obneza.Hotel
                 HshotelMessage.CheckInformationMessage("保存失败！" + exp.Message);
                 Visible = false;
                 Close();
+                return;
             }
             if (isprint)
             {
