@@ -136,7 +136,8 @@ namespace Obneza.Hotel
 
         /// <summary>
         /// Must hold a value by the time OK is pressed, since saving reads .Value. Set by the
-        /// caller, by a preselected group or reservation row, or by ListNameChanged.
+        /// caller, by a preselected group or reservation row, by the reservation picked from the
+        /// name list, or by ListNameChanged.
         /// </summary>
         private Guid? m_FolioId = null;//账户Id
         public Guid? FolioId
@@ -1164,7 +1165,12 @@ namespace Obneza.Hotel
             }
             else
             {
-                ///预订账户
+                ///预订账户：取名单中选中的预订人（预先给定的预订行也由名单选中）
+                if (txtListGuestName.SelectedRow != null)
+                {
+                    drowReservationForms = (Obneza.HsHotelDAL.HotelDAL.ReserveDataSet.V_ReservationFormsRow)txtListGuestName.SelectedRow;
+                    m_FolioId = drowReservationForms.FolioId;
+                }
                 dtblVChargePayments = m_GuestFolio.GetChargePaymentsByFolioId(drowReservationForms.FolioId);
                 if (dtblVChargePayments.Rows.Count > 0)
                 {
