@@ -1172,6 +1172,7 @@ namespace Obneza.Hotel
                     m_FolioId = drowReservationForms.FolioId;
                 }
                 dtblVChargePayments = m_GuestFolio.GetChargePaymentsByFolioId(drowReservationForms.FolioId);
+                dMoney = 0;
                 if (dtblVChargePayments.Rows.Count > 0)
                 {
                     foreach (V_ChargePaymentsRow item in dtblVChargePayments)
