@@ -431,6 +431,26 @@ namespace Hotel.Tests
             Assert.Equal(DialogResult.OK, form.DialogResult);
             Assert.Equal("预订押金", DbHelper.Scalar("select description from chargepayments where id = @p0", form.ReturnChargePaymentId));
             Assert.Equal(200m, Balance(folioId));
+
+            // 预订的“消费”：余额即押金（只算一次）；没有给定预订行时从名单选预订人；保存失败不算确定
+            Assert.True(new Obneza.Common.Operator().Login("admin", "admin"));
+            DbHelper.Execute("insert into reservationforms (id, status, no, folioid, guestname) values (@p0, 1, 'R0001', @p1, '李四')", reservation.Id, folioId);
+            bool shown;
+            var given = new Obneza.Hotel.FrmEnterCharge { IsReservation = true, DrowReservationForms = reservation };
+            GenericTests.PressDefaultButton(() => { Call(given, "FrmEnterCharges_Load", given, EventArgs.Empty); return true; }, out shown);
+            Assert.Equal("200.00", ((Control)Field(given, "lbMoney")).Text);
+            foreach (string money in new[] { "50", "30" })
+            {
+                var charge = new Obneza.Hotel.FrmEnterCharge { IsReservation = true };
+                Call(charge, "FrmEnterCharges_Load", charge, EventArgs.Empty);
+                GenericTests.PressDefaultButton(() => { ((UserTextBoxListBoxEx)Field(charge, "txtListGuestName")).ReturnstringId = reservation.Id.ToString(); return true; }, out shown);
+                Assert.Equal(Balance(folioId).ToString("0.00"), ((Control)Field(charge, "lbMoney")).Text);
+                ((UserlabeltextboxEx)Field(charge, "txtMoney")).textBox1.Text = money;
+                if (money == "30") DbHelper.Execute("update folios set status = 4 where id = @p0", folioId);   // 别处已结账：保存失败
+                GenericTests.PressDefaultButton(() => { Call(charge, "btnOk_Click", charge, EventArgs.Empty); return true; }, out shown);
+                Assert.Equal(money == "50", charge.DialogResult == DialogResult.OK);
+            }
+            Assert.Equal(150m, Balance(folioId));
         }
 
         /// <summary>
