@@ -432,12 +432,12 @@ namespace Hotel.Tests
             Assert.Equal("预订押金", DbHelper.Scalar("select description from chargepayments where id = @p0", form.ReturnChargePaymentId));
             Assert.Equal(200m, Balance(folioId));
 
-            // 预订的“消费”：余额即押金（只算一次）；没有给定预订行时从名单选预订人；保存失败不算确定
+            // 预订的“消费”：找到预订账户，余额即押金（只算一次）；没有给定预订行时从名单选预订人；保存失败不算确定
             Assert.True(new Obneza.Common.Operator().Login("admin", "admin"));
             DbHelper.Execute("insert into reservationforms (id, status, no, folioid, guestname) values (@p0, 1, 'R0001', @p1, '李四')", reservation.Id, folioId);
             bool shown;
             var given = new Obneza.Hotel.FrmEnterCharge { IsReservation = true, DrowReservationForms = reservation };
-            GenericTests.PressDefaultButton(() => { Call(given, "FrmEnterCharges_Load", given, EventArgs.Empty); return true; }, out shown);
+            Assert.Null(GenericTests.PressDefaultButton(() => { Call(given, "FrmEnterCharges_Load", given, EventArgs.Empty); return true; }, out shown));   // 不报“获得账务信息失败”
             Assert.Equal("200.00", ((Control)Field(given, "lbMoney")).Text);
             foreach (string money in new[] { "50", "30" })
             {

@@ -65,13 +65,13 @@ namespace Obneza.Hotel.Cashier
         }
 
         /// <summary>
-        /// 取宾客的主账户（宾客所在账户的主账户）；给的是团体 Id 时取团体账户
+        /// 取宾客的主账户（宾客所在账户的主账户）；给的是团体 Id 时取团体账户，预订单 Id 时取预订账户
         /// </summary>
         public AccountDataSet.V_GuestFoliosDataTable GetMasterFolios(Guid registrationGuestId)
         {
             return DbHelper.Fill(new AccountDataSet.V_GuestFoliosDataTable(),
                 "select * from v_guestfolios where folioid = coalesce((select f.masterfolioid from registrationguests rg join registrationforms rf on rf.id = rg.registrationformid join folios f on f.id = rf.folioid where rg.id = @p0)," +
-                " (select folioid from registrationgroups where id = @p0))",
+                " (select folioid from registrationgroups where id = @p0), (select folioid from reservationforms where id = @p0))",
                 registrationGuestId);
         }
 
