@@ -1,4 +1,4 @@
-using Obneza.Common;
+﻿using Obneza.Common;
 using Obneza.Generic;
 using Obneza.Hotel.Cashier;
 using Obneza.Hotel.HouseKeeping;
@@ -702,8 +702,9 @@ namespace Obneza.Hotel
         private void FrmHotelBusinessMain_KeyDown(object sender, KeyEventArgs e)
         {
             // Ctrl+Shift+L opens the WeChat card return dialog; it has no menu entry, so this key
-            // handler is the only way in.
-            if (e.Modifiers == (Keys.Shift | Keys.Control) && e.KeyCode == Keys.L)
+            // handler is the only way in, open to the operators whom the permit of 支付状态检测
+            // (the same refunds) lets in.
+            if (e.Modifiers == (Keys.Shift | Keys.Control) && e.KeyCode == Keys.L && HsHotelEnvironment.Permit.Keys.Contains("CheckMobilePaymentFail"))
             {
                 FrmReturnWXCard frm = new FrmReturnWXCard();
                 // The password handed to the dialog is the current time to the minute, e.g. 2:05

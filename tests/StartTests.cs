@@ -104,6 +104,17 @@ namespace Hotel.Tests
                                 typeof(FrmRoomsStatus).GetMethod("修改宾客ToolStripMenuItem_Click", BindingFlags.Instance | BindingFlags.NonPublic)
                                     .Invoke(view, new object[] { null, EventArgs.Empty });
                             }
+                            // 微信卡退还（Ctrl+Shift+L）只对有支付状态检测权限的操作员打开（其口令框与口令错的提示随即关掉）
+                            System.Collections.Generic.List<Form> opened = new System.Collections.Generic.List<Form>();
+                            using (Timer timer = new Timer { Interval = 200 })
+                            {
+                                timer.Tick += delegate { foreach (Form f in new System.Collections.ArrayList(Application.OpenForms)) if (f.Modal) { opened.Add(f); f.Close(); } };
+                                timer.Start();
+                                typeof(FrmHotelBusinessMain).GetMethod("FrmHotelBusinessMain_KeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                                    .Invoke(main, new object[] { main, new KeyEventArgs(Keys.Control | Keys.Shift | Keys.L) });
+                            }
+                            Assert.Equal(op == "admin", opened.Exists(f => f is FrmReturnWXCard));
+                            opened.ForEach(f => f.Dispose());
                         }
                     }
                 }
