@@ -42,6 +42,7 @@ namespace Obneza.Hotel
         {
             // The query range comes from the daily carry-over log for that business day, not from
             // calendar midnight.
+            this.dtVLogDailyCarryOver = this.businessReports.GetV_LogDailyCarryOver();
             DateTime businessBegin = this.GetBuesinessDateBeginTimeOrEndTime(Convert.ToDateTime(this.day.Date), true);
             DateTime businessEnd = this.GetBuesinessDateBeginTimeOrEndTime(Convert.ToDateTime(this.day.Date), false);
 

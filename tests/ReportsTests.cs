@@ -107,6 +107,37 @@ namespace Hotel.Tests
             }
         }
 
+        /// <summary>
+        /// 今日已抵：所选营业日的期间起于上一次夜审、止于该日的夜审（还没审的今天止于此刻），只列期间内抵店的客人
+        /// </summary>
+        [Fact]
+        public void TodayArrivalsReportListsOnlyTheChosenBusinessDaysArrivals()
+        {
+            DateTime now = HsHotelEnvironment.GetServerDatetime();
+            DbHelper.Execute("insert into log_dailycarryover (id, fiscaldate, carryovertime) values (@p0, @p1, @p2), (@p3, @p4, @p5)",
+                Guid.NewGuid(), now.Date.AddDays(-2), now.AddDays(-1), Guid.NewGuid(), now.Date.AddDays(-1), now.AddMinutes(-5));
+            CheckInDataSet.V_RegistrationGuestsRow stay = CheckIn("202", AgreementChannel, 1, 0);
+            try
+            {
+                using (FrmReportTodayArrivate report = new FrmReportTodayArrivate())
+                {
+                    report.Show();
+                    foreach (DateTime day in new[] { now.Date.AddDays(-2), now.Date.AddDays(-1), now.Date })
+                    {
+                        report.dtpBegintime.Value = day;
+                        report.GetType().GetMethod("btnSearch_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(report, new object[] { report, EventArgs.Empty });
+                        DataTable shown = (DataTable)report.GetType().GetField("dtVAllRegistrationGuests", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(report);
+                        Assert.Equal(day == now.Date, shown.Select("registrationformid = '" + stay.RegistrationFormId + "'").Length == 1);
+                    }
+                }
+            }
+            finally
+            {
+                RemoveStay(stay);
+                DbHelper.Execute("delete from log_dailycarryover");
+            }
+        }
+
         [Fact]
         public void InHouseRoomsAreGroupedByTheChannelChosenAtCheckInAndACheckedOutRoomIsLeftOut()
         {

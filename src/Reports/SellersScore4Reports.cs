@@ -87,6 +87,15 @@ namespace Obneza.Hotel
         }
 
         /// <summary>
+        /// 夜审期间（按营业日期排序）：首个期间没有上一次夜审，起于“今日已抵”无期间时所用的 1977-10-19
+        /// </summary>
+        public DS4HotelBusinessDataSet.V_LogDailyCarryOverDataTable GetV_LogDailyCarryOver()
+        {
+            return DbHelper.Fill(new DS4HotelBusinessDataSet.V_LogDailyCarryOverDataTable(),
+                "select carryoverfiscaldate, coalesce(begintime, '1977-10-19') as begintime, endtime from v_logdailycarryover order by carryoverfiscaldate");
+        }
+
+        /// <summary>
         /// 续住单：day 当天办理的续住
         /// </summary>
         public DS4HotelBusinessDataSet.Relete4ReportDataTable GetRelete4Report(DateTime day)
