@@ -445,6 +445,14 @@ namespace Hotel.Tests
             {
                 Assert.Single(center.GetReportData("TakeOutSaleAllStrikeQuery", DateTime.Today, DateTime.Today).Select("no = '" + no + "'"));
             }
+
+            // 好会员付的外卖单：交平台的积分按本单消费合计
+            MemberOnLineDataSet.Hotel_WhyCardPayMentsRow why = new MemberOnLineDataSet.Hotel_WhyCardPayMentsDataTable().NewHotel_WhyCardPayMentsRow();
+            why.PayMoney = 15m;
+            decimal? score = 0;
+            mFolios.Add(sales.SaveTakeOutSales_WHY(no + "W", Guid.NewGuid(), 5, new DBPaymentMethod().GetPaymentMethods(), new HouseKeepingDataSet.CommoditiesSaleDataTable(), 15m,
+                "", Guid.Empty, 1, DateTime.Today, null, why, Guid.Empty, ref score).FolioId);
+            Assert.Equal(15m, score);
         }
 
         [Fact]

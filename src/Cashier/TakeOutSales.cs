@@ -65,11 +65,12 @@ namespace Obneza.Hotel.HouseKeeping
         }
 
         /// <summary>
-        /// 存好会员付款的外卖单：会员储值、会员积分、会员卡券各按好会员付款记录入账
+        /// 存好会员付款的外卖单：会员储值、会员积分、会员卡券各按好会员付款记录入账；scoreValue 得本单消费合计
+        /// （上传平台的积分按它计，如结账）
         /// </summary>
         public HouseKeepingDataSet.TakeOutSalesRow SaveTakeOutSales_WHY(string no, Guid departmentId, int chargeId, HotelBaseInfoDataSet.PaymentMethodsDataTable payments,
             HouseKeepingDataSet.CommoditiesSaleDataTable commodities, decimal amount, string remarks, Guid operatorId, int workShiftId, DateTime businessDate, string vipNo,
-            MemberOnLineDataSet.Hotel_WhyCardPayMentsRow whyPayment, Guid whyCardPayMentsId, decimal? scoreValue)
+            MemberOnLineDataSet.Hotel_WhyCardPayMentsRow whyPayment, Guid whyCardPayMentsId, ref decimal? scoreValue)
         {
             int[] methods = new int[3];
             decimal[] amounts = new decimal[3];
@@ -85,6 +86,7 @@ namespace Obneza.Hotel.HouseKeeping
             }
             if (amounts[0] + amounts[1] + amounts[2] != amount) throw new Exception("好会员付款金额与外卖金额不符！");
             if (string.IsNullOrEmpty(vipNo) && !whyPayment.IsClubCardNoNull()) vipNo = whyPayment.ClubCardNo;
+            scoreValue = amount;
             return Save(no, departmentId, chargeId, commodities, amount, remarks, operatorId, workShiftId, businessDate, vipNo, methods, amounts, whyCardPayMentsId);
         }
 

@@ -1828,7 +1828,7 @@ namespace Obneza.Hotel.HouseKeeping
                                                         VIPNo,
                                                         Hotel_wpRow,
                                                         WhyCardPayMentsId,
-                                                        scoreValueFlag);
+                                                        ref scoreValueFlag);
 
                 scoreValue = scoreValueFlag.HasValue ? (int)scoreValueFlag.Value : 0;
 
