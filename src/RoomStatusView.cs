@@ -18,9 +18,9 @@ namespace Obneza.Hotel
             // FormatException, so the value is only read when the flag does not fix the size.
             int imageSize = UseSettingSize ? 24 : Convert.ToInt32(getConfigvalue("RoomStatusImageSize"));
             string roomStatus = getConfigvalue("RoomStatus");
-            // When the flag is true, the configured size is ignored and a fixed 24x24 size is
-            // used.
-            if (UseSettingSize)
+            // When the flag is true, or the configured size is 0 (which ImageList refuses), the
+            // configured size is ignored and a fixed 24x24 size is used.
+            if (UseSettingSize || imageSize == 0)
             {
                 imageSize = 24;
             }

@@ -261,6 +261,20 @@ namespace Hotel.Tests
             BookTodayForHanMeimei("102", "101");
             int rooms = Convert.ToInt32(DbHelper.Scalar("select count(*) from rooms"));
 
+            // 设置的图标尺寸为 0（ImageList 不收）时，房态图的图标取 24×24
+            string ini = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "HotelBusiness.exe.ini"), settings = System.IO.File.ReadAllText(ini);
+            System.IO.File.WriteAllText(ini, settings.Replace("RoomStatusImageSize=48", "RoomStatusImageSize=0"));
+            try
+            {
+                using (FrmRoomsStatus zero = new FrmRoomsStatus { GetRoomStatusPermit = () => new Dictionary<string, string>() })
+                {
+                    Assert.Equal(24, ((System.Windows.Forms.ListView)Field(zero, "lvRoomStatus")).LargeImageList.ImageSize.Width);
+                }
+            }
+            finally
+            {
+                System.IO.File.WriteAllText(ini, settings);
+            }
             using (FrmRoomsStatus planA = new FrmRoomsStatus { GetRoomStatusPermit = () => new Dictionary<string, string>() })
             {
                 planA.Show();
