@@ -1,4 +1,4 @@
-﻿using Obneza.Common;
+using Obneza.Common;
 using Obneza.Generic;
 using Obneza.Hotel.Cashier;
 using Obneza.Hotel.HouseKeeping;
