@@ -3414,7 +3414,6 @@ namespace Obneza.Hotel
                                         drowReturnLog.Status = 0;
                                         drowReturnLog.TelCreateNo = drowMobilePaymentLogs.TelCreateNo;
                                         dtMobilePaymentLogs.AddMobilePaymentLogsRow(drowReturnLog);
-                                        drowMobilePaymentLogs.ReturnPayAmount = drowMobilePaymentLogs.PayAmount;
 
                                         bool isAllReturned = false;
                                         if (HsHotelEnvironment.ZFVersion == "V1")
@@ -3442,6 +3441,7 @@ namespace Obneza.Hotel
                                             // owed.
                                             returnAmount -= drowReturnLog.PayAmount;
                                             drowMobilePaymentLogs.Status = -100;
+                                            drowMobilePaymentLogs.ReturnPayAmount = drowMobilePaymentLogs.PayAmount;
                                             drowReturnLog.Status = 101;
                                             m_ChargePaymentsDT = m_GuestFolio.EnterPayment(roomNo, m_VGuestFoliosRow.RegistrationGuestId, m_VGuestFoliosRow.FolioId, row.Id, 0 - drowReturnLog.PayAmount, "退押金", ChargePaymentStatus, "");
                                             break;

@@ -584,6 +584,45 @@ namespace Hotel.Tests
             Assert.Equal("银行卡退款金额不能大于300.00", args[0]);
         }
 
+        /// <summary>
+        /// 结账退押金：退押金窗口按默认的方式与金额确定，其后的提示按掉；返回退回的金额（负数；0 为没有退）
+        /// </summary>
+        private decimal ReturnDepositAtCheckout(Guid folioId)
+        {
+            FrmCheckOutRL form = new FrmCheckOutRL { VGuestFoliosRow = Folio(folioId) };
+            form.MemberOnLine_Checkout.InitMemberOnLine_Class(form.VGuestFoliosRow, 0m, false);   // 如窗体装载
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+                {
+                    if (open is FrmReturnDeposit)
+                        Field<Button>(open, typeof(FrmReturnDeposit), "btnOK").PerformClick();
+                    else if (open.Modal && open.ActiveControl is Button)
+                        ((Button)open.ActiveControl).PerformClick();
+                }
+            };
+            timer.Start();
+            object[] args = { false };
+            decimal returned = (decimal)Call(form, "FunReturnDeposit", args);
+            timer.Dispose();
+            return returned;
+        }
+
+        [Fact]
+        public void DepositRefundAtCheckoutIsRecordedOnlyAsFarAsItWasMade()
+        {
+            Assert.True(new Operator().Login("admin", "admin"));
+            // 两笔微信押金各 100，网关退款不成：支付记录不记为已退
+            Guid rg;
+            Guid folioId = CheckIn("202", out rg);
+            foreach (string billNo in new[] { "WX1" + folioId, "WX2" + folioId })
+                DbHelper.Execute("insert into mobilepaymentlogs (billid, billno, businesstype, telcreateno, paytype, status, payamount, returnpayamount, operatedatetime) values (@p0, @p1, 1, '', '微信支付', 100, 100, 0, clock_timestamp())",
+                    mGuestFolio.EnterPayment("202", rg, folioId, 18, 100m, "押金", 0, null)[0].ChargePaymentId, billNo);
+            Assert.Equal(0m, ReturnDepositAtCheckout(folioId));
+            Assert.Equal(0m, DbHelper.Scalar("select sum(returnpayamount) from mobilepaymentlogs where billno like '%' || @p0 and paytext is null", folioId.ToString()));
+        }
+
         [Fact]
         public void DepositFromTheRoomStatusViewLandsOnThatRoomsFolioUnderItsGuest()
         {
