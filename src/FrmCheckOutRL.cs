@@ -3164,7 +3164,7 @@ namespace Obneza.Hotel
 
 
                         m_ChargePaymentsDT = m_GuestFolio.EnterPayment(roomNo, m_VGuestFoliosRow.RegistrationGuestId, m_VGuestFoliosRow.FolioId, row.Id, balance, "退押金", HsHotelEnvironment.CurrentOperator.Id, null, clubCardNo, ChargePaymentStatus, "", true);
-                        if (HsHotelEnvironment.IsUseSMS)
+                        if (HsHotelEnvironment.IsUseSMS && clubCardNo != "")
                         {
                             dtTemplate = mSendSms.GetTemplateByTemplateTypeAndName("ClubCard", "消费");
                             if (dtTemplate.Rows.Count > 0)

@@ -621,6 +621,27 @@ namespace Hotel.Tests
                     mGuestFolio.EnterPayment("202", rg, folioId, 18, 100m, "押金", 0, null)[0].ChargePaymentId, billNo);
             Assert.Equal(0m, ReturnDepositAtCheckout(folioId));
             Assert.Equal(0m, DbHelper.Scalar("select sum(returnpayamount) from mobilepaymentlogs where billno like '%' || @p0 and paytext is null", folioId.ToString()));
+
+            // 会员卡押金（退押金窗口不列会员储值，付款方式名为会员卡），卡已退：短信开着，退押金入了账也报退成
+            DbHelper.Execute("update paymentmethods set paymentmethodname = '会员卡' where id = 5");
+            DbHelper.Execute("update template set issend = true");
+            DbHelper.Execute("insert into clubcards (id, clubcardno, status, issaving, balance, score) values (@p0, 'RD-CARD-1', '2', true, 300, 0)", Guid.NewGuid());
+            HsHotelEnvironment.IsUseSMS = true;
+            try
+            {
+                folioId = CheckIn("203", out rg);
+                mGuestFolio.EnterPayment("203", rg, folioId, 5, 120m, "押金", 0, "RD-CARD-1");
+                DbHelper.Execute("update clubcards set status = '0' where clubcardno = 'RD-CARD-1'");
+                Assert.Equal(-120m, ReturnDepositAtCheckout(folioId));
+                Assert.Equal(0m, Folio(folioId).Balance);
+            }
+            finally
+            {
+                HsHotelEnvironment.IsUseSMS = false;
+                DbHelper.Execute("update paymentmethods set paymentmethodname = '会员储值' where id = 5");
+                DbHelper.Execute("update template set issend = false");
+                DbHelper.Execute("delete from clubcards where clubcardno = 'RD-CARD-1'");
+            }
         }
 
         [Fact]
