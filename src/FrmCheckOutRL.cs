@@ -3453,6 +3453,13 @@ namespace Obneza.Hotel
                                         mMobilePayments.UpdataMobilePayments(dtMobilePaymentLogs);
                                     }
                                 }
+                                // In a partial settlement every log may lie outside the selected
+                                // charges. Nothing was refunded then, so it throws as when no logs
+                                // are found, instead of querying the same logs again forever.
+                                if (PayTheBills && !isInChargeList)
+                                {
+                                    throw new Exception(row.PaymentMethodName + "获取支付宝，微信记录失败");
+                                }
                             }
                             else
                             {

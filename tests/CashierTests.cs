@@ -585,11 +585,12 @@ namespace Hotel.Tests
         }
 
         /// <summary>
-        /// 结账退押金：退押金窗口按默认的方式与金额确定，其后的提示按掉；返回退回的金额（负数；0 为没有退）
+        /// 结账退押金（部分结账时 chargeList 为选中的账目）：退押金窗口按所选的方式（paymentId 为空时按默认）
+        /// 与金额确定，其后的提示按掉；返回退回的金额（负数；0 为没有退）
         /// </summary>
-        private decimal ReturnDepositAtCheckout(Guid folioId)
+        private decimal ReturnDepositAtCheckout(Guid folioId, List<AccountDataSet.V_ChargePaymentsRow> chargeList = null, string paymentId = null)
         {
-            FrmCheckOutRL form = new FrmCheckOutRL { VGuestFoliosRow = Folio(folioId) };
+            FrmCheckOutRL form = new FrmCheckOutRL { VGuestFoliosRow = Folio(folioId), PayTheBills = chargeList != null, ChargeList = chargeList };
             form.MemberOnLine_Checkout.InitMemberOnLine_Class(form.VGuestFoliosRow, 0m, false);   // 如窗体装载
             Timer timer = new Timer { Interval = 200 };
             timer.Tick += delegate
@@ -597,7 +598,11 @@ namespace Hotel.Tests
                 foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
                 {
                     if (open is FrmReturnDeposit)
+                    {
+                        if (paymentId != null)
+                            Field<UserTextBoxListBoxEx>(open, typeof(FrmReturnDeposit), "txtlistPayment").ReturnstringId = paymentId;
                         Field<Button>(open, typeof(FrmReturnDeposit), "btnOK").PerformClick();
+                    }
                     else if (open.Modal && open.ActiveControl is Button)
                         ((Button)open.ActiveControl).PerformClick();
                 }
@@ -621,6 +626,14 @@ namespace Hotel.Tests
                     mGuestFolio.EnterPayment("202", rg, folioId, 18, 100m, "押金", 0, null)[0].ChargePaymentId, billNo);
             Assert.Equal(0m, ReturnDepositAtCheckout(folioId));
             Assert.Equal(0m, DbHelper.Scalar("select sum(returnpayamount) from mobilepaymentlogs where billno like '%' || @p0 and paytext is null", folioId.ToString()));
+
+            // 部分结账只选了现金押金，按微信退：选中的收款没有微信支付记录，报退不成，而不是一直查下去
+            // （10 秒还没回来时让它查不到记录，使测试能结束）
+            List<AccountDataSet.V_ChargePaymentsRow> cash = mGuestFolio.EnterPayment("202", rg, folioId, 11, 50m, "押金", 0, null).ToList();
+            bool spun = false;
+            using (new System.Threading.Timer(delegate { spun = true; DbHelper.Execute("update mobilepaymentlogs set status = 0 where billno like '%' || @p0", folioId.ToString()); }, null, 10000, -1))
+                Assert.Equal(0m, ReturnDepositAtCheckout(folioId, cash, "18"));
+            Assert.False(spun);
 
             // 会员卡押金（退押金窗口不列会员储值，付款方式名为会员卡），卡已退：短信开着，退押金入了账也报退成
             DbHelper.Execute("update paymentmethods set paymentmethodname = '会员卡' where id = 5");
