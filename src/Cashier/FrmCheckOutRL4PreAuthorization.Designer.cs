@@ -1501,6 +1501,11 @@ namespace Obneza.Hotel.Cashier
                             tradeAmount = response.body.receiveAmount;
                         }
                     }
+                    else
+                    {
+                        Obneza.Generic.HshotelMessage.CheckInformationMessage("获取预授权关联记录失败！");
+                        return;
+                    }
                     m_GuestFolio.AdjustmentBalance(m_VGuestFoliosRow.FolioId,
                                                     rowChargePayments.BalanceAccountTypeNo,
                                                     string.Empty,
