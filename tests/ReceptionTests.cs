@@ -533,7 +533,8 @@ namespace Hotel.Tests
         }
 
         /// <summary>
-        /// 普通转钟点、散客入住勾选钟点：按时段计价的房类即选中第一档时长，起始房价为该档房价
+        /// 普通转钟点、散客入住勾选钟点：按时段计价的房类即选中第一档时长，起始房价为该档房价；
+        /// 钟点转普通：房号不是在住钟点房、自由折扣房价清空时给出提示
         /// </summary>
         [Fact]
         public void ResidentToHourRoomAndWalkInHourRoomPickTheFirstHourTierAndItsRate()
@@ -561,6 +562,31 @@ namespace Hotel.Tests
             finally
             {
                 DbHelper.Execute("update roomtypes set hourroompricetype = 1 where no = 'BZ'");
+            }
+
+            CheckInDataSet.V_RegistrationGuestsRow hour = WalkIn(new CheckInDataSet.V_RegistrationGuestsDataTable(), "102", "韩梅梅");
+            hour.IsHourRoom = true;
+            new RegistrationForm { RegisterForms = new List<CheckInDataSet.V_RegistrationGuestsRow> { hour } }.Checkin();
+            Guid id = Guid.NewGuid();
+            DbHelper.Execute("insert into roomratetypes (id, no, roomratetypename, isfreebreakfast) values (@p0, '99', '自由折扣房价', false)", id);
+            DbHelper.Execute("insert into employeeminroomrate (id, employeeid, roomtypeid, minroomrate) values (@p0, @p1, @p2, 120)", id, HsHotelEnvironment.CurrentOperator.Id, hour.RoomTypeId);
+            try
+            {
+                using (FrmHourRoom2Resident frm = new FrmHourRoom2Resident())
+                {
+                    frm.Show();
+                    Obneza.Generic.UserTextBoxListBoxEx roomNo = Field<Obneza.Generic.UserTextBoxListBoxEx>(frm, "txtRoomNo");
+                    roomNo.textBox.Text = "109";
+                    Assert.Equal(new[] { "提示" }, PressingMessages(frm, () => Click(frm, "btnOK_Click")));
+                    roomNo.textBox.Text = "102";
+                    Field<Obneza.Generic.UserTextBoxListBoxEx>(frm, "txtlistRoomRateType").textBox.Text = "自由折扣房价";
+                    Field<System.Windows.Forms.TextBox>(frm, "txtRoomRate").Text = "";
+                    Assert.Equal(new[] { "提示" }, PressingMessages(frm, () => Click(frm, "btnOK_Click")));
+                }
+            }
+            finally
+            {
+                DbHelper.Execute("delete from employeeminroomrate where id = @p0; delete from roomratetypes where id = @p0", id);
             }
         }
 

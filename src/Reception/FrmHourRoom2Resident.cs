@@ -252,6 +252,13 @@ namespace Obneza.Hotel.Reception
                 this.txtRoomNo.textBox.Focus();
                 return;
             }
+            else if (mVRegistrationFormsRow == null)
+            {
+                // A typed number that matches no hour-room resident leaves no registration row.
+                HshotelMessage.CheckInformationMessage("“" + this.txtRoomNo.textBox.Text.Trim() + "”房间不是钟点房！");
+                this.txtRoomNo.textBox.Focus();
+                return;
+            }
             else if (txtlistRoomRateType.textBox.Text=="自由折扣房价"&&HsHotelEnvironment.CurrentOperator.EmployeeNo != "001") 
             {
                 // This repeats the minimum-rate rule from txtRoomRate_Validating. That handler is
@@ -260,11 +267,18 @@ namespace Obneza.Hotel.Reception
                 ROW = txtlistRoomType.SelectedRow as Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.RoomTypesRow;
                 if (dtEmployeeMinRoomRate.Rows.Count > 0)
                 {
+                    decimal roomRate;
+                    if (!decimal.TryParse(this.txtRoomRate.Text.Trim(), out roomRate))
+                    {
+                        HshotelMessage.CheckInformationMessage("请输入有效的房价");
+                        this.txtRoomRate.Focus();
+                        return;
+                    }
                     foreach (Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.EmployeeMinRoomRateRow row in dtEmployeeMinRoomRate)
                     {
                         // A rate is refused only when it is strictly below the minimum. With a
                         // minimum of 120.00, an entry of 100 is refused and 120 is accepted.
-                        if (row.RoomTypeId == ROW.Id && row.MinRoomRate > Convert.ToDecimal(this.txtRoomRate.Text.Trim()))
+                        if (row.RoomTypeId == ROW.Id && row.MinRoomRate > roomRate)
                         {
                             HshotelMessage.CheckInformationMessage("房价不能小于操作员的最低折扣房价" + row.MinRoomRate.ToString("0.00"));
                             this.txtRoomRate.Focus();
