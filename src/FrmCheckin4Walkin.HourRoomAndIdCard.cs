@@ -42,15 +42,15 @@ namespace Obneza.Hotel
                         break;
                     //会员卡持卡人
                     case "1":
-                        // A non-numeric id makes Convert.ToInt32 throw, and the empty catch below
-                        // swallows it. The form then keeps whatever rates it showed before.
+                        // A malformed id makes new Guid throw, and the empty catch below swallows
+                        // it. The form then keeps whatever rates it showed before.
                         try
                         {
 
                             // The lookup is keyed by card type id and room type. If no row comes
                             // back, the card price block is skipped and only the per-room-type
                             // overrides further down can still change the rates.
-                            this.dtHotelClubcardTypes4PriceFix = this.m_RoomType.GetClubCardTypes4PriceFix(Convert.ToInt32(id),RoomTypeId);
+                            this.dtHotelClubcardTypes4PriceFix = this.m_RoomType.GetClubCardTypes4PriceFix(new Guid(id),RoomTypeId);
                             if (this.dtHotelClubcardTypes4PriceFix.Rows.Count > 0)
                             {
                                 BType = "1";
@@ -84,18 +84,19 @@ namespace Obneza.Hotel
                                             // This uses a local table, so after the loop
                                             // dtHotelClubcardTypes4PriceFix still holds
                                             // the one for RoomTypeId.
-                                            var dtRowPriceFix = this.m_RoomType.GetClubCardTypes4PriceFix(Convert.ToInt32(id), iListV_RegistrationGuestsRow[i].RoomTypeId);
+                                            var dtRowPriceFix = this.m_RoomType.GetClubCardTypes4PriceFix(new Guid(id), iListV_RegistrationGuestsRow[i].RoomTypeId);
                                             if (dtRowPriceFix.Rows.Count > 0)
                                             {
                                                 this.iListV_RegistrationGuestsRow[i].RoomRate = dtRowPriceFix[0].BaseRate4HourRoom;
                                             }
                                         }
-                                        // This runs for every row after the branch above, so each
-                                        // row ends with the rate from txtRoomRate. The rate type
-                                        // is taken from the selected item in txtListRoomRateType,
-                                        // and the cast requires that a RoomRateTypesRow is
-                                        // selected.
-                                        this.iListV_RegistrationGuestsRow[i].RoomRate = Convert.ToDecimal(this.txtRoomRate.Text);
+                                        // Only rows of the form's room type take the rate from
+                                        // txtRoomRate; the others keep the one found for their own
+                                        // type above. The rate type is taken from the selected
+                                        // item in txtListRoomRateType, and the cast requires that
+                                        // a RoomRateTypesRow is selected.
+                                        if (this.iListV_RegistrationGuestsRow[i].RoomTypeId == RoomTypeId)
+                                            this.iListV_RegistrationGuestsRow[i].RoomRate = Convert.ToDecimal(this.txtRoomRate.Text);
                                         this.iListV_RegistrationGuestsRow[i].RoomRateTypeId = ((CommonInfo4HotelDataSet.RoomRateTypesRow)this.txtListRoomRateType.SelectedRow).Id;
                                         this.iListV_RegistrationGuestsRow[i].RoomRateTypeName = ((CommonInfo4HotelDataSet.RoomRateTypesRow)this.txtListRoomRateType.SelectedRow).RoomRateTypeName;
                                     }
@@ -193,18 +194,18 @@ namespace Obneza.Hotel
                                         //由option已切换的房间类型并非初始界面的房间类型，需要重新获取当前房间类型的房价
                                         else
                                         {
-                                            // This overwrites dtHotelCompany4PriceFix, so later
-                                            // rows compare against the last lookup rather than the
-                                            // first one.
-                                            dtHotelCompany4PriceFix = m_RoomType.GetCompany4PriceFix(new Guid(id), iListV_RegistrationGuestsRow[i].RoomTypeId);
-                                            if (dtHotelCompany4PriceFix.Rows.Count > 0)
+                                            // A local table, as in the member-card case, so later
+                                            // rows still compare against the form's room type.
+                                            var dtRowPriceFix = m_RoomType.GetCompany4PriceFix(new Guid(id), iListV_RegistrationGuestsRow[i].RoomTypeId);
+                                            if (dtRowPriceFix.Rows.Count > 0)
                                             {
-                                                this.iListV_RegistrationGuestsRow[i].RoomRate = this.dtHotelCompany4PriceFix[0].BaseRate4HourRoom;
+                                                this.iListV_RegistrationGuestsRow[i].RoomRate = dtRowPriceFix[0].BaseRate4HourRoom;
                                             }
                                         }
-                                       // As in the member-card case, every row ends with
-                                       // txtRoomRate whatever the branch above set.
-                                       this.iListV_RegistrationGuestsRow[i].RoomRate = Convert.ToDecimal(this.txtRoomRate.Text);
+                                       // As in the member-card case, only rows of the form's
+                                       // room type take txtRoomRate.
+                                       if (this.iListV_RegistrationGuestsRow[i].RoomTypeId == RoomTypeId)
+                                           this.iListV_RegistrationGuestsRow[i].RoomRate = Convert.ToDecimal(this.txtRoomRate.Text);
                                         this.iListV_RegistrationGuestsRow[i].RoomRateTypeId = ((CommonInfo4HotelDataSet.RoomRateTypesRow)this.txtListRoomRateType.SelectedRow).Id;
                                         this.iListV_RegistrationGuestsRow[i].RoomRateTypeName = ((CommonInfo4HotelDataSet.RoomRateTypesRow)this.txtListRoomRateType.SelectedRow).RoomRateTypeName;
                                     }
@@ -255,15 +256,15 @@ namespace Obneza.Hotel
                                         //由option已切换的房间类型并非初始界面的房间类型，需要重新获取当前房间类型的房价
                                         else
                                         {
-                                            // This overwrites dtHotelCusotmer4PriceFix in the same
-                                            // way as the other two cases.
-                                            dtHotelCusotmer4PriceFix = m_RoomType.GetCustomer4PriceFix(new Guid(id), iListV_RegistrationGuestsRow[i].RoomTypeId);
-                                            if (dtHotelCusotmer4PriceFix.Rows.Count > 0)
+                                            // A local table, as in the other two cases.
+                                            var dtRowPriceFix = m_RoomType.GetCustomer4PriceFix(new Guid(id), iListV_RegistrationGuestsRow[i].RoomTypeId);
+                                            if (dtRowPriceFix.Rows.Count > 0)
                                             {
-                                                this.iListV_RegistrationGuestsRow[i].RoomRate = this.dtHotelCusotmer4PriceFix[0].BaseRate4HourRoom;
+                                                this.iListV_RegistrationGuestsRow[i].RoomRate = dtRowPriceFix[0].BaseRate4HourRoom;
                                             }
                                         }
-                                        this.iListV_RegistrationGuestsRow[i].RoomRate = Convert.ToDecimal(this.txtRoomRate.Text);
+                                        if (this.iListV_RegistrationGuestsRow[i].RoomTypeId == RoomTypeId)
+                                            this.iListV_RegistrationGuestsRow[i].RoomRate = Convert.ToDecimal(this.txtRoomRate.Text);
                                         this.iListV_RegistrationGuestsRow[i].RoomRateTypeId = ((CommonInfo4HotelDataSet.RoomRateTypesRow)this.txtListRoomRateType.SelectedRow).Id;
                                         this.iListV_RegistrationGuestsRow[i].RoomRateTypeName = ((CommonInfo4HotelDataSet.RoomRateTypesRow)this.txtListRoomRateType.SelectedRow).RoomRateTypeName;
                                     }

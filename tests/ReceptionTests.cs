@@ -534,7 +534,7 @@ namespace Hotel.Tests
 
         /// <summary>
         /// 普通转钟点、散客入住勾选钟点：按时段计价的房类即选中第一档时长，起始房价为该档房价；
-        /// 钟点转普通：房号不是在住钟点房、自由折扣房价清空时给出提示
+        /// 钟点转普通：房号不是在住钟点房、自由折扣房价清空时给出提示；散客钟点房刷会员卡：同来的另一房类的房间取该房类的会员卡钟点价
         /// </summary>
         [Fact]
         public void ResidentToHourRoomAndWalkInHourRoomPickTheFirstHourTierAndItsRate()
@@ -570,6 +570,9 @@ namespace Hotel.Tests
             Guid id = Guid.NewGuid();
             DbHelper.Execute("insert into roomratetypes (id, no, roomratetypename, isfreebreakfast) values (@p0, '99', '自由折扣房价', false)", id);
             DbHelper.Execute("insert into employeeminroomrate (id, employeeid, roomtypeid, minroomrate) values (@p0, @p1, @p2, 120)", id, HsHotelEnvironment.CurrentOperator.Id, hour.RoomTypeId);
+            DbHelper.Execute("insert into clubcards (id, clubcardno, clubcardtypeid, status, validdate) values (@p0, 'R-CARD-2', 'a1000000-0000-0000-0000-000000000001', '2', @p1)", id, DateTime.Today.AddDays(30));
+            DbHelper.Execute("insert into hotel_clubcardtypes4pricefix (id, clubcardtypeid, roomtypeid, baseduration4hourroom, baserate4hourroom, unitrate4hourroom) values " +
+                "(@p0, 'a1000000-0000-0000-0000-000000000001', 'a0000000-0000-0000-0000-000000000001', 2, 60, 20), (@p1, 'a1000000-0000-0000-0000-000000000001', 'a0000000-0000-0000-0000-000000000002', 2, 70, 25)", id, Guid.NewGuid());
             try
             {
                 using (FrmHourRoom2Resident frm = new FrmHourRoom2Resident())
@@ -583,10 +586,27 @@ namespace Hotel.Tests
                     Field<System.Windows.Forms.TextBox>(frm, "txtRoomRate").Text = "";
                     Assert.Equal(new[] { "提示" }, PressingMessages(frm, () => Click(frm, "btnOK_Click")));
                 }
+                // 从房态图选大床房 104 与标准间 202 入住
+                List<CommonInfo4HotelDataSet.V_RoomInventoryRow> rooms = new Obneza.Hotel.Room().GetRoomInventory().Where(v => v.RoomNo == "104" || v.RoomNo == "202").OrderBy(v => v.RoomNo).ToList();
+                using (FrmCheckin4Walkin frm = new FrmCheckin4Walkin { VRoomInventoryRow = rooms[0], OpenWithRoomRowFlag = true, IListRoomNo = rooms.Skip(1).ToList() })
+                using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    frm.Show();
+                    Field<System.Windows.Forms.CheckBox>(frm, "cbHourRoom").Checked = true;
+                    timer.Tick += delegate
+                    {
+                        foreach (System.Windows.Forms.Form open in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                            if (open is Obneza.CRM.FrmClubCard_ReadCard) { open.Controls.Find("txtCardNo", true)[0].Text = "R-CARD-2"; ((System.Windows.Forms.Button)open.Controls.Find("btnOK", true)[0]).PerformClick(); }
+                            else if (open.Modal) ((System.Windows.Forms.Button)open.AcceptButton).PerformClick();
+                    };
+                    timer.Start();
+                    Click(frm, "btnClubCard_Click");
+                    Assert.Equal(60m, Field<IList<CheckInDataSet.V_RegistrationGuestsRow>>(frm, "iListV_RegistrationGuestsRow").Single().RoomRate);
+                }
             }
             finally
             {
-                DbHelper.Execute("delete from employeeminroomrate where id = @p0; delete from roomratetypes where id = @p0", id);
+                DbHelper.Execute("delete from hotel_clubcardtypes4pricefix; delete from clubcards where id = @p0; delete from employeeminroomrate where id = @p0; delete from roomratetypes where id = @p0", id);
             }
         }
 

@@ -224,13 +224,12 @@ namespace Obneza.Hotel
         }
 
         /// <summary>
-        /// 会员卡类别在某房型的钟点房固定价（会员卡类别按编号给出）
+        /// 会员卡类别在某房型的钟点房固定价
         /// </summary>
-        public CheckInDataSet.Hotel_ClubCardTypes4PriceFixDataTable GetClubCardTypes4PriceFix(int clubCardTypeNo, Guid roomTypeId)
+        public CheckInDataSet.Hotel_ClubCardTypes4PriceFixDataTable GetClubCardTypes4PriceFix(Guid clubCardTypeId, Guid roomTypeId)
         {
             return DbHelper.Fill(new CheckInDataSet.Hotel_ClubCardTypes4PriceFixDataTable(),
-                "select p.* from hotel_clubcardtypes4pricefix p join clubcardtypes c on c.id = p.clubcardtypeid " +
-                "where c.clubcardtypeno = @p0 and p.roomtypeid = @p1", clubCardTypeNo.ToString(), roomTypeId);
+                "select * from hotel_clubcardtypes4pricefix where clubcardtypeid = @p0 and roomtypeid = @p1", clubCardTypeId, roomTypeId);
         }
     }
 }
