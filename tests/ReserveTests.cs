@@ -596,6 +596,38 @@ namespace Hotel.Tests
             Assert.Equal(new[] { reserve.ReservationForm.No, "" }, new[] { row.Date0, row.Date1 });
         }
 
+        /// <summary>
+        /// 团体续住：一间成员房与别人的预订冲突，答“是”继续后这间房也续住
+        /// </summary>
+        [Fact]
+        public void GroupReletGoesOnWithAConflictingRoomWhenTheUserSaysYes()
+        {
+            Assert.True(new Obneza.Common.Operator().Login("admin", "admin"));
+            string r1 = RoomNo(), r2 = RoomNo();
+            Group group = NewGroup(NewRoomType(r1, r2), 2);   // 今天到后天
+            ArrangeGroup(group);
+            group.CheckinMember(group.GetMember().Cast<CheckInDataSet.V_RegistrationGuestsRow>().ToList());
+            // 别人后天起在 r1 的预订登记
+            Guid form = Guid.NewGuid(), guest = Guid.NewGuid();
+            DbHelper.Execute("insert into guests (id, guestname) values (@p0, '后来者')", guest);
+            DbHelper.Execute("insert into registrationforms (id, roomno, arrivaldate, departuredate) values (@p0, @p1, @p2, @p3)", form, r1, DateTime.Today.AddDays(2).AddHours(14), DateTime.Today.AddDays(3).AddHours(12));
+            DbHelper.Execute("insert into registrationguests (id, registrationformid, guestid, roomno, status) values (@p0, @p1, @p2, @p3, 1)", Guid.NewGuid(), form, guest, r1);
+            using (FrmRelet4Group relet = new FrmRelet4Group { RegistrationGroupsRow = group.Registration })
+            using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                relet.Show();
+                timer.Tick += delegate
+                {
+                    foreach (System.Windows.Forms.Form open in new System.Collections.ArrayList(System.Windows.Forms.Application.OpenForms))
+                        if (open.Modal) ((System.Windows.Forms.Button)open.AcceptButton).PerformClick();
+                };
+                timer.Start();
+                typeof(FrmRelet4Group).GetMethod("btnOK_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(relet, new object[] { relet, EventArgs.Empty });
+            }
+            Assert.All(new[] { r1, r2 }, r => Assert.Equal(DateTime.Today.AddDays(3).AddHours(12),
+                DbHelper.Scalar("select departuredate from registrationforms where roomno = @p0 and registrationgroupid = @p1", r, group.Registration.Id)));
+        }
+
         [Fact]
         public void GroupGetsRoomsAndAMemberChecksIn()
         {

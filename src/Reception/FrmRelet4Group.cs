@@ -220,11 +220,8 @@ namespace Obneza.Hotel.Reception
                             }
                             strConfict += Environment.NewLine;
                             strConfict += Environment.NewLine + "是否继续？";
-                            if (MessageBox.Show(strConfict, "冲突提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
-                            {
-                                continue;
-                            }
-                            else
+                            // Yes goes on to extend this member as well; No stops before it.
+                            if (MessageBox.Show(strConfict, "冲突提示", MessageBoxButtons.YesNo) == DialogResult.No)
                             {
                                 return;
                             }
@@ -295,10 +292,9 @@ namespace Obneza.Hotel.Reception
                     }
                     catch (Exception ex)
                     {
+                        // The stays are already extended, so a failed print still goes on to
+                        // the central upload and the OK result.
                         HshotelMessage.DeleteFaltMessage("打印失败，" + ex.Message);
-                        // Returning here leaves the stays extended but skips the central upload
-                        // and leaves DialogResult unset.
-                        return;
                     }
                     #endregion
                 }
@@ -345,8 +341,8 @@ namespace Obneza.Hotel.Reception
                     }
                 }
 
-                // Callers reading DialogResult see OK only when the extension, deposit and print
-                // steps all got this far.
+                // Callers reading DialogResult see OK once the extension and deposit steps got
+                // this far, whether or not the slip printed.
                 this.DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
