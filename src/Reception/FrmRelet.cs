@@ -2230,11 +2230,9 @@ namespace Obneza.Hotel.Reception
                                     }
                                     catch (Exception ex)
                                     {
+                                        // The extension is saved, so a failed print still goes on
+                                        // to the card issue, the upload and the close.
                                         HshotelMessage.DeleteFaltMessage("打印失败，" + ex.Message);
-                                        // A failed print returns, so the card issue, the upload
-                                        // and the close are skipped although the extension is
-                                        // saved.
-                                        return;
                                     }
                                     
                                 }
