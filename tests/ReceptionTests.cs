@@ -534,7 +534,8 @@ namespace Hotel.Tests
 
         /// <summary>
         /// 普通转钟点、散客入住勾选钟点：按时段计价的房类即选中第一档时长，起始房价为该档房价；
-        /// 钟点转普通：房号不是在住钟点房、自由折扣房价清空时给出提示；散客钟点房刷会员卡：同来的另一房类的房间取该房类的会员卡钟点价
+        /// 两种转换的房号不是在住客人的、钟点转普通的自由折扣房价清空时，只给出提示；
+        /// 散客钟点房刷会员卡：同来的另一房类的房间取该房类的会员卡钟点价
         /// </summary>
         [Fact]
         public void ResidentToHourRoomAndWalkInHourRoomPickTheFirstHourTierAndItsRate()
@@ -547,6 +548,8 @@ namespace Hotel.Tests
                 using (FrmResident2HourRoom frm = new FrmResident2HourRoom())
                 {
                     frm.Show();
+                    Field<Obneza.Generic.UserTextBoxListBoxEx>(frm, "txtRoomNo").textBox.Text = "109";
+                    Assert.Equal(new[] { "提示" }, PressingMessages(frm, () => Click(frm, "btnOK_Click")));
                     Field<Obneza.Generic.UserTextBoxListBoxEx>(frm, "txtRoomNo").textBox.Text = "101";
                     Assert.Equal("3", Field<System.Windows.Forms.ComboBox>(frm, "comHours").Text);
                     Assert.Equal("98.00", Field<Obneza.Generic.UserlabeltextboxEx>(frm, "lbBegionRoomRate").textBox1.Text);

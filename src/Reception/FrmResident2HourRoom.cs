@@ -126,6 +126,11 @@ namespace Obneza.Hotel.Reception {
             }
 
             this.drowRoomType = (Obneza.HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.RoomTypesRow)txtlistRoomType.SelectedRow;
+            // A typed number that matches no resident leaves the room type empty.
+            if (this.drowRoomType == null) {
+                Obneza.Generic.HshotelMessage.CheckInformationMessage("请选择房号！");
+                return;
+            }
             if (this.drowRoomType.StopOpenHour) {
                 Obneza.Generic.HshotelMessage.DeleteFaltMessage(drowRoomType.RoomTypeName + "不能开钟点房，不能做普通转钟点房操作");
                 return;
