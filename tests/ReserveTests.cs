@@ -626,6 +626,7 @@ namespace Hotel.Tests
             }
             Assert.All(new[] { r1, r2 }, r => Assert.Equal(DateTime.Today.AddDays(3).AddHours(12),
                 DbHelper.Scalar("select departuredate from registrationforms where roomno = @p0 and registrationgroupid = @p1", r, group.Registration.Id)));
+            Assert.Equal(DateTime.Today.AddDays(3).AddHours(12), DbHelper.Scalar("select departuredate from registrationgroups where id = @p0", group.Registration.Id));
         }
 
         [Fact]

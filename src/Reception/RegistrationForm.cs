@@ -707,7 +707,7 @@ namespace Obneza.Hotel.Reception
         }
 
         /// <summary>
-        /// 续住：列表中各房的离店日期推后 days 天，并记续住单；返回第一条续住记录（其表含本次全部续住记录）
+        /// 续住：列表中各房（及其团体）的离店日期推后 days 天，并记续住单；返回第一条续住记录（其表含本次全部续住记录）
         /// </summary>
         public CheckInDataSet.ReletsRow Relet(int days, IList<CheckInDataSet.V_RegistrationGuestsRow> rows)
         {
@@ -733,6 +733,9 @@ namespace Obneza.Hotel.Reception
                 DateTime oldDeparture = dt[0].DepartureDate;
                 DateTime newDeparture = oldDeparture.AddDays(days);
                 DbHelper.Execute("update RegistrationForms set DepartureDate = @p1 where Id = @p0", row.RegistrationFormId, newDeparture);
+                // 团体成员续住到团体离店之后时，团体的离店日期随之推后
+                DbHelper.Execute("update RegistrationGroups set DepartureDate = @p1 where Id = (select RegistrationGroupId from RegistrationForms where Id = @p0) and DepartureDate < @p1",
+                    row.RegistrationFormId, newDeparture);
                 relets.AddReletsRow(Guid.NewGuid(), row.RegistrationFormId, Guid.Empty, days, oldDeparture, newDeparture, now, CurrentOperatorId());
                 relets[relets.Count - 1].SetChargePaymentidNull();
                 row.DepartureDate = newDeparture;
