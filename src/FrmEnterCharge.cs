@@ -1400,6 +1400,13 @@ namespace Obneza.Hotel
                     return false;
                 }
             }
+            // 保存按名单选中的一项（ReturnstringId）记账，键入而名单中没有的名字不能入账
+            if (txtListGuestName.ReturnstringId == null)
+            {
+                errormessage = "请从名单中选择！";
+                txtListGuestName.Focus();
+                return false;
+            }
             if (txtMoney.textBox1.Text.Trim().Length <= 0)
             {
                 errormessage = "金额不能为空！";

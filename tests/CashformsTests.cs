@@ -451,6 +451,12 @@ namespace Hotel.Tests
                 Assert.Equal(money == "50", charge.DialogResult == DialogResult.OK);
             }
             Assert.Equal(150m, Balance(folioId));
+            var typed = new Obneza.Hotel.FrmEnterCharge { IsReservation = true };   // 键入名单中没有的名字：不入账
+            Call(typed, "FrmEnterCharges_Load", typed, EventArgs.Empty);
+            ((UserTextBoxListBoxEx)Field(typed, "txtListGuestName")).textBox.Text = "王五";
+            ((UserlabeltextboxEx)Field(typed, "txtMoney")).textBox1.Text = "10";
+            GenericTests.PressDefaultButton(() => { Call(typed, "btnOk_Click", typed, EventArgs.Empty); return true; }, out shown);
+            Assert.NotEqual(DialogResult.OK, typed.DialogResult);
         }
 
         /// <summary>
