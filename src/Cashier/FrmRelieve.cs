@@ -53,8 +53,8 @@ namespace Obneza.Hotel.Cashier
                 MessageBox.Show(rvPrint.LocalReport.ReportPath + "的文件不存在！");
                 return;
             }
-            Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_CurrentChargePaymentDataTable dt1 = null;
-            Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_SumChargePaymentsByMethodDataTable dt2 = null;
+            Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_CurrentChargePaymentDataTable dt1 = mGuestFolio.GetV_CurrentChargePaymentsByWorkShift(HotelEnvironmentSetting.HotelBusinessDate, HotelEnvironmentSetting.CurrentWorkShift.Id);
+            Obneza.HsHotelDAL.HotelDAL.AccountDataSet.V_SumChargePaymentsByMethodDataTable dt2 = mGuestFolio.GetV_SumChargePaymentsByMethod(HotelEnvironmentSetting.HotelBusinessDate, HotelEnvironmentSetting.CurrentWorkShift.Id);
             // Data source names must match the dataset names inside Relieve.rdlc.
             rvPrint.LocalReport.DataSources.Add(new Microsoft.Reporting.WinForms.ReportDataSource("Obneza_HsHotelDAL_HotelDAL_V_CurrentChargePaymentDataTable", dt1));
             rvPrint.LocalReport.DataSources.Add(new Microsoft.Reporting.WinForms.ReportDataSource("Obneza_HsHotelDAL_HotelDAL_V_SumChargePaymentsByMethodDataTable", dt2));

@@ -250,6 +250,24 @@ namespace Obneza.Hotel.Cashier
                 Like(roomNo), Like(no), isDebit, isCredit, beginTime.Date, endTime.Date.AddDays(1).AddTicks(-1), Like(cashierNo), Like(description));
         }
 
+        /// <summary>
+        /// 交班报表：营业日某班次（-1 为全部班次）的账目
+        /// </summary>
+        public AccountDataSet.V_CurrentChargePaymentDataTable GetV_CurrentChargePaymentsByWorkShift(DateTime businessDate, int workShiftId)
+        {
+            return DbHelper.Fill(new AccountDataSet.V_CurrentChargePaymentDataTable(),
+                "select * from v_currentchargepayment where businessdate::date = @p0::date and (@p1 = -1 or workshiftid = @p1) order by occurdate", businessDate, workShiftId);
+        }
+
+        /// <summary>
+        /// 交班报表：营业日某班次（-1 为全部班次）按付款方式的收款小计
+        /// </summary>
+        public AccountDataSet.V_SumChargePaymentsByMethodDataTable GetV_SumChargePaymentsByMethod(DateTime businessDate, int workShiftId)
+        {
+            return DbHelper.Fill(new AccountDataSet.V_SumChargePaymentsByMethodDataTable(),
+                "select * from v_sumchargepaymentsbymethod where businessdate::date = @p0::date and (@p1 = -1 or workshiftid = @p1) order by workshiftname, employeename, itemname", businessDate, workShiftId);
+        }
+
         private static string Like(string s)
         {
             return string.IsNullOrEmpty(s) ? "%" : (s.Contains("%") ? s : s + "%");
