@@ -83,6 +83,7 @@ namespace Obneza.Hotel.Cashier
         private void btnSearch_Click(object sender, EventArgs e)
         {
             string banci = string.Empty;
+            int workShiftId = -1;
             // Blank text counts as "全部" too, so clearing the box shows all shifts instead of
             // failing on a missing selected row.
             if ((txtbanci.textBox.Text.Trim() == "全部") || (txtbanci.textBox.Text.Trim().Length < 1))
@@ -92,10 +93,16 @@ namespace Obneza.Hotel.Cashier
             else
             {
 
-                // Anything other than blank or "全部" must match a row picked in the list; the cast
-                // assumes the picker returns a WorkShiftsRow.
+                // Anything other than blank or "全部" must match a row picked in the list; text that
+                // matches no shift is refused.
                 WorkShiftsRow = (Obneza.HsHotelDAL.HotelDAL.NightAuditDataSet.WorkShiftsRow)txtbanci.SelectedRow;
+                if (WorkShiftsRow == null)
+                {
+                    Obneza.Generic.HshotelMessage.CheckInformationMessage("请选择班次");
+                    return;
+                }
                 banci = WorkShiftsRow.WorkShiftName;
+                workShiftId = WorkShiftsRow.Id;
             }
             // The four names must match the parameters declared in RelieveBanCi.rdlc, and mParam
             // is sized for exactly four.
@@ -122,9 +129,9 @@ namespace Obneza.Hotel.Cashier
             }
 
 
-            mV_CurrentChargePayments = null;
+            mV_CurrentChargePayments = mGuestFolio.GetV_CurrentChargePaymentsByWorkShift(begintimeDTP.Value, workShiftId);
 
-            mV_SumChargePayments = null;
+            mV_SumChargePayments = mGuestFolio.GetV_SumChargePaymentsByMethod(begintimeDTP.Value, workShiftId);
 
             // Clear first, because every search re-adds both sources and a second add under the
             // same name would duplicate them.
