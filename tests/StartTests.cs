@@ -362,8 +362,39 @@ namespace Hotel.Tests
             Guid other = Guid.NewGuid();
             DbHelper.Execute("insert into employees (id, employeeno, employeename, isoperator, isdimission) values (@p0, 'next', '接班', true, false)", other);
             HotelEnvironmentSetting.HotelBusinessDate = day;
+            string reports = AppDomain.CurrentDomain.BaseDirectory + "HotelBusinessReports";
+            Func<Form, string, object> field = (form, name) => form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
             try
             {
+                // 交班报表：当前营业日、当前班次的账目和按付款方式的收款小计
+                DbHelper.Execute("insert into chargepayments (id, balanceaccounttypeno, itemid, credit, businessdate, workshiftid, cashierid) values (@p0, '01', 11, 200, @p1, 1, @p2), (@p3, '01', 11, 50, @p1, 2, @p2)",
+                    Guid.NewGuid(), day, AdminId, Guid.NewGuid());
+                LoginAdmin();
+                HotelEnvironmentSetting.CurrentWorkShift = new WorkShift().GetWorkShifts()[0];
+                Directory.CreateDirectory(reports);
+                File.WriteAllText(Path.Combine(reports, "Relieve.rdlc"), "");
+                using (FrmRelieve relieve = new FrmRelieve())
+                {
+                    relieve.Show();
+                    Microsoft.Reporting.WinForms.LocalReport report = ((Microsoft.Reporting.WinForms.ReportViewer)field(relieve, "rvPrint")).LocalReport;
+                    Assert.Equal(200m, Assert.Single((AccountDataSet.V_CurrentChargePaymentDataTable)report.DataSources[0].Value).Credit);
+                    Assert.Equal(200m, Assert.Single((AccountDataSet.V_SumChargePaymentsByMethodDataTable)report.DataSources[1].Value).Credit);
+                }
+                // 按班次查的交班报表：所选日期、班次（全部为各班次）；录入的班次不在列表中时提示
+                using (FrmRelieve4WorkShiftId byShift = new FrmRelieve4WorkShiftId())
+                {
+                    typeof(FrmRelieve4WorkShiftId).GetMethod("FrmRelieve4WorkShiftId_Load", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(byShift, new object[] { byShift, EventArgs.Empty });
+                    ((DateTimePicker)field(byShift, "begintimeDTP")).Value = day;
+                    foreach (string typed in new[] { "早班|1", "全部|2", "夜猫班|2" })
+                    {
+                        ((Obneza.Generic.UserTextBoxListBoxEx)field(byShift, "txtbanci")).textBox.Text = typed.Split('|')[0];
+                        bool shown;
+                        string caption = GenericTests.PressDefaultButton(() => { typeof(FrmRelieve4WorkShiftId).GetMethod("btnSearch_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(byShift, new object[] { byShift, EventArgs.Empty }); return true; }, out shown);
+                        Assert.Equal(typed.StartsWith("夜猫班") ? "提示" : null, caption);
+                        Assert.Equal(int.Parse(typed.Split('|')[1]), ((System.Data.DataTable)((Microsoft.Reporting.WinForms.ReportViewer)field(byShift, "rvPrint4Banci")).LocalReport.DataSources[0].Value).Rows.Count);
+                    }
+                }
+
                 new WorkShift().Relieve(1, AdminId, 2, other, "交接");
                 WorkShift4Employee ws = new WorkShift4Employee();
                 // 交班人的原班次已交班（再登录该班次时被拒），接班人的新班次上班中
@@ -387,6 +418,9 @@ namespace Hotel.Tests
             {
                 DbHelper.Execute("delete from hotel_relieve where businessdate = @p0", day);
                 DbHelper.Execute("delete from employees where id = @p0", other);
+                DbHelper.Execute("delete from chargepayments where businessdate = @p0", day);
+                HotelEnvironmentSetting.CurrentWorkShift = null;
+                if (Directory.Exists(reports)) Directory.Delete(reports, true);
             }
         }
     }
