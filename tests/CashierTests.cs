@@ -208,6 +208,25 @@ namespace Hotel.Tests
             Assert.Equal("02", derate[0].BalanceAccountTypeNo);
             Assert.False(derate[0].IsItemNameNull());
             Assert.Equal(-20m, derate[0].Debit);
+
+            // 减免窗体：录入的批准人或原因不在列表中时提示并留在窗体，都在列表中时确定
+            Assert.True(new Operator().Login("admin", "admin"));
+            using (frmDerate form = new frmDerate { CanDerateMoney = 100m })
+            {
+                Call(form, "frmDerate_Load", form, EventArgs.Empty);
+                Field<TextBox>(form, typeof(frmDerate), "txtAmount").Text = "20";
+                Field<TextBox>(form, typeof(frmDerate), "txtPass").Text = "admin";
+                foreach (string typed in new[] { "王五|服务不周", "系统管理员|客人投诉", "系统管理员|服务不周" })
+                {
+                    Field<UserTextBoxListBoxEx>(form, typeof(frmDerate), "txtDeratAppovers").textBox.Text = typed.Split('|')[0];
+                    Field<UserTextBoxListBoxEx>(form, typeof(frmDerate), "txtReason").textBox.Text = typed.Split('|')[1];
+                    bool shown;
+                    string caption = GenericTests.PressDefaultButton(() => { Call(form, "btnOK_Click", form, EventArgs.Empty); return true; }, out shown);
+                    Assert.Equal(typed == "系统管理员|服务不周" ? null : "提示", caption);
+                }
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal(1, form.Derateid);
+            }
         }
 
         [Fact]

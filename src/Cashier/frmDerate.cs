@@ -107,11 +107,21 @@ namespace Obneza.Hotel.Cashier
                 return;
             }
             // The approver and reason rows come from the list-box selection, not the typed text.
-            // If the typed text matches no row, the cast yields null.
+            // If the typed text matches no row, the cast yields null and the entry is refused.
             HsHotelDAL.EmployeeDataSet.EmployeesRow empRow = this.txtDeratAppovers.SelectedRow as HsHotelDAL.EmployeeDataSet.EmployeesRow;
+            if (empRow == null)
+            {
+                HshotelMessage.CheckInformationMessage("请选择批准人");
+                return;
+            }
             mDerateApproverId = empRow.Id;
 
             HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.DerationsRow tyepRow = this.txtReason.SelectedRow as HsHotelDAL.HotelDAL.CommonInfo4HotelDataSet.DerationsRow;
+            if (tyepRow == null)
+            {
+                HshotelMessage.CheckInformationMessage("请选择减免原因");
+                return;
+            }
             mDerateid = tyepRow.Id;
             Employee employee = new Employee();
             // GetAnEmployee is used as the password check. A null result means the approver and
