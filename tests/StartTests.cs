@@ -360,7 +360,8 @@ namespace Hotel.Tests
         {
             DateTime day = new DateTime(2031, 3, 7);
             Guid other = Guid.NewGuid();
-            DbHelper.Execute("insert into employees (id, employeeno, employeename, isoperator, isdimission) values (@p0, 'next', '接班', true, false)", other);
+            DbHelper.Execute("insert into employees (id, employeeno, employeename, password, isoperator, isdimission) values (@p0, 'next', '接班', @p1, true, false)",
+                other, HotelPassword.EncryptPasswordDES("next"));
             HotelEnvironmentSetting.HotelBusinessDate = day;
             string reports = AppDomain.CurrentDomain.BaseDirectory + "HotelBusinessReports";
             Func<Form, string, object> field = (form, name) => form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
@@ -379,6 +380,30 @@ namespace Hotel.Tests
                     Microsoft.Reporting.WinForms.LocalReport report = ((Microsoft.Reporting.WinForms.ReportViewer)field(relieve, "rvPrint")).LocalReport;
                     Assert.Equal(200m, Assert.Single((AccountDataSet.V_CurrentChargePaymentDataTable)report.DataSources[0].Value).Credit);
                     Assert.Equal(200m, Assert.Single((AccountDataSet.V_SumChargePaymentsByMethodDataTable)report.DataSources[1].Value).Credit);
+
+                    // 接班人登录时录了没有的班次，再登录时取消：不交班，当前操作员仍是交班人
+                    int logins = 0;
+                    Timer timer = new Timer { Interval = 200 };
+                    timer.Tick += delegate
+                    {
+                        foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+                        {
+                            FrmLogin login = open as FrmLogin;
+                            if (login != null && logins++ == 0)
+                            {
+                                ((TextBox)field(login, "txtOperatorNo")).Text = "next";
+                                ((TextBox)field(login, "txtPassword")).Text = "next";
+                                login.txtWorkShift.Text = "9";
+                            }
+                            Button button = login != null && logins > 1 ? (Button)login.CancelButton : (open.AcceptButton as Button) ?? (open.ActiveControl as Button);
+                            if (open.Modal && button != null) button.PerformClick();
+                        }
+                    };
+                    timer.Start();
+                    typeof(FrmRelieve).GetMethod("btnOk_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(relieve, new object[] { relieve, EventArgs.Empty });
+                    timer.Dispose();
+                    Assert.Equal(2, logins);
+                    Assert.Equal(AdminId, HsHotelEnvironment.CurrentOperator.Id);
                 }
                 // 按班次查的交班报表：所选日期、班次（全部为各班次）；录入的班次不在列表中时提示
                 using (FrmRelieve4WorkShiftId byShift = new FrmRelieve4WorkShiftId())

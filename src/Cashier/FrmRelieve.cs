@@ -132,6 +132,7 @@ namespace Obneza.Hotel.Cashier
                 }
                 else
                 {
+                    HsHotelEnvironment.CurrentOperator = mOldOperatorRow;
                     HshotelMessage.CheckInformationMessage("登录取消，可在以后再次交接班！");
                     return;
                 }
