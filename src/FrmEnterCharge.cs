@@ -136,8 +136,7 @@ namespace Obneza.Hotel
 
         /// <summary>
         /// Must hold a value by the time OK is pressed, since saving reads .Value. Set by the
-        /// caller, by a preselected group or reservation row, by the reservation picked from the
-        /// name list, or by ListNameChanged.
+        /// caller, by a preselected group or reservation row, or by ListNameChanged.
         /// </summary>
         private Guid? m_FolioId = null;//账户Id
         public Guid? FolioId
@@ -1169,7 +1168,6 @@ namespace Obneza.Hotel
                 if (txtListGuestName.SelectedRow != null)
                 {
                     drowReservationForms = (Obneza.HsHotelDAL.HotelDAL.ReserveDataSet.V_ReservationFormsRow)txtListGuestName.SelectedRow;
-                    m_FolioId = drowReservationForms.FolioId;
                 }
                 dtblVChargePayments = m_GuestFolio.GetChargePaymentsByFolioId(drowReservationForms.FolioId);
                 dMoney = 0;
