@@ -252,6 +252,36 @@ namespace Hotel.Tests
         }
 
         /// <summary>
+        /// 散客预订管理的批量入住：预订单没有说明时，房价仍按房价类取今天的房价（同有说明时）
+        /// </summary>
+        [Fact]
+        public void BatchCheckInOfAReservationWithoutACommentTakesTodaysRate()
+        {
+            Assert.True(new Obneza.Common.Operator().Login("admin", "admin"));
+            string r1 = RoomNo(), r2 = RoomNo();
+            Guid typeId = NewRoomType(r1, r2);
+            Reserve reserve = new Reserve { ReservationForm = DetachedForm("褚批量"), BlockedRooms = Rooms(r1, r2),
+                BlockedRoomTypesDT = Types(typeId, 2, DateTime.Today.AddHours(14), DateTime.Today.AddDays(1).AddHours(12)) };
+            reserve.ReservationForm.NumberOfAdults = reserve.ReservationForm.NumberOfChildren = 1;
+            reserve.ReservationForm.IsFreeBreakFast = reserve.ReservationForm.IsVIPGuest = reserve.ReservationForm.IsConfidential = false;
+            ReserveDataSet.ReservationFormsRow saved = reserve.EnterReservation4Room();
+            Assert.True(saved.IsCommentNull());
+            using (FrmReservationBatchWalkIn form = new FrmReservationBatchWalkIn { VReservationFormsRow = reserve.GetV_ReservationFormById(saved.Id),
+                BlockedRoomsDT = reserve.GetBlockRooms((Guid?)saved.Id) })
+            {
+                form.Show();
+                bool done;
+                Assert.Equal("提示", GenericTests.PressDefaultButton(() =>
+                {
+                    foreach (string handler in new[] { "btnSelectAll_Click", "btnOk_Click" })
+                        typeof(FrmReservationBatchWalkIn).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(form, new object[] { form, EventArgs.Empty });
+                    return true;
+                }, out done));
+            }
+            Assert.Equal(new[] { 200m, 200m }, new[] { r1, r2 }.Select(r => Convert.ToDecimal(DbHelper.Scalar("select roomrate from registrationforms where roomno = @p0", r))));
+        }
+
+        /// <summary>
         /// 排房的登记入住：今天预订的房间（预订房态）打开登记入住，带上该房的预订客人（预订单有说明、无电话）
         /// </summary>
         [Fact]

@@ -863,44 +863,40 @@ namespace Obneza.Hotel.Reservation
                         return;				// 中断
                     }
 
-                    // Everything in this block runs only when the reservation has a comment:
-                    // remark filling, rate lookup by rate type, and the blocked-room-type rate.
-                    // Without a comment the rows keep the rates shown in the grid.
-                    if (!m_vReservationFormsRow.IsCommentNull())
+                    foreach (CheckInDataSet.V_RegistrationGuestsRow temp_row in ilistVRegistrationGuestsRow)
                     {
-                        foreach (CheckInDataSet.V_RegistrationGuestsRow temp_row in ilistVRegistrationGuestsRow)
+                        // The remark is filled only when the reservation has a comment; the
+                        // rates below are looked up for every row.
+                        if (!m_vReservationFormsRow.IsCommentNull() && (temp_row.IsRemarksNull() || temp_row.Remarks.Trim() == ""))
                         {
-                            if (temp_row.IsRemarksNull() || temp_row.Remarks.Trim() == "")
+                            if (mreserveTel.Length > 0)
                             {
-                                if (mreserveTel.Length > 0)
-                                {
-                                    temp_row.Remarks = mreserveTel;
-                                }
-                                temp_row.Remarks = (temp_row.IsRemarksNull() ? "" : temp_row.Remarks) + m_vReservationFormsRow.Comment;
+                                temp_row.Remarks = mreserveTel;
                             }
-
-                            // 用中心订单价格
-                            if (temp_row.RoomRateTypeName != "自由折扣房价")
-                            {
-                                temp_row.RoomRate = m_RoomRateType.GetRoomRate(temp_row.RoomRateTypeId, temp_row.RoomTypeId, HsHotelEnvironment.GetServerDatetime().Date);
-                            }
-
-                            // 赋值消费项目
-                            dtBlockedRoomTypesRate = mReserve.GetBlockedRoomTypesRateByReservationFormIdAndDate(m_vReservationFormsRow.Id, HsHotelEnvironment.GetServerDatetime().Date);
-
-                            if (dtBlockedRoomTypesRate.Rows.Count > 0)
-                            {
-                                foreach (ReserveDataSet.Hotel_BlockedRoomTypesRateRow temp_Rrow in dtBlockedRoomTypesRate)
-                                {
-                                    if (temp_Rrow.RoomTypeId == temp_row.RoomTypeId)
-                                    {
-                                        temp_row.RoomRate = temp_Rrow.RoomRate;
-                                        break;
-                                    }
-                                }
-                            }
-
+                            temp_row.Remarks = (temp_row.IsRemarksNull() ? "" : temp_row.Remarks) + m_vReservationFormsRow.Comment;
                         }
+
+                        // 用中心订单价格
+                        if (temp_row.RoomRateTypeName != "自由折扣房价")
+                        {
+                            temp_row.RoomRate = m_RoomRateType.GetRoomRate(temp_row.RoomRateTypeId, temp_row.RoomTypeId, HsHotelEnvironment.GetServerDatetime().Date);
+                        }
+
+                        // 赋值消费项目
+                        dtBlockedRoomTypesRate = mReserve.GetBlockedRoomTypesRateByReservationFormIdAndDate(m_vReservationFormsRow.Id, HsHotelEnvironment.GetServerDatetime().Date);
+
+                        if (dtBlockedRoomTypesRate.Rows.Count > 0)
+                        {
+                            foreach (ReserveDataSet.Hotel_BlockedRoomTypesRateRow temp_Rrow in dtBlockedRoomTypesRate)
+                            {
+                                if (temp_Rrow.RoomTypeId == temp_row.RoomTypeId)
+                                {
+                                    temp_row.RoomRate = temp_Rrow.RoomRate;
+                                    break;
+                                }
+                            }
+                        }
+
                     }
 
                     //散客订单中免半天时间
